@@ -1,0 +1,38 @@
+namespace QuavaVo
+{
+    /// <summary>
+    /// GlyphsRasterizationOptions object store all configuration options about glyph rasterization.
+    /// See more at https://docs.maps-staging.mapbox.com/android/maps/api/11.0.0/com.mapbox.maps/-glyphs-rasterization-options
+    /// </summary>
+    public class GlyphsRasterizationOptions
+    {
+        internal readonly Com.QuavaVo.GlyphsRasterizationOptions nativeObject;
+
+        /// <summary>
+        /// Constructor for GlyphsRasterizationOptions
+        /// </summary>
+        public GlyphsRasterizationOptions(GlyphsRasterizationMode rasterizationMode = GlyphsRasterizationMode.IdeographsRasterizedLocally, string? fontFamily = null)
+        {
+            // Each managed mode maps one to one to the native mode. Any value outside the two
+            // named cases, including undefined casts, becomes NoGlyphsRasterizedLocally.
+            Com.QuavaVo.GlyphsRasterizationMode mode;
+            switch (rasterizationMode)
+            {
+                case GlyphsRasterizationMode.IdeographsRasterizedLocally:
+                    mode = Com.QuavaVo.GlyphsRasterizationMode.IdeographsRasterizedLocally;
+                    break;
+                case GlyphsRasterizationMode.AllGlyphsRasterizedLocally:
+                    mode = Com.QuavaVo.GlyphsRasterizationMode.AllGlyphsRasterizedLocally;
+                    break;
+                default:
+                    mode = Com.QuavaVo.GlyphsRasterizationMode.NoGlyphsRasterizedLocally;
+                    break;
+            }
+            // A null fontFamily is passed through to the builder unchanged.
+            nativeObject = new Com.QuavaVo.GlyphsRasterizationOptions.Builder()
+                .RasterizationMode(mode)
+                .FontFamily(fontFamily)
+                .Build();
+        }
+    }
+}

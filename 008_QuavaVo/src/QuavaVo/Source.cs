@@ -1,0 +1,11 @@
+namespace QuavaVo;
+
+/// <summary>
+/// Base for sources; subclasses supply the identifier.
+/// </summary>
+public abstract class Source
+{
+    protected Source() { }
+
+    public abstract string Identifier { get; }
+}

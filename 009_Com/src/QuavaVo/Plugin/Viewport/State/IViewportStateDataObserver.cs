@@ -1,0 +1,17 @@
+using Com.QuavaVo.Plugin.Viewport.Data;
+
+namespace Com.QuavaVo.Plugin.Viewport.State;
+
+/// <summary>
+/// An observer of <see cref="T:Com.QuavaVo.Plugin.Viewport.State.IViewportState" />.
+/// </summary>
+[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/state/ViewportStateDataObserver", "", "Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserverInvoker")]
+public interface IViewportStateDataObserver : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	
+	/// <summary>
+	/// Returns a Java boolean, shown by the Z at the end of the descriptor; the CameraOptions
+	/// argument carries the new camera data.
+	/// </summary>
+	[global::Android.Runtime.Register ("onNewData", "(Lcom/mapbox/maps/CameraOptions;)Z", "GetOnNewData_Lcom_quavavo_CameraOptions_Handler:Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserverInvoker, QuavaVo.Binding.Android")]
+	bool OnNewData (global::Com.QuavaVo.CameraOptions cameraOptions);
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Com.QuavaVo.Renderer;
+
+/// <summary>
+/// Binds the Java RendererSetupErrorListener; OnError receives a RendererError and returns void, as
+/// the JNI descriptor requires.
+/// </summary>
+[global::Android.Runtime.Register ("com/mapbox/maps/renderer/RendererSetupErrorListener", "", "Com.QuavaVo.Renderer.IRendererSetupErrorListenerInvoker")]
+public interface IRendererSetupErrorListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	/// <summary>
+	/// Called if setup finished with error.
+	/// </summary>
+	/// <remarks>
+	/// <para>Called if setup finished with error.</para>
+	/// <para tool="javadoc-to-mdoc">Called if setup finished with error.</para>
+	/// </remarks>
+	[global::Android.Runtime.Register ("onError", "(Lcom/mapbox/maps/renderer/RendererError;)V", "GetOnError_Lcom_quavavo_renderer_RendererError_Handler:Com.QuavaVo.Renderer.IRendererSetupErrorListenerInvoker, QuavaVo.Binding.Android")]
+	void OnError (global::Com.QuavaVo.Renderer.RendererError error);
+}

@@ -1,0 +1,30 @@
+using System.Linq;
+using System.Collections.Generic;
+using Mono.Cecil;
+
+public partial class Transforms {
+    IEnumerable<TypeDefinition> GetAllTypeDefinitions ()
+    {
+        // The assembly named "Android" is skipped, so its constructors are never removed.
+        return from a in GetImplementedAssemblies ()
+               where a.Name != "Android"
+               from m in a.Modules
+               from t in m.Types
+               select t;
+    }
+
+    void RegisterConstructors() {
+        var visibleConstructors = new string[] {
+            "com.mapbox.maps.plugin.annotation.AnnotationPluginImpl..ctor ()V",
+        }.ToList ();
+        // Any other constructor is removed unless its Cecil FullName exactly matches a list entry,
+        // including the ()V signature suffix.
+        foreach (var c in GetAllTypeDefinitions().SelectMany (t => t.Methods))
+            if (c.IsConstructor && !visibleConstructors.Contains (c.FullName))
+                RemoveManagedMethod (c);
+    }
+
+    void FixUp ()
+    {
+    }
+}
