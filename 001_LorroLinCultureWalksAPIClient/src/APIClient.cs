@@ -483,7 +483,7 @@ namespace LorroLin.CultureWalks.API.Client
                 // Failures while serializing or building the URI reach callers as APIException,
                 // like the JSON-RPC errors; debugging is off so that internal details are not
                 // exposed.
-                throw new APIException(new Error(e, debugging: false));
+                throw new APIException(new Error(e, false));
             }
         }
 
@@ -497,7 +497,7 @@ namespace LorroLin.CultureWalks.API.Client
             }
             catch (Exception e)
             {
-                throw new APIException(new Error(e, debugging: false));
+                throw new APIException(new Error(e, false));
             }
         }
         
