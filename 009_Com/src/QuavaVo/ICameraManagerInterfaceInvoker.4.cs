@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using Java.Lang;
 
 namespace Com.QuavaVo {
-	[global::Android.Runtime.Register ("com/mapbox/maps/CameraManagerInterface", DoNotGenerateAcw=true)]
+	//[global::Android.Runtime.Register ("com/mapbox/maps/CameraManagerInterface", DoNotGenerateAcw=true)]
 	internal partial class ICameraManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.ICameraManagerInterface {
 		/// <summary>
 		/// Every cb_* delegate is created on first request and kept in a static field for the life

@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.QuavaVo {
 
-	[Register ("com/mapbox/maps/CameraManagerInterface", DoNotGenerateAcw = true)]
+	//[Register ("com/mapbox/maps/CameraManagerInterface", DoNotGenerateAcw = true)]
 	internal partial class ICameraManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.ICameraManagerInterface {
 		IntPtr class_ref;
 
@@ -297,8 +297,11 @@ namespace Com.QuavaVo {
 		}
 #pragma warning restore 0169
 
+#if false // declared in another piece of this partial class
 		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+#endif
 
+#if false // declared in another piece of this partial class
 		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
@@ -320,6 +323,7 @@ namespace Com.QuavaVo {
 		static Delegate? cb_coordinatesInfoForPixels_Ljava_util_List_;
 		IntPtr id_coordinatesInfoForPixels_Ljava_util_List_;
 		static Delegate? cb_dragEnd;
+#endif
 		IntPtr id_dragEnd;
 		static Delegate? cb_dragStart_Lcom_quavavo_ScreenCoordinate_;
 		IntPtr id_dragStart_Lcom_quavavo_ScreenCoordinate_;
@@ -355,6 +359,7 @@ namespace Com.QuavaVo {
 		static Delegate? cb_setStyleTransition_Lcom_quavavo_TransitionOptions_;
 		IntPtr id_getStyleTransition;
 		IntPtr id_setStyleTransition_Lcom_quavavo_TransitionOptions_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_getStyleURI;
 		static Delegate? cb_setStyleURI_Ljava_lang_String_;
 		IntPtr id_getStyleURI;
@@ -375,6 +380,7 @@ namespace Com.QuavaVo {
 		IntPtr id_addStyleModel_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate? cb_addStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		IntPtr id_addStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
+#endif
 		static Delegate? cb_getStyleAtmosphereProperty_Ljava_lang_String_;
 		IntPtr id_getStyleAtmosphereProperty_Ljava_lang_String_;
 		static Delegate? cb_getStyleImage_Ljava_lang_String_;
@@ -403,27 +409,49 @@ namespace Com.QuavaVo {
 		IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
 		static Delegate? cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
 		IntPtr id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_isStyleLayerPersistent_Ljava_lang_String_;
+#endif
 		IntPtr id_isStyleLayerPersistent_Ljava_lang_String_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+#endif
 		IntPtr id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_removeStyleImage_Ljava_lang_String_;
+#endif
 		IntPtr id_removeStyleImage_Ljava_lang_String_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_removeStyleLayer_Ljava_lang_String_;
+#endif
 		IntPtr id_removeStyleLayer_Ljava_lang_String_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_removeStyleModel_Ljava_lang_String_;
+#endif
 		IntPtr id_removeStyleModel_Ljava_lang_String_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_removeStyleSource_Ljava_lang_String_;
+#endif
 		IntPtr id_removeStyleSource_Ljava_lang_String_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_setStyleAtmosphere_Lcom_mapbox_bindgen_Value_;
+#endif
 		IntPtr id_setStyleAtmosphere_Lcom_mapbox_bindgen_Value_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_setStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
+#endif
 		IntPtr id_setStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
+#endif
 		IntPtr id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+#endif
 		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+#if false // declared in another piece of this partial class
 		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+#endif
 		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
 		static Delegate? cb_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		IntPtr id_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;

@@ -350,6 +350,7 @@ namespace Com.QuavaVo
         IntPtr id_getStyleSources;
         static global::System.Delegate? cb_getStyleTransition;
         static global::System.Delegate? cb_setStyleTransition_Lcom_quavavo_TransitionOptions_;
+#if false // declared in another piece of this partial class
         IntPtr id_getStyleTransition;
         IntPtr id_setStyleTransition_Lcom_quavavo_TransitionOptions_;
         static global::System.Delegate? cb_getStyleURI;
@@ -421,6 +422,7 @@ namespace Com.QuavaVo
         static global::System.Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
         IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
         static global::System.Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+#endif
         IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
         static global::System.Delegate? cb_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
         IntPtr id_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;

@@ -6,7 +6,7 @@ using IOException = Java.IO.IOException;
 namespace Com.QuavaVo
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapInterface']"
-	[Register ("com/mapbox/maps/MapInterface", DoNotGenerateAcw=true)]
+	//[Register ("com/mapbox/maps/MapInterface", DoNotGenerateAcw=true)]
 	internal partial class IMapInterfaceInvoker : global::Java.Lang.Object, IMapInterface {
 		/// <summary>
 		/// Java calls this when its code invokes setStyleGeoJSONSourceData on a managed object that

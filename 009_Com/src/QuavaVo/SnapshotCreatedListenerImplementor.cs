@@ -15,7 +15,7 @@ namespace Com.QuavaVo {
     }
 
     [global::Android.Runtime.RegisterAttribute("mono/com/mapbox/maps/SnapshotCreatedListenerImplementor")]
-    internal sealed class ISnapshotCreatedListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.ISnapshotCreatedListener {
+    internal sealed unsafe class ISnapshotCreatedListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.ISnapshotCreatedListener {
         
         object sender;
 

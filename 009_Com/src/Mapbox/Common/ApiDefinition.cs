@@ -10,7 +10,7 @@ namespace Com.Mapbox.Common {
 	// @interface FlushOperationResultCallback
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.common']/interface[@name='FlushOperationResultCallback']"
 	[Register ("com/mapbox/common/FlushOperationResultCallback", DoNotGenerateAcw=true)]
-	internal partial interface IFlushOperationResultCallback : IJavaObject {
+	public partial interface IFlushOperationResultCallback : IJavaObject {
 		// abstract void run(com.mapbox.bindgen.Expected<java.lang.String,FlushOperationError> result)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='FlushOperationResultCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='com.mapbox.bindgen.Expected&lt;java.lang.String,FlushOperationError&gt;']"
 		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IFlushOperationResultCallbackInvoker, QuavaVo.Binding.Android")]
@@ -138,7 +138,7 @@ namespace Com.Mapbox.Common {
 	// @interface GetLifecycleMonitoringStateCallback
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.common']/interface[@name='GetLifecycleMonitoringStateCallback']"
 	[Register ("com/mapbox/common/GetLifecycleMonitoringStateCallback", DoNotGenerateAcw=true)]
-	internal partial interface IGetLifecycleMonitoringStateCallback : IJavaObject {
+	public partial interface IGetLifecycleMonitoringStateCallback : IJavaObject {
 		// abstract void run(com.mapbox.bindgen.Expected<java.lang.String,LifecycleMonitoringState> result)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='GetLifecycleMonitoringStateCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='com.mapbox.bindgen.Expected&lt;java.lang.String,LifecycleMonitoringState&gt;']"
 		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleMonitoringStateCallbackInvoker, QuavaVo.Binding.Android")]
@@ -236,7 +236,7 @@ namespace Com.Mapbox.Common {
 	// @interface GetLifecycleStateCallback
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.common']/interface[@name='GetLifecycleStateCallback']"
 	[Register ("com/mapbox/common/GetLifecycleStateCallback", DoNotGenerateAcw=true)]
-	internal partial interface IGetLifecycleStateCallback : IJavaObject {
+	public partial interface IGetLifecycleStateCallback : IJavaObject {
 		// abstract void run(com.mapbox.bindgen.Expected<Void,LifecycleState> result)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='GetLifecycleStateCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='com.mapbox.bindgen.Expected&lt;Void,LifecycleState&gt;']"
 		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleStateCallbackInvoker, QuavaVo.Binding.Android")]
@@ -333,7 +333,7 @@ namespace Com.Mapbox.Common {
 	// @interface HttpResponseCallback
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.common']/interface[@name='HttpResponseCallback']"
 	[Register ("com/mapbox/common/HttpResponseCallback", DoNotGenerateAcw=true)]
-	internal partial interface IHttpResponseCallback : IJavaObject {
+	public partial interface IHttpResponseCallback : IJavaObject {
 		// abstract void run(HttpResponse response)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='HttpResponseCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='HttpResponse']"
 		[Register ("run", "(Lcom/mapbox/common/HttpResponse;)V", "GetRun_Lcom_mapbox_common_HttpResponse_Handler:Com.Mapbox.Common.IHttpResponseCallbackInvoker, QuavaVo.Binding.Android")]
@@ -433,7 +433,7 @@ namespace Com.Mapbox.Common {
 	// @interface HttpServiceInterceptorInterface
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.common']/interface[@name='HttpServiceInterceptorInterface']"
 	[Register ("com/mapbox/common/HttpServiceInterceptorInterface", DoNotGenerateAcw=true)]
-	internal partial interface IHttpServiceInterceptorInterface : IJavaObject {
+	public partial interface IHttpServiceInterceptorInterface : IJavaObject {
 		// abstract DownloadOptions onDownload(DownloadOptions options)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='HttpServiceInterceptorInterface']/method[@name='onDownload' and count(parameter)=1 and parameter[1][@type='DownloadOptions']"
 		[Register ("onDownload", "(Lcom/mapbox/common/DownloadOptions;)Lcom/mapbox/common/DownloadOptions;", "GetOnDownload_Lcom_mapbox_common_DownloadOptions_Handler:Com.Mapbox.Common.IHttpServiceInterceptorInterfaceInvoker, QuavaVo.Binding.Android")]

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-using IJavaObject = Java.Interop.IJavaObject;
+using IJavaObject = Android.Runtime.IJavaObject;
 
 namespace Com.Mapbox.Common {
 	/// <java-name>com/mapbox/common/TileRegionMetadataCallback</java-name>

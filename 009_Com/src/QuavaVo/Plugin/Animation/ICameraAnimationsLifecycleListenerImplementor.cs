@@ -9,7 +9,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// A Helper class offering implementation of the Java Interface ICameraAnimationsLifecycleListener
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("mono/com/mapbox/maps/plugin/animation/CameraAnimationsLifecycleListenerImplementor")]
-    sealed class ICameraAnimationsLifecycleListenerImplementor : Java.Lang.Object, Com.QuavaVo.Plugin.Animation.ICameraAnimationsLifecycleListener {
+    sealed unsafe class ICameraAnimationsLifecycleListenerImplementor : Java.Lang.Object, Com.QuavaVo.Plugin.Animation.ICameraAnimationsLifecycleListener {
         object sender;
 
         public ICameraAnimationsLifecycleListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTakeOwnership)

@@ -8,7 +8,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     /// and end callbacks are forwarded as .NET events.
     /// </summary>
     [global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnMoveListenerImplementor")]
-    internal sealed class IOnMoveListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener {
+    internal sealed unsafe class IOnMoveListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener {
         private object sender;
 
         public EventHandler<MoveEventArgs> OnMoveHandler;
@@ -142,7 +142,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     /// returns nothing, so subscribers cannot report the rotation as handled.
     /// </summary>
     [global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnRotateListenerImplementor")]
-    internal sealed class IOnRotateListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener {
+    internal sealed unsafe class IOnRotateListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener {
         private object sender;
 
         public EventHandler<RotateEventArgs> OnRotateHandler;
@@ -251,7 +251,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     /// of its callbacks returns a value.
     /// </summary>
     [global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnScaleListenerImplementor")]
-    internal sealed class IOnScaleListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener {
+    internal sealed unsafe class IOnScaleListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener {
         private object sender;
 
         public EventHandler<ScaleEventArgs> OnScaleHandler;

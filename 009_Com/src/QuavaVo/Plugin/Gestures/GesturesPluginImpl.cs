@@ -9,7 +9,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 	/// Because the class is sealed, C# code cannot subclass it to override the Java methods.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/gestures/GesturesPluginImpl", DoNotGenerateAcw=true)]
-	public sealed class GesturesPluginImpl : global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase, global::Com.QuavaVo.Plugin.Gestures.IGesturesPlugin, global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface {
+	public sealed unsafe class GesturesPluginImpl : global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase, global::Com.QuavaVo.Plugin.Gestures.IGesturesPlugin, global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface {
 
 		// <java-name>MAX_SHOVE_ANGLE</java-name>
 		[Obsolete ("deprecated")]

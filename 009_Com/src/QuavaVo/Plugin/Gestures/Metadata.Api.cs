@@ -76,7 +76,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
         }
 
 
-        public void OnShove (Android.Gestures.ShoveGestureDetector detector)
+        public void OnShove (Mapbox.Android.Gestures.ShoveGestureDetector detector)
         {
             // Copying to a local means a handler removed on another thread between the check and
             // the call cannot cause a null call.
@@ -85,14 +85,14 @@ namespace Com.QuavaVo.Plugin.Gestures {
                 handler (sender, new ShoveEventArgs (detector));
         }
 
-        public void OnShoveBegin (Android.Gestures.ShoveGestureDetector detector)
+        public void OnShoveBegin (Mapbox.Android.Gestures.ShoveGestureDetector detector)
         {
             var handler = OnShoveBeginHandler;
             if (handler != null)
                 handler (sender, new ShoveBeginEventArgs (detector));
         }
 
-        public void OnShoveEnd (Android.Gestures.ShoveGestureDetector detector)
+        public void OnShoveEnd (Mapbox.Android.Gestures.ShoveGestureDetector detector)
         {
             var handler = OnShoveEndHandler;
             if (handler != null)

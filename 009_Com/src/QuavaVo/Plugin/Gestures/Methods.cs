@@ -1,3 +1,4 @@
+using System;
 using Com.QuavaVo.Plugin.Gestures;
 
 namespace Com.QuavaVo.Plugin.Gestures {
@@ -25,7 +26,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 	}
 	
 	[global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnMapClickListenerImplementor")]
-	internal sealed class IOnMapClickListenerImplementor : global::Java.Lang.Object, IOnMapClickListener
+	internal sealed unsafe class IOnMapClickListenerImplementor : global::Java.Lang.Object, IOnMapClickListener
 	{
 		object sender;
 		public EventHandler<MapClickEventArgs>? Handler;
@@ -92,7 +93,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 	}
 	
 	[global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnMapLongClickListenerImplementor")]
-	internal sealed class IOnMapLongClickListenerImplementor : global::Java.Lang.Object, IOnMapLongClickListener
+	internal sealed unsafe class IOnMapLongClickListenerImplementor : global::Java.Lang.Object, IOnMapLongClickListener
 	{
 		object sender;
 		public EventHandler<MapLongClickEventArgs>? Handler;
@@ -173,7 +174,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 	}
 	
 	[global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnFlingListenerImplementor")]
-	internal sealed class IOnFlingListenerImplementor : global::Java.Lang.Object, IOnFlingListener
+	internal sealed unsafe class IOnFlingListenerImplementor : global::Java.Lang.Object, IOnFlingListener
 	{
 		object sender;
 		public EventHandler? Handler;

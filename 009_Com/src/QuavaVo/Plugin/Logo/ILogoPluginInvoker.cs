@@ -60,7 +60,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref)) {
-				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.mapbox.maps.plugin.logo.LogoPlugin'.");
+				throw new global::System.InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type 'com.mapbox.maps.plugin.logo.LogoPlugin'.");
 			}
 			return handle;
 		}

@@ -132,7 +132,7 @@ namespace Com.Mapbox.Base.Common.Logger {
 			// done for each of the three arguments.
 			__args [0] = new JValue (tag == null ? IntPtr.Zero : ((global::Java.Lang.Object) tag).Handle);
 			__args [1] = new JValue (msg == null ? IntPtr.Zero : ((global::Java.Lang.Object) msg).Handle);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+			__args [2] = new JValue (tr == null ? IntPtr.Zero : tr.Handle);
 			// This is a virtual call on the Java object, so the Java implementation decides what
 			// happens, including with null arguments.
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_d_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_, __args);
@@ -172,7 +172,7 @@ namespace Com.Mapbox.Base.Common.Logger {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (tag == null ? IntPtr.Zero : ((global::Java.Lang.Object) tag).Handle);
 			__args [1] = new JValue (msg == null ? IntPtr.Zero : ((global::Java.Lang.Object) msg).Handle);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+			__args [2] = new JValue (tr == null ? IntPtr.Zero : tr.Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_e_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_, __args);
 		}
 
@@ -210,7 +210,7 @@ namespace Com.Mapbox.Base.Common.Logger {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (tag == null ? IntPtr.Zero : ((global::Java.Lang.Object) tag).Handle);
 			__args [1] = new JValue (msg == null ? IntPtr.Zero : ((global::Java.Lang.Object) msg).Handle);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+			__args [2] = new JValue (tr == null ? IntPtr.Zero : tr.Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_i_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_, __args);
 		}
 
@@ -248,7 +248,7 @@ namespace Com.Mapbox.Base.Common.Logger {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (tag == null ? IntPtr.Zero : ((global::Java.Lang.Object) tag).Handle);
 			__args [1] = new JValue (msg == null ? IntPtr.Zero : ((global::Java.Lang.Object) msg).Handle);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+			__args [2] = new JValue (tr == null ? IntPtr.Zero : tr.Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_v_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_, __args);
 		}
 
@@ -286,7 +286,7 @@ namespace Com.Mapbox.Base.Common.Logger {
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (tag == null ? IntPtr.Zero : ((global::Java.Lang.Object) tag).Handle);
 			__args [1] = new JValue (msg == null ? IntPtr.Zero : ((global::Java.Lang.Object) msg).Handle);
-			__args [2] = new JValue (tr == null ? IntPtr.Zero : ((global::Java.Lang.Object) tr).Handle);
+			__args [2] = new JValue (tr == null ? IntPtr.Zero : tr.Handle);
 			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_w_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_, __args);
 		}
 

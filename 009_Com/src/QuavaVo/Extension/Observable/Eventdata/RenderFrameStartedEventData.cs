@@ -10,7 +10,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
   /// crosses JNI on each call rather than caching a value.
   /// </summary>
   [global::Android.Runtime.Register ("com/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData", DoNotGenerateAcw=true)]
-  public sealed class RenderFrameStartedEventData : global::Java.Lang.Object
+  public sealed unsafe class RenderFrameStartedEventData : global::Java.Lang.Object
   {
     private static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData", typeof (RenderFrameStartedEventData));
     internal static IntPtr class_ref {

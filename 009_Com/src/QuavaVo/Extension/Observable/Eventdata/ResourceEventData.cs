@@ -10,7 +10,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
   /// cancelled flag.
   /// </summary>
   [global::Android.Runtime.Register ("com/mapbox/maps/extension/observable/eventdata/ResourceEventData", DoNotGenerateAcw=true)]
-  public sealed class ResourceEventData : global::Java.Lang.Object
+  public sealed unsafe class ResourceEventData : global::Java.Lang.Object
   {
     private static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/observable/eventdata/ResourceEventData", typeof (ResourceEventData));
     internal static IntPtr class_ref {

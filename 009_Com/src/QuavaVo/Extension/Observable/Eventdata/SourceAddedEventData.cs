@@ -9,7 +9,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
   /// Binding for a source-added record; it holds timing plus the source id string.
   /// </summary>
   [global::Android.Runtime.Register ("com/mapbox/maps/extension/observable/eventdata/SourceAddedEventData", DoNotGenerateAcw=true)]
-  public sealed class SourceAddedEventData : global::Java.Lang.Object
+  public sealed unsafe class SourceAddedEventData : global::Java.Lang.Object
   {
     private static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/observable/eventdata/SourceAddedEventData", typeof (SourceAddedEventData));
     internal static IntPtr class_ref {

@@ -1080,6 +1080,6 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 		/// runs, because static field initializers complete before any static field of the type is
 		/// read.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/gestures/generated/GesturesSettingsInterface", typeof (IGesturesSettingsInterfaceInvoker));
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/gestures/generated/GesturesSettingsInterface", typeof (IGesturesSettingsInterfaceInvoker));
 	}
 }

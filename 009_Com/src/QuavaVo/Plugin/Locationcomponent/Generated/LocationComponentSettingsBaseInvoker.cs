@@ -6,7 +6,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettingsBase", DoNotGenerateAcw=true)]
-	internal class LocationComponentSettingsBaseInvoker : global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase {
+	internal unsafe class LocationComponentSettingsBaseInvoker : global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase {
 		public LocationComponentSettingsBaseInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}

@@ -425,7 +425,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 		/// These peer members are keyed by the Java interface name. They supply java_class_ref and
 		/// the managed peer type used as ThresholdType.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/logo/generated/LogoSettingsInterface", typeof (ILogoSettingsInterfaceInvoker));
+		static readonly Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/logo/generated/LogoSettingsInterface", typeof (ILogoSettingsInterfaceInvoker));
 	}
 
 }

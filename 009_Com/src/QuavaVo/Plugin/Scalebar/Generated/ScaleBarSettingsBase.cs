@@ -6,7 +6,7 @@ namespace Com.QuavaVo.Plugin.Scalebar.Generated
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar.generated']/class[@name='ScaleBarSettingsBase']"
     [Register("com/mapbox/maps/plugin/scalebar/generated/ScaleBarSettingsBase", DoNotGenerateAcw = true)]
-    internal class ScaleBarSettingsBaseInvoker : ScaleBarSettingsBase
+    internal unsafe class ScaleBarSettingsBaseInvoker : ScaleBarSettingsBase
     {
         /// <summary>
         /// Used by the binding layer to wrap a Java object whose runtime class has no managed

@@ -9,7 +9,7 @@ using System;
 namespace Com.QuavaVo.Extension.Style.Expressions.Generated;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']"
-[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression", DoNotGenerateAcw=true)]
+//[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression", DoNotGenerateAcw=true)]
 public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	/// <summary>

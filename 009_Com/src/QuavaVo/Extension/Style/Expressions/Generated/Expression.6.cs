@@ -7,7 +7,7 @@ using System.Runtime.Versioning;
 namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 {
 	/// <java-name>com/mapbox/maps/extension/style/expressions/generated/Expression</java-name>
-	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression", DoNotGenerateAcw=true)]
+	//[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression", DoNotGenerateAcw=true)]
 	public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']"
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression$Companion", DoNotGenerateAcw=true)]

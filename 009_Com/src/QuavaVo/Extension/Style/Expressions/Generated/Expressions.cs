@@ -130,7 +130,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
         }
 
-        [Register("com/mapbox/maps/extension/style/expressions/generated/Expression$Companion", DoNotGenerateAcw = true)]
+        //[Register("com/mapbox/maps/extension/style/expressions/generated/Expression$Companion", DoNotGenerateAcw = true)]
         public sealed partial class ExpressionCompanion : global::Java.Lang.Object
         {
             internal static IntPtr class_ref

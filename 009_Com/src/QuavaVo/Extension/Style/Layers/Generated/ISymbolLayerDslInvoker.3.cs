@@ -6,7 +6,7 @@ using Java.Interop;
 namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']"
-	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/SymbolLayerDsl", DoNotGenerateAcw=true)]
+	//[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/SymbolLayerDsl", DoNotGenerateAcw=true)]
 	internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl {
 		/// <summary>
 		/// Holds the callback delegate in a static field so it lives as long as the type and can be

@@ -11,7 +11,7 @@ using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
 
 namespace Com.QuavaVo.Extension.Style.Layers.Generated;
 
-[global::Android.Runtime.RegisterAttribute("com/mapbox/maps/extension/style/layers/generated/SymbolLayerDsl", DoNotGenerateAcw=true)]
+//[global::Android.Runtime.RegisterAttribute("com/mapbox/maps/extension/style/layers/generated/SymbolLayerDsl", DoNotGenerateAcw=true)]
 internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl {
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconRotate' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	static System.IntPtr n_IconRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_ (System.IntPtr jnienv, System.IntPtr native__this, System.IntPtr native_iconRotate)

@@ -95,7 +95,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		{
 			// A handle that is already set means this peer is already bound to a Java object.
 			// Creating a second object here would replace that binding, so the body stops.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 				return;
 
 			// The Java copy of the id is a JNI local reference owned by this method. The finally
@@ -1879,7 +1879,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			{
 				// Returns early when the peer is already bound to a Java object, so that no second
 				// object is created.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Interop.IJavaPeerable) this).PeerReference.Handle != IntPtr.Zero)
 					return;
 
 				try {

@@ -1,3 +1,4 @@
+using System;
 using Android.Runtime;
 using Com.QuavaVo.Extension.Style.Layers.Generated;
 using Java.Interop;

@@ -13,7 +13,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated {
     /// below create.
     /// </summary>
     [Register ("com/mapbox/maps/extension/style/sources/generated/RasterDemSource", DoNotGenerateAcw = true)]
-    public sealed class RasterDemSource : Source {
+    public sealed unsafe class RasterDemSource : Source {
         /// <summary>
         /// A single peer-member table for the class. Every method id below has the form
         /// "name.descriptor" and must match the Java signature exactly, or the lookup fails at run

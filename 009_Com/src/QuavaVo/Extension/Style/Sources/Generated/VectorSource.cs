@@ -8,7 +8,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']"
 [global::Android.Runtime.Register("com/mapbox/maps/extension/style/sources/generated/VectorSource", DoNotGenerateAcw=true)]
-public sealed partial class VectorSource : global::Com.QuavaVo.Extension.Style.Sources.Generated.Source
+public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.Style.Sources.Generated.Source
 {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/field[@name='Companion']"

@@ -13,7 +13,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated;
 /// Usage: This class should be used with the style DSL only.
 /// </summary>
 [global::Android.Runtime.Register("com/mapbox/maps/extension/style/sources/generated/RasterSource", DoNotGenerateAcw = true)]
-public sealed class RasterSource : global::Com.QuavaVo.Extension.Style.Sources.Source
+public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.Sources.Source
 {
     [global::Android.Runtime.Register("Companion")]
     public static new global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.RasterSourceCompanion Companion

@@ -13,7 +13,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated
 	/// existing Java objects.
 	/// </summary>
 	[Register ("com/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment", DoNotGenerateAcw = true)]
-	public sealed class IconPitchAlignment : global::Java.Lang.Enum
+	public sealed unsafe class IconPitchAlignment : global::Java.Lang.Enum
 	{
 		/// <summary>
 		/// Every field, method and class-handle lookup goes through this one cache, so the class

@@ -12,7 +12,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated
 	/// identical or lookups fail at run time.
 	/// </summary>
 	[Register ("com/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment", DoNotGenerateAcw = true)]
-	public sealed class IconRotationAlignment : global::Java.Lang.Enum
+	public sealed unsafe class IconRotationAlignment : global::Java.Lang.Enum
 	{
 		/// <summary>
 		/// Shared cache of field and method IDs for this class, reused by every static and instance

@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated
 	/// Binds the Java enum with four constants; the JNI name is the only link to the Java class.
 	/// </summary>
 	[Register ("com/mapbox/maps/extension/style/layers/properties/generated/IconTextFit", DoNotGenerateAcw = true)]
-	public sealed class IconTextFit : global::Java.Lang.Enum
+	public sealed unsafe class IconTextFit : global::Java.Lang.Enum
 	{
 		/// <summary>
 		/// All lookups below depend on this class name matching the Register attribute.

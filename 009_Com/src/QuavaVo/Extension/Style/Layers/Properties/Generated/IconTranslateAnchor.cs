@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated
 	/// Binds the Java enum, which has only two constants here.
 	/// </summary>
 	[Register ("com/mapbox/maps/extension/style/layers/properties/generated/IconTranslateAnchor", DoNotGenerateAcw = true)]
-	public sealed class IconTranslateAnchor : global::Java.Lang.Enum
+	public sealed unsafe class IconTranslateAnchor : global::Java.Lang.Enum
 	{
 		/// <summary>
 		/// Member lookups are resolved against this class name, which must match the Register

@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated
 	/// Binds the Java enum by JNI name; renaming the Java class breaks all lookups.
 	/// </summary>
 	[Register ("com/mapbox/maps/extension/style/layers/properties/generated/LineCap", DoNotGenerateAcw = true)]
-	public sealed class LineCap : global::Java.Lang.Enum
+	public sealed unsafe class LineCap : global::Java.Lang.Enum
 	{
 		/// <summary>
 		/// Cached field and method IDs for every member of this class.

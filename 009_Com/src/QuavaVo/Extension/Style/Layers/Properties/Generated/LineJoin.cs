@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated
 	/// Binds the Java enum by JNI name; the Register and peer-members names must agree.
 	/// </summary>
 	[Register ("com/mapbox/maps/extension/style/layers/properties/generated/LineJoin", DoNotGenerateAcw = true)]
-	public sealed class LineJoin : global::Java.Lang.Enum
+	public sealed unsafe class LineJoin : global::Java.Lang.Enum
 	{
 		/// <summary>
 		/// Shared lookup cache for this class's fields and methods.

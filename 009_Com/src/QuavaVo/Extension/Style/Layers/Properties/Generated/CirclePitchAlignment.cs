@@ -1,0 +1,36 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.properties.generated']/class[@name='CirclePitchAlignment']"
+	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/properties/generated/CirclePitchAlignment", DoNotGenerateAcw=true)]
+	public sealed partial class CirclePitchAlignment : global::Java.Lang.Enum {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/CirclePitchAlignment", typeof (CirclePitchAlignment));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal CirclePitchAlignment (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.QuavaVo.Plugin.Annotation.Generated {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/interface[@name='OnPolygonAnnotationLongClickListener']"
+	[Register ("com/mapbox/maps/plugin/annotation/generated/OnPolygonAnnotationLongClickListener", "", "Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListenerInvoker")]
+	public partial interface IOnPolygonAnnotationLongClickListener : IJavaObject, IDisposable, IJavaPeerable {
+		[Register ("onAnnotationLongClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z", "GetOnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_Handler:Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListenerInvoker, QuavaVo.Binding.Android")]
+		bool OnAnnotationLongClick (global::Java.Lang.Object? annotation);
+
+	}
+}

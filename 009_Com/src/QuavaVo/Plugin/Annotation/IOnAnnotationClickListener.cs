@@ -1,0 +1,14 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.QuavaVo.Plugin.Annotation {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationClickListener']"
+	[Register ("com/mapbox/maps/plugin/annotation/OnAnnotationClickListener", "", "Com.QuavaVo.Plugin.Annotation.IOnAnnotationClickListenerInvoker")]
+	public partial interface IOnAnnotationClickListener : IJavaObject, IDisposable, IJavaPeerable {
+		[Register ("onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z", "GetOnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_Handler:Com.QuavaVo.Plugin.Annotation.IOnAnnotationClickListenerInvoker, QuavaVo.Binding.Android")]
+		bool OnAnnotationClick (global::Java.Lang.Object? annotation);
+
+	}
+}

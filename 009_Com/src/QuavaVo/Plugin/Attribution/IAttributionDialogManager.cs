@@ -1,0 +1,67 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.QuavaVo.Plugin.Attribution {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution']/interface[@name='AttributionDialogManager']"
+	[Register ("com/mapbox/maps/plugin/attribution/AttributionDialogManager", "", "Com.QuavaVo.Plugin.Attribution.IAttributionDialogManagerInvoker")]
+	public partial interface IAttributionDialogManager : IJavaObject, IDisposable, IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/attribution/AttributionDialogManager", DoNotGenerateAcw=true)]
+	internal partial class IAttributionDialogManagerInvoker : global::Java.Lang.Object, IAttributionDialogManager {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/attribution/AttributionDialogManager", typeof (IAttributionDialogManagerInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static IAttributionDialogManager? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IAttributionDialogManager> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.mapbox.maps.plugin.attribution.AttributionDialogManager'.");
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IAttributionDialogManagerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+	}
+}

@@ -1,0 +1,130 @@
+// Stand-in: Android.Speech.Tts.TextToSpeech, which speaks each queued utterance at once (printing it) and calls its progress listener.
+using System;
+using System.Collections.Generic;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+
+namespace Android.Speech.Tts
+{
+	public enum OperationResult
+	{
+		Error = -1,
+		Success = 0,
+		Stopped = -2,
+	}
+
+	public enum QueueMode
+	{
+		Flush = 0,
+		Add = 1,
+	}
+
+	public enum LanguageAvailableResult
+	{
+		MissingData = -1,
+		NotSupported = -2,
+		Available = 0,
+		CountryAvailable = 1,
+		CountryVarAvailable = 2,
+	}
+
+	public abstract partial class UtteranceProgressListener : Java.Lang.Object
+	{
+		public abstract void OnStart (string utteranceId);
+
+		public abstract void OnDone (string utteranceId);
+
+		[Obsolete ("deprecated")]
+		public abstract void OnError (string utteranceId);
+
+		public virtual void OnStop (string utteranceId, bool interrupted)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Text to speech on the device: it is ready on the next turn of the main looper, and speaks one
+	/// queued utterance per turn: OnStart, the line "[tts] text" in the device output, then OnDone.
+	/// </summary>
+	public partial class TextToSpeech : Java.Lang.Object
+	{
+		readonly Queue<(string text, string id)> queue = new Queue<(string, string)> ();
+		UtteranceProgressListener listener;
+		bool pumping;
+		bool shutdown;
+
+		public TextToSpeech (Context context, IOnInitListener listener)
+		{
+			UiThread.Post (() => listener?.OnInit (OperationResult.Success), 0);
+		}
+
+		public Java.Util.Locale Language { get; private set; } = Java.Util.Locale.Default;
+
+		public bool IsSpeaking => queue.Count > 0;
+
+		public LanguageAvailableResult SetLanguage (Java.Util.Locale loc)
+		{
+			Language = loc;
+			return LanguageAvailableResult.CountryAvailable;
+		}
+
+		public OperationResult SetOnUtteranceProgressListener (UtteranceProgressListener listener)
+		{
+			this.listener = listener;
+			return OperationResult.Success;
+		}
+
+		public OperationResult SetSpeechRate (float speechRate) => OperationResult.Success;
+
+		public OperationResult SetPitch (float pitch) => OperationResult.Success;
+
+		public OperationResult Speak (string text, QueueMode queueMode, Bundle @params, string utteranceId)
+		{
+			if (shutdown)
+				return OperationResult.Error;
+			if (queueMode == QueueMode.Flush)
+				Stop ();
+			queue.Enqueue ((text ?? "", utteranceId));
+			if (!pumping) {
+				pumping = true;
+				UiThread.Post (SpeakNext, 0);
+			}
+			return OperationResult.Success;
+		}
+
+		void SpeakNext ()
+		{
+			if (queue.Count == 0) {
+				pumping = false;
+				return;
+			}
+			var (text, id) = queue.Dequeue ();
+			listener?.OnStart (id);
+			Console.Out.WriteLine ($"[tts] {text}");
+			Console.Out.Flush ();
+			listener?.OnDone (id);
+			UiThread.Post (SpeakNext, 0);
+		}
+
+		/// <summary>Drops what is queued; the utterance being spoken (none, as each is spoken at once) is not reported.</summary>
+		public OperationResult Stop ()
+		{
+			queue.Clear ();
+			return OperationResult.Success;
+		}
+
+		public void Shutdown ()
+		{
+			shutdown = true;
+			queue.Clear ();
+		}
+
+		public partial interface IOnInitListener : IJavaObject
+		{
+			[Register ("onInit", "(I)V", "")]
+			void OnInit (OperationResult status);
+		}
+	}
+}

@@ -1,0 +1,275 @@
+// Stand-in: Android.Webkit.WebView loading pages over HTTP (or from data), keeping URL, title and history, and calling its clients.
+using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Http;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Graphics;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace Android.Webkit
+{
+	public partial interface IValueCallback : IJavaObject
+	{
+		[Register ("onReceiveValue", "(Ljava/lang/Object;)V", "")]
+		void OnReceiveValue (Java.Lang.Object value);
+	}
+
+	public partial class WebSettings : Java.Lang.Object
+	{
+		public bool JavaScriptEnabled { get; set; }
+		public bool DomStorageEnabled { get; set; }
+		public bool BuiltInZoomControls { get; set; }
+		public bool DisplayZoomControls { get; set; } = true;
+		public bool LoadWithOverviewMode { get; set; }
+		public bool UseWideViewPort { get; set; }
+		public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 14; Stand-in Phone) AppleWebKit/537.36 (KHTML, like Gecko) Version/4.0 Chrome/120.0 Mobile Safari/537.36";
+	}
+
+	public partial class WebViewClient : Java.Lang.Object
+	{
+		public virtual void OnPageStarted (WebView view, string url, Bitmap favicon)
+		{
+		}
+
+		public virtual void OnPageFinished (WebView view, string url)
+		{
+		}
+
+		public virtual bool ShouldOverrideUrlLoading (WebView view, IWebResourceRequest request) => false;
+
+		public virtual void OnReceivedError (WebView view, IWebResourceRequest request, WebResourceError error)
+		{
+		}
+	}
+
+	public partial class WebChromeClient : Java.Lang.Object
+	{
+		public virtual void OnReceivedTitle (WebView view, string title)
+		{
+		}
+
+		public virtual void OnProgressChanged (WebView view, int newProgress)
+		{
+		}
+	}
+
+	public partial interface IWebResourceRequest : IJavaObject
+	{
+		Android.Net.Uri Url { get; }
+		bool IsForMainFrame { get; }
+		string Method { get; }
+	}
+
+	public partial class WebResourceError : Java.Lang.Object
+	{
+		internal WebResourceError (string description)
+		{
+			Description = description;
+		}
+
+		public string Description { get; }
+		public int ErrorCode => -2;
+	}
+
+	/// <summary>
+	/// A browser without rendering: it fetches a page (or takes given HTML), keeps its URL, title and text
+	/// and a back/forward history, and tells its clients when a page starts and finishes.
+	/// </summary>
+	public partial class WebView : ViewGroup
+	{
+		static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds (15) };
+
+		sealed class Page
+		{
+			public string Url;
+			public string Html;
+			public string BaseUrl;
+		}
+
+		readonly List<Page> history = new List<Page> ();
+		readonly Dictionary<string, Java.Lang.Object> javascriptInterfaces = new Dictionary<string, Java.Lang.Object> ();
+		int current = -1;
+		int loadId;
+		WebViewClient client = new WebViewClient ();
+		WebChromeClient chromeClient = new WebChromeClient ();
+
+		public WebView (Context context) : base (context)
+		{
+		}
+
+		public WebView (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		public WebSettings Settings { get; } = new WebSettings ();
+
+		public string Url => current >= 0 ? history [current].Url : null;
+
+		public string Title { get; private set; }
+
+		/// <summary>The visible text of the loaded page, without its markup.</summary>
+		public string PageText { get; private set; }
+
+		public int Progress { get; private set; }
+
+		public void SetWebViewClient (WebViewClient client) => this.client = client ?? new WebViewClient ();
+
+		public void SetWebChromeClient (WebChromeClient client) => chromeClient = client ?? new WebChromeClient ();
+
+		public void AddJavascriptInterface (Java.Lang.Object @object, string name) => javascriptInterfaces [name] = @object;
+
+		public void RemoveJavascriptInterface (string name) => javascriptInterfaces.Remove (name);
+
+		public void LoadUrl (string url) => Navigate (new Page { Url = url });
+
+		public void LoadData (string data, string mimeType, string encoding) => Navigate (new Page { Url = "data:" + (mimeType ?? "text/html") + "," + Uri.EscapeDataString (data ?? ""), Html = data ?? "" });
+
+		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
+		{
+			Navigate (new Page { Url = historyUrl ?? "about:blank", Html = data ?? "", BaseUrl = baseUrl });
+		}
+
+		void Navigate (Page page)
+		{
+			if (current < history.Count - 1)
+				history.RemoveRange (current + 1, history.Count - current - 1);
+			history.Add (page);
+			current = history.Count - 1;
+			Load (page);
+		}
+
+		public bool CanGoBack () => current > 0;
+		public bool CanGoForward () => current < history.Count - 1;
+
+		public void GoBack ()
+		{
+			if (!CanGoBack ())
+				return;
+			current--;
+			Load (history [current]);
+		}
+
+		public void GoForward ()
+		{
+			if (!CanGoForward ())
+				return;
+			current++;
+			Load (history [current]);
+		}
+
+		public void Reload ()
+		{
+			if (current >= 0)
+				Load (history [current]);
+		}
+
+		public void StopLoading () => loadId++;
+
+		void Load (Page page)
+		{
+			var id = ++loadId;
+			Progress = 0;
+			client.OnPageStarted (this, page.Url, null);
+			if (page.Html != null) {
+				UiThread.Post (() => Finish (id, page, page.Html, null), 0);
+				return;
+			}
+			Task.Run (async () => {
+				string html = null, error = null;
+				try {
+					if (!page.Url.StartsWith ("http://", StringComparison.OrdinalIgnoreCase) && !page.Url.StartsWith ("https://", StringComparison.OrdinalIgnoreCase))
+						throw new HttpRequestException ("net::ERR_UNKNOWN_URL_SCHEME");
+					using var request = new HttpRequestMessage (HttpMethod.Get, page.Url);
+					request.Headers.TryAddWithoutValidation ("User-Agent", Settings.UserAgentString);
+					using var response = await http.SendAsync (request).ConfigureAwait (false);
+					html = await response.Content.ReadAsStringAsync ().ConfigureAwait (false);
+					if (!response.IsSuccessStatusCode)
+						Log.Warn ("WebView", $"{page.Url} answered {(int) response.StatusCode}");
+				} catch (Exception e) {
+					error = e.Message;
+				}
+				UiThread.Post (() => Finish (id, page, html, error), 0);
+			});
+		}
+
+		void Finish (int id, Page page, string html, string error)
+		{
+			if (id != loadId)
+				return;
+			if (error != null) {
+				// Android shows its own error page, titled with the address.
+				Title = page.Url;
+				PageText = "Webpage not available: " + error;
+				client.OnReceivedError (this, new Request (page.Url), new WebResourceError (error));
+			} else {
+				var title = Regex.Match (html ?? "", @"<title[^>]*>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+				Title = title.Success ? WebUtility.HtmlDecode (title.Groups [1].Value.Trim ()) : page.Url;
+				PageText = TextOf (html);
+				chromeClient.OnReceivedTitle (this, Title);
+			}
+			Progress = 100;
+			chromeClient.OnProgressChanged (this, 100);
+			client.OnPageFinished (this, page.Url);
+		}
+
+		static string TextOf (string html)
+		{
+			var body = Regex.Replace (html ?? "", @"<(script|style|head)[^>]*>.*?</\1>", " ", RegexOptions.IgnoreCase | RegexOptions.Singleline);
+			body = Regex.Replace (body, "<[^>]+>", " ");
+			return Regex.Replace (WebUtility.HtmlDecode (body), @"\s+", " ").Trim ();
+		}
+
+		/// <summary>
+		/// Answers the scripts the app runs: document.title (as a JSON string) and simple document
+		/// properties; anything else evaluates to null.
+		/// </summary>
+		public void EvaluateJavascript (string script, IValueCallback resultCallback)
+		{
+			string result = script?.Trim ().TrimEnd (';') switch {
+				"document.title" => Json (Title ?? ""),
+				"document.URL" or "window.location.href" or "location.href" => Json (Url ?? ""),
+				"document.body.innerText" => Json (PageText ?? ""),
+				_ => "null",
+			};
+			if (resultCallback != null)
+				UiThread.Post (() => resultCallback.OnReceiveValue (new Java.Lang.String (result)), 0);
+		}
+
+		static string Json (string value) => System.Text.Json.JsonSerializer.Serialize (value);
+
+		protected override void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			// Pages are measured as a phone would lay out text: about one line per 60 characters.
+			var lines = Math.Max (1, (PageText?.Length ?? 0) / 60 + 1);
+			var contentHeight = (int) (lines * 20 * DisplayMetrics.DeviceDensity);
+			SetMeasuredDimension (GetDefaultSize (SuggestedMinimumWidth, widthMeasureSpec), ResolveSize (contentHeight, heightMeasureSpec));
+		}
+
+		public override string DescribeForDevice ()
+		{
+			if (Url == null)
+				return "blank page";
+			var text = PageText ?? "";
+			if (text.Length > 200)
+				text = text.Substring (0, 200) + "...";
+			return $"page \"{Title}\" at {Url}" + (Progress < 100 ? " (loading)" : "") + (text.Length > 0 ? $": {text}" : "");
+		}
+
+		sealed class Request : Java.Lang.Object, IWebResourceRequest
+		{
+			public Request (string url)
+			{
+				Url = Android.Net.Uri.Parse (url);
+			}
+
+			public Android.Net.Uri Url { get; }
+			public bool IsForMainFrame => true;
+			public string Method => "GET";
+		}
+	}
+}

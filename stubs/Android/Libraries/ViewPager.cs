@@ -1,0 +1,331 @@
+// Stand-in: AndroidX ViewPager (ViewPager, PagerAdapter): pages side by side, the current one scrolled into view, swiped by horizontal drags.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Android.Content;
+using Android.Runtime;
+using Android.Util;
+using Android.Views;
+
+namespace AndroidX.ViewPager.Widget
+{
+	public abstract partial class PagerAdapter : Java.Lang.Object
+	{
+		public const int PositionUnchanged = -1;
+		public const int PositionNone = -2;
+
+		internal event Action DataSetChanged;
+
+		protected PagerAdapter ()
+		{
+		}
+
+		protected PagerAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public abstract int Count { get; }
+
+		public virtual Java.Lang.Object InstantiateItem (ViewGroup container, int position) => throw new Java.Lang.UnsupportedOperationException ("Required method instantiateItem was not overridden");
+
+		public virtual void DestroyItem (ViewGroup container, int position, Java.Lang.Object obj) => throw new Java.Lang.UnsupportedOperationException ("Required method destroyItem was not overridden");
+
+		public abstract bool IsViewFromObject (Android.Views.View view, Java.Lang.Object obj);
+
+		public virtual void SetPrimaryItem (ViewGroup container, int position, Java.Lang.Object obj)
+		{
+		}
+
+		public virtual void StartUpdate (ViewGroup container)
+		{
+		}
+
+		public virtual void FinishUpdate (ViewGroup container)
+		{
+		}
+
+		public virtual int GetItemPosition (Java.Lang.Object obj) => PositionUnchanged;
+
+		public virtual Java.Lang.ICharSequence GetPageTitleFormatted (int position) => null;
+
+		public string GetPageTitle (int position) => GetPageTitleFormatted (position)?.ToString ();
+
+		public virtual float GetPageWidth (int position) => 1f;
+
+		public virtual void NotifyDataSetChanged () => DataSetChanged?.Invoke ();
+	}
+
+	/// <summary>
+	/// Lays its pages out side by side (each GetPageWidth of its width, PageMargin apart) and scrolls the
+	/// current one into view. Pages within OffscreenPageLimit of the current one exist; others are destroyed.
+	/// </summary>
+	public partial class ViewPager : ViewGroup
+	{
+		public const int ScrollStateIdle = 0;
+		public const int ScrollStateDragging = 1;
+		public const int ScrollStateSettling = 2;
+
+		readonly Dictionary<int, Java.Lang.Object> items = new Dictionary<int, Java.Lang.Object> ();
+		readonly List<IOnPageChangeListener> listeners = new List<IOnPageChangeListener> ();
+		IOnPageChangeListener legacyListener;
+		PagerAdapter adapter;
+		int currentItem;
+		int offscreenPageLimit = 1;
+		int scrollState;
+		bool populated;
+		float downX, downY;
+		bool dragging;
+
+		public ViewPager (Context context) : base (context)
+		{
+		}
+
+		public ViewPager (Context context, IAttributeSet attrs) : base (context, attrs)
+		{
+		}
+
+		protected ViewPager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public PagerAdapter Adapter {
+			get => adapter;
+			set {
+				if (adapter != null) {
+					adapter.DataSetChanged -= OnDataSetChanged;
+					adapter.StartUpdate (this);
+					foreach (var item in items.ToArray ())
+						adapter.DestroyItem (this, item.Key, item.Value);
+					adapter.FinishUpdate (this);
+					items.Clear ();
+				}
+				adapter = value;
+				currentItem = 0;
+				populated = false;
+				if (adapter != null)
+					adapter.DataSetChanged += OnDataSetChanged;
+				RequestLayout ();
+			}
+		}
+
+		public int OffscreenPageLimit {
+			get => offscreenPageLimit;
+			set {
+				offscreenPageLimit = Math.Max (1, value);
+				if (populated)
+					Populate ();
+			}
+		}
+
+		public int PageMargin { get; set; }
+
+		public int CurrentItem {
+			get => currentItem;
+			set => SetCurrentItem (value, populated);
+		}
+
+		public void SetOnPageChangeListener (IOnPageChangeListener listener) => legacyListener = listener;
+
+		public void AddOnPageChangeListener (IOnPageChangeListener listener) => listeners.Add (listener);
+
+		public void RemoveOnPageChangeListener (IOnPageChangeListener listener) => listeners.Remove (listener);
+
+		public void ClearOnPageChangeListeners () => listeners.Clear ();
+
+		IEnumerable<IOnPageChangeListener> Listeners => legacyListener == null ? listeners.ToArray () : listeners.Append (legacyListener).ToArray ();
+
+		void OnDataSetChanged ()
+		{
+			foreach (var item in items.ToArray ()) {
+				var position = adapter.GetItemPosition (item.Value);
+				if (position == PagerAdapter.PositionNone || item.Key >= adapter.Count) {
+					adapter.DestroyItem (this, item.Key, item.Value);
+					items.Remove (item.Key);
+				}
+			}
+			Populate ();
+			RequestLayout ();
+		}
+
+		/// <summary>Makes the pages around the current one and destroys those out of range.</summary>
+		void Populate ()
+		{
+			if (adapter == null)
+				return;
+			populated = true;
+			var count = adapter.Count;
+			currentItem = count == 0 ? 0 : Math.Clamp (currentItem, 0, count - 1);
+			var first = Math.Max (0, currentItem - offscreenPageLimit);
+			var last = Math.Min (count - 1, currentItem + offscreenPageLimit);
+			adapter.StartUpdate (this);
+			foreach (var item in items.Where (i => i.Key < first || i.Key > last).ToArray ()) {
+				items.Remove (item.Key);
+				adapter.DestroyItem (this, item.Key, item.Value);
+			}
+			for (var position = first; position <= last; position++) {
+				if (items.ContainsKey (position))
+					continue;
+				var obj = adapter.InstantiateItem (this, position);
+				if (obj != null)
+					items [position] = obj;
+			}
+			items.TryGetValue (currentItem, out var current);
+			adapter.SetPrimaryItem (this, currentItem, current);
+			adapter.FinishUpdate (this);
+		}
+
+		int PositionOf (Android.Views.View child)
+		{
+			foreach (var item in items)
+				if (adapter.IsViewFromObject (child, item.Value))
+					return item.Key;
+			return -1;
+		}
+
+		int PageAreaWidth => Math.Max (0, Width - PaddingLeft - PaddingRight);
+
+		int PageWidth (int position, int areaWidth) => (int) (areaWidth * adapter.GetPageWidth (position));
+
+		int OffsetOf (int position, int areaWidth)
+		{
+			var offset = 0;
+			for (var i = 0; i < position; i++)
+				offset += PageWidth (i, areaWidth) + PageMargin;
+			return offset;
+		}
+
+		protected override void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
+		{
+			SetMeasuredDimension (GetDefaultSize (0, widthMeasureSpec), GetDefaultSize (0, heightMeasureSpec));
+			if (!populated)
+				Populate ();
+			var areaWidth = MeasuredWidth - PaddingLeft - PaddingRight;
+			var height = MeasuredHeight - PaddingTop - PaddingBottom;
+			for (var i = 0; i < ChildCount; i++) {
+				var child = GetChildAt (i);
+				var position = PositionOf (child);
+				var width = position >= 0 ? PageWidth (position, areaWidth) : areaWidth;
+				child.Measure (MeasureSpec.MakeMeasureSpec (width, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec (height, MeasureSpecMode.Exactly));
+			}
+		}
+
+		protected override void OnLayout (bool changed, int left, int top, int right, int bottom)
+		{
+			var areaWidth = right - left - PaddingLeft - PaddingRight;
+			for (var i = 0; i < ChildCount; i++) {
+				var child = GetChildAt (i);
+				var position = Math.Max (0, PositionOf (child));
+				var childLeft = PaddingLeft + OffsetOf (position, areaWidth);
+				child.Layout (childLeft, PaddingTop, childLeft + child.MeasuredWidth, PaddingTop + child.MeasuredHeight);
+			}
+			if (!dragging)
+				ScrollTo (OffsetOf (currentItem, areaWidth), 0);
+		}
+
+		public void SetCurrentItem (int item, bool smoothScroll) => SetCurrentItem (item, smoothScroll, false);
+
+		/// <summary>Selecting the page already shown does nothing, unless a drag has just let go (always).</summary>
+		void SetCurrentItem (int item, bool smoothScroll, bool always)
+		{
+			if (adapter == null || adapter.Count == 0)
+				return;
+			item = Math.Clamp (item, 0, adapter.Count - 1);
+			var changed = item != currentItem;
+			if (!changed && !always && populated)
+				return;
+			currentItem = item;
+			Populate ();
+			if (smoothScroll)
+				SetScrollState (ScrollStateSettling);
+			if (changed)
+				foreach (var l in Listeners)
+					l.OnPageSelected (item);
+			ScrollTo (OffsetOf (item, PageAreaWidth), 0);
+			foreach (var l in Listeners)
+				l.OnPageScrolled (item, 0f, 0);
+			if (smoothScroll)
+				Android.Views.UiThread.Post (() => SetScrollState (ScrollStateIdle), 0);
+			RequestLayout ();
+		}
+
+		void SetScrollState (int state)
+		{
+			if (scrollState == state)
+				return;
+			scrollState = state;
+			foreach (var l in Listeners)
+				l.OnPageScrollStateChanged (state);
+		}
+
+		static float Slop => 8 * DisplayMetrics.DeviceDensity;
+
+		public override bool OnInterceptTouchEvent (MotionEvent ev)
+		{
+			switch (ev.Action) {
+			case MotionEventActions.Down:
+				downX = ev.RawX;
+				downY = ev.RawY;
+				dragging = false;
+				return false;
+			case MotionEventActions.Move:
+				var dx = Math.Abs (ev.RawX - downX);
+				if (!dragging && dx > Slop && dx > Math.Abs (ev.RawY - downY)) {
+					dragging = true;
+					Parent?.RequestDisallowInterceptTouchEvent (true);
+					SetScrollState (ScrollStateDragging);
+				}
+				return dragging;
+			default:
+				dragging = false;
+				return false;
+			}
+		}
+
+		/// <summary>A drag moves the pages with the finger; letting go past a third of a page turns to the next one.</summary>
+		public override bool OnTouchEvent (MotionEvent e)
+		{
+			if (adapter == null || adapter.Count == 0)
+				return false;
+			var areaWidth = PageAreaWidth;
+			switch (e.Action) {
+			case MotionEventActions.Down:
+				downX = e.RawX;
+				downY = e.RawY;
+				return true;
+			case MotionEventActions.Move:
+				if (!dragging && Math.Abs (e.RawX - downX) > Slop) {
+					dragging = true;
+					SetScrollState (ScrollStateDragging);
+				}
+				if (dragging) {
+					var scroll = Math.Clamp (OffsetOf (currentItem, areaWidth) - (int) (e.RawX - downX), 0, OffsetOf (adapter.Count - 1, areaWidth));
+					ScrollTo (scroll, 0);
+					var pageWidth = Math.Max (1, PageWidth (currentItem, areaWidth) + PageMargin);
+					var position = Math.Min (adapter.Count - 1, scroll / pageWidth);
+					foreach (var l in Listeners)
+						l.OnPageScrolled (position, (scroll % pageWidth) / (float) pageWidth, scroll % pageWidth);
+				}
+				return true;
+			case MotionEventActions.Up:
+			case MotionEventActions.Cancel:
+				if (dragging) {
+					dragging = false;
+					var moved = e.RawX - downX;
+					var target = moved < -areaWidth / 3f ? currentItem + 1 : moved > areaWidth / 3f ? currentItem - 1 : currentItem;
+					SetCurrentItem (target, true, true);
+				}
+				return true;
+			}
+			return false;
+		}
+
+		public override string DescribeForDevice () => adapter == null ? "no adapter" : $"page {currentItem + 1} of {adapter.Count}";
+
+		public partial interface IOnPageChangeListener : IJavaObject
+		{
+			void OnPageScrollStateChanged (int state);
+			void OnPageScrolled (int position, float positionOffset, int positionOffsetPixels);
+			void OnPageSelected (int position);
+		}
+	}
+}
