@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -43,8 +44,8 @@ namespace LorroLin.CultureWalks.App.Icons
             // fail the length check and leave CanvasSize unset while the icon still loads.
             string[] viewBoxValues = viewBoxAttr.Value.Split(' ');
             if (viewBoxValues?.Length == 4 &&
-                float.TryParse(viewBoxValues[2], out float width) &&
-                float.TryParse(viewBoxValues[3], out float height)) {
+                float.TryParse(viewBoxValues[2], NumberStyles.Float, CultureInfo.InvariantCulture, out float width) &&
+                float.TryParse(viewBoxValues[3], NumberStyles.Float, CultureInfo.InvariantCulture, out float height)) {
                 result.CanvasSize = new XSizeF(width, height);
             }
 

@@ -161,7 +161,8 @@ namespace com.mapbox.maps
 		{
 			this.context = context;
 			this.resourceOptions = resourceOptions ?? new ResourceOptions ();
-			this.mapOptions = mapOptions ?? new MapOptions ();
+			// As on Android, the map draws at the screen's density unless its options say otherwise.
+			this.mapOptions = mapOptions ?? new MapOptions { PixelRatio = (context as Android.Content.Context)?.Resources?.DisplayMetrics?.Density ?? 1 };
 		}
 
 		public object getContext () => context;

@@ -124,14 +124,15 @@ namespace com.mapbox.maps.plugin
 namespace com.mapbox.maps.plugin.locationcomponent
 {
 	/// <summary>
-	/// The device's position, as the device stand-in (or a test) sets it with setLocation; until then there is none.
+	/// The device's position: from CW_DEVICE_LOCATION at start, then as the device stand-in (or a test) sets it
+	/// with setLocation; without either there is none.
 	/// Registered consumers get every position, and a consumer that registers gets the latest one at once, while the app
 	/// holds a location permission.
 	/// </summary>
 	public sealed class DefaultLocationProvider : LocationProvider
 	{
 		static readonly List<DefaultLocationProvider> providers = new ();
-		static (Point Point, double Accuracy)? latest;
+		static (Point Point, double Accuracy)? latest = FromEnvironment ();
 		readonly List<object> consumers = new ();
 
 		internal DefaultLocationProvider ()
@@ -141,6 +142,16 @@ namespace com.mapbox.maps.plugin.locationcomponent
 		}
 
 		internal static Point Latest => latest?.Point;
+
+		/// <summary>A run may start with a position: CW_DEVICE_LOCATION="latitude,longitude[,accuracy in metres]".</summary>
+		static (Point, double)? FromEnvironment ()
+		{
+			var parts = Environment.GetEnvironmentVariable ("CW_DEVICE_LOCATION")?.Split (',');
+			if (parts == null || parts.Length < 2)
+				return null;
+			double Part (int i) => double.Parse (parts [i], System.Globalization.CultureInfo.InvariantCulture);
+			return (Point.fromLngLat (Part (1), Part (0)), parts.Length > 2 ? Part (2) : 10);
+		}
 
 		public static void setLocation (double latitude, double longitude, double accuracy)
 		{
@@ -278,7 +289,7 @@ namespace com.mapbox.maps
 namespace com.mapbox.maps.plugin.attribution
 {
 	/// <summary>The attribution button (an "i" in a circle).</summary>
-	public sealed class AttributionView : Android.Widget.ImageView { public AttributionView (Android.Content.Context context) : base (context) { } }
+	public sealed class AttributionView : Android.Views.View { public AttributionView (Android.Content.Context context) : base (context) { } }
 
 	/// <summary>Java interface com/mapbox/maps/plugin/attribution/AttributionPlugin.</summary>
 	public interface AttributionPlugin { }
@@ -301,7 +312,7 @@ namespace com.mapbox.maps.plugin.attribution
 
 namespace com.mapbox.maps.plugin.compass
 {
-	public sealed class CompassView : Android.Widget.ImageView { public CompassView (Android.Content.Context context) : base (context) { } }
+	public sealed class CompassView : Android.Views.View { public CompassView (Android.Content.Context context) : base (context) { } }
 
 	public sealed class CompassViewPlugin : OrnamentPlugin
 	{
@@ -320,7 +331,7 @@ namespace com.mapbox.maps.plugin.compass
 
 namespace com.mapbox.maps.plugin.logo
 {
-	public sealed class LogoView : Android.Widget.ImageView { public LogoView (Android.Content.Context context) : base (context) { } }
+	public sealed class LogoView : Android.Views.View { public LogoView (Android.Content.Context context) : base (context) { } }
 
 	public sealed class LogoViewPlugin : OrnamentPlugin
 	{

@@ -19,7 +19,7 @@ namespace Mapbox
     {
         internal readonly ILocationComponentPlugin2 nativeObject;
         private readonly ILocationComponentPlugin2 nativeOptionsObject;
-        private Maps.LocationPuck2D? locationPuck;
+        private LocationPuck2D locationPuck;
         private Com.Mapbox.Geojson.Point? latestLocationPoint;
         private DateTimeOffset? latestLocationTimestamp;
         private double? latestLocationRadius;
@@ -88,7 +88,7 @@ namespace Mapbox
             }
         }
 
-        public Maps.LocationPuck2D? Puck
+        public LocationPuck2D Puck
         {
             get => locationPuck;
             set

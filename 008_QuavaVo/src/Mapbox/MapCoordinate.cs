@@ -58,8 +58,8 @@ public struct MapCoordinate
     /// </summary>
     public static implicit operator MapCoordinate(Java.Lang.Double[] coordinate) => new(((Java.Lang.Number)coordinate[1]).DoubleValue(), ((Java.Lang.Number)coordinate[0]).DoubleValue());
     public static implicit operator Java.Lang.Double[](MapCoordinate coordinate) => [
-        Java.Lang.Double.ValueOf(coordinate.Latitude),
         Java.Lang.Double.ValueOf(coordinate.Longitude),
+        Java.Lang.Double.ValueOf(coordinate.Latitude),
     ];
 
     public static implicit operator MapCoordinate(Com.Mapbox.Geojson.Point point) => new(point.Latitude(), point.Longitude());

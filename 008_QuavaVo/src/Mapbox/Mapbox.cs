@@ -11,7 +11,6 @@ using Com.QuavaVo.Plugin;
 using Com.QuavaVo.Plugin.Gestures;
 using Com.QuavaVo.Plugin.Locationcomponent;
 using Com.QuavaVo.Plugin.Locationcomponent.Generated;
-using Org.Xmlpull.V1;
 using Java.Lang;
 using Kotlin.Jvm.Functions;
 using Mapbox.GeoJson;

@@ -44,7 +44,7 @@ namespace QuavaVo
         /// Used by layer setters so a null clears nothing and instead throws with the property
         /// name.
         /// </summary>
-        private protected void ThrowOnNullValue(object value, string name)
+        private protected void ThrowOnNullValue(object value, string name = "value")
         {
             if (value is null)
             {

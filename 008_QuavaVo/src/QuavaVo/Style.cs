@@ -12,7 +12,7 @@ using Java.Lang;
 using System;
 using System.Drawing;
 using System.Linq;
-using LayerVisibility = QuavaVo.Visibility;
+using LayerVisibility = QuavaVo.LayerVisibility;
 using VisibilityGenerated = Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility;
 using IconTextFitGenerated = Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit;
 using IconTranslateAnchorGenerated = Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor;
@@ -24,7 +24,7 @@ namespace QuavaVo
     /// This wraps a loaded native style and exposes its sources, layers and images. Sources and
     /// layers come back as new wrapper objects over the same native objects.
     /// </summary>
-    public class Style
+    public partial class Style
     {
         /// <summary>
         /// Every member of this wrapper reads or writes this native style directly, and no state is

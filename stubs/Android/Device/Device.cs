@@ -33,6 +33,7 @@ namespace Android.Device
 		const int QuietMillis = 250;
 		const int HorizonMillis = 600;
 		const int SettleMillis = 5000;
+		const int AnrMillis = 30000;
 
 		readonly Assembly app;
 		readonly TextWriter output;
@@ -83,6 +84,7 @@ namespace Android.Device
 			var applicationType = FindType (typeof (Android.App.Application), t => t.GetCustomAttribute<ApplicationAttribute> () != null);
 			var activityType = FindType (typeof (Activity), t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true)
 				?? throw new InvalidOperationException ($"{app.GetName ().Name} has no [Activity(MainLauncher = true)].");
+			IsRunning = true;
 			OnMain (() => {
 				Application = applicationType == null ? new Android.App.Application () : (Android.App.Application) Create (applicationType);
 				Application.OnCreate ();
@@ -91,8 +93,8 @@ namespace Android.Device
 				Activity.PerformStart ();
 				Activity.PerformResume ();
 			});
-			IsRunning = crash == null;
-			Settle ();
+			if (IsRunning)
+				Settle ();
 		}
 
 		Type FindType (Type baseType, Func<Type, bool> declared)
@@ -106,14 +108,15 @@ namespace Android.Device
 			return types.FirstOrDefault (t => !t.IsAbstract && baseType.IsAssignableFrom (t) && declared (t));
 		}
 
-		/// <summary>Android makes components through the (IntPtr, JniHandleOwnership) constructor when there is one.</summary>
+		/// <summary>A component is made with its default constructor, else with its (IntPtr, JniHandleOwnership) one.</summary>
 		static object Create (Type type)
 		{
 			const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 			try {
-				var activation = type.GetConstructor (flags, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null);
 				if (type.GetConstructor (flags, null, Type.EmptyTypes, null) is ConstructorInfo plain)
 					return plain.Invoke (null);
+				var activation = type.GetConstructor (flags, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
+					?? throw new MissingMethodException ($"{type.FullName} has neither a default nor an (IntPtr, JniHandleOwnership) constructor.");
 				var component = (Java.Lang.Object) activation.Invoke (new object [] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer });
 				_ = component.Handle; // the read the generated constructor pattern expects; later reads give the real handle
 				return component;
@@ -135,7 +138,13 @@ namespace Android.Device
 		void OnMain (Action action)
 		{
 			try {
-				looper.Send (action);
+				if (!looper.Send (action, AnrMillis)) {
+					// Android shows "app isn't responding"; the device stops driving the app.
+					IsRunning = false;
+					var anr = new TimeoutException ($"ANR: the main thread did not respond within {AnrMillis / 1000} s");
+					crash ??= anr;
+					output.WriteLine ("[device] " + anr.Message);
+				}
 			} catch (Exception ex) {
 				OnCrash (ex);
 			}
@@ -331,7 +340,8 @@ namespace Android.Device
 		{
 			foreach (var window in WindowManagerGlobal.Windows.Reverse ()) {
 				window.PerformTraversal ();
-				var views = Shown (window.DecorView).ToList ();
+				// Exact text first, then a part of it; a view on the screen before one scrolled or paged away.
+				var views = Shown (window.DecorView).OrderBy (v => OnScreen (v) ? 0 : 1).ToList ();
 				var view = views.FirstOrDefault (v => TextOf (v) == label || v.ContentDescription == label)
 					?? views.FirstOrDefault (v => Matches (TextOf (v), label) || Matches (v.ContentDescription, label));
 				if (view == null)
@@ -346,16 +356,24 @@ namespace Android.Device
 
 		static bool Matches (string text, string label) => text != null && text.IndexOf (label, StringComparison.OrdinalIgnoreCase) >= 0;
 
-		/// <summary>A finger down and up at the centre of the view, through the window as a real touch goes.</summary>
-		static bool Touch (Window window, View view)
+		static bool OnScreen (View view)
 		{
 			if (view.Width <= 0 || view.Height <= 0)
 				return false;
 			var location = new int [2];
 			view.GetLocationInWindow (location);
 			float x = location [0] + view.Width / 2f, y = location [1] + view.Height / 2f;
-			if (x < 0 || y < 0 || x >= WindowManagerGlobal.ScreenWidth || y >= WindowManagerGlobal.ScreenHeight)
+			return x >= 0 && y >= 0 && x < WindowManagerGlobal.ScreenWidth && y < WindowManagerGlobal.ScreenHeight;
+		}
+
+		/// <summary>A finger down and up at the centre of the view, through the window as a real touch goes.</summary>
+		static bool Touch (Window window, View view)
+		{
+			if (!OnScreen (view))
 				return false;
+			var location = new int [2];
+			view.GetLocationInWindow (location);
+			float x = location [0] + view.Width / 2f, y = location [1] + view.Height / 2f;
 			long now = SystemClock.UptimeMillis ();
 			var down = MotionEvent.Obtain (now, now, MotionEventActions.Down, x, y, 0);
 			if (!window.DispatchTouchEvent (down))

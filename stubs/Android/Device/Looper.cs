@@ -11,7 +11,7 @@ namespace Android.OS
 	[Register ("android/os/Looper", DoNotGenerateAcw = true)]
 	public sealed partial class Looper : Java.Lang.Object
 	{
-		sealed class Item
+		sealed partial class Item
 		{
 			public long Due;
 			public long Sequence;
@@ -113,14 +113,17 @@ namespace Android.OS
 		}
 
 		/// <summary>Runs an action on the main thread and waits for it (runs it directly when already there).</summary>
-		internal void Send (Action action)
+		internal void Send (Action action) => Send (action, Timeout.Infinite);
+
+		/// <summary>As Send; false when the main thread did not get to it within timeoutMillis.</summary>
+		internal bool Send (Action action, int timeoutMillis)
 		{
 			if (IsCurrentThread) {
 				action ();
-				return;
+				return true;
 			}
 			Exception error = null;
-			using var done = new ManualResetEventSlim ();
+			var done = new ManualResetEventSlim ();
 			Enqueue (() => {
 				try {
 					action ();
@@ -130,9 +133,11 @@ namespace Android.OS
 					done.Set ();
 				}
 			}, 0, null);
-			done.Wait ();
+			if (!done.Wait (timeoutMillis))
+				return false;
 			if (error != null)
 				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (error).Throw ();
+			return true;
 		}
 
 		/// <summary>Waits until nothing has run for quietMillis and nothing is due within horizonMillis (at most maxMillis).</summary>

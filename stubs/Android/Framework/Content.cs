@@ -15,10 +15,6 @@ namespace Android.Content
 	public enum FileCreationMode
 	{
 		Private = 0,
-		WorldReadable = 1,
-		WorldWriteable = 2,
-		Append = 32768,
-		MultiProcess = 4,
 	}
 
 	/// <summary>
@@ -39,8 +35,6 @@ namespace Android.Content
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public virtual Context ApplicationContext => Android.App.Application.Context ?? this;
 
 		public virtual Resources Resources => Resources.System;
 
@@ -75,51 +69,28 @@ namespace Android.Content
 		}
 
 		public virtual Permission CheckSelfPermission (string permission) => PackageManager.Shared.CheckPermission (permission, PackageName);
-
-		public virtual object GetSystemService (string name) => null;
 	}
 
+	/// <summary>The base of Application and Activity; here they are contexts in their own right.</summary>
 	public partial class ContextWrapper : Context
 	{
-		Context baseContext;
-
 		public ContextWrapper (Context @base)
 		{
-			baseContext = @base;
 		}
 
 		protected ContextWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
-
-		public virtual Context BaseContext => baseContext;
-	}
-
-	[Flags]
-	public enum ActivityFlags
-	{
-		ClearTop = 0x04000000,
-		NewTask = 0x10000000,
-		NoHistory = 0x40000000,
-		SingleTop = 0x20000000,
-		ClearTask = 0x00008000,
-		GrantReadUriPermission = 0x00000001,
 	}
 
 	public partial class Intent : Java.Lang.Object, IParcelable
 	{
-		public const string ActionView = "android.intent.action.VIEW";
 		public const string ActionSend = "android.intent.action.SEND";
 		public const string ActionChooser = "android.intent.action.CHOOSER";
-		public const string ActionMain = "android.intent.action.MAIN";
 		public const string ExtraText = "android.intent.extra.TEXT";
 		public const string ExtraSubject = "android.intent.extra.SUBJECT";
 		public const string ExtraTitle = "android.intent.extra.TITLE";
 		public const string ExtraIntent = "android.intent.extra.INTENT";
-
-		public Intent ()
-		{
-		}
 
 		public Intent (string action)
 		{
@@ -132,38 +103,30 @@ namespace Android.Content
 			Data = uri;
 		}
 
-		public Intent (Context packageContext, Type type)
-		{
-			ComponentType = type;
-		}
-
-		public string Action { get; set; }
-		public Android.Net.Uri Data { get; set; }
-		public string Type { get; set; }
-		public ActivityFlags Flags { get; set; }
-		public Type ComponentType { get; set; }
+		public string Action { get; }
+		public Android.Net.Uri Data { get; }
+		public string Type { get; private set; }
 		public Bundle Extras { get; private set; }
 
-		public Intent SetAction (string action) { Action = action; return this; }
-		public Intent SetData (Android.Net.Uri data) { Data = data; return this; }
-		public Intent SetType (string type) { Type = type; return this; }
-		public Intent SetFlags (ActivityFlags flags) { Flags = flags; return this; }
-		public Intent AddFlags (ActivityFlags flags) { Flags |= flags; return this; }
+		public Intent SetType (string type)
+		{
+			Type = type;
+			return this;
+		}
 
 		Bundle EnsureExtras () => Extras ??= new Bundle ();
 
-		public Intent PutExtra (string name, string value) { EnsureExtras ().PutString (name, value); return this; }
-		public Intent PutExtra (string name, int value) { EnsureExtras ().PutInt (name, value); return this; }
-		public Intent PutExtra (string name, long value) { EnsureExtras ().PutLong (name, value); return this; }
-		public Intent PutExtra (string name, bool value) { EnsureExtras ().PutBoolean (name, value); return this; }
-		public Intent PutExtra (string name, double value) { EnsureExtras ().PutDouble (name, value); return this; }
-		public Intent PutExtra (string name, IParcelable value) { EnsureExtras ().PutParcelable (name, value); return this; }
-		public Intent PutExtras (Bundle extras) { EnsureExtras ().PutAll (extras); return this; }
+		public Intent PutExtra (string name, string value)
+		{
+			EnsureExtras ().PutString (name, value);
+			return this;
+		}
 
-		public string GetStringExtra (string name) => Extras?.GetString (name);
-		public int GetIntExtra (string name, int defaultValue) => Extras != null && Extras.ContainsKey (name) ? Extras.GetInt (name) : defaultValue;
-		public bool GetBooleanExtra (string name, bool defaultValue) => Extras != null && Extras.ContainsKey (name) ? Extras.GetBoolean (name) : defaultValue;
-		public bool HasExtra (string name) => Extras?.ContainsKey (name) ?? false;
+		public Intent PutExtra (string name, IParcelable value)
+		{
+			EnsureExtras ().PutParcelable (name, value);
+			return this;
+		}
 
 		public static Intent CreateChooser (Intent target, string title)
 		{
@@ -183,11 +146,7 @@ namespace Android.Content
 				sb.Append (" dat=").Append (Data);
 			if (Type != null)
 				sb.Append (" typ=").Append (Type);
-			if (ComponentType != null)
-				sb.Append (" cmp=").Append (ComponentType.Name);
-			if (Flags != 0)
-				sb.Append (" flg=0x").Append (((int) Flags).ToString ("x"));
-			if (Extras != null && Extras.Size () > 0)
+			if (Extras != null)
 				sb.Append (" extras=").Append (Extras);
 			return sb.Append (" }").ToString ();
 		}
@@ -205,22 +164,13 @@ namespace Android.Content
 		IDictionary<string, object> All { get; }
 		bool Contains (string key);
 		ISharedPreferencesEditor Edit ();
-		bool GetBoolean (string key, bool defValue);
-		float GetFloat (string key, float defValue);
-		int GetInt (string key, int defValue);
-		long GetLong (string key, long defValue);
 		string GetString (string key, string defValue);
 	}
 
 	public partial interface ISharedPreferencesEditor : IJavaObject
 	{
 		void Apply ();
-		ISharedPreferencesEditor Clear ();
-		bool Commit ();
 		ISharedPreferencesEditor PutBoolean (string key, bool value);
-		ISharedPreferencesEditor PutFloat (string key, float value);
-		ISharedPreferencesEditor PutInt (string key, int value);
-		ISharedPreferencesEditor PutLong (string key, long value);
 		ISharedPreferencesEditor PutString (string key, string value);
 		ISharedPreferencesEditor Remove (string key);
 	}
@@ -270,10 +220,6 @@ namespace Android.Content
 			}
 		}
 
-		public bool GetBoolean (string key, bool defValue) => Read (key, defValue);
-		public float GetFloat (string key, float defValue) => Read (key, defValue);
-		public int GetInt (string key, int defValue) => Read (key, defValue);
-		public long GetLong (string key, long defValue) => Read (key, defValue);
 		public string GetString (string key, string defValue) => Read (key, defValue);
 
 		sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
@@ -281,7 +227,6 @@ namespace Android.Content
 			readonly SharedPreferences owner;
 			readonly Dictionary<string, object> changes = new Dictionary<string, object> ();
 			readonly HashSet<string> removals = new HashSet<string> ();
-			bool clear;
 
 			public Editor (SharedPreferences owner)
 			{
@@ -302,9 +247,6 @@ namespace Android.Content
 			}
 
 			public ISharedPreferencesEditor PutBoolean (string key, bool value) => Put (key, value);
-			public ISharedPreferencesEditor PutFloat (string key, float value) => Put (key, value);
-			public ISharedPreferencesEditor PutInt (string key, int value) => Put (key, value);
-			public ISharedPreferencesEditor PutLong (string key, long value) => Put (key, value);
 			public ISharedPreferencesEditor PutString (string key, string value) => Put (key, value);
 
 			public ISharedPreferencesEditor Remove (string key)
@@ -314,52 +256,25 @@ namespace Android.Content
 				return this;
 			}
 
-			public ISharedPreferencesEditor Clear ()
-			{
-				clear = true;
-				return this;
-			}
-
-			public bool Commit ()
+			/// <summary>Writes the changes at once (Android writes the file later; the values are seen at once).</summary>
+			public void Apply ()
 			{
 				lock (owner.values) {
-					if (clear)
-						owner.values.Clear ();
 					foreach (var key in removals)
 						owner.values.Remove (key);
 					foreach (var change in changes)
 						owner.values [change.Key] = change.Value;
 				}
-				clear = false;
 				removals.Clear ();
 				changes.Clear ();
-				return true;
 			}
-
-			public void Apply () => Commit ();
 		}
-	}
-
-	public partial interface IDialogInterface : IJavaObject
-	{
-		void Cancel ();
-		void Dismiss ();
-	}
-
-	public partial class DialogClickEventArgs : EventArgs
-	{
-		public DialogClickEventArgs (int which)
-		{
-			Which = which;
-		}
-
-		public int Which { get; }
 	}
 }
 
 namespace Android.Net
 {
-	/// <summary>A parsed URI string (scheme, host, path) as Android's Uri gives it.</summary>
+	/// <summary>A URI, kept as the text it was parsed from.</summary>
 	public partial class Uri : Java.Lang.Object
 	{
 		readonly string text;
@@ -370,35 +285,6 @@ namespace Android.Net
 		}
 
 		public static Uri Parse (string uriString) => new Uri (uriString ?? "");
-
-		public static Uri FromParts (string scheme, string ssp, string fragment) => new Uri (scheme + ":" + ssp + (fragment != null ? "#" + fragment : ""));
-
-		System.Uri Parsed => System.Uri.TryCreate (text, UriKind.Absolute, out var uri) ? uri : null;
-
-		public string Scheme {
-			get {
-				var colon = text.IndexOf (':');
-				return colon > 0 ? text.Substring (0, colon) : null;
-			}
-		}
-
-		public string Host => Parsed?.Host;
-		public string Path => Parsed?.AbsolutePath;
-		public string LastPathSegment => Parsed?.Segments.LastOrDefault ()?.Trim ('/');
-		public string SchemeSpecificPart => Scheme == null ? text : text.Substring (Scheme.Length + 1);
-
-		public string GetQueryParameter (string key)
-		{
-			var query = Parsed?.Query?.TrimStart ('?');
-			if (string.IsNullOrEmpty (query))
-				return null;
-			foreach (var pair in query.Split ('&')) {
-				var parts = pair.Split ('=', 2);
-				if (System.Uri.UnescapeDataString (parts [0]) == key)
-					return parts.Length > 1 ? System.Uri.UnescapeDataString (parts [1].Replace ('+', ' ')) : "";
-			}
-			return null;
-		}
 
 		public override string ToString () => text;
 	}

@@ -21,9 +21,6 @@ namespace Android.Widget
 		{
 		}
 
-		public FrameLayout (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
 
 		protected FrameLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -118,9 +115,6 @@ namespace Android.Widget
 		{
 		}
 
-		public LinearLayout (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
 
 		protected LinearLayout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -136,11 +130,8 @@ namespace Android.Widget
 			}
 		}
 
-		public float WeightSum { get; set; } = -1f;
-
+		/// <summary>Kept for the callers; children are placed by their own gravity.</summary>
 		public GravityFlags Gravity { get; set; } = GravityFlags.Start | GravityFlags.Top;
-
-		public void SetGravity (GravityFlags gravity) => Gravity = gravity;
 
 		protected override ViewGroup.LayoutParams GenerateDefaultLayoutParams () => orientation == Orientation.Horizontal
 			? new LayoutParams (ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent)
@@ -190,7 +181,7 @@ namespace Android.Widget
 
 			var spare = mainResolved - totalLength;
 			if (totalWeight > 0 && spare != 0 && mainMode != MeasureSpecMode.Unspecified) {
-				var weightLeft = WeightSum > 0 ? WeightSum : totalWeight;
+				var weightLeft = totalWeight;
 				totalLength = 0;
 				maxCross = 0;
 				foreach (var child in children) {
@@ -271,11 +262,6 @@ namespace Android.Widget
 		{
 			public LayoutParams (int width, int height) : base (width, height)
 			{
-			}
-
-			public LayoutParams (int width, int height, float weight) : base (width, height)
-			{
-				Weight = weight;
 			}
 
 			public LayoutParams (ViewGroup.LayoutParams source) : base (source)
@@ -363,13 +349,8 @@ namespace Android.Widget
 			scroller = new DragScroller (this, true);
 		}
 
-		public ScrollView (Context context, IAttributeSet attrs) : this (context)
-		{
-		}
 
 		public bool SmoothScrollingEnabled { get; set; } = true;
-
-		public bool FillViewport { get; set; }
 
 		/// <summary>The child is measured at its full height; the scroll view shows a window onto it.</summary>
 		protected override void MeasureChildWithMargins (View child, int parentWidthMeasureSpec, int widthUsed, int parentHeightMeasureSpec, int heightUsed)
@@ -380,30 +361,15 @@ namespace Android.Widget
 			child.Measure (widthSpec, heightSpec);
 		}
 
-		protected override void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
-		{
-			base.OnMeasure (widthMeasureSpec, heightMeasureSpec);
-			if (!FillViewport || ChildCount == 0)
-				return;
-			var child = GetChildAt (0);
-			var height = MeasuredHeight - PaddingTop - PaddingBottom;
-			if (child.MeasuredHeight < height)
-				child.Measure (MeasureSpec.MakeMeasureSpec (child.MeasuredWidth, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec (height, MeasureSpecMode.Exactly));
-		}
-
 		protected override void OnLayout (bool changed, int left, int top, int right, int bottom)
 		{
 			base.OnLayout (changed, left, top, right, bottom);
 			ScrollTo (ScrollX, ScrollY);
 		}
 
-		public int ScrollRange => ChildCount == 0 ? 0 : Math.Max (0, GetChildAt (0).Height + PaddingTop + PaddingBottom - Height);
+		int ScrollRange => ChildCount == 0 ? 0 : Math.Max (0, GetChildAt (0).Height + PaddingTop + PaddingBottom - Height);
 
 		public override void ScrollTo (int x, int y) => base.ScrollTo (0, Math.Clamp (y, 0, ScrollRange));
-
-		public void SmoothScrollTo (int x, int y) => ScrollTo (x, y);
-
-		public void SmoothScrollBy (int dx, int dy) => ScrollTo (ScrollX + dx, ScrollY + dy);
 
 		public override bool OnInterceptTouchEvent (MotionEvent ev) => scroller.Intercept (ev);
 
@@ -421,13 +387,8 @@ namespace Android.Widget
 			scroller = new DragScroller (this, false);
 		}
 
-		public HorizontalScrollView (Context context, IAttributeSet attrs) : this (context)
-		{
-		}
 
 		public bool SmoothScrollingEnabled { get; set; } = true;
-
-		public bool FillViewport { get; set; }
 
 		protected override void MeasureChildWithMargins (View child, int parentWidthMeasureSpec, int widthUsed, int parentHeightMeasureSpec, int heightUsed)
 		{
@@ -443,11 +404,9 @@ namespace Android.Widget
 			ScrollTo (ScrollX, ScrollY);
 		}
 
-		public int ScrollRange => ChildCount == 0 ? 0 : Math.Max (0, GetChildAt (0).Width + PaddingLeft + PaddingRight - Width);
+		int ScrollRange => ChildCount == 0 ? 0 : Math.Max (0, GetChildAt (0).Width + PaddingLeft + PaddingRight - Width);
 
 		public override void ScrollTo (int x, int y) => base.ScrollTo (Math.Clamp (x, 0, ScrollRange), 0);
-
-		public void SmoothScrollTo (int x, int y) => ScrollTo (x, y);
 
 		public override bool OnInterceptTouchEvent (MotionEvent ev) => scroller.Intercept (ev);
 

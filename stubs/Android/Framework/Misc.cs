@@ -11,11 +11,6 @@ namespace Android
 		public static partial class Attribute
 		{
 			public const int ActionBarSize = 16843499;
-			public const int ProgressBarStyle = 16842871;
-			public const int ProgressBarStyleHorizontal = 16842872;
-			public const int ProgressBarStyleSmall = 16842873;
-			public const int ProgressBarStyleLarge = 16842874;
-			public const int SelectableItemBackground = 16843534;
 		}
 
 		public static partial class Id
@@ -30,8 +25,6 @@ namespace Android
 		{
 			public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
 			public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
-			public const string Internet = "android.permission.INTERNET";
-			public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
 		}
 	}
 }
@@ -40,10 +33,7 @@ namespace Android.Provider
 {
 	public static partial class Settings
 	{
-		public const string ActionApplicationSettings = "android.settings.APPLICATION_SETTINGS";
 		public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
-		public const string ActionLocationSourceSettings = "android.settings.LOCATION_SOURCE_SETTINGS";
-		public const string ActionSettings = "android.settings.SETTINGS";
 	}
 }
 
@@ -52,14 +42,6 @@ namespace Android.Opengl
 	/// <summary>The surface a GL renderer draws on. The map stand-in draws nothing, so this is only a view.</summary>
 	public partial class GLSurfaceView : Android.Views.View
 	{
-		public GLSurfaceView (Context context) : base (context)
-		{
-		}
-
-		public GLSurfaceView (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
-
 		protected GLSurfaceView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -71,12 +71,6 @@ namespace Android.Content.Res
 			}
 		}
 
-		internal static int? Color (int id) => Name (id) is var (type, name) && type == "color" ? ParseColor ("@color/" + name) : null;
-
-		internal static string String (int id) => Name (id) is var (type, name) && type == "string" && Values.TryGetValue ("string/" + name, out var e) ? e.Value : null;
-
-		internal static float? Dimension (int id) => Name (id) is var (type, name) && (type == "dimension" || type == "dimen") && Values.TryGetValue ("dimen/" + name, out var e) ? ParseDimension (e.Value) : null;
-
 		internal static Drawable LoadDrawable (Resources resources, int id)
 		{
 			if (Name (id) is not var (type, name))
@@ -110,13 +104,12 @@ namespace Android.Content.Res
 
 		static string Attr (XElement element, string name) => element?.Attribute (android + name)?.Value;
 
-		/// <summary>Builds a drawable from its XML: a shape, a layer list, a bitmap or a colour.</summary>
+		/// <summary>Builds a drawable from its XML: a rectangle shape, a layer list, a bitmap or a colour.</summary>
 		static Drawable Inflate (Resources resources, XElement element)
 		{
 			switch (element.Name.LocalName) {
 			case "shape": {
 					var shape = new GradientDrawable ();
-					shape.SetShape (Attr (element, "shape") == "oval" ? ShapeType.Oval : ShapeType.Rectangle);
 					if (ParseColor (Attr (element.Element ("solid"), "color")) is int solid)
 						shape.SetColor (solid);
 					if (ParseDimension (Attr (element.Element ("corners"), "radius")) is float radius)
@@ -124,9 +117,6 @@ namespace Android.Content.Res
 					var size = element.Element ("size");
 					if (size != null)
 						shape.SetSize ((int) (ParseDimension (Attr (size, "width")) ?? -1), (int) (ParseDimension (Attr (size, "height")) ?? -1));
-					var stroke = element.Element ("stroke");
-					if (stroke != null)
-						shape.SetStroke ((int) (ParseDimension (Attr (stroke, "width")) ?? 0), ParseColor (Attr (stroke, "color")) ?? 0);
 					return shape;
 				}
 			case "layer-list":
@@ -198,10 +188,6 @@ namespace Android.Graphics.Drawables
 		{
 			this.layers = layers ?? Array.Empty<Drawable> ();
 		}
-
-		public int NumberOfLayers => layers.Length;
-
-		public Drawable GetDrawable (int index) => layers [index];
 
 		public override int IntrinsicWidth => layers.Select (l => l.IntrinsicWidth).DefaultIfEmpty (-1).Max ();
 		public override int IntrinsicHeight => layers.Select (l => l.IntrinsicHeight).DefaultIfEmpty (-1).Max ();

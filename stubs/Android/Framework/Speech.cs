@@ -10,9 +10,7 @@ namespace Android.Speech.Tts
 {
 	public enum OperationResult
 	{
-		Error = -1,
 		Success = 0,
-		Stopped = -2,
 	}
 
 	public enum QueueMode
@@ -23,11 +21,7 @@ namespace Android.Speech.Tts
 
 	public enum LanguageAvailableResult
 	{
-		MissingData = -1,
-		NotSupported = -2,
-		Available = 0,
 		CountryAvailable = 1,
-		CountryVarAvailable = 2,
 	}
 
 	public abstract partial class UtteranceProgressListener : Java.Lang.Object
@@ -39,9 +33,6 @@ namespace Android.Speech.Tts
 		[Obsolete ("deprecated")]
 		public abstract void OnError (string utteranceId);
 
-		public virtual void OnStop (string utteranceId, bool interrupted)
-		{
-		}
 	}
 
 	/// <summary>
@@ -53,22 +44,14 @@ namespace Android.Speech.Tts
 		readonly Queue<(string text, string id)> queue = new Queue<(string, string)> ();
 		UtteranceProgressListener listener;
 		bool pumping;
-		bool shutdown;
 
 		public TextToSpeech (Context context, IOnInitListener listener)
 		{
 			UiThread.Post (() => listener?.OnInit (OperationResult.Success), 0);
 		}
 
-		public Java.Util.Locale Language { get; private set; } = Java.Util.Locale.Default;
-
-		public bool IsSpeaking => queue.Count > 0;
-
-		public LanguageAvailableResult SetLanguage (Java.Util.Locale loc)
-		{
-			Language = loc;
-			return LanguageAvailableResult.CountryAvailable;
-		}
+		/// <summary>Every language is spoken (as text in the device output).</summary>
+		public LanguageAvailableResult SetLanguage (Java.Util.Locale loc) => LanguageAvailableResult.CountryAvailable;
 
 		public OperationResult SetOnUtteranceProgressListener (UtteranceProgressListener listener)
 		{
@@ -76,14 +59,8 @@ namespace Android.Speech.Tts
 			return OperationResult.Success;
 		}
 
-		public OperationResult SetSpeechRate (float speechRate) => OperationResult.Success;
-
-		public OperationResult SetPitch (float pitch) => OperationResult.Success;
-
 		public OperationResult Speak (string text, QueueMode queueMode, Bundle @params, string utteranceId)
 		{
-			if (shutdown)
-				return OperationResult.Error;
 			if (queueMode == QueueMode.Flush)
 				Stop ();
 			queue.Enqueue ((text ?? "", utteranceId));
@@ -113,12 +90,6 @@ namespace Android.Speech.Tts
 		{
 			queue.Clear ();
 			return OperationResult.Success;
-		}
-
-		public void Shutdown ()
-		{
-			shutdown = true;
-			queue.Clear ();
 		}
 
 		public partial interface IOnInitListener : IJavaObject

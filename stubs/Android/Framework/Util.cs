@@ -44,25 +44,14 @@ namespace Android.Util
 
 		public static int WriteLine (LogPriority priority, string tag, string msg) => Println (priority, tag, msg);
 
-		public static int Verbose (string tag, string msg) => Println (LogPriority.Verbose, tag, msg);
-		public static int Debug (string tag, string msg) => Println (LogPriority.Debug, tag, msg);
-		public static int Info (string tag, string msg) => Println (LogPriority.Info, tag, msg);
 		public static int Warn (string tag, string msg) => Println (LogPriority.Warn, tag, msg);
 		public static int Error (string tag, string msg) => Println (LogPriority.Error, tag, msg);
-		public static int Wtf (string tag, string msg) => Println (LogPriority.Assert, tag, msg);
-
-		public static bool IsLoggable (string tag, LogPriority level) => true;
 	}
 
 	public enum DisplayMetricsDensity
 	{
 		Low = 120,
-		Medium = 160,
 		Default = 160,
-		High = 240,
-		Xhigh = 320,
-		Xxhigh = 480,
-		Xxxhigh = 640,
 	}
 
 	/// <summary>
@@ -74,13 +63,10 @@ namespace Android.Util
 		public const int DeviceHeightPixels = 2340;
 		public const float DeviceDensity = 2.75f;
 
-		public int WidthPixels { get; set; } = DeviceWidthPixels;
-		public int HeightPixels { get; set; } = DeviceHeightPixels;
-		public float Density { get; set; } = DeviceDensity;
-		public float ScaledDensity { get; set; } = DeviceDensity;
-		public int DensityDpi { get; set; } = (int) (DeviceDensity * 160);
-		public float Xdpi { get; set; } = DeviceDensity * 160;
-		public float Ydpi { get; set; } = DeviceDensity * 160;
+		public int WidthPixels => DeviceWidthPixels;
+		public int HeightPixels => DeviceHeightPixels;
+		public float Density => DeviceDensity;
+		public float ScaledDensity => DeviceDensity;
 	}
 
 	public enum ComplexUnitType
@@ -88,40 +74,21 @@ namespace Android.Util
 		Px = 0,
 		Dip = 1,
 		Sp = 2,
-		Pt = 3,
-		In = 4,
-		Mm = 5,
 	}
 
 	public partial class TypedValue : Java.Lang.Object
 	{
-		public const int TypeNull = 0;
-		public const int TypeDimension = 5;
+		public int ResourceId { get; set; }
 
-		public int Type;
-		public int Data;
-		public int ResourceId;
-		public string String;
-
-		public static float ApplyDimension (ComplexUnitType unit, float value, DisplayMetrics metrics)
-		{
-			switch (unit) {
-			case ComplexUnitType.Px: return value;
-			case ComplexUnitType.Dip: return value * metrics.Density;
-			case ComplexUnitType.Sp: return value * metrics.ScaledDensity;
-			case ComplexUnitType.Pt: return value * metrics.Xdpi / 72f;
-			case ComplexUnitType.In: return value * metrics.Xdpi;
-			case ComplexUnitType.Mm: return value * metrics.Xdpi / 25.4f;
-			default: return 0;
-			}
-		}
+		public static float ApplyDimension (ComplexUnitType unit, float value, DisplayMetrics metrics) => unit switch {
+			ComplexUnitType.Dip => value * metrics.Density,
+			ComplexUnitType.Sp => value * metrics.ScaledDensity,
+			_ => value,
+		};
 	}
 
-	/// <summary>
-	/// Attributes from an inflated layout. Views here are built in code, so no set carries values.
-	/// </summary>
+	/// <summary>Attributes from an inflated layout; the bindings only pass them along.</summary>
 	public partial interface IAttributeSet : Android.Runtime.IJavaObject
 	{
-		int AttributeCount { get; }
 	}
 }

@@ -22,13 +22,11 @@ namespace Android.Views
 	{
 		Auto = 0,
 		Yes = 1,
-		No = 2,
 		NoHideDescendants = 4,
 	}
 
 	public enum OverScrollMode
 	{
-		Always = 0,
 		IfContentScrolls = 1,
 		Never = 2,
 	}
@@ -75,13 +73,7 @@ namespace Android.Views
 			this.context = context;
 		}
 
-		public View (Context context, IAttributeSet attrs) : this (context)
-		{
-		}
 
-		public View (Context context, IAttributeSet attrs, int defStyleAttr) : this (context)
-		{
-		}
 
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -113,13 +105,7 @@ namespace Android.Views
 
 		public virtual bool Clickable { get; set; }
 
-		public virtual bool LongClickable { get; set; }
-
 		public virtual bool Focusable { get; set; }
-
-		public virtual bool Selected { get; set; }
-
-		public virtual bool Pressed => pressed;
 
 		public virtual bool Enabled {
 			get => enabled;
@@ -139,8 +125,6 @@ namespace Android.Views
 
 		/// <summary>The window whose view tree holds this view, or null while the view is detached.</summary>
 		internal Window AttachedWindow => (RootView as Window.Decor)?.Window;
-
-		public bool IsAttachedToWindow => AttachedWindow != null;
 
 		public virtual ViewGroup.LayoutParams LayoutParameters {
 			get => layoutParams;
@@ -162,20 +146,6 @@ namespace Android.Views
 			}
 		}
 
-		public bool IsShown {
-			get {
-				View view = this;
-				while (view != null) {
-					if (view.visibility != ViewStates.Visible)
-						return false;
-					if (view.parent == null)
-						return view is Window.Decor;
-					view = view.parent as View;
-				}
-				return false;
-			}
-		}
-
 		public virtual float Alpha {
 			get => alpha;
 			set => alpha = Math.Clamp (value, 0f, 1f);
@@ -183,14 +153,9 @@ namespace Android.Views
 
 		public virtual float TranslationX { get => translationX; set => translationX = value; }
 		public virtual float TranslationY { get => translationY; set => translationY = value; }
-		public virtual float TranslationZ { get; set; }
 		public virtual float ScaleX { get => scaleX; set => scaleX = value; }
 		public virtual float ScaleY { get => scaleY; set => scaleY = value; }
-		public virtual float Rotation { get; set; }
 		public virtual float Elevation { get; set; }
-
-		public virtual float X { get => left + translationX; set => TranslationX = value - left; }
-		public virtual float Y { get => top + translationY; set => TranslationY = value - top; }
 
 		public int Left { get => left; set => SetFrame (value, top, right, bottom); }
 		public int Top { get => top; set => SetFrame (left, value, right, bottom); }
@@ -205,8 +170,6 @@ namespace Android.Views
 		public int PaddingTop => paddingTop;
 		public int PaddingRight => paddingRight;
 		public int PaddingBottom => paddingBottom;
-		public int PaddingStart => paddingLeft;
-		public int PaddingEnd => paddingRight;
 
 		public virtual void SetPadding (int left, int top, int right, int bottom)
 		{
@@ -219,32 +182,24 @@ namespace Android.Views
 			RequestLayout ();
 		}
 
-		public virtual void SetPaddingRelative (int start, int top, int end, int bottom) => SetPadding (start, top, end, bottom);
+		int minimumWidth;
 
-		public int MinimumWidth { get; set; }
-		public int MinimumHeight { get; set; }
-		public void SetMinimumWidth (int minWidth) { MinimumWidth = minWidth; RequestLayout (); }
-		public void SetMinimumHeight (int minHeight) { MinimumHeight = minHeight; RequestLayout (); }
-		protected virtual int SuggestedMinimumWidth => Math.Max (MinimumWidth, Background?.MinimumWidth ?? 0);
-		protected virtual int SuggestedMinimumHeight => Math.Max (MinimumHeight, Background?.MinimumHeight ?? 0);
+		public void SetMinimumWidth (int minWidth)
+		{
+			minimumWidth = minWidth;
+			RequestLayout ();
+		}
+
+		protected virtual int SuggestedMinimumWidth => Math.Max (minimumWidth, Background?.MinimumWidth ?? 0);
+		protected virtual int SuggestedMinimumHeight => Background?.MinimumHeight ?? 0;
 
 		public int ScrollX { get; private set; }
 		public int ScrollY { get; private set; }
 
 		public virtual void ScrollTo (int x, int y)
 		{
-			if (x == ScrollX && y == ScrollY)
-				return;
-			int oldX = ScrollX, oldY = ScrollY;
 			ScrollX = x;
 			ScrollY = y;
-			OnScrollChanged (x, y, oldX, oldY);
-		}
-
-		public void ScrollBy (int x, int y) => ScrollTo (ScrollX + x, ScrollY + y);
-
-		protected virtual void OnScrollChanged (int l, int t, int oldl, int oldt)
-		{
 		}
 
 		// Background and outline
@@ -259,17 +214,6 @@ namespace Android.Views
 
 		public virtual bool ClipToOutline { get; set; }
 
-		public virtual void InvalidateOutline ()
-		{
-		}
-
-		/// <summary>The outline the provider gives for the current size (the device may show corner radii from it).</summary>
-		public Outline GetOutline ()
-		{
-			var outline = new Outline ();
-			OutlineProvider?.GetOutline (this, outline);
-			return outline;
-		}
 
 		// Layout
 
@@ -284,28 +228,13 @@ namespace Android.Views
 				(this as Window.Decor)?.Window.ScheduleTraversal ();
 		}
 
-		public void ForceLayout () => layoutRequested = true;
-
+		/// <summary>The stand-in device shows views as text and draws nothing, so nothing waits on this.</summary>
 		public virtual void Invalidate ()
 		{
 		}
 
-		/// <summary>Draws the view's own content; the stand-in device shows views as text, so nothing calls it but Draw.</summary>
+		/// <summary>Draws the view's content; the stand-in device shows views as text, so nothing calls it.</summary>
 		protected virtual void OnDraw (Canvas canvas)
-		{
-		}
-
-		/// <summary>Draws the background, then the view's content, onto a canvas in the view's own coordinates.</summary>
-		public virtual void Draw (Canvas canvas)
-		{
-			if (Background != null) {
-				Background.SetBounds (0, 0, Width, Height);
-				Background.Draw (canvas);
-			}
-			OnDraw (canvas);
-		}
-
-		public virtual void PostInvalidate ()
 		{
 		}
 
@@ -401,37 +330,7 @@ namespace Android.Views
 		/// <summary>Windows on the stand-in device all cover the screen from its top-left corner.</summary>
 		public void GetLocationOnScreen (int [] location) => GetLocationInWindow (location);
 
-		public bool GetGlobalVisibleRect (Rect r)
-		{
-			var location = new int [2];
-			GetLocationInWindow (location);
-			r.Set (location [0], location [1], location [0] + Width, location [1] + Height);
-			return IsShown && Width > 0 && Height > 0;
-		}
-
-		public void GetHitRect (Rect outRect) => outRect.Set (left, top, right, bottom);
-
-		// Attach state
-
-		internal virtual void DispatchAttachedToWindow () => OnAttachedToWindow ();
-
-		internal virtual void DispatchDetachedFromWindow () => OnDetachedFromWindow ();
-
-		protected virtual void OnAttachedToWindow ()
-		{
-		}
-
-		protected virtual void OnDetachedFromWindow ()
-		{
-		}
-
 		public virtual View FindViewById (int id) => Id == id ? this : null;
-
-		public T FindViewById<T> (int id) where T : View => FindViewById (id) as T;
-
-		public View FindViewWithTag (Java.Lang.Object tag) => FindViewWithTagTraversal (tag);
-
-		internal virtual View FindViewWithTagTraversal (Java.Lang.Object tag) => tag != null && tag.Equals (Tag) ? this : null;
 
 		// Listeners
 
@@ -453,35 +352,11 @@ namespace Android.Views
 			WindowInsets OnApplyWindowInsets (View v, WindowInsets insets);
 		}
 
-		public partial class TouchEventArgs : EventArgs
-		{
-			public TouchEventArgs (bool handled, MotionEvent e)
-			{
-				Handled = handled;
-				Event = e;
-			}
-
-			public bool Handled { get; set; }
-			public MotionEvent Event { get; }
-		}
-
 		sealed class ClickImplementor : Java.Lang.Object, IOnClickListener
 		{
 			public EventHandler Handler;
 
 			public void OnClick (View v) => Handler?.Invoke (v, EventArgs.Empty);
-		}
-
-		sealed class TouchImplementor : Java.Lang.Object, IOnTouchListener
-		{
-			public EventHandler<TouchEventArgs> Handler;
-
-			public bool OnTouch (View v, MotionEvent e)
-			{
-				var args = new TouchEventArgs (true, e);
-				Handler?.Invoke (v, args);
-				return args.Handled;
-			}
 		}
 
 		public virtual void SetOnClickListener (IOnClickListener l)
@@ -515,25 +390,11 @@ namespace Android.Views
 
 		public void SetOnTouchListener (IOnTouchListener l) => touchListener = l;
 
-		public event EventHandler<TouchEventArgs> Touch {
-			add {
-				if (touchListener is not TouchImplementor implementor)
-					SetOnTouchListener (implementor = new TouchImplementor ());
-				implementor.Handler += value;
-			}
-			remove {
-				if (touchListener is TouchImplementor implementor)
-					implementor.Handler -= value;
-			}
-		}
-
 		public void SetOnApplyWindowInsetsListener (IOnApplyWindowInsetsListener listener) => insetsListener = listener;
 
 		public virtual WindowInsets OnApplyWindowInsets (WindowInsets insets) => insets;
 
 		public virtual WindowInsets DispatchApplyWindowInsets (WindowInsets insets) => insetsListener != null ? insetsListener.OnApplyWindowInsets (this, insets) : OnApplyWindowInsets (insets);
-
-		public void RequestApplyInsets () => AttachedWindow?.RequestApplyInsets ();
 
 		// Touch
 
@@ -553,7 +414,7 @@ namespace Android.Views
 		/// </summary>
 		public virtual bool OnTouchEvent (MotionEvent e)
 		{
-			var clickable = Clickable || LongClickable;
+			var clickable = Clickable;
 			if (!enabled)
 				return clickable;
 			if (!clickable)
@@ -604,24 +465,6 @@ namespace Android.Views
 				Animation = null;
 		}
 
-		// Posting to the main thread
-
-		public bool Post (Action action)
-		{
-			UiThread.Post (action, 0);
-			return true;
-		}
-
-		public bool Post (Java.Lang.IRunnable action) => Post (action.Run);
-
-		public bool PostDelayed (Action action, long delayMillis)
-		{
-			UiThread.Post (action, delayMillis);
-			return true;
-		}
-
-		public bool PostDelayed (Java.Lang.IRunnable action, long delayMillis) => PostDelayed (action.Run, delayMillis);
-
 		/// <summary>
 		/// What the device shows for this view beside its type, texts and content description, or null.
 		/// Subclasses with state worth seeing (a web page, an image, a spinner, a page index) override it.
@@ -648,8 +491,6 @@ namespace Android.Views
 	public abstract partial class ViewOutlineProvider : Java.Lang.Object
 	{
 		public static ViewOutlineProvider Background { get; } = new BackgroundProvider ();
-		public static ViewOutlineProvider Bounds { get; } = new BoundsProvider ();
-		public static ViewOutlineProvider PaddedBounds { get; } = new PaddedBoundsProvider ();
 
 		public abstract void GetOutline (View view, Outline outline);
 
@@ -663,16 +504,6 @@ namespace Android.Views
 					outline.SetRect (0, 0, view.Width, view.Height);
 			}
 		}
-
-		sealed class BoundsProvider : ViewOutlineProvider
-		{
-			public override void GetOutline (View view, Outline outline) => outline.SetRect (0, 0, view.Width, view.Height);
-		}
-
-		sealed class PaddedBoundsProvider : ViewOutlineProvider
-		{
-			public override void GetOutline (View view, Outline outline) => outline.SetRect (view.PaddingLeft, view.PaddingTop, view.Width - view.PaddingRight, view.Height - view.PaddingBottom);
-		}
 	}
 
 	public partial class LayoutInflater : Java.Lang.Object
@@ -685,17 +516,5 @@ namespace Android.Views
 		public Context Context { get; }
 
 		public static LayoutInflater From (Context context) => new LayoutInflater (context);
-
-		/// <summary>The app builds its views in code and ships no layout resources.</summary>
-		public View Inflate (int resource, ViewGroup root, bool attachToRoot) => throw new InflateException ($"Layout resource ID #0x{resource:x} is not available on the stand-in device.");
-
-		public View Inflate (int resource, ViewGroup root) => Inflate (resource, root, root != null);
-	}
-
-	public partial class InflateException : Java.Lang.RuntimeException
-	{
-		public InflateException (string message) : base (message)
-		{
-		}
 	}
 }

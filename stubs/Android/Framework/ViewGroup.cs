@@ -41,9 +41,6 @@ namespace Android.Views
 		{
 		}
 
-		public ViewGroup (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
 
 		protected ViewGroup (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -53,13 +50,12 @@ namespace Android.Views
 
 		public View GetChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 
-		public int IndexOfChild (View child) => children.IndexOf (child);
-
-		public bool ClipChildren { get; set; } = true;
-
+		/// <summary>Views draw nothing on the stand-in device, so clipping is only remembered.</summary>
 		public bool ClipToPadding { get; set; } = true;
 
-		public void SetClipChildren (bool clipChildren) => ClipChildren = clipChildren;
+		public void SetClipChildren (bool clipChildren)
+		{
+		}
 
 		public void SetClipToPadding (bool clipToPadding) => ClipToPadding = clipToPadding;
 
@@ -96,18 +92,14 @@ namespace Android.Views
 			child.parent = this;
 			child.LayoutParameters = @params;
 			RequestLayout ();
-			var window = AttachedWindow;
-			if (window != null) {
-				child.DispatchAttachedToWindow ();
-				// A view that joins a shown window hears the window's insets on the next layout pass.
-				window.RequestApplyInsets ();
-			}
-			OnViewAdded (child);
+			// A view that joins a shown window hears the window's insets on the next layout pass.
+			AttachedWindow?.RequestApplyInsets ();
 		}
 
 		public virtual void RemoveView (View view)
 		{
-			var index = children.IndexOf (view);
+			// Identity, not Equals: two views are never the same view.
+			var index = children.FindIndex (c => ReferenceEquals (c, view));
 			if (index >= 0)
 				RemoveViewAt (index);
 		}
@@ -115,43 +107,17 @@ namespace Android.Views
 		public virtual void RemoveViewAt (int index)
 		{
 			var child = children [index];
-			var wasAttached = IsAttachedToWindow;
 			if (touchTarget == child)
 				touchTarget = null;
 			children.RemoveAt (index);
 			child.parent = null;
-			if (wasAttached)
-				child.DispatchDetachedFromWindow ();
 			RequestLayout ();
-			OnViewRemoved (child);
 		}
 
 		public virtual void RemoveAllViews ()
 		{
 			for (var i = children.Count - 1; i >= 0; i--)
 				RemoveViewAt (i);
-		}
-
-		public virtual void OnViewAdded (View child)
-		{
-		}
-
-		public virtual void OnViewRemoved (View child)
-		{
-		}
-
-		internal override void DispatchAttachedToWindow ()
-		{
-			base.DispatchAttachedToWindow ();
-			foreach (var child in children.ToArray ())
-				child.DispatchAttachedToWindow ();
-		}
-
-		internal override void DispatchDetachedFromWindow ()
-		{
-			foreach (var child in children.ToArray ())
-				child.DispatchDetachedFromWindow ();
-			base.DispatchDetachedFromWindow ();
 		}
 
 		public override View FindViewById (int id)
@@ -166,21 +132,11 @@ namespace Android.Views
 			return null;
 		}
 
-		internal override View FindViewWithTagTraversal (Java.Lang.Object tag)
-		{
-			var found = base.FindViewWithTagTraversal (tag);
-			foreach (var child in children)
-				found ??= child.FindViewWithTagTraversal (tag);
-			return found;
-		}
-
 		public override WindowInsets DispatchApplyWindowInsets (WindowInsets insets)
 		{
 			var result = base.DispatchApplyWindowInsets (insets);
-			if (!result.IsConsumed) {
-				foreach (var child in children.ToArray ())
-					child.DispatchApplyWindowInsets (result);
-			}
+			foreach (var child in children.ToArray ())
+				child.DispatchApplyWindowInsets (result);
 			return result;
 		}
 
@@ -212,26 +168,12 @@ namespace Android.Views
 			}
 		}
 
-		protected virtual void MeasureChild (View child, int parentWidthMeasureSpec, int parentHeightMeasureSpec)
-		{
-			var lp = child.LayoutParameters;
-			child.Measure (GetChildMeasureSpec (parentWidthMeasureSpec, PaddingLeft + PaddingRight, lp.Width),
-				GetChildMeasureSpec (parentHeightMeasureSpec, PaddingTop + PaddingBottom, lp.Height));
-		}
-
 		protected virtual void MeasureChildWithMargins (View child, int parentWidthMeasureSpec, int widthUsed, int parentHeightMeasureSpec, int heightUsed)
 		{
 			var lp = child.LayoutParameters;
 			var m = lp as MarginLayoutParams;
 			child.Measure (GetChildMeasureSpec (parentWidthMeasureSpec, PaddingLeft + PaddingRight + (m?.LeftMargin ?? 0) + (m?.RightMargin ?? 0) + widthUsed, lp.Width),
 				GetChildMeasureSpec (parentHeightMeasureSpec, PaddingTop + PaddingBottom + (m?.TopMargin ?? 0) + (m?.BottomMargin ?? 0) + heightUsed, lp.Height));
-		}
-
-		protected void MeasureChildren (int widthMeasureSpec, int heightMeasureSpec)
-		{
-			foreach (var child in children)
-				if (child.Visibility != ViewStates.Gone)
-					MeasureChild (child, widthMeasureSpec, heightMeasureSpec);
 		}
 
 		// Touch
@@ -309,7 +251,6 @@ namespace Android.Views
 		public partial class LayoutParams : Java.Lang.Object
 		{
 			public const int MatchParent = -1;
-			public const int FillParent = -1;
 			public const int WrapContent = -2;
 
 			public LayoutParams (int width, int height)
@@ -352,14 +293,6 @@ namespace Android.Views
 			/// <summary>The device is left to right, so start and end are the left and right margins.</summary>
 			public int MarginStart { get => LeftMargin; set => LeftMargin = value; }
 			public int MarginEnd { get => RightMargin; set => RightMargin = value; }
-
-			public void SetMargins (int left, int top, int right, int bottom)
-			{
-				LeftMargin = left;
-				TopMargin = top;
-				RightMargin = right;
-				BottomMargin = bottom;
-			}
 		}
 	}
 

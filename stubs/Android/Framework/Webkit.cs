@@ -19,61 +19,22 @@ namespace Android.Webkit
 		void OnReceiveValue (Java.Lang.Object value);
 	}
 
+	/// <summary>The page's settings; scripts are not run on the stand-in device, so they are only kept.</summary>
 	public partial class WebSettings : Java.Lang.Object
 	{
 		public bool JavaScriptEnabled { get; set; }
 		public bool DomStorageEnabled { get; set; }
-		public bool BuiltInZoomControls { get; set; }
-		public bool DisplayZoomControls { get; set; } = true;
-		public bool LoadWithOverviewMode { get; set; }
-		public bool UseWideViewPort { get; set; }
-		public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 14; Stand-in Phone) AppleWebKit/537.36 (KHTML, like Gecko) Version/4.0 Chrome/120.0 Mobile Safari/537.36";
 	}
 
 	public partial class WebViewClient : Java.Lang.Object
 	{
-		public virtual void OnPageStarted (WebView view, string url, Bitmap favicon)
-		{
-		}
-
 		public virtual void OnPageFinished (WebView view, string url)
-		{
-		}
-
-		public virtual bool ShouldOverrideUrlLoading (WebView view, IWebResourceRequest request) => false;
-
-		public virtual void OnReceivedError (WebView view, IWebResourceRequest request, WebResourceError error)
 		{
 		}
 	}
 
 	public partial class WebChromeClient : Java.Lang.Object
 	{
-		public virtual void OnReceivedTitle (WebView view, string title)
-		{
-		}
-
-		public virtual void OnProgressChanged (WebView view, int newProgress)
-		{
-		}
-	}
-
-	public partial interface IWebResourceRequest : IJavaObject
-	{
-		Android.Net.Uri Url { get; }
-		bool IsForMainFrame { get; }
-		string Method { get; }
-	}
-
-	public partial class WebResourceError : Java.Lang.Object
-	{
-		internal WebResourceError (string description)
-		{
-			Description = description;
-		}
-
-		public string Description { get; }
-		public int ErrorCode => -2;
 	}
 
 	/// <summary>
@@ -102,9 +63,6 @@ namespace Android.Webkit
 		{
 		}
 
-		public WebView (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
 
 		public WebSettings Settings { get; } = new WebSettings ();
 
@@ -113,9 +71,9 @@ namespace Android.Webkit
 		public string Title { get; private set; }
 
 		/// <summary>The visible text of the loaded page, without its markup.</summary>
-		public string PageText { get; private set; }
+		string PageText { get; set; }
 
-		public int Progress { get; private set; }
+		bool loading;
 
 		public void SetWebViewClient (WebViewClient client) => this.client = client ?? new WebViewClient ();
 
@@ -123,11 +81,7 @@ namespace Android.Webkit
 
 		public void AddJavascriptInterface (Java.Lang.Object @object, string name) => javascriptInterfaces [name] = @object;
 
-		public void RemoveJavascriptInterface (string name) => javascriptInterfaces.Remove (name);
-
 		public void LoadUrl (string url) => Navigate (new Page { Url = url });
-
-		public void LoadData (string data, string mimeType, string encoding) => Navigate (new Page { Url = "data:" + (mimeType ?? "text/html") + "," + Uri.EscapeDataString (data ?? ""), Html = data ?? "" });
 
 		public void LoadDataWithBaseURL (string baseUrl, string data, string mimeType, string encoding, string historyUrl)
 		{
@@ -162,19 +116,10 @@ namespace Android.Webkit
 			Load (history [current]);
 		}
 
-		public void Reload ()
-		{
-			if (current >= 0)
-				Load (history [current]);
-		}
-
-		public void StopLoading () => loadId++;
-
 		void Load (Page page)
 		{
 			var id = ++loadId;
-			Progress = 0;
-			client.OnPageStarted (this, page.Url, null);
+			loading = true;
 			if (page.Html != null) {
 				UiThread.Post (() => Finish (id, page, page.Html, null), 0);
 				return;
@@ -184,9 +129,7 @@ namespace Android.Webkit
 				try {
 					if (!page.Url.StartsWith ("http://", StringComparison.OrdinalIgnoreCase) && !page.Url.StartsWith ("https://", StringComparison.OrdinalIgnoreCase))
 						throw new HttpRequestException ("net::ERR_UNKNOWN_URL_SCHEME");
-					using var request = new HttpRequestMessage (HttpMethod.Get, page.Url);
-					request.Headers.TryAddWithoutValidation ("User-Agent", Settings.UserAgentString);
-					using var response = await http.SendAsync (request).ConfigureAwait (false);
+					using var response = await http.GetAsync (page.Url).ConfigureAwait (false);
 					html = await response.Content.ReadAsStringAsync ().ConfigureAwait (false);
 					if (!response.IsSuccessStatusCode)
 						Log.Warn ("WebView", $"{page.Url} answered {(int) response.StatusCode}");
@@ -205,15 +148,12 @@ namespace Android.Webkit
 				// Android shows its own error page, titled with the address.
 				Title = page.Url;
 				PageText = "Webpage not available: " + error;
-				client.OnReceivedError (this, new Request (page.Url), new WebResourceError (error));
 			} else {
 				var title = Regex.Match (html ?? "", @"<title[^>]*>(.*?)</title>", RegexOptions.IgnoreCase | RegexOptions.Singleline);
 				Title = title.Success ? WebUtility.HtmlDecode (title.Groups [1].Value.Trim ()) : page.Url;
 				PageText = TextOf (html);
-				chromeClient.OnReceivedTitle (this, Title);
 			}
-			Progress = 100;
-			chromeClient.OnProgressChanged (this, 100);
+			loading = false;
 			client.OnPageFinished (this, page.Url);
 		}
 
@@ -257,19 +197,7 @@ namespace Android.Webkit
 			var text = PageText ?? "";
 			if (text.Length > 200)
 				text = text.Substring (0, 200) + "...";
-			return $"page \"{Title}\" at {Url}" + (Progress < 100 ? " (loading)" : "") + (text.Length > 0 ? $": {text}" : "");
-		}
-
-		sealed class Request : Java.Lang.Object, IWebResourceRequest
-		{
-			public Request (string url)
-			{
-				Url = Android.Net.Uri.Parse (url);
-			}
-
-			public Android.Net.Uri Url { get; }
-			public bool IsForMainFrame => true;
-			public string Method => "GET";
+			return $"page \"{Title}\" at {Url}" + (loading ? " (loading)" : "") + (text.Length > 0 ? $": {text}" : "");
 		}
 	}
 }

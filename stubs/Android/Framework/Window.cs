@@ -37,41 +37,26 @@ namespace Android.Views
 		internal static void Add (Window window)
 		{
 			lock (windows) {
-				windows.Remove (window);
+				windows.RemoveAll (w => ReferenceEquals (w, window));
 				windows.Add (window);
 			}
-			window.DecorViewInternal.DispatchAttachedToWindow ();
 			window.ScheduleTraversal ();
 		}
 
 		internal static void Remove (Window window)
 		{
-			bool removed;
 			lock (windows)
-				removed = windows.Remove (window);
-			if (removed)
-				window.DecorViewInternal.DispatchDetachedFromWindow ();
+				windows.RemoveAll (w => ReferenceEquals (w, window));
 		}
-	}
-
-	[Flags]
-	public enum WindowManagerFlags
-	{
-		KeepScreenOn = 128,
-		Fullscreen = 1024,
-		LayoutNoLimits = 512,
-		TranslucentStatus = 67108864,
-		TranslucentNavigation = 134217728,
-		DrawsSystemBarBackgrounds = int.MinValue,
 	}
 
 	public partial class Window : Java.Lang.Object
 	{
 		/// <summary>Status bar height on the stand-in device: 24 dp.</summary>
-		public static int StatusBarHeight => (int) Math.Round (24 * DisplayMetrics.DeviceDensity);
+		internal static int StatusBarHeight => (int) Math.Round (24 * DisplayMetrics.DeviceDensity);
 
 		/// <summary>Three-button navigation bar height on the stand-in device: 48 dp.</summary>
-		public static int NavigationBarHeight => (int) Math.Round (48 * DisplayMetrics.DeviceDensity);
+		internal static int NavigationBarHeight => (int) Math.Round (48 * DisplayMetrics.DeviceDensity);
 
 		readonly Decor decor;
 		readonly FrameLayout content;
@@ -99,22 +84,6 @@ namespace Android.Views
 
 		internal ViewGroup ContentParent => content;
 
-		public WindowManagerFlags Flags { get; private set; }
-
-		public Color StatusBarColor { get; set; } = Color.Black;
-
-		public Color NavigationBarColor { get; set; } = Color.Black;
-
-		public void AddFlags (WindowManagerFlags flags) => Flags |= flags;
-
-		public void ClearFlags (WindowManagerFlags flags) => Flags &= ~flags;
-
-		public void SetStatusBarColor (Color color) => StatusBarColor = color;
-
-		public void SetNavigationBarColor (Color color) => NavigationBarColor = color;
-
-		public View CurrentFocus => null;
-
 		/// <summary>
 		/// With true (the default), the content frame stays clear of the status and navigation bars; with
 		/// false, content is drawn behind them and learns their sizes through the insets.
@@ -141,7 +110,7 @@ namespace Android.Views
 
 		public View FindViewById (int id) => decor.FindViewById (id);
 
-		public WindowInsets CurrentInsets => new WindowInsets (0, StatusBarHeight, 0, NavigationBarHeight);
+		internal WindowInsets CurrentInsets => new WindowInsets (0, StatusBarHeight, 0, NavigationBarHeight);
 
 		internal void RequestApplyInsets ()
 		{
@@ -214,44 +183,18 @@ namespace Android.Views
 
 	public partial class WindowInsets : Java.Lang.Object
 	{
-		public WindowInsets (int left, int top, int right, int bottom, bool consumed = false)
+		internal WindowInsets (int left, int top, int right, int bottom)
 		{
-			SystemWindowInsetLeft = left;
-			SystemWindowInsetTop = top;
-			SystemWindowInsetRight = right;
-			SystemWindowInsetBottom = bottom;
-			IsConsumed = consumed;
+			StableInsetLeft = left;
+			StableInsetTop = top;
+			StableInsetRight = right;
+			StableInsetBottom = bottom;
 		}
 
-		public int SystemWindowInsetLeft { get; }
-		public int SystemWindowInsetTop { get; }
-		public int SystemWindowInsetRight { get; }
-		public int SystemWindowInsetBottom { get; }
-		public int StableInsetLeft => SystemWindowInsetLeft;
-		public int StableInsetTop => SystemWindowInsetTop;
-		public int StableInsetRight => SystemWindowInsetRight;
-		public int StableInsetBottom => SystemWindowInsetBottom;
-		public bool IsConsumed { get; }
-		public bool HasSystemWindowInsets => SystemWindowInsetLeft != 0 || SystemWindowInsetTop != 0 || SystemWindowInsetRight != 0 || SystemWindowInsetBottom != 0;
-
-		public WindowInsets ConsumeSystemWindowInsets () => new WindowInsets (0, 0, 0, 0, true);
-
-		public Insets GetInsets (int typeMask)
-		{
-			var top = (typeMask & (Type.StatusBars () | Type.SystemBars ())) != 0 ? SystemWindowInsetTop : 0;
-			var bottom = (typeMask & (Type.NavigationBars () | Type.SystemBars ())) != 0 ? SystemWindowInsetBottom : 0;
-			return Insets.Of (SystemWindowInsetLeft, top, SystemWindowInsetRight, bottom);
-		}
-
-		public static partial class Type
-		{
-			public static int StatusBars () => 1;
-			public static int NavigationBars () => 2;
-			public static int CaptionBar () => 4;
-			public static int Ime () => 8;
-			public static int SystemBars () => 7;
-			public static int DisplayCutout () => 128;
-		}
+		public int StableInsetLeft { get; }
+		public int StableInsetTop { get; }
+		public int StableInsetRight { get; }
+		public int StableInsetBottom { get; }
 	}
 
 	public enum MotionEventActions
@@ -260,12 +203,6 @@ namespace Android.Views
 		Up = 1,
 		Move = 2,
 		Cancel = 3,
-		Outside = 4,
-		PointerDown = 5,
-		PointerUp = 6,
-		HoverMove = 7,
-		Scroll = 8,
-		Mask = 255,
 	}
 
 	/// <summary>A single-pointer touch event; X and Y are local to the view it reaches, RawX and RawY are on the screen.</summary>
@@ -278,48 +215,27 @@ namespace Android.Views
 		}
 
 		public MotionEventActions Action { get; set; }
-		public MotionEventActions ActionMasked => Action & MotionEventActions.Mask;
-		public int ActionIndex => 0;
-		public long DownTime { get; private set; }
 		public long EventTime { get; private set; }
-		public int MetaState { get; private set; }
 		public float RawX { get; private set; }
 		public float RawY { get; private set; }
-		public int PointerCount => 1;
 
 		public float GetX () => x;
 		public float GetY () => y;
-		public float GetX (int pointerIndex) => x;
-		public float GetY (int pointerIndex) => y;
-		public float GetRawX (int pointerIndex) => RawX;
-		public float GetRawY (int pointerIndex) => RawY;
-		public int GetPointerId (int pointerIndex) => 0;
-		public int FindPointerIndex (int pointerId) => pointerId == 0 ? 0 : -1;
 
 		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, int metaState)
 		{
-			return new MotionEvent { DownTime = downTime, EventTime = eventTime, Action = action, x = x, y = y, RawX = x, RawY = y, MetaState = metaState };
+			return new MotionEvent { EventTime = eventTime, Action = action, x = x, y = y, RawX = x, RawY = y };
 		}
 
 		public static MotionEvent Obtain (MotionEvent other)
 		{
-			return new MotionEvent { DownTime = other.DownTime, EventTime = other.EventTime, Action = other.Action, x = other.x, y = other.y, RawX = other.RawX, RawY = other.RawY, MetaState = other.MetaState };
+			return new MotionEvent { EventTime = other.EventTime, Action = other.Action, x = other.x, y = other.y, RawX = other.RawX, RawY = other.RawY };
 		}
 
 		public void OffsetLocation (float deltaX, float deltaY)
 		{
 			x += deltaX;
 			y += deltaY;
-		}
-
-		public void SetLocation (float x, float y)
-		{
-			this.x = x;
-			this.y = y;
-		}
-
-		public void Recycle ()
-		{
 		}
 
 		public override string ToString () => $"MotionEvent {{ action={Action}, x={x}, y={y}, raw=({RawX}, {RawY}), time={EventTime} }}";

@@ -34,15 +34,9 @@ namespace AndroidX.Startup
 
 namespace AndroidX.AsyncLayoutInflater.View
 {
-	/// <summary>Inflates layouts off the main thread. The app builds views in code, so it has nothing to inflate.</summary>
+	/// <summary>Inflates layouts off the main thread; the bindings only pass it along.</summary>
 	public partial class AsyncLayoutInflater : Java.Lang.Object
 	{
-		public AsyncLayoutInflater (Context context)
-		{
-			Context = context;
-		}
-
-		public Context Context { get; }
 	}
 }
 
@@ -54,26 +48,13 @@ namespace Google.Android.Material.Card
 		public MaterialCardView (Context context) : base (context)
 		{
 		}
-
-		public MaterialCardView (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
-
-		public float Radius { get; set; }
-		public float CardElevation { get; set; }
 	}
 }
 
 namespace Google.Android.Material.BottomSheet
 {
-	/// <summary>The bottom sheet behaviour's states, as the Material library names them.</summary>
+	/// <summary>The bottom sheet behaviour; the app imports the namespace without calling into it.</summary>
 	public partial class BottomSheetBehavior : Java.Lang.Object
 	{
-		public const int StateExpanded = 3;
-		public const int StateCollapsed = 4;
-		public const int StateHidden = 5;
-
-		public int State { get; set; } = StateCollapsed;
-		public int PeekHeight { get; set; }
 	}
 }

@@ -19,7 +19,6 @@ namespace Me.ZhangHai.Android.FastScroll
 		readonly ViewGroup view;
 		IPopupTextProvider popupTextProvider;
 		IConsumer popupStyle;
-		Drawable thumbDrawable, trackDrawable;
 
 		public FastScrollerBuilder (ViewGroup view)
 		{
@@ -27,49 +26,39 @@ namespace Me.ZhangHai.Android.FastScroll
 		}
 
 		public FastScrollerBuilder SetPopupTextProvider (IPopupTextProvider popupTextProvider) { this.popupTextProvider = popupTextProvider; return this; }
-		public FastScrollerBuilder SetThumbDrawable (Drawable thumbDrawable) { this.thumbDrawable = thumbDrawable; return this; }
-		public FastScrollerBuilder SetTrackDrawable (Drawable trackDrawable) { this.trackDrawable = trackDrawable; return this; }
 		public FastScrollerBuilder SetPopupStyle (IConsumer popupStyle) { this.popupStyle = popupStyle; return this; }
-		public FastScrollerBuilder UseDefaultStyle () => this;
-		public FastScrollerBuilder UseMd2Style () => this;
 
-		public FastScroller Build () => new FastScroller (view, popupTextProvider, thumbDrawable, trackDrawable, popupStyle);
+		/// <summary>The thumb and track are drawn by a scroller the stand-in device does not draw.</summary>
+		public FastScrollerBuilder SetThumbDrawable (Drawable thumbDrawable) => this;
+		public FastScrollerBuilder SetTrackDrawable (Drawable trackDrawable) => this;
+
+		public FastScroller Build () => new FastScroller (view, popupTextProvider, popupStyle);
 	}
 
 	/// <summary>
-	/// Watches the list's scrolling: the thumb follows the scroll position and the popup (a TextView styled
-	/// by the popup style) shows the provider's text for the first row in view.
+	/// Watches the list's scrolling: its popup (a TextView styled by the popup style) shows the provider's
+	/// text for the first row in view.
 	/// </summary>
 	public partial class FastScroller : Java.Lang.Object
 	{
 		readonly AndroidX.RecyclerView.Widget.RecyclerView list;
 		readonly IPopupTextProvider provider;
+		readonly TextView popup;
 
-		internal FastScroller (ViewGroup view, IPopupTextProvider provider, Drawable thumb, Drawable track, IConsumer popupStyle)
+		internal FastScroller (ViewGroup view, IPopupTextProvider provider, IConsumer popupStyle)
 		{
 			list = view as AndroidX.RecyclerView.Widget.RecyclerView ?? throw new Java.Lang.IllegalArgumentException ("The fast scroller works on a RecyclerView");
 			this.provider = provider;
-			ThumbDrawable = thumb;
-			TrackDrawable = track;
-			PopupView = new TextView (view.Context);
-			popupStyle?.Accept (PopupView);
+			popup = new TextView (view.Context);
+			popupStyle?.Accept (popup);
 			list.AddOnScrollListener (new Listener (this));
 		}
 
-		public Drawable ThumbDrawable { get; }
-		public Drawable TrackDrawable { get; }
-		public TextView PopupView { get; }
-
-		/// <summary>How far down the list the thumb is, from 0 to 1.</summary>
-		public float ThumbPosition { get; private set; }
-
 		void Update ()
 		{
-			var range = list.ComputeVerticalScrollRange () - list.ComputeVerticalScrollExtent ();
-			ThumbPosition = range <= 0 ? 0 : list.ComputeVerticalScrollOffset () / (float) range;
-			var first = (list.GetLayoutManager () as AndroidX.RecyclerView.Widget.LinearLayoutManager)?.FindFirstVisibleItemPosition () ?? -1;
+			var first = list.FirstVisiblePosition;
 			if (provider != null && first >= 0)
-				PopupView.Text = provider.GetPopupText (first);
+				popup.Text = provider.GetPopupText (first);
 		}
 
 		sealed class Listener : AndroidX.RecyclerView.Widget.RecyclerView.OnScrollListener

@@ -52,9 +52,6 @@ namespace Kotlin
 		public Java.Lang.Object First { get; }
 		public Java.Lang.Object Second { get; }
 
-		public Java.Lang.Object Component1 () => First;
-		public Java.Lang.Object Component2 () => Second;
-
 		public override string ToString () => $"({First}, {Second})";
 	}
 }

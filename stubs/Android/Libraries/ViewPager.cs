@@ -11,9 +11,6 @@ namespace AndroidX.ViewPager.Widget
 {
 	public abstract partial class PagerAdapter : Java.Lang.Object
 	{
-		public const int PositionUnchanged = -1;
-		public const int PositionNone = -2;
-
 		internal event Action DataSetChanged;
 
 		protected PagerAdapter ()
@@ -36,19 +33,7 @@ namespace AndroidX.ViewPager.Widget
 		{
 		}
 
-		public virtual void StartUpdate (ViewGroup container)
-		{
-		}
-
-		public virtual void FinishUpdate (ViewGroup container)
-		{
-		}
-
-		public virtual int GetItemPosition (Java.Lang.Object obj) => PositionUnchanged;
-
 		public virtual Java.Lang.ICharSequence GetPageTitleFormatted (int position) => null;
-
-		public string GetPageTitle (int position) => GetPageTitleFormatted (position)?.ToString ();
 
 		public virtual float GetPageWidth (int position) => 1f;
 
@@ -61,12 +46,11 @@ namespace AndroidX.ViewPager.Widget
 	/// </summary>
 	public partial class ViewPager : ViewGroup
 	{
-		public const int ScrollStateIdle = 0;
-		public const int ScrollStateDragging = 1;
-		public const int ScrollStateSettling = 2;
+		const int ScrollStateIdle = 0;
+		const int ScrollStateDragging = 1;
+		const int ScrollStateSettling = 2;
 
 		readonly Dictionary<int, Java.Lang.Object> items = new Dictionary<int, Java.Lang.Object> ();
-		readonly List<IOnPageChangeListener> listeners = new List<IOnPageChangeListener> ();
 		IOnPageChangeListener legacyListener;
 		PagerAdapter adapter;
 		int currentItem;
@@ -80,9 +64,6 @@ namespace AndroidX.ViewPager.Widget
 		{
 		}
 
-		public ViewPager (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
 
 		protected ViewPager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
@@ -93,11 +74,9 @@ namespace AndroidX.ViewPager.Widget
 			set {
 				if (adapter != null) {
 					adapter.DataSetChanged -= OnDataSetChanged;
-					adapter.StartUpdate (this);
-					foreach (var item in items.ToArray ())
+							foreach (var item in items.ToArray ())
 						adapter.DestroyItem (this, item.Key, item.Value);
-					adapter.FinishUpdate (this);
-					items.Clear ();
+							items.Clear ();
 				}
 				adapter = value;
 				currentItem = 0;
@@ -126,19 +105,12 @@ namespace AndroidX.ViewPager.Widget
 
 		public void SetOnPageChangeListener (IOnPageChangeListener listener) => legacyListener = listener;
 
-		public void AddOnPageChangeListener (IOnPageChangeListener listener) => listeners.Add (listener);
-
-		public void RemoveOnPageChangeListener (IOnPageChangeListener listener) => listeners.Remove (listener);
-
-		public void ClearOnPageChangeListeners () => listeners.Clear ();
-
-		IEnumerable<IOnPageChangeListener> Listeners => legacyListener == null ? listeners.ToArray () : listeners.Append (legacyListener).ToArray ();
+		IEnumerable<IOnPageChangeListener> Listeners => legacyListener == null ? Array.Empty<IOnPageChangeListener> () : new [] { legacyListener };
 
 		void OnDataSetChanged ()
 		{
 			foreach (var item in items.ToArray ()) {
-				var position = adapter.GetItemPosition (item.Value);
-				if (position == PagerAdapter.PositionNone || item.Key >= adapter.Count) {
+				if (item.Key >= adapter.Count) {
 					adapter.DestroyItem (this, item.Key, item.Value);
 					items.Remove (item.Key);
 				}
@@ -157,7 +129,6 @@ namespace AndroidX.ViewPager.Widget
 			currentItem = count == 0 ? 0 : Math.Clamp (currentItem, 0, count - 1);
 			var first = Math.Max (0, currentItem - offscreenPageLimit);
 			var last = Math.Min (count - 1, currentItem + offscreenPageLimit);
-			adapter.StartUpdate (this);
 			foreach (var item in items.Where (i => i.Key < first || i.Key > last).ToArray ()) {
 				items.Remove (item.Key);
 				adapter.DestroyItem (this, item.Key, item.Value);
@@ -171,7 +142,6 @@ namespace AndroidX.ViewPager.Widget
 			}
 			items.TryGetValue (currentItem, out var current);
 			adapter.SetPrimaryItem (this, currentItem, current);
-			adapter.FinishUpdate (this);
 		}
 
 		int PositionOf (Android.Views.View child)

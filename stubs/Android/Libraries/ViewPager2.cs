@@ -18,12 +18,9 @@ namespace AndroidX.ViewPager2.Widget
 	/// </summary>
 	public sealed partial class ViewPager2 : ViewGroup
 	{
-		public const int OrientationHorizontal = 0;
-		public const int OrientationVertical = 1;
-		public const int ScrollStateIdle = 0;
-		public const int ScrollStateDragging = 1;
-		public const int ScrollStateSettling = 2;
-		public const int OffscreenPageLimitDefault = -1;
+		const int ScrollStateIdle = 0;
+		const int ScrollStateDragging = 1;
+		const int ScrollStateSettling = 2;
 
 		readonly Dictionary<int, RecyclerView.Widget.RecyclerView.ViewHolder> pages = new Dictionary<int, RecyclerView.Widget.RecyclerView.ViewHolder> ();
 		readonly List<OnPageChangeCallback> callbacks = new List<OnPageChangeCallback> ();
@@ -38,9 +35,6 @@ namespace AndroidX.ViewPager2.Widget
 		{
 		}
 
-		public ViewPager2 (Context context, IAttributeSet attrs) : base (context, attrs)
-		{
-		}
 
 		public RecyclerView.Widget.RecyclerView.Adapter Adapter {
 			get => adapter;
@@ -60,19 +54,11 @@ namespace AndroidX.ViewPager2.Widget
 			}
 		}
 
-		public int Orientation { get; set; } = OrientationHorizontal;
-		public int OffscreenPageLimit { get; set; } = OffscreenPageLimitDefault;
-		public bool UserInputEnabled { get; set; } = true;
-		public int ScrollState => scrollState;
-
-		public int CurrentItem {
-			get => currentItem;
-			set => SetCurrentItem (value, true);
-		}
+		public int CurrentItem => currentItem;
 
 		public void RegisterOnPageChangeCallback (OnPageChangeCallback callback) => callbacks.Add (callback);
 
-		public void UnregisterOnPageChangeCallback (OnPageChangeCallback callback) => callbacks.Remove (callback);
+		public void UnregisterOnPageChangeCallback (OnPageChangeCallback callback) => callbacks.RemoveAll (c => ReferenceEquals (c, callback));
 
 		void OnDataSetChanged ()
 		{
@@ -100,7 +86,7 @@ namespace AndroidX.ViewPager2.Widget
 			for (var position = first; position <= last; position++) {
 				if (pages.ContainsKey (position))
 					continue;
-				var holder = adapter.CreateViewHolder (this, adapter.GetItemViewType (position));
+				var holder = adapter.CreateViewHolder (this);
 				pages [position] = holder;
 				AddView (holder.ItemView, new ViewGroup.LayoutParams (ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent));
 				adapter.BindViewHolder (holder, position);
@@ -140,7 +126,7 @@ namespace AndroidX.ViewPager2.Widget
 			}
 		}
 
-		public void SetCurrentItem (int item, bool smoothScroll)
+		void SetCurrentItem (int item, bool smoothScroll)
 		{
 			if (adapter == null || adapter.ItemCount == 0)
 				return;
@@ -176,8 +162,6 @@ namespace AndroidX.ViewPager2.Widget
 
 		public override bool OnInterceptTouchEvent (MotionEvent ev)
 		{
-			if (!UserInputEnabled)
-				return false;
 			switch (ev.Action) {
 			case MotionEventActions.Down:
 				downX = ev.RawX;
@@ -199,7 +183,7 @@ namespace AndroidX.ViewPager2.Widget
 
 		public override bool OnTouchEvent (MotionEvent e)
 		{
-			if (!UserInputEnabled || adapter == null || adapter.ItemCount == 0)
+			if (adapter == null || adapter.ItemCount == 0)
 				return false;
 			var width = Math.Max (1, Width - PaddingLeft - PaddingRight);
 			switch (e.Action) {
@@ -253,36 +237,21 @@ namespace AndroidX.ViewPager2.Adapter
 		{
 		}
 
-		public FrameLayout Container => (FrameLayout) ItemView;
-
-		public static FragmentViewHolder Create (ViewGroup parent)
-		{
-			var container = new FrameLayout (parent.Context) { Id = Android.Views.View.GenerateViewId () };
-			return new FragmentViewHolder (container);
-		}
+		internal static FragmentViewHolder Create (ViewGroup parent) => new FragmentViewHolder (new FrameLayout (parent.Context) { Id = Android.Views.View.GenerateViewId () });
 	}
 
 	/// <summary>Pages made of fragments: each page's fragment is added to its page container when the page is bound.</summary>
 	public abstract partial class FragmentStateAdapter : RecyclerView.Widget.RecyclerView.Adapter
 	{
 		readonly FragmentManager manager;
-		readonly Dictionary<RecyclerView.Widget.RecyclerView.ViewHolder, Fragment.App.Fragment> fragments = new Dictionary<RecyclerView.Widget.RecyclerView.ViewHolder, Fragment.App.Fragment> ();
-
-		protected FragmentStateAdapter (FragmentActivity fragmentActivity) : this (fragmentActivity.SupportFragmentManager, fragmentActivity.Lifecycle)
-		{
-		}
+		readonly Dictionary<RecyclerView.Widget.RecyclerView.ViewHolder, Fragment.App.Fragment> fragments = new Dictionary<RecyclerView.Widget.RecyclerView.ViewHolder, Fragment.App.Fragment> (ReferenceEqualityComparer.Instance);
 
 		protected FragmentStateAdapter (FragmentManager fragmentManager, AndroidX.Lifecycle.Lifecycle lifecycle)
 		{
 			manager = fragmentManager;
-			HasStableIds = true;
 		}
 
 		public abstract Fragment.App.Fragment CreateFragment (int position);
-
-		public override long GetItemId (int position) => position;
-
-		public virtual bool ContainsItem (long itemId) => itemId >= 0 && itemId < ItemCount;
 
 		public sealed override RecyclerView.Widget.RecyclerView.ViewHolder OnCreateViewHolder (ViewGroup parent, int viewType) => FragmentViewHolder.Create (parent);
 
@@ -293,7 +262,7 @@ namespace AndroidX.ViewPager2.Adapter
 			if (fragment == null)
 				return;
 			fragments [holder] = fragment;
-			manager.Add (fragment, (ViewGroup) holder.ItemView, "f" + position);
+			manager.Add (fragment, (ViewGroup) holder.ItemView);
 		}
 
 		public override void OnViewRecycled (RecyclerView.Widget.RecyclerView.ViewHolder holder) => RemoveFragment (holder);

@@ -100,8 +100,10 @@ namespace Java.Interop
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 			=> new JniObjectReference (JniRuntime.StartCreateInstance (members, constructorSignature, declaringType, parameters));
 
+		// StartCreateInstance made the Java-side object and SetHandle tied the peer to it: nothing is left to do.
 		public void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
-			=> JniRuntime.FinishCreateInstance (self);
+		{
+		}
 
 		object Call (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			=> JniRuntime.InvokeInstance (members, encodedMember, self, parameters);

@@ -13,7 +13,7 @@ using Java.Interop;
 namespace Android.Runtime
 {
 	/// <summary>JNI type descriptors: "(ILjava/lang/String;[D)V".</summary>
-	internal static class Signature
+	internal static partial class Signature
 	{
 		static readonly ConcurrentDictionary<string, List<string>> cache = new ();
 
@@ -39,7 +39,7 @@ namespace Android.Runtime
 	}
 
 	/// <summary>Java-side classes: JNI name com/x/Y$Z is the .NET type com.x.Y+Z in a loaded assembly.</summary>
-	internal static class JavaSideTypes
+	internal static partial class JavaSideTypes
 	{
 		static readonly ConcurrentDictionary<string, Type> found = new ();
 		static readonly ConcurrentDictionary<string, bool> missing = new ();
@@ -252,7 +252,7 @@ namespace Android.Runtime
 	}
 
 	/// <summary>Managed peer types: bound by [Register("jni/Name")] in assemblies that use the runtime.</summary>
-	internal static class PeerTypes
+	internal static partial class PeerTypes
 	{
 		static readonly object gate = new object ();
 		static readonly HashSet<Assembly> scanned = new ();
@@ -260,11 +260,24 @@ namespace Android.Runtime
 		static readonly ConcurrentDictionary<(Type, Type), Type> chosen = new ();
 		static readonly string runtimeName = typeof (PeerTypes).Assembly.GetName ().Name;
 
+		// Scanned again whenever an assembly has loaded since the last scan.
+		static int loads = 1, scannedLoads;
+
+		static PeerTypes ()
+		{
+			AppDomain.CurrentDomain.AssemblyLoad += (_, _) => System.Threading.Interlocked.Increment (ref loads);
+		}
+
 		static void Scan ()
 		{
+			if (System.Threading.Volatile.Read (ref scannedLoads) == System.Threading.Volatile.Read (ref loads))
+				return;
 			JavaSideTypes.LoadReferences ();
-			foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
-				lock (gate) {
+			lock (gate) {
+				int current = System.Threading.Volatile.Read (ref loads);
+				if (scannedLoads == current)
+					return;
+				foreach (var assembly in AppDomain.CurrentDomain.GetAssemblies ()) {
 					if (assembly.IsDynamic || !scanned.Add (assembly))
 						continue;
 					if (assembly.GetName ().Name != runtimeName && !assembly.GetReferencedAssemblies ().Any (r => r.Name == runtimeName))
@@ -284,6 +297,7 @@ namespace Android.Runtime
 					}
 					chosen.Clear ();
 				}
+				System.Threading.Volatile.Write (ref scannedLoads, current);
 			}
 		}
 
@@ -354,7 +368,7 @@ namespace Android.Runtime
 	}
 
 	/// <summary>Reflection calls on Java-side objects by Java name, and on managed peers by [Register].</summary>
-	internal static class Dispatch
+	internal static partial class Dispatch
 	{
 		const BindingFlags InstanceFlags = BindingFlags.Public | BindingFlags.Instance;
 		const BindingFlags StaticFlags = BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy;
@@ -680,30 +694,22 @@ namespace Android.Runtime
 				all.AddRange (t.GetMethods (flags | BindingFlags.DeclaredOnly));
 			foreach (var i in type.GetInterfaces ())
 				all.AddRange (i.GetMethods ());
+			// [Register] on a property names its getter (no arguments) or setter (one).
 			var props = new List<MethodInfo> ();
 			foreach (var i in type.GetInterfaces ().Append (type))
-				foreach (var p in i.GetProperties (flags)) {
-					var attr = p.GetCustomAttribute<RegisterAttribute> (false);
-					if (attr?.Name == name)
+				foreach (var p in i.GetProperties (flags))
+					if (p.GetCustomAttribute<RegisterAttribute> (false)?.Name == name)
 						props.Add (count == 0 ? p.GetMethod : p.SetMethod);
-					if (p.GetMethod?.GetCustomAttribute<RegisterAttribute> (false)?.Name == name)
-						props.Add (p.GetMethod);
-					if (p.SetMethod?.GetCustomAttribute<RegisterAttribute> (false)?.Name == name)
-						props.Add (p.SetMethod);
-				}
 			var matches = all.Where (m => m.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute a && a.Name == name && m.GetParameters ().Length == count)
 				.Concat (props.Where (m => m != null && m.GetParameters ().Length == count)).ToList ();
+			// An interface method invoked on the object dispatches to its implementation (explicit ones too).
 			if (sig != null && matches.FirstOrDefault (m => m.GetCustomAttribute<RegisterAttribute> (false)?.Signature == sig) is MethodInfo exact)
-				return Resolve (type, exact);
+				return exact;
 			if (matches.Count > 0)
-				return Resolve (type, matches [0]);
+				return matches [0];
 			// A listener interface without [Register]: the method by name, ignoring case (invoke -> Invoke).
 			var byName = all.FirstOrDefault (m => m.IsPublic && string.Equals (m.Name, name, StringComparison.OrdinalIgnoreCase) && m.GetParameters ().Length == count);
-			return byName == null ? null : Resolve (type, byName);
+			return byName;
 		}
-
-		// An interface method is called on the object (virtual dispatch reaches explicit implementations too);
-		// a class method is called virtually as well.
-		static MethodInfo Resolve (Type type, MethodInfo m) => m;
 	}
 }

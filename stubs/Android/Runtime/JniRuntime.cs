@@ -27,11 +27,12 @@ namespace Java.Interop
 	}
 
 	/// <summary>Handle state kept by each managed peer (Java.Lang.Object, Java.Lang.Throwable).</summary>
-	internal struct JniPeerState
+	internal partial struct JniPeerState
 	{
 		IntPtr handle;
 		bool zeroOnce;
 		bool disposed;
+		object javaSide; // keeps the Java-side object alive while the peer lives
 
 		public void Construct (IJavaPeerable self, IntPtr value, JniHandleOwnership transfer)
 		{
@@ -58,7 +59,7 @@ namespace Java.Interop
 		public void SetHandle (IJavaPeerable self, IntPtr value, JniHandleOwnership transfer)
 		{
 			zeroOnce = false;
-			handle = value == IntPtr.Zero ? IntPtr.Zero : JniRuntime.AttachPeer (self, value, transfer);
+			handle = value == IntPtr.Zero ? IntPtr.Zero : JniRuntime.AttachPeer (self, value, transfer, out javaSide);
 		}
 
 		public void Release (IJavaPeerable self)
@@ -66,6 +67,7 @@ namespace Java.Interop
 			if (handle != IntPtr.Zero)
 				JniRuntime.DetachPeer (self, handle);
 			handle = IntPtr.Zero;
+			javaSide = null;
 			disposed = true;
 		}
 	}
@@ -76,22 +78,26 @@ namespace Android.Runtime
 	internal static unsafe partial class JniRuntime
 	{
 		/// <summary>
-		/// One handle: its Java-side object, its references, and its managed peer (held weakly, as the GC
-		/// would collect an unreferenced peer). A peer that is its own Java side is held only through the peer.
+		/// One handle: its Java-side object, its references, and its managed peer. As with Android's GC bridge,
+		/// a peer lives as long as its Java-side object (keepPeer), and the peer keeps that object alive; so the
+		/// table holds the object weakly once a peer stands for it and no reference is out. A peer that is its
+		/// own Java side is held only through the peer.
 		/// </summary>
-		sealed class Entry
+		sealed partial class Entry
 		{
-			object value;
+			object strong;
+			WeakReference weak;
 			WeakReference<IJavaPeerable> peer;
 			bool self;
 			public int Refs;
 			public bool Pinned;
 
 			public object Value {
-				get => self ? Peer : value;
+				get => self ? Peer : strong ?? weak?.Target;
 				set {
 					self = false;
-					this.value = value;
+					strong = value;
+					weak = null;
 				}
 			}
 
@@ -103,14 +109,29 @@ namespace Android.Runtime
 			public void BecomeSelf (IJavaPeerable p)
 			{
 				Peer = p;
-				value = null;
+				strong = null;
+				weak = null;
 				self = true;
 			}
 
-			public bool Dead => Refs <= 0 && !Pinned && Peer == null;
+			/// <summary>Strong while references are out or no peer holds the object; weak otherwise.</summary>
+			public void Settle ()
+			{
+				if (self || Pinned)
+					return;
+				if (Refs <= 0 && strong != null && Peer != null) {
+					weak = new WeakReference (strong);
+					strong = null;
+				} else if ((Refs > 0 || Peer == null) && strong == null && weak?.Target is object v) {
+					strong = v;
+					weak = null;
+				}
+			}
+
+			public bool Dead => Refs <= 0 && !Pinned && (Peer == null || Value == null);
 		}
 
-		sealed class PendingSelf
+		sealed partial class PendingSelf
 		{
 		}
 
@@ -119,6 +140,7 @@ namespace Android.Runtime
 		// Java objects are identified by reference (weakly keyed); enum constants by value.
 		static readonly ConditionalWeakTable<object, StrongBox<long>> ids = new ConditionalWeakTable<object, StrongBox<long>> ();
 		static readonly Dictionary<object, long> enumIds = new Dictionary<object, long> ();
+		static readonly ConditionalWeakTable<object, IJavaPeerable> keepPeer = new ConditionalWeakTable<object, IJavaPeerable> ();
 		static readonly Dictionary<string, long> classes = new Dictionary<string, long> ();
 		static readonly List<(string Name, string Signature)> members = new List<(string, string)> ();
 		static readonly Dictionary<string, int> memberIds = new Dictionary<string, int> ();
@@ -186,7 +208,9 @@ namespace Android.Runtime
 				return IntPtr.Zero;
 			lock (gate) {
 				if (TryGetId (value, out long id)) {
-					entries [id].Refs++;
+					var e = entries [id];
+					e.Refs++;
+					e.Settle ();
 					return (IntPtr) id;
 				}
 				return (IntPtr) NewEntry (new Entry { Value = value, Refs = 1 }, value);
@@ -198,8 +222,10 @@ namespace Android.Runtime
 			if (handle == IntPtr.Zero)
 				return handle;
 			lock (gate)
-				if (entries.TryGetValue ((long) handle, out var e))
+				if (entries.TryGetValue ((long) handle, out var e)) {
 					e.Refs++;
+					e.Settle ();
+				}
 			return handle;
 		}
 
@@ -210,6 +236,7 @@ namespace Android.Runtime
 			lock (gate)
 				if (entries.TryGetValue ((long) handle, out var e)) {
 					e.Refs--;
+					e.Settle ();
 					MaybeRemove ((long) handle, e);
 				}
 		}
@@ -256,7 +283,7 @@ namespace Android.Runtime
 			}
 		}
 
-		internal static IntPtr AttachPeer (IJavaPeerable self, IntPtr handle, JniHandleOwnership transfer)
+		internal static IntPtr AttachPeer (IJavaPeerable self, IntPtr handle, JniHandleOwnership transfer, out object javaSide)
 		{
 			object value;
 			bool first;
@@ -270,11 +297,15 @@ namespace Android.Runtime
 					SetId (self, (long) handle);
 				} else if (first) {
 					e.Peer = self;
+					if (e.Value is object current)
+						keepPeer.AddOrUpdate (current, self);
 				}
 				if (transfer != JniHandleOwnership.DoNotTransfer)
 					e.Refs--;
+				e.Settle ();
 				value = e.Value;
 			}
+			javaSide = value == self ? null : value;
 			if (first && value != self && value is IJavaSidePeerAware aware)
 				aware.SetPeer (self);
 			return handle;
@@ -288,6 +319,9 @@ namespace Android.Runtime
 					e.Peer = null;
 					if (value == self)
 						e.Value = null;
+					else if (value != null && keepPeer.TryGetValue (value, out var kept) && kept == self)
+						keepPeer.Remove (value);
+					e.Settle ();
 					if (e.Dead) {
 						RemoveId (value);
 						entries.Remove ((long) handle);
@@ -385,10 +419,6 @@ namespace Android.Runtime
 		}
 
 		static readonly System.Collections.Concurrent.ConcurrentDictionary<string, bool> warned = new ();
-
-		internal static void FinishCreateInstance (IJavaPeerable self)
-		{
-		}
 
 		internal static object InvokeInstance (JniPeerMembers peerMembers, string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 		{
@@ -620,6 +650,8 @@ namespace Android.Runtime
 				value = e.Value;
 				existing = e.Peer;
 			}
+			if (value == null)
+				return null;
 			if (value is IJavaPeerable self && type.IsInstanceOfType (self)) {
 				Release (handle, transfer);
 				return self;

@@ -31,31 +31,31 @@ namespace Mapbox.GeoJson
             Com.Mapbox.Geojson.IGeometry? nativeGeometry = null;
             // Only geometry wrappers from this library are supported. Any other IGeometry
             // implementation falls through to the exception below.
-            if(geometry is Mapbox.Point point)
+            if(geometry is Point point)
             {
                 nativeGeometry = point.nativeObject;
             }
-            else if(geometry is Mapbox.MultiPoint multiPoint)
+            else if(geometry is MultiPoint multiPoint)
             {
                 nativeGeometry = multiPoint.nativeObject;
             }
-            else if(geometry is Mapbox.LineString lineString)
+            else if(geometry is LineString lineString)
             {
                 nativeGeometry = lineString.nativeObject;
             }
-            else if(geometry is Mapbox.MultiLineString multiLineString)
+            else if(geometry is MultiLineString multiLineString)
             {
                 nativeGeometry = multiLineString.nativeObject;
             }
-            else if(geometry is Mapbox.Polygon polygon)
+            else if(geometry is Polygon polygon)
             {
                 nativeGeometry = polygon.nativeObject;
             }
-            else if(geometry is Mapbox.MultiPolygon multiPolygon)
+            else if(geometry is MultiPolygon multiPolygon)
             {
                 nativeGeometry = multiPolygon.nativeObject;
             }
-            else if(geometry is Mapbox.GeometryCollection geometryCollection)
+            else if(geometry is GeometryCollection geometryCollection)
             {
                 nativeGeometry = geometryCollection.nativeObject;
             }

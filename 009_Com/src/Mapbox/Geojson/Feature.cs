@@ -147,6 +147,7 @@ namespace Com.Mapbox.Geojson {
 			const string __id = "removeProperty.(Ljava/lang/String;)Lcom/google/gson/JsonElement;";
 			IntPtr native_key = JNIEnv.NewString ((string?)key);
 			try {
+				// The Java side hands back the removed value as a JsonElement (or null when the key was absent).
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_key);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
