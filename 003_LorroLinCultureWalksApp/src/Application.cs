@@ -148,7 +148,7 @@ namespace LorroLin.CultureWalks.App
             {
                 // PROD API
                 options.BaseUrl = new Uri("https://api.heritage-trails.example"); 
-                options.ClientType = API.Models.ClientTypes.Mobile;
+                options.ClientType = API.Models.ClientTypes.MobileApp;
                 // LogLevel.None turns off API message logging for this configuration.
                 options.MessageLogLevel = LogLevel.None;
             });
@@ -207,16 +207,16 @@ namespace LorroLin.CultureWalks.App
         }
 
         /// <summary>
-        /// Each call creates a new map view and replaces MapView. The style load is awaited before
+        /// The first call creates the map view; a retry reuses it. The style load is awaited before
         /// the ornaments change so they apply to the loaded map.
         /// </summary>
         public async Task InitialiseMapViewAsync()
         {
             var theme = Services.GetRequiredService<ITheme>();
-            MapView = new Views.MapView();
+            MapView ??= new Views.MapView();
             AddMapViewToWindow(MapView);
             await MapView.MapboxMap.LoadStyleUriAsync(theme.MapboxStyleUri);
-            MapView.Ornaments.Options.ScaleBar.Visibility = OrnamentVisibility.HIDDEN;
+            MapView.Ornaments.Options.ScaleBar.Visibility = OrnamentVisibility.Hidden;
             MapView.Ornaments.UpdateOptions();
         }
     }

@@ -67,8 +67,8 @@ namespace LorroLin.CultureWalks.App
             {
                 LineWidth = 4,
                 LineColor = theme.TextDarkColour.ToColor(),
-                LineJoin = QuavaVo.LineJoin.ROUND,
-                LineCap = QuavaVo.LineCap.ROUND
+                LineJoin = QuavaVo.LineJoin.Round,
+                LineCap = QuavaVo.LineCap.Round
             };
 
             // Place the lane layer below the topmost symbol layer (so that it goes under road labels etc)
@@ -81,7 +81,7 @@ namespace LorroLin.CultureWalks.App
             }
             else
             {
-                var belowFirstSymbolLayerIndex = System.Math.Min(style.IndexOfLayer(firstSymbolLayer.Identifier) - 1, int.MaxValue);
+                var belowFirstSymbolLayerIndex = System.Math.Min(style.IndexOfLayer(firstSymbolLayer.Identifier), int.MaxValue);
                 style.AddLayer(laneLayer, belowFirstSymbolLayerIndex);
             }
 
@@ -131,7 +131,7 @@ namespace LorroLin.CultureWalks.App
                 IconAllowOverlap = true,
                 IconIgnorePlacement = true,
                 IconTranslate = new System.Drawing.PointF(0, -40),
-                IconTranslateAnchor = IconTranslateAnchor.VIEWPORT
+                IconTranslateAnchor = IconTranslateAnchor.Viewport
             };
 
             style.AddLayer(markerLayer);
@@ -171,7 +171,7 @@ namespace LorroLin.CultureWalks.App
                 IconAllowOverlap = true,
                 IconIgnorePlacement = true,
                 IconTranslate = new System.Drawing.PointF(0, -40),
-                IconTranslateAnchor = IconTranslateAnchor.VIEWPORT
+                IconTranslateAnchor = IconTranslateAnchor.Viewport
             };
 
             style.AddLayer(markerLayer);

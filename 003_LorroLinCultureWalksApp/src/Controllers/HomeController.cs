@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Timers;
+using Timer = System.Timers.Timer;
 using LorroLin.CultureWalks.App.Dependencies;
 using LorroLin.CultureWalks.App.Models;
 using LorroLin.CultureWalks.App.Services;
@@ -103,7 +103,7 @@ namespace LorroLin.CultureWalks.App.Controllers
             Application.MapView.SetContentInsets(new EdgeInsets<float> {
                 Top = Environment.WindowSafeAreaInsets.Top + NavigationBarHeight + 5,
                 Bottom = Environment.WindowSafeAreaInsets.Bottom + 74 + 5
-            });
+            }, false);
         }
 
         void NavigationButtonsActioned(object sender, HomeNavigationButtons.ButtonActionedEventArgs e)

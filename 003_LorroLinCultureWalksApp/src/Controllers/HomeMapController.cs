@@ -173,7 +173,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 					new MapCoordinate(-33.88917, 151.20226),
 					zoom: 12),
 				TimeSpan.FromSeconds(0.5),
-				moveAnimationCurve: ViewAnimationCurve.EaseOut);
+				animationCurve: ViewAnimationCurve.EaseOut);
 		}
 
 		public override void OnViewAppearedShared(bool animated)
@@ -613,8 +613,8 @@ namespace LorroLin.CultureWalks.App.Controllers
 							};
 
 							pointOfInterestLayerIdentifiers.Add(pointOfInterestLabels.Identifier);
-							// Adds the label layer at one index below the place marker layer.
-							mapStyle.AddLayer(pointOfInterestLabels, mapStyle.IndexOfLayer(SmallPointOfInterestMarkersLayerIdentifier) - 1);
+							// Adds the label layer directly below the place marker layer.
+							mapStyle.AddLayer(pointOfInterestLabels, mapStyle.IndexOfLayer(SmallPointOfInterestMarkersLayerIdentifier));
 						}
 						else
 						{
@@ -722,7 +722,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 						map.CameraState.Bearing,
 						map.CameraState.Pitch),
 					TimeSpan.FromSeconds(0.5),
-					moveAnimationCurve: ViewAnimationCurve.EaseOut);
+					animationCurve: ViewAnimationCurve.EaseOut);
 				
 				// Choose feature
 				int.TryParse(markerFeature.GetProperty<string>("PointOfInterestId"), out var pointOfInterestId);

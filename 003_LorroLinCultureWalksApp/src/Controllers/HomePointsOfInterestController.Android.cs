@@ -7,7 +7,7 @@ using AndroidX.Core.Util;
 using Me.ZhangHai.Android.FastScroll;
 using WelbeBex.Xplat.UI;
 using WelbeBex.Xplat.UI.Droid;
-using Xamarin.Google.Android.Material.BottomSheet;
+using Google.Android.Material.BottomSheet;
 
 namespace LorroLin.CultureWalks.App.Controllers;
 

@@ -178,7 +178,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 
             NavigationItem.TitleView = this.CreateView<IImageView>(view =>
             {
-                view.Image = Image.FromBundle("cos_logo").TintedImage(Colour.Black);
+                view.Image = WelbeBex.Xplat.UI.Image.FromBundle("cos_logo").TintedImage(Colour.Black);
             });
 
             // Check if debug mode is enabled, if so show an alert to warn the tester about this
@@ -217,12 +217,12 @@ namespace LorroLin.CultureWalks.App.Controllers
             // FEATURE TOUR CARD
 
             var featureTour = tours.FirstOrDefault(_ => _.IsFeatured);
-            // If there is no feature tour, randomly pick one as the feature one
+            // If there is no feature tour, randomly pick one as the feature one, once
             if (featureTour == null)
             {
                 // Shuffling with new GUIDs picks a random tour; First throws if there are no tours
                 // at all.
-                featureTour = tours.OrderBy(_ => Guid.NewGuid()).First();
+                featureTour = FeatureTour ??= tours.OrderBy(_ => Guid.NewGuid()).First();
             }
             // The feature tour is removed before filtering so it never also appears in the
             // columns.
@@ -273,6 +273,8 @@ namespace LorroLin.CultureWalks.App.Controllers
         }
 
         TourTypeButton[] TourTypeButtons { get; set; } = [];
+
+        Tour FeatureTour { get; set; }
 
         void TourTypeButtonActioned(Object sender, EventArgs e)
         {
@@ -348,7 +350,7 @@ namespace LorroLin.CultureWalks.App.Controllers
                 Title = "Debug Mode " + (Environment.Settings.DebugModeEnabled ? "Enabled" : "Disabled"),
                 Message = "The app will now exit. When you re-launch it, it will be in " + (Environment.Settings.DebugModeEnabled ? "Debug" : "Normal (non-debug)") + " mode.",
                 PrimaryButton = "Exit",
-                Closed = _ => Thread.CurrentThread.Abort(),
+                Closed = _ => Activity.FinishAffinity(),
             }.Open(this);
         }
 

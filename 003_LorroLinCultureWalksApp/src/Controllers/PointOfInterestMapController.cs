@@ -1,10 +1,10 @@
 using System;
 using System.Threading.Tasks;
 using Mapbox;
-using Mapbox.Android;
+using Com.Mapbox.Android;
 using QuavaVo;
 using Mapbox.GeoJson;
-using QuavaVo.Plugin.Animation;
+using Com.QuavaVo.Plugin.Animation;
 using LorroLin.CultureWalks.API.Models;
 using LorroLin.CultureWalks.App.Extensions;
 using LorroLin.CultureWalks.App.Models;

@@ -1,4 +1,3 @@
-using Android = global::Android;
 using LorroLin.CultureWalks.API.Client;
 using LorroLin.CultureWalks.API.Models;
 using LorroLin.CultureWalks.App.Models;
@@ -8,7 +7,7 @@ using Mapbox;
 using QuavaVo;
 using Mapbox.GeoJson;
 using QuavaVo.Expressions;
-using QuavaVo.Plugin.Gestures;
+using Com.QuavaVo.Plugin.Gestures;
 using WelbeBex.Xplat;
 using WelbeBex.Xplat.UI;
 using WelbeBex.Xplat.UI.Droid;
@@ -77,6 +76,7 @@ internal class TourController : ViewController
 		[
 			global::LorroLin.CultureWalks.App.Views.MapView.GetTourRouteLayerIdentifier(this.Tour),
 			this.PointsOrdinalSmallLayerId,
+			this.PointsOrdinalLargeLayerId,
 			this.PointsOrdinalLabelLayerId
 		];
 
@@ -115,7 +115,7 @@ internal class TourController : ViewController
 		{
 			Async.DoAfter(0.05, () =>
 			{
-				this.PagerView.ScrollToPage(this.PointOfInterestStartIndex, false);
+				this.PagerView.ScrollToPage(this.PointOfInterestStartIndex, true);
 			});
 		}
 	}
@@ -146,7 +146,7 @@ internal class TourController : ViewController
 		var bottomInset = (int)(mapView.Height / Environment.ScreenDensity) - this.PagerView.CurrentTop - padding;
 		var mapRect = new CoordinateBounds(mapRectMaxCoordinates);
 		var cameraOptions = mapView.MapboxMap.CameraForCoordinateBounds(mapRect, new EdgeInsets(padding, padding, bottomInset, padding), 0, 0);
-		mapView.Camera.EaseToAsync(cameraOptions, TimeSpan.FromSeconds(0.5), ViewAnimationCurve.Spring);
+		mapView.Camera.EaseToAsync(cameraOptions, TimeSpan.FromSeconds(0.5), ViewAnimationCurve.EaseOut);
 		this.Application.MapView.Gestures.SingleTap += this.OnMapViewMapActioned;
 
 		// The style is bound after the camera ease has started. Sources and layers are only
@@ -190,7 +190,7 @@ internal class TourController : ViewController
 				var ordinal = i + 1;
 				var poiPart = this.PointsOfInterest[i];
 				var geometry = new Point(poiPart.Latitude, poiPart.Longitude);
-				var feature = Mapbox.GeoJson.Feature.FromGeometry(geometry, id: $"CultureWalks-point-{poiPart.Id}");
+				var feature = Mapbox.GeoJson.Feature.FromGeometry(geometry, identifier: $"CultureWalks-point-{poiPart.Id}");
 				feature.SetProperty("PointOfInterestId", poiPart.Id.ToString());
 				feature.SetProperty("Ordinal", ordinal.ToString());
 				poiFeatures.Add(feature);
@@ -244,7 +244,7 @@ internal class TourController : ViewController
 			mapStyle.AddLayer(largeOrdinalLayer);
 		}
 
-		if (this.PointsOfInterest.Any())
+		if (this.PointsOfInterest.Any() && !mapStyle.HasLayer(this.PointsOrdinalLabelLayerId))
 		{
 			foreach (var pointOfInterest in this.PointsOfInterest)
 			{
@@ -254,7 +254,7 @@ internal class TourController : ViewController
 
 			// The icon name is built from "point-marker-label-" plus PointOfInterestId and must
 			// match the image names added just above, for example "point-marker-label-42".
-			var labelTextLayer = new SymbolLayer(this.PointsOrdinalLabelLayerId, poisSource.Identifier)
+			var labelTextLayer = new SymbolLayer(this.PointsOrdinalLabelLayerId, this.PointsSourceId)
 			{
 				IconImageExpression = Expression.Concat(
 					new Expression[]
@@ -278,7 +278,7 @@ internal class TourController : ViewController
 			// Inserting at the small layer's index puts the name labels below the numbered markers
 			// in draw order.
 			mapStyle.AddLayer(labelTextLayer, mapStyle.IndexOfLayer(this.PointsOrdinalSmallLayerId));
-			this.PresentPointOfInterestMapMarker(this.PointsOfInterest.First());
+			this.PresentPointOfInterestMapMarker(this.PointsOfInterest[this.PointOfInterestStartIndex]);
 		}
 	}
 

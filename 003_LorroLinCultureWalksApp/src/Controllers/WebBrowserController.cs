@@ -124,9 +124,9 @@ namespace LorroLin.CultureWalks.App.Controllers
 				this.webView.AddJavascriptInterface(client, "WebViewClient");
 				this.View.AddView(this.scrollView, -1, -1, (FrameLayout.LayoutParams config) =>
 				{
-					// Bottom margin is the top safe-area inset plus 30, in dp. For example, an
+					// Bottom margin is the bottom safe-area inset plus 30, in dp. For example, an
 					// inset of 24 gives 54 dp.
-					config.BottomMargin = (this.Environment.WindowSafeAreaInsets.Top + 30).dp();
+					config.BottomMargin = (this.Environment.WindowSafeAreaInsets.Bottom + 30).dp();
 				});
 				// Full width and content height, so the page grows to its full length and the
 				// NestedScrollView does the scrolling.

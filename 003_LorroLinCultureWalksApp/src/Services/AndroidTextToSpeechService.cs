@@ -68,6 +68,7 @@ public class AndroidTextToSpeechService : Java.Lang.Object, ITextToSpeechService
 
         // Track the text being spoken.
         CurrentText = text;
+        currentUtteranceIndex = 0;
 
         // Split the text into a list of utterances.
         utterances = text.Split(['.', '\n'], StringSplitOptions.RemoveEmptyEntries)
@@ -167,7 +168,7 @@ public class AndroidTextToSpeechService : Java.Lang.Object, ITextToSpeechService
                     // We've completed speaking, so reset the position and state.
                     service.currentUtteranceIndex = 0;
                     service.IsSpeaking = false;
-                    service.SpeakingCompleted?.Invoke(this, EventArgs.Empty);
+                    service.SpeakingCompleted?.Invoke(service, EventArgs.Empty);
                     service.Log.Info($"Speaking completed.");
                 }
             }

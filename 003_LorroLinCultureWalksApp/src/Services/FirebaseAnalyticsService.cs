@@ -42,11 +42,13 @@ namespace LorroLin.CultureWalks.App.Services
 		{
 			AnalyticsEventType.ScreenView => FirebaseAnalytics.Event.ScreenView,
 			AnalyticsEventType.MainNavClick => "main_nav_click",
+			AnalyticsEventType.SelectContent => FirebaseAnalytics.Event.SelectContent,
 			AnalyticsEventType.BeginWalkButtonClick => "begin_walk_button_click",
-			AnalyticsEventType.MapViewToggle => "map_view_toggle",
-			AnalyticsEventType.SearchFilterInteraction => "search_filter_interaction",
+			AnalyticsEventType.MapViewToggle or AnalyticsEventType.Screen => "map_view_toggle",
+			AnalyticsEventType.SearchFilterInteraction or AnalyticsEventType.SearchFilter => "search_filter_interaction",
 			AnalyticsEventType.PlaceButtonClick => "place_button_click",
-			AnalyticsEventType.PlaceViewInTour => "place_view_in_tour",
+			AnalyticsEventType.PlaceViewInTour or AnalyticsEventType.FeatureViewed => "place_view_in_tour",
+			AnalyticsEventType.View or AnalyticsEventType.ViewScreen or AnalyticsEventType.ViewItem => FirebaseAnalytics.Event.ViewItem,
 			_ => null
 		};
 

@@ -4,10 +4,10 @@ using WelbeBex.Graphics.Icons;
 using WelbeBex.ImageLoader;
 using WelbeBex.Xplat.UI;
 using XWebBrowserController = LorroLin.CultureWalks.App.Controllers.WebBrowserController;
-using API = LorroLin.CultureWalks.API.Models;
 
 namespace LorroLin.CultureWalks.App.Services
 {
+	using API = LorroLin.CultureWalks.API.Models;
 	public interface IImageService
 	{
 		ImageLoader ImageLoader { get; }

@@ -1,3 +1,4 @@
+using Android.Graphics;
 using Android.Text;
 using LorroLin.CultureWalks.API.Models;
 using LorroLin.CultureWalks.Core;
@@ -52,11 +53,11 @@ internal class ImageService : IImageService
 			{
 				// The loader passes the view's pixel size, so the URL asks the server for an image
 				// no bigger than the view.
-				var options = new ImageOptions {Width = pixelWidth, Height = pixelHeight, ResizeMode = ImageResizeMode.UseLimit};
+				var options = new ImageOptions {Width = pixelWidth, Height = pixelHeight, ResizeMode = ImageResizeMode.AspectFit};
 				var url = urlProvider(options);
 				return new UriImageSource(url, new Dictionary<string, string>
 				{
-					["X-Client-Type"] = ClientTypes.CoswAppAndroid.ToString()
+					["X-Client-Type"] = ClientTypes.MobileApp.ToString()
 				});
 			},
 			configureOptions: (options) =>
@@ -329,7 +330,7 @@ internal class ImageService : IImageService
 		// Markers are built at 3x; 32 points gives a 96-pixel photo.
 		const float scale = 3f;
 		const int imageSize = (int)(32f * scale);
-		string imageUrl = Data.GetTourImageUrl(tour, new ImageOptions() { Width = imageSize, Height = imageSize, ResizeMode = ImageResizeMode.UseLimit });
+		string imageUrl = Data.GetTourImageUrl(tour, new ImageOptions() { Width = imageSize, Height = imageSize, ResizeMode = ImageResizeMode.AspectFit });
 		Log.Info($"Loading tour marker image from {imageUrl}");
 		var imageResult = await ImageLoader.Load(imageUrl)
 			.ExecuteAsync().ConfigureAwait(false);
@@ -386,7 +387,7 @@ internal class ImageService : IImageService
 			1 => (this.GetBundledImage("point_marker_tint").AtScale(1).TintedImage(Colour.FromString(tintColour)), null),
 			2 => (this.GetBundledImage("point_marker_stroke").AtScale(1), null),
 			3 => (CreateOrdinalImage(imageSize, imageSize, ordinal!.Value, Theme.BoldFont(9f * scale)), null),
-			_ => throw new IndexOutOfRangeException($"{nameof(LoadSmallTourMarkerAsync)}: No layer supplied for index {layerIndex}")
+			_ => throw new IndexOutOfRangeException($"{nameof(LoadSmallPointOfInterestMarkerAsync)}: No layer supplied for index {layerIndex}")
 		}, BitmapProcessor)).ExecuteAsync().ConfigureAwait(false);
 
 		return ((Image)layered.Image).AtScale(scale);
@@ -406,7 +407,7 @@ internal class ImageService : IImageService
 			1 => (this.GetBundledImage("point_ordinal_marker_tint").AtScale(1).TintedImage(Colour.FromString(tintColour)), null),
 			2 => (this.GetBundledImage("point_ordinal_marker_stroke").AtScale(1), null),
 			3 => (CreateOrdinalImage(imageSize, imageSize, ordinal!.Value, Theme.BoldFont(9f * scale)), null),
-			_ => throw new IndexOutOfRangeException($"{nameof(LoadSmallTourMarkerAsync)}: No layer supplied for index {layerIndex}")
+			_ => throw new IndexOutOfRangeException($"{nameof(LoadLargePointOfInterestOrdinalMarkerAsync)}: No layer supplied for index {layerIndex}")
 		}, BitmapProcessor)).ExecuteAsync().ConfigureAwait(false);
 
 		return ((Image)layered.Image).AtScale(scale);
@@ -418,7 +419,7 @@ internal class ImageService : IImageService
 		const int sizeOneX = 64;
 		// 64 points at 3x gives a 192-pixel photo.
 		const int imageSize = (int)(sizeOneX * scale);
-		string imageUrl = Data.GetTourImageUrl(tour, new ImageOptions() { Width = imageSize, Height = imageSize, ResizeMode = ImageResizeMode.UseLimit });
+		string imageUrl = Data.GetTourImageUrl(tour, new ImageOptions() { Width = imageSize, Height = imageSize, ResizeMode = ImageResizeMode.AspectFit });
 		var tintColour = Data.GetTourType(tour.TypeId)!.Colour;
 	
 		return await LoadLargeMarkerAsync(imageUrl, imageSize, scale, tintColour);
@@ -429,7 +430,7 @@ internal class ImageService : IImageService
 		const float scale = 3f;
 		const int sizeOneX = 64;
 		const int imageSize = (int)(sizeOneX * scale);
-		string imageUrl = Data.GetPointOfInterestImageUrl(pointOfInterest, 0, new ImageOptions() { Width = imageSize, Height = imageSize, ResizeMode = ImageResizeMode.UseLimit });
+		string imageUrl = Data.GetPointOfInterestImageUrl(pointOfInterest, 0, new ImageOptions() { Width = imageSize, Height = imageSize, ResizeMode = ImageResizeMode.AspectFit });
 		var tintColour = Data.GetTourType(pointOfInterest.DefaultTourTypeId)!.Colour;
 
 		return await LoadLargeMarkerAsync(imageUrl, imageSize, scale, tintColour);
@@ -464,15 +465,14 @@ internal class ImageService : IImageService
 
 		var imageRect = new XRectangle((int)(10 * scale), (int)(8 * scale), imageSize, imageSize); // draws image inside marker slot
 
-		// The cache key is built from the image URL, so two markers with the same URL and
-		// different tint colours share one cached image.
-		var layered = await ImageLoader.Load(new LayeredImageSource($"{nameof(LoadSmallTourMarkerAsync)}{imageUrl}", 4, (layerIndex) => layerIndex switch
+		// The cache key is built from the image URL and the tint colour.
+		var layered = await ImageLoader.Load(new LayeredImageSource($"{nameof(LoadLargeMarkerAsync)}{imageUrl}{tintColour}", 4, (layerIndex) => layerIndex switch
 		{
 			0 => (this.GetBundledImage("marker_large_shadow").AtScale(1), null),
 			1 => (this.GetBundledImage("marker_large_tint").AtScale(1).TintedImage(Colour.FromString(tintColour)), null),
 			2 => (this.GetBundledImage("marker_large_stroke").AtScale(1), null),
 			3 => (imageRounded, imageRect),
-			_ => throw new IndexOutOfRangeException($"{nameof(LoadSmallTourMarkerAsync)}: No layer supplied for index {layerIndex}")
+			_ => throw new IndexOutOfRangeException($"{nameof(LoadLargeMarkerAsync)}: No layer supplied for index {layerIndex}")
 		}, BitmapProcessor)).ExecuteAsync().ConfigureAwait(false);
 
 		return ((Image)layered.Image).AtScale(scale);

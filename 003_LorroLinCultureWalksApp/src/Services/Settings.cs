@@ -20,9 +20,9 @@ namespace LorroLin.CultureWalks.App.Services
             {
                 var key = "InstallationID";
                 var installationIdStr = Preferences.GetString(key, null);
-                // Preferences turns a null default into an empty string, so the stored value may
-                // never be null here; an empty string would make Guid.Parse throw.
-                if (installationIdStr == null)
+                // Preferences turns a null default into an empty string, so a missing id reads
+                // as empty.
+                if (installationIdStr == "")
                 {
                     // The first read creates and saves a new id, so later reads of this install
                     // return the same Guid.

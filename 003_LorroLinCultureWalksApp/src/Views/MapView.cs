@@ -184,9 +184,9 @@ namespace LorroLin.CultureWalks.App.Views
 		private IImageButton StreetsLayerButton { get; set; }
 		private IImageButton SatelliteLayerButton { get; set; }
 
-		private Image StreetsLayerButtonImage => this.Images.GetIcon("map-layer-streets", new Size(ToolsWidth, ToolsWidth), 24, Colour.White);
+		private WelbeBex.Xplat.UI.Image StreetsLayerButtonImage => this.Images.GetIcon("map-layer-streets", new Size(ToolsWidth, ToolsWidth), 24, Colour.White);
 		
-		private Image SatelliteLayerButtonImage => this.Images.GetIcon("map-layer-satellite", new Size(ToolsWidth, ToolsWidth), 24, Colour.White);
+		private WelbeBex.Xplat.UI.Image SatelliteLayerButtonImage => this.Images.GetIcon("map-layer-satellite", new Size(ToolsWidth, ToolsWidth), 24, Colour.White);
 
 		public MapCoordinate? UserLocation => Location.LatestLocation?.Coordinate;
 		
@@ -508,7 +508,7 @@ namespace LorroLin.CultureWalks.App.Views
 						// only closes the alert.
 						if (button == 0)
 						{
-							var intent = new Intent(Android.Provider.Settings.ActionApplicationSettings);
+							var intent = new Intent(Android.Provider.Settings.ActionApplicationDetailsSettings, Android.Net.Uri.Parse("package:" + Context.PackageName));
 							
 							((Android.App.Activity)Context).StartActivityForResult(intent, 0);
 						}

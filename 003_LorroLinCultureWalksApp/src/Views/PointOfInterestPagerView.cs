@@ -396,7 +396,7 @@ namespace LorroLin.CultureWalks.App.Views
             {
                 // The last stop gets its margin on the right instead of the left, so the final
                 // card lines up with the pager edge.
-                var isLastPoi = PointOfInterest.Id == Tour.PointsOfInterest.Last().PointOfInterestId;
+                var isLastPoi = PointOfInterest.Id == Tour.PointsOfInterest.MaxBy(i => i.Ordinal).PointOfInterestId;
                 var mainView = new FrameLayout(container.Context);
                 mainView.SetClipChildren(false);
                 mainView.SetClipToPadding(false);

@@ -80,8 +80,8 @@ class ResizableSheetCard : XContainerView
                 break;
             default:
                 DragHandle.Image = Images.GetBundledImage("sheet_handle");
-                // In between, the handle action maximises, yet the label says minimise.
-                DragHandle.SetAccessibilityLabel(Strings.AccessibilityLabelTourSheetDragHandleMinimise);
+                // In between, the handle action maximises.
+                DragHandle.SetAccessibilityLabel(Strings.AccessibilityLabelTourSheetDragHandleMaximise);
                 break;
         }
 

@@ -637,6 +637,8 @@ namespace Android.Runtime
 
 		// ---- peers ----
 
+		static readonly System.Collections.Concurrent.ConcurrentDictionary<Type, ConstructorInfo> activators = new ();
+
 		/// <summary>GetObject: the managed peer for a handle, reusing the existing one where it fits.</summary>
 		internal static object GetPeer (IntPtr handle, JniHandleOwnership transfer, Type type)
 		{
@@ -661,7 +663,7 @@ namespace Android.Runtime
 				return existing;
 			}
 			var peerType = PeerTypes.Choose (value, type);
-			var ctor = peerType.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
+			var ctor = activators.GetOrAdd (peerType, t => t.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null))
 				?? throw new MissingMethodException ($"JNI stand-in: {peerType.FullName} has no (IntPtr, JniHandleOwnership) constructor.");
 			try {
 				return ctor.Invoke (new object [] { handle, transfer });
