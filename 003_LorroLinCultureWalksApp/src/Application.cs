@@ -144,10 +144,10 @@ namespace LorroLin.CultureWalks.App
 
             // API
             services.AddSingleton<APIClient>();
-            services.Configure<APIClientOptions>(options =>
+            services.AddOptions<APIClientOptions>().Configure<ISettings>((options, settings) =>
             {
-                // PROD API
-                options.BaseUrl = new Uri("https://api.heritage-trails.example"); 
+                // PROD API unless CULTUREWALKS_API_URL points elsewhere (Settings.APIBaseUrl)
+                options.BaseUrl = settings.APIBaseUrl;
                 options.ClientType = API.Models.ClientTypes.MobileApp;
                 // LogLevel.None turns off API message logging for this configuration.
                 options.MessageLogLevel = LogLevel.None;

@@ -39,7 +39,7 @@ namespace LorroLin.CultureWalks.App.Services
             set => Preferences.SetBool("IsFirstLaunch", value);
         }
 
-        public Uri APIBaseUrl => new Uri("https://api.tours.example");
+        public Uri APIBaseUrl => new Uri(System.Environment.GetEnvironmentVariable("CULTUREWALKS_API_URL") ?? BuildConfig.APIBaseUrl);
 
         public string MapboxToken => "YOUR_MAPBOX_ACCESS_TOKEN";
         public bool MapboxMetricsEnabled

@@ -1,7 +1,7 @@
 // Stand-in: the device. It does what Android does with the manifest (creates the [Application] class and the
 // [Activity(MainLauncher = true)] and runs their life cycle on the main looper) and takes typed commands:
 //   screen                      print the windows as view trees with their texts
-//   tap <text>                  tap the view showing that text or content description
+//   tap <text> [#n]             tap the (n-th) view showing that text or content description, else its description
 //   tapmap <latitude> <longitude>   tap the map at a coordinate (a view whose Java side is an IDeviceMapView)
 //   back | lowmemory | wait [ms] | quit | help
 using System;
@@ -200,7 +200,7 @@ namespace Android.Device
 				Quit ();
 				break;
 			case "help":
-				output.WriteLine ("commands: screen | tap <text> | tapmap <latitude> <longitude> | back | lowmemory | wait [ms] | quit");
+				output.WriteLine ("commands: screen | tap <text> [#n] | tapmap <latitude> <longitude> | back | lowmemory | wait [ms] | quit");
 				break;
 			default:
 				output.WriteLine ($"[device] unknown command: {verb} (try help)");
@@ -338,12 +338,19 @@ namespace Android.Device
 
 		void Tap (string label)
 		{
+			// "Places #2": the second view showing "Places" (two buttons may show the same text).
+			var nth = System.Text.RegularExpressions.Regex.Match (label, @"^(.+?)\s+#(\d+)$");
+			int skip = nth.Success ? Math.Max (0, int.Parse (nth.Groups [2].Value) - 1) : 0;
+			if (nth.Success)
+				label = Unquote (nth.Groups [1].Value);
 			foreach (var window in WindowManagerGlobal.Windows.Reverse ()) {
 				window.PerformTraversal ();
-				// Exact text first, then a part of it; a view on the screen before one scrolled or paged away.
+				// Exact text first, then a part of it, then the view's description (an image button's icon name);
+				// a view on the screen before one scrolled or paged away.
 				var views = Shown (window.DecorView).OrderBy (v => OnScreen (v) ? 0 : 1).ToList ();
-				var view = views.FirstOrDefault (v => TextOf (v) == label || v.ContentDescription == label)
-					?? views.FirstOrDefault (v => Matches (TextOf (v), label) || Matches (v.ContentDescription, label));
+				var view = views.Where (v => TextOf (v) == label || v.ContentDescription == label).Skip (skip).FirstOrDefault ()
+					?? views.Where (v => Matches (TextOf (v), label) || Matches (v.ContentDescription, label)).Skip (skip).FirstOrDefault ()
+					?? views.Where (v => Matches (Safely (v.DescribeForDevice), label)).Skip (skip).FirstOrDefault ();
 				if (view == null)
 					continue;
 				output.WriteLine ($"[device] tap {TypeName (view.GetType ())} \"{OneLine (label)}\"");

@@ -65,7 +65,7 @@ namespace Android.Graphics.Drawables
 				canvas.DrawBitmap (Bitmap, null, new RectF (Bounds), new Paint (PaintFlags.AntiAlias | PaintFlags.FilterBitmap));
 		}
 
-		public override string Describe () => Bitmap == null ? "no bitmap" : $"bitmap {Bitmap.Width}x{Bitmap.Height}";
+		public override string Describe () => Bitmap == null ? "no bitmap" : $"bitmap {Bitmap.Width}x{Bitmap.Height}" + (Bitmap.DeviceName == null ? "" : " " + Bitmap.DeviceName);
 	}
 
 	/// <summary>A rectangle of one colour with rounded corners (an XML shape).</summary>

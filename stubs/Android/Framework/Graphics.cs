@@ -81,6 +81,9 @@ namespace Android.Graphics
 		public int Density { get; set; } = (int) Android.Util.DisplayMetricsDensity.Default * 11 / 4;
 		internal bool IsMutable { get; }
 
+		/// <summary>What the device's screen calls this bitmap (an icon's name), if anything.</summary>
+		public string DeviceName { get; set; }
+
 		static SKImageInfo Info (int width, int height) => new SKImageInfo (width, height, SKColorType.Rgba8888, SKAlphaType.Premul);
 
 		public static Bitmap CreateBitmap (int width, int height, Config config)

@@ -744,7 +744,7 @@ namespace Android.Runtime
 			var a = JavaSideIfAny (peer);
 			var b = JavaSideIfAny (other);
 			if (a == null || a == peer || b == null || b == other)
-				return ReferenceEquals (a, b);
+				return ReferenceEquals (a ?? peer, b ?? other);
 			var equals = a.GetType ().GetMethod ("equals", BindingFlags.Public | BindingFlags.Instance, null, new [] { typeof (object) }, null);
 			return equals != null ? (bool) Dispatch.Invoke (equals, a, new [] { b }) : a.Equals (b);
 		}

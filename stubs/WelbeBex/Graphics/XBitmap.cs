@@ -93,6 +93,7 @@ namespace WelbeBex.Graphics
 			paint.SetColorFilter(new PorterDuffColorFilter(new Color(argb), PorterDuff.Mode.SrcIn));
 			canvas.DrawBitmap(source, 0, 0, paint);
 			result.Density = source.Density;
+			result.DeviceName = source.DeviceName;
 			return result;
 		}
 	}

@@ -144,6 +144,7 @@ namespace WelbeBex.Graphics.Icons
 			if (source == null)
 				throw new InvalidOperationException($"No icon source {typeof(TIconSource).Name} is registered.");
 			var bitmap = Bitmap.CreateBitmap(Math.Max(1, size.Width), Math.Max(1, size.Height), Bitmap.Config.Argb8888);
+			bitmap.DeviceName = name;
 			var data = source.GetIconData(name);
 			if (data == null)
 			{

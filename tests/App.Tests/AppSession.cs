@@ -1,0 +1,72 @@
+// How to use (job tests of the app through the device stand-in):
+//   using var app = AppSession.Start();            // API stand-in on a free port, then a fresh app launch
+//   var output = app.Run("tap Walks", "screen");    // device commands; returns what they printed
+//   Assert.Contains("...", app.Screen());           // the screen now, as a view tree
+//   AppSession.Start(apiRunning: false) launches with the API stopped; app.StartApi()/StopApi() on the same port.
+//   app.Output is everything the device printed since launch. Dispose quits the app and stops the API.
+// Tests in this assembly run one at a time (the device, its main looper and the environment are process-wide).
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using Android.Device;
+using CultureWalksApi;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace App.Tests
+{
+    public sealed class AppSession : IDisposable
+    {
+        readonly StringWriter output = new StringWriter();
+        readonly int port;
+
+        AppSession(int port) => this.port = port;
+
+        public Device Device { get; private set; }
+
+        public ApiServer Api { get; private set; }
+
+        public string Output => output.ToString();
+
+        public static AppSession Start(bool apiRunning = true)
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var session = new AppSession(Environment.GetEnvironmentVariable("CW_PROBE_PORT") is string p ? int.Parse(p) : ((IPEndPoint)listener.LocalEndpoint).Port);
+            listener.Stop();
+            if (apiRunning)
+                session.StartApi();
+            Environment.SetEnvironmentVariable("CULTUREWALKS_API_URL", $"http://127.0.0.1:{session.port}");
+            session.Device = Device.Start(Assembly.Load("LorroLin.CultureWalks.App"), session.output);
+            return session;
+        }
+
+        public void StartApi() => Api ??= ApiServer.Start(port);
+
+        public void StopApi()
+        {
+            Api?.Dispose();
+            Api = null;
+        }
+
+        /// <summary>Runs the commands in order and returns what the device printed meanwhile.</summary>
+        public string Run(params string[] commands)
+        {
+            var start = output.GetStringBuilder().Length;
+            foreach (var command in commands)
+                Device.Run(command);
+            return output.ToString().Substring(start);
+        }
+
+        public string Screen() => Device.Screen();
+
+        public void Dispose()
+        {
+            Device?.Dispose();
+            StopApi();
+        }
+    }
+}
