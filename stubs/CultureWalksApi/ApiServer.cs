@@ -125,8 +125,9 @@ namespace CultureWalksApi
             {
                 var data = store.GetAppData(false);
                 var types = string.Concat(data.TourTypes.Select(t => $"<li>{Html(t.LongName)}</li>"));
+                var walks = string.Concat(data.Tours.Select(t => $"<li><a href=\"/tours/{t.Id}/share\">{Html(t.Name)}</a></li>"));
                 return Page("About Culture Walks",
-                    $"<p>Self-guided walks through the city: {data.Tours.Length} walks and {data.PointsOfInterest.Length} places, with photos, stories and audio.</p><ul>{types}</ul>");
+                    $"<p>Self-guided walks through the city: {data.Tours.Length} walks and {data.PointsOfInterest.Length} places, with photos, stories and audio.</p><ul>{types}</ul><ul>{walks}</ul>");
             }
         }
 

@@ -150,7 +150,8 @@ namespace com.mapbox.maps
 		public double getZoom () => zoom;
 		public double getBearing () => bearing;
 		public double getPitch () => pitch;
-		public override string ToString () => $"center {center.latitude ():0.#####},{center.longitude ():0.#####} zoom {zoom:0.##} bearing {bearing:0.#} pitch {pitch:0.#}";
+		public override string ToString () => $"center {center.latitude ():0.#####},{center.longitude ():0.#####} zoom {zoom:0.##} bearing {bearing:0.#} pitch {pitch:0.#}"
+			+ (padding == null ? "" : $" padding {padding.getTop ():0.#},{padding.getLeft ():0.#},{padding.getBottom ():0.#},{padding.getRight ():0.#}");
 	}
 
 	public sealed class CameraBounds

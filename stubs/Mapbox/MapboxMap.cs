@@ -56,8 +56,12 @@ namespace com.mapbox.maps
 				Apply (style.getStyleDefaultCamera ());
 			long now = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ();
 			var data = new StyleLoadedEventData (now, now);
-			foreach (var l in styleLoadedListeners.Prepend (onStyleLoaded).Where (l => l != null).ToList ())
-				JavaSide.Call (l, "onStyleLoaded", data);
+			// As on a phone, the listeners hear of the load later on the main thread, never inside this call.
+			var listeners = styleLoadedListeners.Prepend (onStyleLoaded).Where (l => l != null).ToList ();
+			new Android.OS.Handler (Android.OS.Looper.MainLooper).Post (() => {
+				foreach (var l in listeners)
+					JavaSide.Call (l, "onStyleLoaded", data);
+			});
 		}
 
 		void Failed (string message, object onMapLoadError)
@@ -211,7 +215,7 @@ namespace com.mapbox.maps
 			return Math.Sqrt (Math.Pow (a.getX () + t * dx - x, 2) + Math.Pow (a.getY () + t * dy - y, 2));
 		}
 
-		/// <summary>The visible layers with the number of their features inside the viewport.</summary>
+		/// <summary>The visible layers with the number of their features inside the viewport (a symbol its icon opacity hides is not counted).</summary>
 		internal IEnumerable<string> DescribeLayers ()
 		{
 			if (style == null)
@@ -222,8 +226,10 @@ namespace com.mapbox.maps
 				var source = layer.SourceId == null ? null : style.Source (layer.SourceId);
 				if (source is extension.style.sources.generated.GeoJsonSource) {
 					int count = source.Features.Count (f => f.geometry () != null && Evaluator.Filter (layer.Filter, f, zoom)
+						&& !(layer.Raw ("icon-opacity") is object opacity && Evaluator.Eval (opacity, f, zoom) is var o && Num.IsNumber (o) && Num.D (o) <= 0)
 						&& f.geometry ().Positions ().Any (p => visible.contains (p, false)));
-					yield return $"{layer.LayerId} ({layer.getType ()}): {count} feature{(count == 1 ? "" : "s")}";
+					var colour = layer is extension.style.layers.generated.LineLayer line && line.getLineColor () is string c ? ", colour " + c : "";
+					yield return $"{layer.LayerId} ({layer.getType ()}): {count} feature{(count == 1 ? "" : "s")}{colour}";
 				} else {
 					yield return $"{layer.LayerId} ({layer.getType ()})";
 				}

@@ -2,9 +2,12 @@
 //   using var app = AppSession.Start();            // API stand-in on a free port, then a fresh app launch
 //   var output = app.Run("tap Walks", "screen");    // device commands; returns what they printed
 //   Assert.Contains("...", app.Screen());           // the screen now, as a view tree
-//   AppSession.Start(apiRunning: false) launches with the API stopped; app.StartApi()/StopApi() on the same port.
+//   AppSession.Start(apiRunning: false) launches with the API stopped (connections refused), or with
+//   silentApi: true with a port that takes connections and never answers; app.StartApi()/StopApi() on the same port.
 //   app.Output is everything the device printed since launch. Dispose quits the app and stops the API.
 // Tests in this assembly run one at a time (the device, its main looper and the environment are process-wide).
+// Each session's app files (FilesDir, CacheDir) go to a fresh folder; preferences and permission grants stay in
+// the process across launches, as on a phone.
 using System;
 using System.IO;
 using System.Net;
@@ -22,6 +25,7 @@ namespace App.Tests
     {
         readonly StringWriter output = new StringWriter();
         readonly int port;
+        TcpListener silent;
 
         AppSession(int port) => this.port = port;
 
@@ -31,20 +35,29 @@ namespace App.Tests
 
         public string Output => output.ToString();
 
-        public static AppSession Start(bool apiRunning = true)
+        public static AppSession Start(bool apiRunning = true, bool silentApi = false)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
-            var session = new AppSession(Environment.GetEnvironmentVariable("CW_PROBE_PORT") is string p ? int.Parse(p) : ((IPEndPoint)listener.LocalEndpoint).Port);
-            listener.Stop();
+            var session = new AppSession(((IPEndPoint)listener.LocalEndpoint).Port);
+            if (silentApi && !apiRunning)
+                session.silent = listener;
+            else
+                listener.Stop();
             if (apiRunning)
                 session.StartApi();
             Environment.SetEnvironmentVariable("CULTUREWALKS_API_URL", $"http://127.0.0.1:{session.port}");
+            Android.Content.Context.DeviceDataDirectory = Directory.CreateTempSubdirectory("cw-device-").FullName;
             session.Device = Device.Start(Assembly.Load("LorroLin.CultureWalks.App"), session.output);
             return session;
         }
 
-        public void StartApi() => Api ??= ApiServer.Start(port);
+        public void StartApi()
+        {
+            silent?.Stop();
+            silent = null;
+            Api ??= ApiServer.Start(port);
+        }
 
         public void StopApi()
         {
@@ -66,7 +79,9 @@ namespace App.Tests
         public void Dispose()
         {
             Device?.Dispose();
+            silent?.Stop();
             StopApi();
+            try { Directory.Delete(Android.Content.Context.DeviceDataDirectory, true); } catch (IOException) { }
         }
     }
 }

@@ -1,25 +1,35 @@
-using System.Net;
-using System.Net.Sockets;
 using Xunit;
-using Xunit.Abstractions;
 
 namespace App.Tests
 {
+    // J1: launch, app data and the map, then the home screen; on failure an error alert whose Retry gets there.
     public class LaunchTests
     {
-        readonly ITestOutputHelper log;
-        public LaunchTests(ITestOutputHelper log) => this.log = log;
+        [Fact]
+        public void LaunchLoadsAppDataAndMapThenShowsHomeMapTab()
+        {
+            using var app = AppSession.Start();
+            var screen = app.Screen();
+            Assert.Contains("style mapbox://styles/example-account/example-style", screen);
+            Assert.Contains("HomeNavigationButtons", screen);
+            Assert.Contains("XLabel \"Places\"", screen);
+            Assert.Contains("screen_name=Home - Map", app.Output);
+        }
 
         [Fact]
-        public void Probe()
+        public void SilentApiTimesOutToRetryAlertAndRetryReachesHome()
         {
-            var hang = new TcpListener(IPAddress.Loopback, 0);
-            hang.Start();
-            System.Environment.SetEnvironmentVariable("CW_PROBE_PORT", ((IPEndPoint)hang.LocalEndpoint).Port.ToString());
-            using var app = AppSession.Start(apiRunning: false);
-            app.Run("screen", "wait 6000", "screen", "wait 5000", "screen");
-            log.WriteLine(app.Output);
-            hang.Stop();
+            using var app = AppSession.Start(apiRunning: false, silentApi: true);
+            Assert.Contains("XSpinner (spinning)", app.Screen());
+            app.Run("wait 11000");
+            var screen = app.Screen();
+            Assert.Contains("Button \"Retry\"", screen);
+            Assert.DoesNotContain("HomeNavigationButtons", screen);
+            app.StartApi();
+            app.Run("tap Retry", "wait 1000");
+            screen = app.Screen();
+            Assert.DoesNotContain("Retry", screen);
+            Assert.Contains("HomeNavigationButtons", screen);
         }
     }
 }

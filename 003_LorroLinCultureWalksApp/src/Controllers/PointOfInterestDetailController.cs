@@ -101,11 +101,11 @@ namespace LorroLin.CultureWalks.App.Controllers
 
 			var scrollView = new ScrollView(this.Activity);
 			// Pushed, the content starts under the translucent navigation bar; in a stop card it
-			// starts under the card's drag handle.
-			var topPadding = this.IsEmbedded ? ResizableSheetCard.DragHandleSize : this.Environment.WindowSafeAreaInsets.Top + this.NavigationBarHeight;
+			// starts below the card's drag handle, leaving the handle's touches to the sheet.
+			var topPadding = this.IsEmbedded ? 0 : this.Environment.WindowSafeAreaInsets.Top + this.NavigationBarHeight;
 			scrollView.SetPadding(0, topPadding.dp(), 0, (this.Environment.WindowSafeAreaInsets.Bottom + SideMargin).dp());
 			scrollView.ClipToPadding = false;
-			this.View.AddView(scrollView, -1, -1);
+			this.View.AddView(scrollView, -1, -1, config => config.TopMargin = (this.IsEmbedded ? ResizableSheetCard.DragHandleSize : 0).dp());
 			this.ScrollView = scrollView;
 
 			var content = new LinearLayout(this.Activity) { Orientation = Orientation.Vertical };

@@ -64,7 +64,7 @@ internal class TourController : ViewController
 		this.PointOfInterestStartIndex = pointOfInterestStartIndex;
 	}
 
-	public override bool NavigationBarIsTranslucent => false;
+	public override bool NavigationBarIsTranslucent => true;
 
 	public override bool NavigationBarHasLightContent => false;
 

@@ -2,6 +2,7 @@
 // [Activity(MainLauncher = true)] and runs their life cycle on the main looper) and takes typed commands:
 //   screen                      print the windows as view trees with their texts
 //   tap <text> [#n]             tap the (n-th) view showing that text or content description, else its description
+//   swipe <text> <dx> <dy>      drag a finger from that view's centre by dx, dy dp
 //   tapmap <latitude> <longitude>   tap the map at a coordinate (a view whose Java side is an IDeviceMapView)
 //   back | lowmemory | wait [ms] | quit | help
 using System;
@@ -183,6 +184,15 @@ namespace Android.Device
 					output.WriteLine ("[device] usage: tapmap <latitude> <longitude>");
 				break;
 			}
+			case "swipe": {
+				var parts = rest.Split (' ', StringSplitOptions.RemoveEmptyEntries);
+				if (parts.Length >= 3 && float.TryParse (parts [^2], NumberStyles.Float, CultureInfo.InvariantCulture, out var dx)
+					&& float.TryParse (parts [^1], NumberStyles.Float, CultureInfo.InvariantCulture, out var dy))
+					OnMain (() => Swipe (Unquote (string.Join (" ", parts [..^2])), dx, dy));
+				else
+					output.WriteLine ("[device] usage: swipe <text> <dx dp> <dy dp>");
+				break;
+			}
 			case "back":
 				OnMain (Back);
 				break;
@@ -200,7 +210,7 @@ namespace Android.Device
 				Quit ();
 				break;
 			case "help":
-				output.WriteLine ("commands: screen | tap <text> [#n] | tapmap <latitude> <longitude> | back | lowmemory | wait [ms] | quit");
+				output.WriteLine ("commands: screen | tap <text> [#n] | swipe <text> <dx> <dy> | tapmap <latitude> <longitude> | back | lowmemory | wait [ms] | quit");
 				break;
 			default:
 				output.WriteLine ($"[device] unknown command: {verb} (try help)");
@@ -208,6 +218,11 @@ namespace Android.Device
 			}
 			if (IsRunning && verb != "wait")
 				Settle ();
+			// The app finished its activity itself (Finish, FinishAffinity): Android closes it.
+			if (IsRunning && Activity != null && Activity.IsFinishing) {
+				output.WriteLine ("[device] app closed (finished)");
+				IsRunning = false;
+			}
 			output.Flush ();
 			return IsRunning;
 		}
@@ -348,14 +363,52 @@ namespace Android.Device
 				// Exact text first, then a part of it, then the view's description (an image button's icon name);
 				// a view on the screen before one scrolled or paged away.
 				var views = Shown (window.DecorView).OrderBy (v => OnScreen (v) ? 0 : 1).ToList ();
-				var view = views.Where (v => TextOf (v) == label || v.ContentDescription == label).Skip (skip).FirstOrDefault ()
-					?? views.Where (v => Matches (TextOf (v), label) || Matches (v.ContentDescription, label)).Skip (skip).FirstOrDefault ()
-					?? views.Where (v => Matches (Safely (v.DescribeForDevice), label)).Skip (skip).FirstOrDefault ();
+				var view = Nth (views, v => TextOf (v) == label || v.ContentDescription == label, skip)
+					?? Nth (views, v => Matches (TextOf (v), label) || Matches (v.ContentDescription, label), skip)
+					?? Nth (views, v => Matches (Safely (v.DescribeForDevice), label), skip);
+				if (view == null && window.Owner is Dialog)
+					break; // a dialog is modal: the windows below it take no touches
 				if (view == null)
 					continue;
 				output.WriteLine ($"[device] tap {TypeName (view.GetType ())} \"{OneLine (label)}\"");
 				if (!Touch (window, view))
 					Click (view);
+				return;
+			}
+			output.WriteLine ($"[device] nothing on the screen shows \"{label}\"");
+		}
+
+		// A match inside a matching view (a button's own label) is the same button.
+		static View Nth (List<View> views, Func<View, bool> match, int skip)
+			=> views.Where (v => match (v) && !Ancestors (v).Any (match)).Skip (skip).FirstOrDefault ();
+
+		static IEnumerable<View> Ancestors (View view)
+		{
+			for (var p = view.Parent as View; p != null; p = p.Parent as View)
+				yield return p;
+		}
+
+		/// <summary>A finger down on the view showing the text, moved by (dx, dy) dp in small steps, then up.</summary>
+		void Swipe (string label, float dx, float dy)
+		{
+			foreach (var window in WindowManagerGlobal.Windows.Reverse ()) {
+				window.PerformTraversal ();
+				var views = Shown (window.DecorView).Where (OnScreen).ToList ();
+				var view = Nth (views, v => TextOf (v) == label || v.ContentDescription == label, 0)
+					?? Nth (views, v => Matches (TextOf (v), label) || Matches (v.ContentDescription, label), 0)
+					?? Nth (views, v => Matches (Safely (v.DescribeForDevice), label), 0);
+				if (view == null)
+					continue;
+				output.WriteLine ($"[device] swipe {TypeName (view.GetType ())} \"{OneLine (label)}\" by {dx.ToString (CultureInfo.InvariantCulture)}, {dy.ToString (CultureInfo.InvariantCulture)} dp");
+				var location = new int [2];
+				view.GetLocationInWindow (location);
+				float x = location [0] + view.Width / 2f, y = location [1] + view.Height / 2f, density = Android.Util.DisplayMetrics.DeviceDensity;
+				long now = SystemClock.UptimeMillis ();
+				const int steps = 10;
+				window.DispatchTouchEvent (MotionEvent.Obtain (now, now, MotionEventActions.Down, x, y, 0));
+				for (int i = 1; i <= steps; i++)
+					window.DispatchTouchEvent (MotionEvent.Obtain (now, now + i * 16, MotionEventActions.Move, x + dx * density * i / steps, y + dy * density * i / steps, 0));
+				window.DispatchTouchEvent (MotionEvent.Obtain (now, now + steps * 16, MotionEventActions.Up, x + dx * density, y + dy * density, 0));
 				return;
 			}
 			output.WriteLine ($"[device] nothing on the screen shows \"{label}\"");

@@ -175,19 +175,21 @@ namespace Android.App
 		{
 		}
 
-		/// <summary>The device grants what the app asks for, then reports the result on the main looper.</summary>
+		/// <summary>The device grants what the app asks for (unless the user refuses it), then reports the result on the main looper.</summary>
 		public void RequestPermissions (string [] permissions, int requestCode)
 		{
-			foreach (var permission in permissions)
-				PackageManager.Grant (permission);
-			Console.Out.WriteLine ($"[permission] granted {string.Join (", ", permissions)}");
+			var results = permissions.Select (p => PackageManager.IsRefused (p) ? Permission.Denied : Permission.Granted).ToArray ();
+			for (int i = 0; i < permissions.Length; i++) {
+				if (results [i] == Permission.Granted)
+					PackageManager.Grant (permissions [i]);
+				Console.Out.WriteLine ($"[permission] {(results [i] == Permission.Granted ? "granted" : "denied")} {permissions [i]}");
+			}
 			Console.Out.Flush ();
-			var results = permissions.Select (_ => Permission.Granted).ToArray ();
 			UiThread.Post (() => OnRequestPermissionsResult (requestCode, permissions, results), 0);
 		}
 
-		/// <summary>Nothing was ever refused on the stand-in device, so no rationale is due.</summary>
-		public bool ShouldShowRequestPermissionRationale (string permission) => false;
+		/// <summary>Once the user has refused the permission, the app is due to explain why it asks.</summary>
+		public bool ShouldShowRequestPermissionRationale (string permission) => PackageManager.IsRefused (permission);
 
 		/// <summary>The device prints the intent; the screen it names is not shown.</summary>
 		public virtual void StartActivityForResult (Intent intent, int requestCode) => Intent.Print ($"start activity for result {requestCode}", intent);

@@ -135,18 +135,36 @@ namespace Android.Content.PM
 
 	/// <summary>
 	/// Holds the permissions granted on the stand-in device. Nothing is granted until the app asks; the
-	/// device then grants what it asked for.
+	/// device then grants what it asked for, unless the user refuses it (Refuse).
 	/// </summary>
 	public partial class PackageManager : Java.Lang.Object
 	{
 		internal static PackageManager Shared { get; } = new PackageManager ();
 
 		static readonly HashSet<string> granted = new HashSet<string> ();
+		static readonly HashSet<string> refused = new HashSet<string> ();
 
 		public static void Grant (string permission)
 		{
-			lock (granted)
+			lock (granted) {
 				granted.Add (permission);
+				refused.Remove (permission);
+			}
+		}
+
+		/// <summary>The user answers "Don't allow" when the app asks for the permission, until it is granted again.</summary>
+		public static void Refuse (string permission)
+		{
+			lock (granted) {
+				granted.Remove (permission);
+				refused.Add (permission);
+			}
+		}
+
+		internal static bool IsRefused (string permission)
+		{
+			lock (granted)
+				return refused.Contains (permission);
 		}
 
 		public static void Revoke (string permission)

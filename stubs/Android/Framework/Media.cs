@@ -1,4 +1,4 @@
-// Stand-in: Android.Media.MediaPlayer playing a URL: it checks the stream can be had, then reports its completion after a fake duration.
+// Stand-in: Android.Media.MediaPlayer playing a URL: it checks the stream can be had, then reports its completion after the file's duration.
 using System;
 using System.Net.Http;
 using Android.Runtime;
@@ -8,15 +8,17 @@ namespace Android.Media
 {
 	/// <summary>
 	/// Plays audio on the device: Prepare fetches the start of the stream (a bad address fails there, as on
-	/// Android), and playback completes on the main looper after the file's length, taken to be 30 seconds.
+	/// Android), and playback completes on the main looper after the file's length: a WAV file's from its
+	/// header, any other file's taken to be 30 seconds.
 	/// </summary>
 	public partial class MediaPlayer : Java.Lang.Object
 	{
 		static readonly HttpClient http = new HttpClient { Timeout = TimeSpan.FromSeconds (15) };
-		const int DurationMillis = 30_000;
+		const int DefaultDurationMillis = 30_000;
 
 		string source;
 		bool prepared;
+		int durationMillis;
 		int playId;
 		IOnCompletionListener completionListener;
 
@@ -36,6 +38,7 @@ namespace Android.Media
 				using var request = new HttpRequestMessage (HttpMethod.Get, source);
 				using var response = http.Send (request, HttpCompletionOption.ResponseHeadersRead);
 				response.EnsureSuccessStatusCode ();
+				durationMillis = WavDurationMillis (response.Content.ReadAsStream ()) ?? DefaultDurationMillis;
 			} catch (Exception e) {
 				throw new Java.IO.IOException ($"Prepare failed for {source}: {e.Message}");
 			}
@@ -52,7 +55,20 @@ namespace Android.Media
 			Console.Out.WriteLine ($"[audio] playing {source}");
 			Console.Out.Flush ();
 			var id = ++playId;
-			UiThread.Post (() => Complete (id), DurationMillis);
+			UiThread.Post (() => Complete (id), durationMillis);
+		}
+
+		/// <summary>A RIFF/WAVE header's data size over its byte rate, or null for anything else.</summary>
+		static int? WavDurationMillis (System.IO.Stream stream)
+		{
+			var header = new byte [44];
+			int read = 0, n;
+			while (read < header.Length && (n = stream.Read (header, read, header.Length - read)) > 0)
+				read += n;
+			if (read < header.Length || System.Text.Encoding.ASCII.GetString (header, 0, 4) != "RIFF" || System.Text.Encoding.ASCII.GetString (header, 8, 4) != "WAVE")
+				return null;
+			int byteRate = BitConverter.ToInt32 (header, 28), dataSize = BitConverter.ToInt32 (header, 40);
+			return byteRate > 0 ? (int) (dataSize * 1000L / byteRate) : null;
 		}
 
 		void Complete (int id)

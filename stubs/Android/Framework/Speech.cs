@@ -1,4 +1,4 @@
-// Stand-in: Android.Speech.Tts.TextToSpeech, which speaks each queued utterance at once (printing it) and calls its progress listener.
+// Stand-in: Android.Speech.Tts.TextToSpeech, which speaks each queued utterance in turn (printing it, taking time by its length) and calls its progress listener.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -36,14 +36,18 @@ namespace Android.Speech.Tts
 	}
 
 	/// <summary>
-	/// Text to speech on the device: it is ready on the next turn of the main looper, and speaks one
-	/// queued utterance per turn: OnStart, the line "[tts] text" in the device output, then OnDone.
+	/// Text to speech on the device: it is ready on the next turn of the main looper, and speaks the
+	/// queued utterances one after another: OnStart, the line "[tts] text" in the device output, then
+	/// OnDone once it has been spoken (MillisPerCharacter for each character).
 	/// </summary>
 	public partial class TextToSpeech : Java.Lang.Object
 	{
 		readonly Queue<(string text, string id)> queue = new Queue<(string, string)> ();
 		UtteranceProgressListener listener;
 		bool pumping;
+		int spoken; // counts utterances begun, so that Stop can cut the one being spoken short
+
+		const int MillisPerCharacter = 10;
 
 		public TextToSpeech (Context context, IOnInitListener listener)
 		{
@@ -66,7 +70,11 @@ namespace Android.Speech.Tts
 			queue.Enqueue ((text ?? "", utteranceId));
 			if (!pumping) {
 				pumping = true;
-				UiThread.Post (SpeakNext, 0);
+				var generation = spoken;
+				UiThread.Post (() => {
+					if (generation == spoken)
+						SpeakNext ();
+				}, 0);
 			}
 			return OperationResult.Success;
 		}
@@ -78,17 +86,24 @@ namespace Android.Speech.Tts
 				return;
 			}
 			var (text, id) = queue.Dequeue ();
+			var utterance = ++spoken;
 			listener?.OnStart (id);
 			Console.Out.WriteLine ($"[tts] {text}");
 			Console.Out.Flush ();
-			listener?.OnDone (id);
-			UiThread.Post (SpeakNext, 0);
+			UiThread.Post (() => {
+				if (utterance != spoken)
+					return;
+				listener?.OnDone (id);
+				SpeakNext ();
+			}, Math.Max (1, text.Length * MillisPerCharacter));
 		}
 
-		/// <summary>Drops what is queued; the utterance being spoken (none, as each is spoken at once) is not reported.</summary>
+		/// <summary>Drops what is queued and cuts short the utterance being spoken, which gets no OnDone.</summary>
 		public OperationResult Stop ()
 		{
 			queue.Clear ();
+			spoken++;
+			pumping = false;
 			return OperationResult.Success;
 		}
 

@@ -470,6 +470,9 @@ namespace Android.Views
 		/// Subclasses with state worth seeing (a web page, an image, a spinner, a page index) override it.
 		/// </summary>
 		public virtual string DescribeForDevice () => null;
+
+		/// <summary>Whether the view can scroll its content left (direction &lt; 0) or right (&gt; 0); a plain view cannot.</summary>
+		public virtual bool CanScrollHorizontally (int direction) => false;
 	}
 
 	/// <summary>Runs work on the device's main looper.</summary>

@@ -1,4 +1,4 @@
-// Stand-in: Android.Webkit.WebView loading pages over HTTP (or from data), keeping URL, title and history, and calling its clients.
+// Stand-in: Android.Webkit.WebView loading pages over HTTP (or from data), keeping URL, title and history, showing links, and calling its clients.
 using System;
 using System.Collections.Generic;
 using System.Net;
@@ -153,8 +153,22 @@ namespace Android.Webkit
 				Title = title.Success ? WebUtility.HtmlDecode (title.Groups [1].Value.Trim ()) : page.Url;
 				PageText = TextOf (html);
 			}
+			ShowLinks (page, error == null ? html : null);
 			loading = false;
 			client.OnPageFinished (this, page.Url);
+		}
+
+		/// <summary>The page's links, as a screen reader finds them: one child view each, a tap follows it.</summary>
+		void ShowLinks (Page page, string html)
+		{
+			RemoveAllViews ();
+			foreach (Match link in Regex.Matches (html ?? "", @"<a\s[^>]*href\s*=\s*[""']([^""']*)[""'][^>]*>(.*?)</a>", RegexOptions.IgnoreCase | RegexOptions.Singleline)) {
+				if (!Uri.TryCreate (new Uri (page.BaseUrl ?? page.Url), WebUtility.HtmlDecode (link.Groups [1].Value), out var target))
+					continue;
+				var view = new Android.Widget.TextView (Context) { Text = TextOf (link.Groups [2].Value) };
+				view.Click += (s, e) => LoadUrl (target.AbsoluteUri);
+				AddView (view);
+			}
 		}
 
 		static string TextOf (string html)
@@ -180,14 +194,28 @@ namespace Android.Webkit
 				UiThread.Post (() => resultCallback.OnReceiveValue (new Java.Lang.String (result)), 0);
 		}
 
-		static string Json (string value) => System.Text.Json.JsonSerializer.Serialize (value);
+		// As JSON.stringify writes it: & < > ' and non-ASCII letters stay as they are.
+		static string Json (string value) => System.Text.Json.JsonSerializer.Serialize (value, new System.Text.Json.JsonSerializerOptions { Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping });
 
 		protected override void OnMeasure (int widthMeasureSpec, int heightMeasureSpec)
 		{
 			// Pages are measured as a phone would lay out text: about one line per 60 characters.
 			var lines = Math.Max (1, (PageText?.Length ?? 0) / 60 + 1);
-			var contentHeight = (int) (lines * 20 * DisplayMetrics.DeviceDensity);
+			var contentHeight = (int) (lines * LineHeight);
 			SetMeasuredDimension (GetDefaultSize (SuggestedMinimumWidth, widthMeasureSpec), ResolveSize (contentHeight, heightMeasureSpec));
+		}
+
+		static int LineHeight => (int) (20 * DisplayMetrics.DeviceDensity);
+
+		/// <summary>The links, a line each, where the page's text ends.</summary>
+		protected override void OnLayout (bool changed, int left, int top, int right, int bottom)
+		{
+			var y = Math.Max (0, bottom - top - ChildCount * LineHeight);
+			for (int i = 0; i < ChildCount; i++, y += LineHeight) {
+				var child = GetChildAt (i);
+				child.Measure (MeasureSpec.MakeMeasureSpec (right - left, MeasureSpecMode.Exactly), MeasureSpec.MakeMeasureSpec (LineHeight, MeasureSpecMode.Exactly));
+				child.Layout (0, y, right - left, y + LineHeight);
+			}
 		}
 
 		public override string DescribeForDevice ()

@@ -1,4 +1,4 @@
-// Stand-in: the fast-scroll library (Me.ZhangHai.Android.FastScroll): a scroller over a RecyclerView whose popup shows the provider's text for the first row in view.
+// Stand-in: the fast-scroll library (Me.ZhangHai.Android.FastScroll): a scroller over a RecyclerView whose popup shows, while it scrolls, the provider's text for the first row in view.
 using System;
 using Android.Graphics.Drawables;
 using Android.Runtime;
@@ -54,11 +54,23 @@ namespace Me.ZhangHai.Android.FastScroll
 			list.AddOnScrollListener (new Listener (this));
 		}
 
+		int shows;
+
+		/// <summary>While the list scrolls, the popup shows beside it; it hides 1.5 s after the last scroll.</summary>
 		void Update ()
 		{
 			var first = list.FirstVisiblePosition;
-			if (provider != null && first >= 0)
-				popup.Text = provider.GetPopupText (first);
+			if (provider == null || first < 0)
+				return;
+			popup.Text = provider.GetPopupText (first);
+			if (popup.Parent == null && list.Parent is ViewGroup parent)
+				parent.AddView (popup, ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
+			popup.Visibility = ViewStates.Visible;
+			var shown = ++shows;
+			UiThread.Post (() => {
+				if (shown == shows)
+					popup.Visibility = ViewStates.Gone;
+			}, 1500);
 		}
 
 		sealed class Listener : AndroidX.RecyclerView.Widget.RecyclerView.OnScrollListener

@@ -239,7 +239,8 @@ namespace AndroidX.ViewPager.Widget
 				return false;
 			case MotionEventActions.Move:
 				var dx = Math.Abs (ev.RawX - downX);
-				if (!dragging && dx > Slop && dx > Math.Abs (ev.RawY - downY)) {
+				// A page's own content that scrolls that way (a photo pager) keeps the drag, as on Android.
+				if (!dragging && dx > Slop && dx > Math.Abs (ev.RawY - downY) && !ChildCanScroll (this, ev.RawX < downX ? 1 : -1, ev.RawX, ev.RawY)) {
 					dragging = true;
 					Parent?.RequestDisallowInterceptTouchEvent (true);
 					SetScrollState (ScrollStateDragging);
@@ -249,6 +250,21 @@ namespace AndroidX.ViewPager.Widget
 				dragging = false;
 				return false;
 			}
+		}
+
+		static bool ChildCanScroll (View view, int direction, float rawX, float rawY)
+		{
+			if (view is not ViewGroup group)
+				return false;
+			var location = new int [2];
+			for (var i = group.ChildCount - 1; i >= 0; i--) {
+				var child = group.GetChildAt (i);
+				child.GetLocationInWindow (location);
+				if (child.Visibility == ViewStates.Visible && rawX >= location [0] && rawX < location [0] + child.Width && rawY >= location [1] && rawY < location [1] + child.Height
+						&& (child.CanScrollHorizontally (direction) || ChildCanScroll (child, direction, rawX, rawY)))
+					return true;
+			}
+			return false;
 		}
 
 		/// <summary>A drag moves the pages with the finger; letting go past a third of a page turns to the next one.</summary>

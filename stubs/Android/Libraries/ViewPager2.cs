@@ -212,6 +212,8 @@ namespace AndroidX.ViewPager2.Widget
 
 		public override string DescribeForDevice () => adapter == null ? "no adapter" : $"page {currentItem + 1} of {adapter.ItemCount}";
 
+		public override bool CanScrollHorizontally (int direction) => adapter != null && (direction < 0 ? currentItem > 0 : currentItem < adapter.ItemCount - 1);
+
 		public abstract partial class OnPageChangeCallback : Java.Lang.Object
 		{
 			public virtual void OnPageScrolled (int position, float positionOffset, int positionOffsetPixels)

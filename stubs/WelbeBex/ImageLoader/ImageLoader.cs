@@ -103,8 +103,13 @@ namespace WelbeBex.ImageLoader
 
 		public void PurgeMemoryCache()
 		{
+			int count;
 			lock (memoryCache)
+			{
+				count = memoryCache.Count;
 				memoryCache.Clear();
+			}
+			logger.Log(options.LogLevel, "Memory cache purged ({Count} images).", count);
 		}
 
 		public void PurgeDiskCache()
@@ -188,11 +193,11 @@ namespace WelbeBex.ImageLoader
 
 		static string Hash(string key) => Convert.ToHexString(SHA256.HashData(Encoding.UTF8.GetBytes(key)));
 
-		/// <summary>The view's laid-out size; before layout, its layout size, else its parent's, else the screen's.</summary>
+		/// <summary>The view's laid-out size, waiting up to ten frames for its layout; else its layout size, else its parent's, else the screen's.</summary>
 		static async Task<(int, int)> TargetSizeAsync(ImageView target)
 		{
-			if (target.Width <= 0 || target.Height <= 0)
-				await Task.Yield();
+			for (var frame = 0; frame < 10 && (target.Width <= 0 || target.Height <= 0); frame++)
+				await Task.Delay(16);
 			int width = target.Width, height = target.Height;
 			if (width > 0 && height > 0)
 				return (width, height);

@@ -53,6 +53,7 @@ namespace WelbeBex.Xplat.UI
 				using (stream)
 				{
 					var bitmap = BitmapFactory.DecodeStream(stream) ?? throw new FormatException($"Bundled image '{path}' is not an image.");
+					bitmap.DeviceName = name;
 					return new Image(bitmap, BundledImageScale);
 				}
 			}
