@@ -9,11 +9,15 @@
 // Each session's app files (FilesDir, CacheDir) go to a fresh folder; preferences and permission grants stay in
 // the process across launches, as on a phone.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using Android.Device;
+using Android.OS;
+using Android.Views;
 using CultureWalksApi;
 using Xunit;
 
@@ -75,6 +79,17 @@ namespace App.Tests
         }
 
         public string Screen() => Device.Screen();
+
+        public static IEnumerable<View> Views(View view)
+            => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Views(g.GetChildAt(i))) : Enumerable.Empty<View>());
+
+        // The device has no pinch: the camera is set on the shared map as a pinch would leave it.
+        public void Zoom(double zoom, Mapbox.MapCoordinate? center = null)
+        {
+            new Handler(Looper.MainLooper).Post(() => Views(Device.Activity.Window.DecorView).OfType<QuavaVo.MapView>().First()
+                .MapboxMap.SetCamera(new QuavaVo.CameraOptions(center, zoom: zoom)));
+            Run("wait 500");
+        }
 
         public void Dispose()
         {

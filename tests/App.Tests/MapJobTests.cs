@@ -1,7 +1,5 @@
 using System.Linq;
 using Android.Content.PM;
-using Android.OS;
-using Android.Views;
 using com.mapbox.maps.plugin.locationcomponent;
 using Xunit;
 
@@ -12,28 +10,17 @@ namespace App.Tests
     {
         const string Location = "android.permission.ACCESS_FINE_LOCATION";
 
-        // The device has no pinch: the camera is set on the shared map as a pinch would leave it.
-        static void Zoom(AppSession app, double zoom, double latitude, double longitude)
-        {
-            new Handler(Looper.MainLooper).Post(() => Views(app.Device.Activity.Window.DecorView).OfType<QuavaVo.MapView>().First()
-                .MapboxMap.SetCamera(new QuavaVo.CameraOptions(new Mapbox.MapCoordinate(latitude, longitude), zoom: zoom)));
-            app.Run("wait 500");
-        }
-
-        static System.Collections.Generic.IEnumerable<View> Views(View view)
-            => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Views(g.GetChildAt(i))) : Enumerable.Empty<View>());
-
         [Fact]
         public void J14_WalkStartMarkersThenPlaceMarkersWithLabelsFromZoom16()
         {
             using var app = AppSession.Start();
             Assert.Contains("layer CultureWalks-home-tours-small-marker-layer (symbol): 3 features", app.Screen());
             app.Run("tap Places #2", "wait 1000");
-            Zoom(app, 16.5, -33.8594, 151.2078);
+            app.Zoom(16.5, new Mapbox.MapCoordinate(-33.8594, 151.2078));
             var screen = app.Screen();
             Assert.Contains("layer CultureWalks-home-points-small-label-layer (symbol): 2 features", screen);
             Assert.Contains("layer CultureWalks-home-points-small-marker-layer (symbol): 2 features", screen);
-            Zoom(app, 14, -33.8594, 151.2078);
+            app.Zoom(14, new Mapbox.MapCoordinate(-33.8594, 151.2078));
             Assert.DoesNotContain("small-label-layer", app.Screen());
         }
 

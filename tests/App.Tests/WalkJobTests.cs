@@ -1,8 +1,6 @@
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using Android.OS;
-using Android.Views;
 using LorroLin.CultureWalks.App.Support;
 using Xunit;
 
@@ -11,17 +9,6 @@ namespace App.Tests
     // J7-J11, J18, J20-J22: a walk's introduction, walking it, and a place's detail, through the device.
     public class WalkJobTests
     {
-        static System.Collections.Generic.IEnumerable<View> Views(View view)
-            => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Views(g.GetChildAt(i))) : Enumerable.Empty<View>());
-
-        // The device has no pinch: the camera is zoomed on the shared map as a pinch would leave it.
-        static void Zoom(AppSession app, double zoom)
-        {
-            new Handler(Looper.MainLooper).Post(() => Views(app.Device.Activity.Window.DecorView).OfType<QuavaVo.MapView>().First()
-                .MapboxMap.SetCamera(new QuavaVo.CameraOptions(null, zoom: zoom)));
-            app.Run("wait 500");
-        }
-
         static AppSession StartWalk()
         {
             var app = AppSession.Start();
@@ -57,7 +44,7 @@ namespace App.Tests
             Assert.Contains("layer CultureWalks-tour-1-points-label-layer (symbol): 0 features", walk);
             Assert.Contains("ViewPager (page 1 of 4)", walk);
             Assert.Contains("XLabel \"Customs House\"", walk); // the place's detail in the first card
-            Zoom(app, 16.5);
+            app.Zoom(16.5);
             Assert.Matches("points-label-layer \\(symbol\\): [1-4] features", app.Screen());
 
             app.Run("swipe page 1 of 2 -300 0"); // the card's photos page first, then the cards
@@ -122,7 +109,7 @@ namespace App.Tests
             app.StartApi();
             app.Run("swipe page 1 of 2 -300 0", "wait 500");
             Assert.Contains("ViewPager2 (page 2 of 2)", app.Screen());
-            Assert.Equal(1, Views(app.Device.Activity.Window.DecorView).OfType<PageControl>().Single().CurrentPage);
+            Assert.Equal(1, AppSession.Views(app.Device.Activity.Window.DecorView).OfType<PageControl>().Single().CurrentPage);
 
             app.Run("tap View on map", "wait 1000");
             var map = app.Screen();
