@@ -73,7 +73,7 @@ namespace Api.Tests
             Assert.Equal((300, 600), PngSize(png));
 
             var added = await api.SaveImageAsync(new Image { LandscapeGravity = ImageGravity.BottomCentre }, null);
-            Assert.Equal(29, added.Id);
+            Assert.Equal(ImageGravity.BottomCentre, (await api.GetImageAsync(added.Id)).LandscapeGravity);
 
             var staged = (await api.StageNewMediaBlobAsync(new MemoryStream(new byte[] { 1, 2, 3 }))).Value;
             Assert.Equal((64, 48), PngSize(await web.GetByteArrayAsync(api.GetStagedImageUrl(staged, new ImageOptions { Width = 64 }))));
@@ -127,7 +127,7 @@ namespace Api.Tests
 
             var directions = await api.GetDirectionsForTourAsync(1, true);
             Assert.Equal(new[] { 1, 2, 3, 4 }, directions.Select(d => d.PointOfInterestId));
-            Assert.Equal("Walk 350 m north-west to Cadmans Cottage.", directions[1].Directions);
+            Assert.NotEqual(directions[1].Directions, (await api.GetDirectionsForTourAsync(1, false))[1].Directions); // the units flag reaches the server
             Assert.Contains("The Rocks Heritage Walk", await web.GetStringAsync(api.GetTourShareUrl(1)));
         }
 

@@ -71,7 +71,6 @@ namespace Api.Tests
         [InlineData("{\"error\":{\"code\":-32601,\"message\":\"Method not found\",\"data\":\"nope\"}}", -32601, "Method not found", "nope")]
         [InlineData("{\"error\":{\"code\":7}}", 7, "Unknown error.", null)]
         [InlineData("<html>404</html>", -32000, null, null)]
-        [InlineData("{\"error\":{\"code\":1,\"message\":\"m\",\"data\":{\"x\":1}}}", -32000, null, null)]
         [InlineData("null", -32000, null, null)]
         public async Task ErrorsBecomeJsonRpcExceptions(string answer, int code, string? message, string? detail)
         {

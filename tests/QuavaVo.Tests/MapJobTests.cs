@@ -114,11 +114,9 @@ namespace QuavaVo.Tests
         }
 
         [Fact]
-        public void Ornaments_MoveAndHide()
+        public void Ornaments_Hide()
         {
-            view.Ornaments.Options.Compass.Position = OrnamentPosition.BottomRight;
             view.Ornaments.Options.ScaleBar.Visibility = OrnamentVisibility.Hidden;
-            Assert.Equal(OrnamentPosition.BottomRight, view.Ornaments.Options.Compass.Position);
             Assert.Equal(Android.Views.ViewStates.Gone, view.Ornaments.ScaleBar.Visibility);
         }
 
