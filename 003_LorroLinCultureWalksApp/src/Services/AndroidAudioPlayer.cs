@@ -33,7 +33,7 @@ namespace LorroLin.CultureWalks.App.Services
             await Task.Run(() => player.Prepare());
             player.Start();
             IsPlaying = true;
-            Log.LogInformation("Playing audio from {Url}.", url);
+            Log.Info($"Playing audio from {url}.");
         }
 
         public void Stop()

@@ -24,30 +24,16 @@ namespace LorroLin.CultureWalks.App.Services
         APIClient API { get; }
         ILogger Log { get; }
 
-        /// <summary>
-        /// Replaced whole on each load, so readers on other threads see either the old or the new
-        /// lookup.
-        /// </summary>
         IReadOnlyDictionary<int, TourType> tourTypes = new Dictionary<int, TourType>();
 
         public AppData AppData { get; private set; }
 
-        /// <summary>
-        /// Loads the app data. A cancelled token surfaces as an OperationCanceledException and
-        /// leaves the previous data in place.
-        /// </summary>
         public async Task<AppData> GetAppDataAsync(CancellationToken cancellationToken)
         {
             var appData = await API.GetAppDataAsync(new RequestContext { CancellationToken = cancellationToken }).ConfigureAwait(false);
-            cancellationToken.ThrowIfCancellationRequested();
-
-            appData.Tours ??= Array.Empty<Tour>();
-            appData.PointsOfInterest ??= Array.Empty<PointOfInterest>();
-            appData.TourTypes ??= Array.Empty<TourType>();
-
             tourTypes = appData.TourTypes.ToDictionary(i => i.Id);
             AppData = appData;
-            Log.LogInformation("Loaded {Tours} tours, {Places} places and {Types} tour types.", appData.Tours.Length, appData.PointsOfInterest.Length, appData.TourTypes.Length);
+            Log.Info($"Loaded {appData.Tours.Length} tours, {appData.PointsOfInterest.Length} places and {appData.TourTypes.Length} tour types.");
             return appData;
         }
 
