@@ -25,6 +25,7 @@ namespace App.Tests
             Assert.Contains("XImageView (image: bitmap", intro);
             foreach (var text in new[] { "History", "0.8 km", "20 mins", "The Rocks Heritage Walk", "Convict cottages, sandstone lanes and harbour views", "Begin walk", "Stops (4)", "Customs House", "Observatory Hill" })
                 Assert.Contains($"\"{text}\"", intro);
+            Assert.Contains("[analytics] screen_view {screen_name=Walk Intro - The Rocks Heritage Walk, screen_class=TourIntroController}", app.Output);
             var share = app.Run("tap Share");
             Assert.Contains("act=android.intent.action.SEND", share);
             Assert.Contains($"{app.Api.BaseUrl.ToString().TrimEnd('/')}/tours/1/share", share);
@@ -64,6 +65,10 @@ namespace App.Tests
             app.Run("tap map-layer-satellite", "wait 500");
             var satellite = app.Screen().Split('\n').First(l => l.Contains("route-layer-1"));
             Assert.NotEqual(route, satellite);
+
+            app.Run("back", "tap Begin walk", "wait 1000"); // again, zoomed in on stop 1 alone: its large marker, not stop 4 of the last visit
+            app.Zoom(17, new Mapbox.MapCoordinate(-33.8614, 151.2105));
+            Assert.Contains("points-ordinal-layer-large (symbol): 1 feature", app.Screen());
         }
 
         [Fact]

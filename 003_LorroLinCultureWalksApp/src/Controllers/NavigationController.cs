@@ -1,4 +1,5 @@
 using Android.Views;
+using LorroLin.CultureWalks.App.Models;
 using LorroLin.CultureWalks.App.Services;
 using WelbeBex.Xplat.UI;
 using WelbeBex.Xplat.UI.Droid;
@@ -8,7 +9,8 @@ namespace LorroLin.CultureWalks.App.Controllers
 	/// <summary>
 	/// The app's navigation stack. Its bar takes its look from the controller it shows (the
 	/// ViewController navigation bar properties), on push and pop and whenever a screen asks.
-	/// A stack presented modally gets a Close button that dismisses it.
+	/// A stack presented modally gets a Close button that dismisses it. A pushed screen that names
+	/// itself for analytics is reported as a screen view.
 	/// </summary>
 	internal class NavigationController : XNavigationController
 	{
@@ -22,6 +24,9 @@ namespace LorroLin.CultureWalks.App.Controllers
 
 		[Inject]
 		private ITheme Theme { get; set; }
+
+		[Inject]
+		private IAnalyticsService Analytics { get; set; }
 
 		private readonly XContainerView leftButtonBackground;
 		private readonly XContainerView leftButtonBadge;
@@ -75,6 +80,8 @@ namespace LorroLin.CultureWalks.App.Controllers
 		{
 			base.PushController(controller, animated);
 			this.SetNavigationBarTheme(controller as ViewController, animated);
+			if (controller is IAnalyticsScreenViewProvider)
+				this.Analytics.TrackScreenView(controller);
 		}
 
 		public override void PopController(bool animated)

@@ -278,8 +278,8 @@ internal class TourController : ViewController
 			// Inserting at the small layer's index puts the name labels below the numbered markers
 			// in draw order.
 			mapStyle.AddLayer(labelTextLayer, mapStyle.IndexOfLayer(this.PointsOrdinalSmallLayerId));
-			this.PresentPointOfInterestMapMarker(this.PointsOfInterest[this.PointOfInterestStartIndex]);
 		}
+		this.PresentPointOfInterestMapMarker(this.PointsOfInterest[this.PointOfInterestStartIndex]);
 	}
 
 	private void SetMapContentInsets(bool animated)
