@@ -1,5 +1,5 @@
 // Stand-in: the Java side of the map view (com.mapbox.maps.MapView): its map, its plugins by id, its life cycle,
-// and what the device shows of it (camera, visible layers with feature counts) and sends to it (a tap at a coordinate).
+// and what the device shows of it (camera, visible layers with feature counts) and sends to it (a tap at a coordinate, a pinch).
 using System.Collections.Generic;
 using System.Linq;
 using com.mapbox.geojson;
@@ -29,7 +29,7 @@ namespace com.mapbox.maps
 			this.options = options;
 			map = new MapboxMap (this);
 			plugins ["MAPBOX_CAMERA_PLUGIN_ID"] = new CameraAnimationsPluginImpl (map);
-			plugins ["MAPBOX_GESTURES_PLUGIN_ID"] = new GesturesPluginImpl ();
+			plugins ["MAPBOX_GESTURES_PLUGIN_ID"] = new GesturesPluginImpl (map);
 			plugins ["MAPBOX_LOCATION_COMPONENT_PLUGIN_ID"] = new LocationComponentPluginImpl ();
 			plugins ["MAPBOX_ATTRIBUTION_PLUGIN_ID"] = new AttributionViewPlugin ();
 			plugins ["MAPBOX_COMPASS_PLUGIN_ID"] = new CompassViewPlugin ();
@@ -75,5 +75,9 @@ namespace com.mapbox.maps
 		/// <summary>A single tap at a coordinate goes to the map click listeners, newest first, until one handles it.</summary>
 		public bool TapAt (double latitude, double longitude)
 			=> ((GesturesPluginImpl) plugins ["MAPBOX_GESTURES_PLUGIN_ID"]).Click (Point.fromLngLat (longitude, latitude));
+
+		/// <summary>A pinch about a point of the view (pixels) goes to the gestures, which zoom the camera.</summary>
+		public bool PinchAt (float x, float y, double scale)
+			=> ((GesturesPluginImpl) plugins ["MAPBOX_GESTURES_PLUGIN_ID"]).Pinch (new ScreenCoordinate (x, y), scale);
 	}
 }

@@ -55,8 +55,11 @@ namespace com.mapbox.maps.plugin.gestures
 {
 	public sealed class GesturesPluginImpl
 	{
+		readonly MapboxMap map;
 		readonly List<object> clickListeners = new ();
 		readonly Dictionary<string, bool> enabled = new ();
+
+		internal GesturesPluginImpl (MapboxMap map) => this.map = map;
 
 		public void addOnMapClickListener (object listener) => clickListeners.Add (listener);
 
@@ -66,6 +69,15 @@ namespace com.mapbox.maps.plugin.gestures
 				if (JavaSide.Call (l, "onMapClick", point) is true)
 					return true;
 			return clickListeners.Count > 0;
+		}
+
+		/// <summary>Pinch to zoom: the zoom changes by log2 of the fingers' spread, about the point between them.</summary>
+		internal bool Pinch (ScreenCoordinate focus, double scale)
+		{
+			if (!getPinchToZoomEnabled ())
+				return false;
+			map.setCamera (new CameraOptions { Zoom = map.Camera.getZoom () + Math.Log2 (scale), Anchor = focus });
+			return true;
 		}
 
 		bool Get (string gesture) => enabled.GetValueOrDefault (gesture, true);

@@ -6,8 +6,8 @@
 //   silentApi: true with a port that takes connections and never answers; app.StartApi()/StopApi() on the same port.
 //   app.Output is everything the device printed since launch. Dispose quits the app and stops the API.
 // Tests in this assembly run one at a time (the device, its main looper and the environment are process-wide).
-// Each session's app files (FilesDir, CacheDir) go to a fresh folder; preferences and permission grants stay in
-// the process across launches, as on a phone.
+// Each session's app files (FilesDir, CacheDir, preferences) go to a fresh folder; app.Relaunch() quits and launches
+// the app again on the same folder. Permission grants stay in the process across launches, as on a phone.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -52,8 +52,14 @@ namespace App.Tests
                 session.StartApi();
             Environment.SetEnvironmentVariable("CULTUREWALKS_API_URL", $"http://127.0.0.1:{session.port}");
             Android.Content.Context.DeviceDataDirectory = Directory.CreateTempSubdirectory("cw-device-").FullName;
-            session.Device = Device.Start(Assembly.Load("LorroLin.CultureWalks.App"), session.output);
+            session.Relaunch();
             return session;
+        }
+
+        public void Relaunch()
+        {
+            Device?.Dispose();
+            Device = Device.Start(Assembly.Load("LorroLin.CultureWalks.App"), output);
         }
 
         public void StartApi()
@@ -83,7 +89,7 @@ namespace App.Tests
         public static IEnumerable<View> Views(View view)
             => new[] { view }.Concat(view is ViewGroup g ? Enumerable.Range(0, g.ChildCount).SelectMany(i => Views(g.GetChildAt(i))) : Enumerable.Empty<View>());
 
-        // The device has no pinch: the camera is set on the shared map as a pinch would leave it.
+        // The camera is set on the shared map at a given centre (the device's pinch zooms about the map's centre).
         public void Zoom(double zoom, Mapbox.MapCoordinate? center = null)
         {
             new Handler(Looper.MainLooper).Post(() => Views(Device.Activity.Window.DecorView).OfType<QuavaVo.MapView>().First()

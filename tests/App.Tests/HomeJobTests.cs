@@ -99,22 +99,21 @@ namespace App.Tests
         [Fact] // J6
         public void FiveLogoTapsToggleDebugModeAndTheNextLaunchOffersToDisableIt()
         {
-            using (var app = AppSession.Start())
-            {
-                app.Run("tap Walks", "tap cos_logo", "tap cos_logo", "tap cos_logo", "tap cos_logo");
-                Assert.DoesNotContain("Debug Mode", app.Screen());
-                app.Run("tap cos_logo");
-                Assert.Contains("TextView \"Debug Mode Enabled\"", app.Screen());
-                Assert.Contains("[device] app closed (finished)", app.Run("tap Exit"));
-            }
-            using (var app = AppSession.Start())
-            {
-                app.Run("tap Walks");
-                Assert.Contains("TextView \"The app is running in Debug mode.\"", app.Screen());
-                app.Run("tap Disable");
-                Assert.Contains("TextView \"Debug Mode Disabled\"", app.Screen());
-                Assert.Contains("[device] app closed (finished)", app.Run("tap Exit"));
-            }
+            using var app = AppSession.Start();
+            app.Run("tap Walks", "tap cos_logo", "tap cos_logo", "tap cos_logo", "tap cos_logo");
+            Assert.DoesNotContain("Debug Mode", app.Screen());
+            app.Run("tap cos_logo");
+            Assert.Contains("TextView \"Debug Mode Enabled\"", app.Screen());
+            Assert.Contains("[device] app closed (finished)", app.Run("tap Exit"));
+            app.Relaunch();
+            app.Run("tap Walks");
+            Assert.Contains("TextView \"The app is running in Debug mode.\"", app.Screen());
+            app.Run("tap Disable");
+            Assert.Contains("TextView \"Debug Mode Disabled\"", app.Screen());
+            Assert.Contains("[device] app closed (finished)", app.Run("tap Exit"));
+            app.Relaunch();
+            app.Run("tap Walks");
+            Assert.DoesNotContain("Debug Mode", app.Screen());
         }
 
         [Fact] // J12

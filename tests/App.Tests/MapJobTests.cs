@@ -15,12 +15,11 @@ namespace App.Tests
         {
             using var app = AppSession.Start();
             Assert.Contains("layer CultureWalks-home-tours-small-marker-layer (symbol): 3 features", app.Screen());
-            app.Run("tap Places #2", "wait 1000");
-            app.Zoom(16.5, new Mapbox.MapCoordinate(-33.8594, 151.2078));
+            app.Run("tap Places #2", "wait 1000", "tapmap -33.8594 151.2078", "pinch MapView 20");
             var screen = app.Screen();
             Assert.Contains("layer CultureWalks-home-points-small-label-layer (symbol): 2 features", screen);
             Assert.Contains("layer CultureWalks-home-points-small-marker-layer (symbol): 2 features", screen);
-            app.Zoom(14, new Mapbox.MapCoordinate(-33.8594, 151.2078));
+            app.Run("pinch MapView 0.25");
             Assert.DoesNotContain("small-label-layer", app.Screen());
         }
 

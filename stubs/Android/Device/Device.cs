@@ -3,6 +3,7 @@
 //   screen                      print the windows as view trees with their texts
 //   tap <text> [#n]             tap the (n-th) view showing that text or content description, else its description
 //   swipe <text> <dx> <dy>      drag a finger from that view's centre by dx, dy dp
+//   pinch <text> <scale>        pinch on that view's centre, spreading the fingers to scale times their distance (a map zooms)
 //   tapmap <latitude> <longitude>   tap the map at a coordinate (a view whose Java side is an IDeviceMapView)
 //   back | lowmemory | wait [ms] | quit | help
 using System;
@@ -25,6 +26,7 @@ namespace Android.Device
 	{
 		string Describe ();
 		bool TapAt (double latitude, double longitude);
+		bool PinchAt (float x, float y, double scale);
 	}
 
 	public sealed partial class Device : IDisposable
@@ -86,6 +88,7 @@ namespace Android.Device
 			var activityType = FindType (typeof (Activity), t => t.GetCustomAttribute<ActivityAttribute> ()?.MainLauncher == true)
 				?? throw new InvalidOperationException ($"{app.GetName ().Name} has no [Activity(MainLauncher = true)].");
 			IsRunning = true;
+			Android.Content.SharedPreferences.Unload ();
 			OnMain (() => {
 				Application = applicationType == null ? new Android.App.Application () : (Android.App.Application) Create (applicationType);
 				Application.OnCreate ();
@@ -193,6 +196,14 @@ namespace Android.Device
 					output.WriteLine ("[device] usage: swipe <text> <dx dp> <dy dp>");
 				break;
 			}
+			case "pinch": {
+				var parts = rest.Split (' ', StringSplitOptions.RemoveEmptyEntries);
+				if (parts.Length >= 2 && double.TryParse (parts [^1], NumberStyles.Float, CultureInfo.InvariantCulture, out var scale) && scale > 0)
+					OnMain (() => Pinch (Unquote (string.Join (" ", parts [..^1])), scale));
+				else
+					output.WriteLine ("[device] usage: pinch <text> <scale>");
+				break;
+			}
 			case "back":
 				OnMain (Back);
 				break;
@@ -210,7 +221,7 @@ namespace Android.Device
 				Quit ();
 				break;
 			case "help":
-				output.WriteLine ("commands: screen | tap <text> [#n] | swipe <text> <dx> <dy> | tapmap <latitude> <longitude> | back | lowmemory | wait [ms] | quit");
+				output.WriteLine ("commands: screen | tap <text> [#n] | swipe <text> <dx> <dy> | pinch <text> <scale> | tapmap <latitude> <longitude> | back | lowmemory | wait [ms] | quit");
 				break;
 			default:
 				output.WriteLine ($"[device] unknown command: {verb} (try help)");
@@ -388,17 +399,39 @@ namespace Android.Device
 				yield return p;
 		}
 
-		/// <summary>A finger down on the view showing the text, moved by (dx, dy) dp in small steps, then up.</summary>
-		void Swipe (string label, float dx, float dy)
+		/// <summary>The on-screen view showing the text (else its description, else its type name), top window first.</summary>
+		static (Window, View) Find (string label)
 		{
 			foreach (var window in WindowManagerGlobal.Windows.Reverse ()) {
 				window.PerformTraversal ();
 				var views = Shown (window.DecorView).Where (OnScreen).ToList ();
 				var view = Nth (views, v => TextOf (v) == label || v.ContentDescription == label, 0)
 					?? Nth (views, v => Matches (TextOf (v), label) || Matches (v.ContentDescription, label), 0)
-					?? Nth (views, v => Matches (Safely (v.DescribeForDevice), label), 0);
-				if (view == null)
-					continue;
+					?? Nth (views, v => Matches (Safely (v.DescribeForDevice), label), 0)
+					?? Nth (views, v => TypeName (v.GetType ()) == label, 0);
+				if (view != null)
+					return (window, view);
+			}
+			return (null, null);
+		}
+
+		/// <summary>Two fingers on the view's centre spread to scale times their distance: the map under them zooms by log2(scale).</summary>
+		void Pinch (string label, double scale)
+		{
+			var (_, view) = Find (label);
+			if (view == null) {
+				output.WriteLine ($"[device] nothing on the screen shows \"{label}\"");
+				return;
+			}
+			var handled = MapOf (view) is IDeviceMapView map && map.PinchAt (view.Width / 2f, view.Height / 2f, scale);
+			output.WriteLine ($"[device] pinch {TypeName (view.GetType ())} \"{OneLine (label)}\" by {scale.ToString (CultureInfo.InvariantCulture)}{(handled ? "" : ": nothing there reacted")}");
+		}
+
+		/// <summary>A finger down on the view showing the text, moved by (dx, dy) dp in small steps, then up.</summary>
+		void Swipe (string label, float dx, float dy)
+		{
+			var (window, view) = Find (label);
+			if (view != null) {
 				output.WriteLine ($"[device] swipe {TypeName (view.GetType ())} \"{OneLine (label)}\" by {dx.ToString (CultureInfo.InvariantCulture)}, {dy.ToString (CultureInfo.InvariantCulture)} dp");
 				var location = new int [2];
 				view.GetLocationInWindow (location);

@@ -1,9 +1,10 @@
-// Stand-in: Android.Content (Context, ContextWrapper, Intent, shared preferences kept for the run) and Android.Net.Uri.
+// Stand-in: Android.Content (Context, ContextWrapper, Intent, shared preferences kept in the data directory) and Android.Net.Uri.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.Json;
 using Android.Content.PM;
 using Android.Content.Res;
 using Android.Graphics.Drawables;
@@ -176,22 +177,39 @@ namespace Android.Content
 	}
 
 	/// <summary>
-	/// A preferences file kept in memory for the run. An editor collects its changes and writes them on
-	/// Apply or Commit, as Android does.
+	/// A preferences file in the device's data directory (shared_prefs/name.json: strings and booleans), read when
+	/// first asked for in a launch. An editor collects its changes and writes them on Apply or Commit, as Android does.
 	/// </summary>
 	internal sealed partial class SharedPreferences : Java.Lang.Object, ISharedPreferences
 	{
 		static readonly Dictionary<string, SharedPreferences> files = new Dictionary<string, SharedPreferences> ();
 
+		readonly string path;
 		readonly Dictionary<string, object> values = new Dictionary<string, object> ();
+
+		SharedPreferences (string path)
+		{
+			this.path = path;
+			if (File.Exists (path))
+				foreach (var (key, value) in JsonSerializer.Deserialize<Dictionary<string, JsonElement>> (File.ReadAllText (path)))
+					values [key] = value.ValueKind == JsonValueKind.String ? value.GetString () : value.GetBoolean ();
+		}
 
 		internal static SharedPreferences Get (string name)
 		{
+			var path = System.IO.Path.Combine (Context.DeviceDataDirectory, "shared_prefs", name + ".json");
 			lock (files) {
-				if (!files.TryGetValue (name ?? "", out var prefs))
-					files [name ?? ""] = prefs = new SharedPreferences ();
+				if (!files.TryGetValue (path, out var prefs))
+					files [path] = prefs = new SharedPreferences (path);
 				return prefs;
 			}
+		}
+
+		/// <summary>A launch is a new process: each file is read again when first asked for.</summary>
+		internal static void Unload ()
+		{
+			lock (files)
+				files.Clear ();
 		}
 
 		public IDictionary<string, object> All {
@@ -256,7 +274,7 @@ namespace Android.Content
 				return this;
 			}
 
-			/// <summary>Writes the changes at once (Android writes the file later; the values are seen at once).</summary>
+			/// <summary>Writes the changes and the file at once (Android writes the file later; the values are seen at once).</summary>
 			public void Apply ()
 			{
 				lock (owner.values) {
@@ -264,6 +282,8 @@ namespace Android.Content
 						owner.values.Remove (key);
 					foreach (var change in changes)
 						owner.values [change.Key] = change.Value;
+					Directory.CreateDirectory (System.IO.Path.GetDirectoryName (owner.path));
+					File.WriteAllText (owner.path, JsonSerializer.Serialize (owner.values));
 				}
 				removals.Clear ();
 				changes.Clear ();

@@ -29,7 +29,7 @@ namespace WelbeBex.Xplat
 		public static void Init(Configuration configuration)
 		{
 			Config = configuration ?? throw new ArgumentNullException(nameof(configuration));
-			SettingsStore ??= new Droid.SharedPreferencesSettingsStore(Android.App.Application.Context);
+			SettingsStore = new Droid.SharedPreferencesSettingsStore(Android.App.Application.Context);
 			Logger.LogInformation("Xplat started for {Package} on {Model} (Android {Version}).",
 				configuration.AppInfo?.PackageName, configuration.HostInfo?.Model, configuration.HostInfo?.OsVersion);
 		}
