@@ -193,10 +193,11 @@ namespace com.mapbox.geojson
 				props [key] = Json.Parse (value.ToString ());
 		}
 
-		public object removeProperty (string key)
+		/// <summary>The removed value as a Gson JsonElement; Gson here has string primitives only, so other values come as their JSON text.</summary>
+		public GoogleGson.JsonElement removeProperty (string key)
 		{
 			props.Remove (key, out var old);
-			return old;
+			return old == null ? null : new GoogleGson.JsonPrimitive (old as string ?? Json.Write (old));
 		}
 
 		internal object Property (string key) => props.GetValueOrDefault (key);

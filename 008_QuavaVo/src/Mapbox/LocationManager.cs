@@ -100,10 +100,9 @@ namespace Mapbox
 
         public PuckBearing PuckBearing
         {
-            // Casts the native source's ordinal straight to PuckBearing, so the managed enum
-            // values must stay in the same order as the native PuckBearingSource constants.
+            // Maps the native source by its name, e.g. "HEADING" to Heading.
             get => nativeOptionsObject.PuckBearingEnabled
-                ? (PuckBearing)((Java.Lang.Enum)nativeOptionsObject.PuckBearingSource).Ordinal()
+                ? System.Enum.Parse<PuckBearing>(((Java.Lang.Enum)nativeOptionsObject.PuckBearingSource).Name(), true)
                 : PuckBearing.Off;
             set
             {

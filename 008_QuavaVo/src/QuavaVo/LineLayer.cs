@@ -135,9 +135,8 @@ namespace QuavaVo
                     return null;
                 }
 
-                // Case-sensitive parse, so it only succeeds if LineCap has a member spelled
-                // exactly like the native string.
-                var finalResult = System.Enum.Parse<LineCap>(result);
+                // Case-insensitive parse, so "round" gives Round.
+                var finalResult = System.Enum.Parse<LineCap>(result, true);
                 return finalResult;
             }
 
@@ -291,8 +290,8 @@ namespace QuavaVo
                     return null;
                 }
 
-                // Case-sensitive parse of the native lowercase string, as for LineCap.
-                var finalResult = System.Enum.Parse<LineJoin>(result);
+                // Case-insensitive parse of the native lowercase string, as for LineCap.
+                var finalResult = System.Enum.Parse<LineJoin>(result, true);
                 return finalResult;
             }
 

@@ -438,7 +438,7 @@ namespace QuavaVo
             {
                 var value = nativeObject.IconTextFit?.Value;
                 // The stored native value is parsed by name into the app enum.
-                return value != null ? System.Enum.Parse<IconTextFit>(value) : null;
+                return value != null ? System.Enum.Parse<IconTextFit>(value, true) : null;
             }
             set
             {
@@ -488,7 +488,7 @@ namespace QuavaVo
             {
                 var value = nativeObject.IconTranslateAnchor?.Value;
                 // The stored native value is parsed by name into the app enum.
-                return value != null ? System.Enum.Parse<IconTranslateAnchor>(value) : null;
+                return value != null ? System.Enum.Parse<IconTranslateAnchor>(value, true) : null;
             }
             set
             {

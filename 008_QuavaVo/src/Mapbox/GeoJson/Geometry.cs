@@ -102,7 +102,10 @@ namespace Mapbox.GeoJson
 
         public abstract string Type { get; }
 
-        public BoundingBox BoundingBox => null;
+        // Java's Geometry extends GeoJson, but the binding's IGeometry lacks bbox(), so it is called by name.
+        public BoundingBox BoundingBox => Java.Lang.Object.GetObject<Com.Mapbox.Geojson.BoundingBox>(Android.Runtime.JNIEnv.CallObjectMethod(nativeObject.Handle,
+            Android.Runtime.JNIEnv.GetMethodID(Android.Runtime.JNIEnv.GetObjectClass(nativeObject.Handle), "bbox", "()Lcom/mapbox/geojson/BoundingBox;")),
+            Android.Runtime.JniHandleOwnership.TransferLocalRef) is { } bbox ? new BoundingBox(bbox) : null;
 
         public string ToJson() => nativeObject.ToString();
     }

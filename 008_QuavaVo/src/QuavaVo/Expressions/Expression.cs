@@ -34,7 +34,7 @@ namespace QuavaVo.Expressions
         /// <summary>
         /// Returns the string representation of the underlying expression.
         /// </summary>
-        public override string ToString() => $"{NativeObject}";
+        public override string ToString() => NativeObject.ToString();
 
         /// <summary>
         /// The expression <c>["all", expressions]</c> returns true if all the inner expressions returns true, false otherwise.
