@@ -1,5 +1,5 @@
 // Stand-in: the Java side of the map view (com.mapbox.maps.MapView): its map, its plugins by id, its life cycle,
-// and what the device shows of it (camera, visible layers with feature counts) and sends to it (a tap at a coordinate).
+// and what the device shows of it (camera, access token, visible layers with feature counts) and sends to it (a tap at a coordinate).
 using System.Collections.Generic;
 using System.Linq;
 using com.mapbox.geojson;
@@ -63,6 +63,7 @@ namespace com.mapbox.maps
 			var lines = new List<string> {
 				$"map ({LifeCycle}, {Width}x{Height}): {(map.CurrentStyle == null ? "no style" : "style " + map.CurrentStyle.getStyleURI ())}, camera {map.Camera}",
 			};
+			lines.Add ("  access token " + (options.getResourceOptions ().getAccessToken () ?? "none"));
 			lines.AddRange (map.DescribeLayers ().Select (l => "  layer " + l));
 			var location = (LocationComponentPluginImpl) plugins ["MAPBOX_LOCATION_COMPONENT_PLUGIN_ID"];
 			if (location.getEnabled ())

@@ -1,3 +1,5 @@
+using Android.App;
+
 namespace QuavaVo
 {
     /// <summary>
@@ -6,10 +8,14 @@ namespace QuavaVo
     /// </summary>
     public class MapInitOptions
     {
+        internal readonly Com.QuavaVo.MapInitOptions nativeObject;
+
         public MapInitOptions(ResourceOptions resourceOptions, MapOptions? mapOptions = null)
         {
             ResourceOptions = resourceOptions;
             MapOptions = mapOptions;
+            // Without map options the defaults apply (the app's display density among them).
+            nativeObject = new Com.QuavaVo.MapInitOptions(Application.Context, resourceOptions.nativeObject, (mapOptions ?? new MapOptions()).nativeObject);
         }
 
         public ResourceOptions ResourceOptions { get; }

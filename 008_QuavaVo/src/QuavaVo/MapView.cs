@@ -19,7 +19,7 @@ namespace QuavaVo
         private LocationManager location;
         private OrnamentsManager ornaments;
 
-        public MapView(Context context, MapInitOptions options) : base(context)
+        public MapView(Context context, MapInitOptions options) : base(context, options.nativeObject)
         {
             InitOptions = options;
         }

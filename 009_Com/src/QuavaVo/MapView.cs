@@ -51,6 +51,26 @@ namespace Com.QuavaVo {
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapView']/constructor[@name='MapView' and count(parameter)=2]"
+		[Register (".ctor", "(Landroid/content/Context;Lcom/mapbox/maps/MapInitOptions;)V", "")]
+		public unsafe MapView (global::Android.Content.Context context, global::Com.QuavaVo.MapInitOptions mapInitOptions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+				__args [1] = new JniArgumentValue ((mapInitOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mapInitOptions).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/mapbox/maps/MapInitOptions;)V", GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance ("(Landroid/content/Context;Lcom/mapbox/maps/MapInitOptions;)V", this, __args);
+			} finally {
+				global::System.GC.KeepAlive (context);
+				global::System.GC.KeepAlive (mapInitOptions);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapView']/method[@name='getMapboxMap' and count(parameter)=0]"
 		public unsafe global::Com.QuavaVo.MapboxMap MapboxMap {
 			[Register ("getMapboxMap", "()Lcom/mapbox/maps/MapboxMap;", "")]
