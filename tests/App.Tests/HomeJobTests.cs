@@ -79,6 +79,10 @@ namespace App.Tests
             Assert.Equal(2, screen.Split("XImageView (image: bitmap 463x685)").Length - 1);
             Assert.Contains("XLabel \"Grand Victorian buildings of the city centre\"", screen);
             Assert.Contains("XLabel \"1.1 km\"", screen);
+            // The type and distance pills are blur views over their card, blurred once under a dark tint.
+            const string Blur = " \\(blurs TourCard, radius 20, overlay #59000000, auto-update off\\)\\n\\s+";
+            Assert.Matches("TourTypePill" + Blur + "XContainerView\\n\\s+XLabel \"History\"", screen);
+            Assert.Matches("TranslucentPillLabel" + Blur + "XLabel \"0.8 km\"", screen);
             Assert.DoesNotContain("Haymarket Lanes", screen);
         }
 

@@ -27,6 +27,12 @@ namespace Android.Device
 		bool TapAt (double latitude, double longitude);
 	}
 
+	/// <summary>The Java-side object of a view that keeps the view's state (a blur view): shown on the view's line.</summary>
+	public partial interface IDeviceView
+	{
+		string DescribeForDevice ();
+	}
+
 	public sealed partial class Device : IDisposable
 	{
 		// After each command the device lets the main thread settle: nothing ran for QuietMillis and nothing is

@@ -467,9 +467,10 @@ namespace Android.Views
 
 		/// <summary>
 		/// What the device shows for this view beside its type, texts and content description, or null.
-		/// Subclasses with state worth seeing (a web page, an image, a spinner, a page index) override it.
+		/// Subclasses with state worth seeing (a web page, an image, a spinner, a page index) override it; a
+		/// binding's view whose state is on its Java side (a blur view) shows what that side tells.
 		/// </summary>
-		public virtual string DescribeForDevice () => null;
+		public virtual string DescribeForDevice () => (JniRuntime.JavaSideIfAny (this) as Android.Device.IDeviceView)?.DescribeForDevice ();
 
 		/// <summary>Whether the view can scroll its content left (direction &lt; 0) or right (&gt; 0); a plain view cannot.</summary>
 		public virtual bool CanScrollHorizontally (int direction) => false;

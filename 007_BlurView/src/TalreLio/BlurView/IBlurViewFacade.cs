@@ -61,6 +61,10 @@ namespace TalreLio.BlurView {
 			get { return _members; }
 		}
 
+		public IBlurViewFacadeInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+
 		/// <summary>
 		/// The static field keeps the delegate reachable for as long as Java may hold its native
 		/// function pointer. If the delegate were collected, a call from Java would jump into freed
