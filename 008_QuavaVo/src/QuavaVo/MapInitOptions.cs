@@ -1,18 +1,25 @@
-namespace QuavaVo;
+using Android.App;
 
-/// <summary>
-/// What a map view is created with: the resource options (access token, paths, tile store) and
-/// the map options.
-/// </summary>
-public class MapInitOptions
+namespace QuavaVo
 {
-    public MapInitOptions(ResourceOptions resourceOptions, MapOptions? mapOptions = null)
+    /// <summary>
+    /// What a map view is created with: the resource options (access token, paths, tile store) and
+    /// the map options.
+    /// </summary>
+    public class MapInitOptions
     {
-        ResourceOptions = resourceOptions;
-        MapOptions = mapOptions;
+        internal readonly Com.QuavaVo.MapInitOptions nativeObject;
+
+        public MapInitOptions(ResourceOptions resourceOptions, MapOptions? mapOptions = null)
+        {
+            ResourceOptions = resourceOptions;
+            MapOptions = mapOptions;
+            // Without map options the defaults apply (the app's display density among them).
+            nativeObject = new Com.QuavaVo.MapInitOptions(Application.Context, resourceOptions.nativeObject, (mapOptions ?? new MapOptions()).nativeObject);
+        }
+
+        public ResourceOptions ResourceOptions { get; }
+
+        public MapOptions? MapOptions { get; }
     }
-
-    public ResourceOptions ResourceOptions { get; }
-
-    public MapOptions? MapOptions { get; }
 }
