@@ -94,14 +94,14 @@ namespace CultureWalksApi
             {
                 return Results.BadRequest("The image options are not Base64 JSON.");
             }
-            string seed;
+            bool found;
             lock (store)
-                seed = store.PictureSeed(id);
-            if (seed == null)
+                found = store.HasPicture(id);
+            if (!found)
                 return Results.NotFound();
             var width = options.Width > 0 ? options.Width : options.Height > 0 ? options.Height * 4 / 3 : 800;
             var height = options.Height > 0 ? options.Height : width * 3 / 4;
-            return Results.Bytes(Media.Picture(seed, Math.Clamp(width, 1, MaxPictureSide), Math.Clamp(height, 1, MaxPictureSide)), "image/png");
+            return Results.Bytes(Media.Picture(Math.Clamp(width, 1, MaxPictureSide), Math.Clamp(height, 1, MaxPictureSide)), "image/png");
         }
 
         static IResult SharePage(Store store, int id)

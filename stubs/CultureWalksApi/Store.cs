@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Security.Cryptography;
-using System.Text;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using LorroLin.CultureWalks;
@@ -38,7 +36,6 @@ namespace CultureWalksApi
         }
 
         readonly Seed data;
-        readonly Dictionary<Guid, byte[]> passwordHashes = new();
         readonly Dictionary<Guid, byte[]> stagedMedia = new();
         /// <summary>Published media by key; audio files are keyed by their file name.</summary>
         readonly Dictionary<string, byte[]> media = new();
@@ -49,11 +46,6 @@ namespace CultureWalksApi
         public Store(string dataFile)
         {
             data = JsonSerializer.Deserialize<Seed>(File.ReadAllText(dataFile), new JsonSerializerOptions { ReadCommentHandling = JsonCommentHandling.Skip });
-            foreach (var user in data.AdminUsers)
-            {
-                passwordHashes[user.Id] = HashPassword(user.Id, user.Password);
-                user.Password = null;
-            }
             foreach (var image in data.Images)
                 imageMedia[image.Id] = "images/" + image.Id;
             foreach (var poi in data.PointsOfInterest.Where(i => i.AudioFilename != null))
@@ -77,7 +69,7 @@ namespace CultureWalksApi
         public AdminUser GetAdminUser(string emailAddress, string password)
         {
             var user = data.AdminUsers.FirstOrDefault(i => string.Equals(i.EmailAddress, emailAddress, StringComparison.OrdinalIgnoreCase));
-            if (user == null || password == null || !CryptographicOperations.FixedTimeEquals(passwordHashes[user.Id], HashPassword(user.Id, password)))
+            if (user == null || user.Password != password)
                 throw new RpcException(WrongLoginCode, "Wrong email address or password.");
             return AdminCopy(user);
         }
@@ -102,16 +94,13 @@ namespace CultureWalksApi
             }
             stored.EmailAddress = user.EmailAddress;
             if (!string.IsNullOrEmpty(password))
-                passwordHashes[stored.Id] = HashPassword(stored.Id, password);
+                stored.Password = password;
             return AdminCopy(stored);
         }
 
         SeedAdminUser FindAdminUser(Guid id) => data.AdminUsers.SingleOrDefault(i => i.Id == id) ?? throw NotFound("admin user", id);
 
         static AdminUser AdminCopy(AdminUser user) => new AdminUser { Id = user.Id, EmailAddress = user.EmailAddress };
-
-        static byte[] HashPassword(Guid salt, string password)
-            => Rfc2898DeriveBytes.Pbkdf2(Encoding.UTF8.GetBytes(password), salt.ToByteArray(), 10000, HashAlgorithmName.SHA256, 32);
 
         // app data
 
@@ -176,18 +165,10 @@ namespace CultureWalksApi
         }
 
         /// <summary>
-        /// What a picture is drawn from: the staged or published bytes, or the seeded image's key; null if unknown.
+        /// Whether the id is of a staged picture, a seeded or saved image with a picture, or 0 (no image).
         /// </summary>
-        public string PictureSeed(string id)
-        {
-            if (Guid.TryParse(id, out var staged))
-                return stagedMedia.TryGetValue(staged, out var bytes) ? Convert.ToBase64String(SHA256.HashData(bytes)) : null;
-            if (id == "0")
-                return "";
-            if (!int.TryParse(id, out var imageId) || !imageMedia.TryGetValue(imageId, out var key))
-                return null;
-            return media.TryGetValue(key, out var picture) ? Convert.ToBase64String(SHA256.HashData(picture)) : key;
-        }
+        public bool HasPicture(string id)
+            => Guid.TryParse(id, out var staged) ? stagedMedia.ContainsKey(staged) : id == "0" || int.TryParse(id, out var imageId) && imageMedia.ContainsKey(imageId);
 
         public Image FindImageOrNull(int imageId) => data.Images.SingleOrDefault(i => i.Id == imageId);
 
