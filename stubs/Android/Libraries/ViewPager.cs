@@ -57,11 +57,11 @@ namespace AndroidX.ViewPager.Widget
 		int offscreenPageLimit = 1;
 		int scrollState;
 		bool populated;
-		float downX, downY;
-		bool dragging;
+		readonly PagerDrag drag;
 
 		public ViewPager (Context context) : base (context)
 		{
+			drag = new PagerDrag (this, () => SetScrollState (ScrollStateDragging));
 		}
 
 
@@ -188,7 +188,7 @@ namespace AndroidX.ViewPager.Widget
 				var childLeft = PaddingLeft + OffsetOf (position, areaWidth);
 				child.Layout (childLeft, PaddingTop, childLeft + child.MeasuredWidth, PaddingTop + child.MeasuredHeight);
 			}
-			if (!dragging)
+			if (!drag.Dragging)
 				ScrollTo (OffsetOf (currentItem, areaWidth), 0);
 		}
 
@@ -227,27 +227,71 @@ namespace AndroidX.ViewPager.Widget
 				l.OnPageScrollStateChanged (state);
 		}
 
+		public override bool OnInterceptTouchEvent (MotionEvent ev) => drag.Intercept (ev);
+
+		public override bool OnTouchEvent (MotionEvent e)
+		{
+			if (adapter == null || adapter.Count == 0)
+				return false;
+			var areaWidth = PageAreaWidth;
+			return drag.Touch (e, areaWidth, currentItem, moved => {
+				var scroll = Math.Clamp (OffsetOf (currentItem, areaWidth) - moved, 0, OffsetOf (adapter.Count - 1, areaWidth));
+				ScrollTo (scroll, 0);
+				var pageWidth = Math.Max (1, PageWidth (currentItem, areaWidth) + PageMargin);
+				var position = Math.Min (adapter.Count - 1, scroll / pageWidth);
+				foreach (var l in Listeners)
+					l.OnPageScrolled (position, (scroll % pageWidth) / (float) pageWidth, scroll % pageWidth);
+			}, target => SetCurrentItem (target, true, true));
+		}
+
+		public override string DescribeForDevice () => adapter == null ? "no adapter" : $"page {currentItem + 1} of {adapter.Count}";
+
+		public partial interface IOnPageChangeListener : IJavaObject
+		{
+			void OnPageScrollStateChanged (int state);
+			void OnPageScrolled (int position, float positionOffset, int positionOffsetPixels);
+			void OnPageSelected (int position);
+		}
+	}
+
+	/// <summary>
+	/// The sideways drag of both pagers: a mostly sideways move past the slop is the pager's, unless a page's own
+	/// content under the finger scrolls that way (a photo pager), as on Android. The drag moves the pages with the
+	/// finger; letting go past a third of a page turns to the next one.
+	/// </summary>
+	sealed class PagerDrag
+	{
+		readonly ViewGroup pager;
+		readonly Action started;
+		float downX, downY;
+
+		internal PagerDrag (ViewGroup pager, Action started)
+		{
+			this.pager = pager;
+			this.started = started;
+		}
+
+		internal bool Dragging { get; private set; }
+
 		static float Slop => 8 * DisplayMetrics.DeviceDensity;
 
-		public override bool OnInterceptTouchEvent (MotionEvent ev)
+		internal bool Intercept (MotionEvent ev)
 		{
 			switch (ev.Action) {
 			case MotionEventActions.Down:
 				downX = ev.RawX;
 				downY = ev.RawY;
-				dragging = false;
+				Dragging = false;
 				return false;
 			case MotionEventActions.Move:
 				var dx = Math.Abs (ev.RawX - downX);
-				// A page's own content that scrolls that way (a photo pager) keeps the drag, as on Android.
-				if (!dragging && dx > Slop && dx > Math.Abs (ev.RawY - downY) && !ChildCanScroll (this, ev.RawX < downX ? 1 : -1, ev.RawX, ev.RawY)) {
-					dragging = true;
-					Parent?.RequestDisallowInterceptTouchEvent (true);
-					SetScrollState (ScrollStateDragging);
+				if (!Dragging && dx > Slop && dx > Math.Abs (ev.RawY - downY) && !ChildCanScroll (pager, ev.RawX < downX ? 1 : -1, ev.RawX, ev.RawY)) {
+					Dragging = true;
+					pager.Parent?.RequestDisallowInterceptTouchEvent (true);
+					started ();
 				}
-				return dragging;
+				return Dragging;
 			default:
-				dragging = false;
 				return false;
 			}
 		}
@@ -267,51 +311,30 @@ namespace AndroidX.ViewPager.Widget
 			return false;
 		}
 
-		/// <summary>A drag moves the pages with the finger; letting go past a third of a page turns to the next one.</summary>
-		public override bool OnTouchEvent (MotionEvent e)
+		/// <summary>scroll gets how far the finger has moved; turn gets the page to turn to when it lets go.</summary>
+		internal bool Touch (MotionEvent e, int width, int currentItem, Action<int> scroll, Action<int> turn)
 		{
-			if (adapter == null || adapter.Count == 0)
-				return false;
-			var areaWidth = PageAreaWidth;
 			switch (e.Action) {
 			case MotionEventActions.Down:
 				downX = e.RawX;
 				downY = e.RawY;
 				return true;
 			case MotionEventActions.Move:
-				if (!dragging && Math.Abs (e.RawX - downX) > Slop) {
-					dragging = true;
-					SetScrollState (ScrollStateDragging);
+				if (!Dragging && Math.Abs (e.RawX - downX) > Slop) {
+					Dragging = true;
+					started ();
 				}
-				if (dragging) {
-					var scroll = Math.Clamp (OffsetOf (currentItem, areaWidth) - (int) (e.RawX - downX), 0, OffsetOf (adapter.Count - 1, areaWidth));
-					ScrollTo (scroll, 0);
-					var pageWidth = Math.Max (1, PageWidth (currentItem, areaWidth) + PageMargin);
-					var position = Math.Min (adapter.Count - 1, scroll / pageWidth);
-					foreach (var l in Listeners)
-						l.OnPageScrolled (position, (scroll % pageWidth) / (float) pageWidth, scroll % pageWidth);
-				}
+				if (Dragging)
+					scroll ((int) (e.RawX - downX));
 				return true;
-			case MotionEventActions.Up:
-			case MotionEventActions.Cancel:
-				if (dragging) {
-					dragging = false;
+			default:
+				if (Dragging) {
 					var moved = e.RawX - downX;
-					var target = moved < -areaWidth / 3f ? currentItem + 1 : moved > areaWidth / 3f ? currentItem - 1 : currentItem;
-					SetCurrentItem (target, true, true);
+					turn (moved < -width / 3f ? currentItem + 1 : moved > width / 3f ? currentItem - 1 : currentItem);
+					Dragging = false;
 				}
 				return true;
 			}
-			return false;
-		}
-
-		public override string DescribeForDevice () => adapter == null ? "no adapter" : $"page {currentItem + 1} of {adapter.Count}";
-
-		public partial interface IOnPageChangeListener : IJavaObject
-		{
-			void OnPageScrollStateChanged (int state);
-			void OnPageScrolled (int position, float positionOffset, int positionOffsetPixels);
-			void OnPageSelected (int position);
 		}
 	}
 }

@@ -9,6 +9,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.Fragment.App;
 using AndroidX.RecyclerView.Widget;
+using AndroidX.ViewPager.Widget;
 
 namespace AndroidX.ViewPager2.Widget
 {
@@ -28,11 +29,11 @@ namespace AndroidX.ViewPager2.Widget
 		int currentItem;
 		int scrollState;
 		bool selectionDispatched;
-		float downX, downY;
-		bool dragging;
+		readonly PagerDrag drag;
 
 		public ViewPager2 (Context context) : base (context)
 		{
+			drag = new PagerDrag (this, () => SetScrollState (ScrollStateDragging));
 		}
 
 
@@ -113,7 +114,7 @@ namespace AndroidX.ViewPager2.Widget
 				var childLeft = PaddingLeft + PositionOf (child) * width;
 				child.Layout (childLeft, PaddingTop, childLeft + child.MeasuredWidth, PaddingTop + child.MeasuredHeight);
 			}
-			if (!dragging)
+			if (!drag.Dragging)
 				ScrollTo (currentItem * width, 0);
 			// The first page counts as selected once the pager has been laid out with its adapter.
 			if (!selectionDispatched && adapter != null && adapter.ItemCount > 0) {
@@ -131,7 +132,7 @@ namespace AndroidX.ViewPager2.Widget
 			if (adapter == null || adapter.ItemCount == 0)
 				return;
 			item = Math.Clamp (item, 0, adapter.ItemCount - 1);
-			if (item == currentItem && selectionDispatched && !dragging) {
+			if (item == currentItem && selectionDispatched && !drag.Dragging) {
 				SetScrollState (ScrollStateIdle);
 				return;
 			}
@@ -158,56 +159,17 @@ namespace AndroidX.ViewPager2.Widget
 				callback.OnPageScrollStateChanged (state);
 		}
 
-		static float Slop => 8 * DisplayMetrics.DeviceDensity;
-
-		public override bool OnInterceptTouchEvent (MotionEvent ev)
-		{
-			switch (ev.Action) {
-			case MotionEventActions.Down:
-				downX = ev.RawX;
-				downY = ev.RawY;
-				dragging = false;
-				return false;
-			case MotionEventActions.Move:
-				var dx = Math.Abs (ev.RawX - downX);
-				if (!dragging && dx > Slop && dx > Math.Abs (ev.RawY - downY)) {
-					dragging = true;
-					Parent?.RequestDisallowInterceptTouchEvent (true);
-					SetScrollState (ScrollStateDragging);
-				}
-				return dragging;
-			default:
-				return false;
-			}
-		}
+		public override bool OnInterceptTouchEvent (MotionEvent ev) => drag.Intercept (ev);
 
 		public override bool OnTouchEvent (MotionEvent e)
 		{
 			if (adapter == null || adapter.ItemCount == 0)
 				return false;
 			var width = Math.Max (1, Width - PaddingLeft - PaddingRight);
-			switch (e.Action) {
-			case MotionEventActions.Down:
-				downX = e.RawX;
-				return true;
-			case MotionEventActions.Move:
-				if (!dragging && Math.Abs (e.RawX - downX) > Slop) {
-					dragging = true;
-					SetScrollState (ScrollStateDragging);
-				}
-				if (dragging)
-					ScrollTo (Math.Clamp (currentItem * width - (int) (e.RawX - downX), 0, (adapter.ItemCount - 1) * width), 0);
-				return true;
-			default:
-				if (dragging) {
-					var moved = e.RawX - downX;
-					var target = moved < -width / 3f ? currentItem + 1 : moved > width / 3f ? currentItem - 1 : currentItem;
-					SetCurrentItem (target, true);
-					dragging = false;
-					ScrollTo (currentItem * width, 0);
-				}
-				return true;
-			}
+			return drag.Touch (e, width, currentItem, moved => ScrollTo (Math.Clamp (currentItem * width - moved, 0, (adapter.ItemCount - 1) * width), 0), target => {
+				SetCurrentItem (target, true);
+				ScrollTo (currentItem * width, 0);
+			});
 		}
 
 		public override string DescribeForDevice () => adapter == null ? "no adapter" : $"page {currentItem + 1} of {adapter.ItemCount}";
