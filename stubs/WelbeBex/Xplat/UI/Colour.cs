@@ -5,21 +5,17 @@ using WelbeBex.Graphics;
 
 namespace WelbeBex.Xplat.UI
 {
-	/// <summary>An sRGB colour with straight (not premultiplied) alpha.</summary>
+	/// <summary>An sRGB colour with straight (not premultiplied) alpha, held as the XColour it converts to.</summary>
 	public readonly struct Colour : IEquatable<Colour>
 	{
-		public Colour(byte a, byte r, byte g, byte b)
-		{
-			A = a;
-			R = r;
-			G = g;
-			B = b;
-		}
+		readonly XColour value;
 
-		public byte A { get; }
-		public byte R { get; }
-		public byte G { get; }
-		public byte B { get; }
+		public Colour(byte a, byte r, byte g, byte b) => value = new XColour(a, r, g, b);
+
+		public byte A => value.A;
+		public byte R => value.R;
+		public byte G => value.G;
+		public byte B => value.B;
 
 		public static Colour Black => new Colour(255, 0, 0, 0);
 		public static Colour White => new Colour(255, 255, 255, 255);
@@ -44,18 +40,17 @@ namespace WelbeBex.Xplat.UI
 		public static Colour FromArgb(int argb) =>
 			new Colour((byte)(argb >> 24), (byte)(argb >> 16), (byte)(argb >> 8), (byte)argb);
 
-		public int ToArgb() => (A << 24) | (R << 16) | (G << 8) | B;
+		public int ToArgb() => value.ToArgb();
 
 		/// <summary>The same colour with the alpha replaced (0 to 1).</summary>
-		public Colour WithAlpha(double alpha) =>
-			new Colour((byte)Math.Round(Math.Clamp(alpha, 0, 1) * 255), R, G, B);
+		public Colour WithAlpha(double alpha) => FromArgb(value.WithAlpha(alpha).ToArgb());
 
 		/// <summary>"#AARRGGBB", which FromString reads back to the same colour.</summary>
-		public string ToARGBHexString() => $"#{A:X2}{R:X2}{G:X2}{B:X2}";
+		public string ToARGBHexString() => value.ToString();
 
 		public static implicit operator Android.Graphics.Color(Colour colour) => new Android.Graphics.Color(colour.R, colour.G, colour.B, colour.A);
 
-		public static implicit operator XColour(Colour colour) => new XColour(colour.A, colour.R, colour.G, colour.B);
+		public static implicit operator XColour(Colour colour) => colour.value;
 
 		public bool Equals(Colour other) => ToArgb() == other.ToArgb();
 		public override bool Equals(object obj) => obj is Colour other && Equals(other);

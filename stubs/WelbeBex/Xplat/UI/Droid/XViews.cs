@@ -69,10 +69,8 @@ namespace WelbeBex.Xplat.UI.Droid
 	}
 
 	/// <summary>A tappable image; taps raise Actioned. Found by its accessibility label.</summary>
-	public class XImageButton : ImageView, IImageButton
+	public class XImageButton : XImageView, IImageButton
 	{
-		Image image;
-		ImageScaleMode scaleMode;
 		Colour backgroundColour = Colour.Transparent;
 
 		public XImageButton(Context context) : base(context)
@@ -84,26 +82,6 @@ namespace WelbeBex.Xplat.UI.Droid
 		}
 
 		public event EventHandler Actioned;
-
-		public Image Image
-		{
-			get => image;
-			set
-			{
-				image = value;
-				SetImageBitmap(value?.AsNative());
-			}
-		}
-
-		public ImageScaleMode ScaleMode
-		{
-			get => scaleMode;
-			set
-			{
-				scaleMode = value;
-				SetScaleType(value.ToScaleType());
-			}
-		}
 
 		public Colour BackgroundColour
 		{
