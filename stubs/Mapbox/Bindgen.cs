@@ -11,7 +11,6 @@ namespace com.mapbox.bindgen
 		public Value (object value) => Contents = Json.Plain (value);
 		protected Value () { }
 
-		public object getContents () => Contents;
 		public string toJson () => Json.Write (Contents);
 		public virtual object ToJsonValue () => Contents;
 		public override string ToString () => toJson ();
@@ -34,7 +33,6 @@ namespace com.mapbox.bindgen
 		internal static Expected Of (object value) => new Expected (true, value, null);
 		internal static Expected Error (object error) => new Expected (false, null, error);
 
-		public bool isValue () => ok;
 		public bool isError () => !ok;
 		public object getValue () => value;
 		public object getError () => error;

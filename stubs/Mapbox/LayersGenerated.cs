@@ -55,7 +55,6 @@ namespace com.mapbox.maps.extension.style.layers.generated
 		public object getTextHaloBlur () => GetDouble ("text-halo-blur");
 		public Expression getTextHaloBlurAsExpression () => GetExpression ("text-halo-blur");
 		public SymbolLayer textHaloColor (object value) { Set ("text-halo-color", value); return this; }
-		public string getTextHaloColor () => GetString ("text-halo-color");
 		public object getTextHaloColorAsColorInt () => GetColorInt ("text-halo-color");
 		public Expression getTextHaloColorAsExpression () => GetExpression ("text-halo-color");
 		public SymbolLayer textHaloWidth (object value) { Set ("text-halo-width", value); return this; }
@@ -97,12 +96,10 @@ namespace com.mapbox.maps.extension.style.layers.generated
 		public override string getType () => "circle";
 		public CircleLayer circleSortKey (object value) { Set ("circle-sort-key", value); return this; }
 		public object getCircleSortKey () => GetDouble ("circle-sort-key");
-		public Expression getCircleSortKeyAsExpression () => GetExpression ("circle-sort-key");
 		public CircleLayer circleBlur (object value) { Set ("circle-blur", value); return this; }
 		public object getCircleBlur () => GetDouble ("circle-blur");
 		public Expression getCircleBlurAsExpression () => GetExpression ("circle-blur");
 		public CircleLayer circleColor (object value) { Set ("circle-color", value); return this; }
-		public string getCircleColor () => GetString ("circle-color");
 		public object getCircleColorAsColorInt () => GetColorInt ("circle-color");
 		public Expression getCircleColorAsExpression () => GetExpression ("circle-color");
 		public CircleLayer circleOpacity (object value) { Set ("circle-opacity", value); return this; }
@@ -112,7 +109,6 @@ namespace com.mapbox.maps.extension.style.layers.generated
 		public object getCircleRadius () => GetDouble ("circle-radius");
 		public Expression getCircleRadiusAsExpression () => GetExpression ("circle-radius");
 		public CircleLayer circleStrokeColor (object value) { Set ("circle-stroke-color", value); return this; }
-		public string getCircleStrokeColor () => GetString ("circle-stroke-color");
 		public object getCircleStrokeColorAsColorInt () => GetColorInt ("circle-stroke-color");
 		public Expression getCircleStrokeColorAsExpression () => GetExpression ("circle-stroke-color");
 		public CircleLayer circleStrokeOpacity (object value) { Set ("circle-stroke-opacity", value); return this; }
@@ -129,7 +125,6 @@ namespace com.mapbox.maps.extension.style.layers.generated
 		public override string getType () => "fill";
 		public FillLayer fillSortKey (object value) { Set ("fill-sort-key", value); return this; }
 		public object getFillSortKey () => GetDouble ("fill-sort-key");
-		public Expression getFillSortKeyAsExpression () => GetExpression ("fill-sort-key");
 		public FillLayer fillAntialias (object value) { Set ("fill-antialias", value); return this; }
 		public object getFillAntialias () => GetBoolean ("fill-antialias");
 		public Expression getFillAntialiasAsExpression () => GetExpression ("fill-antialias");

@@ -104,20 +104,17 @@ namespace com.mapbox.maps.plugin
 	public sealed class LocationPuck2D
 	{
 		readonly object topImage, bearingImage, shadowImage;
-		readonly string scaleExpression;
 
 		public LocationPuck2D (object topImage, object bearingImage, object shadowImage, string scaleExpression)
 		{
 			this.topImage = topImage;
 			this.bearingImage = bearingImage;
 			this.shadowImage = shadowImage;
-			this.scaleExpression = scaleExpression;
 		}
 
 		public object getTopImage () => topImage;
 		public object getBearingImage () => bearingImage;
 		public object getShadowImage () => shadowImage;
-		public string getScaleExpression () => scaleExpression;
 	}
 }
 

@@ -135,7 +135,6 @@ namespace com.mapbox.maps
 			=> images.Remove (imageId) ? Expected.Of (null) : Expected.Error ($"Image '{imageId}' is not in style");
 
 		internal IReadOnlyList<Layer> Layers => layers;
-		internal int ImageCount => images.Count;
 		internal Layer Layer (string id) => layers.FirstOrDefault (l => l.LayerId == id);
 		internal Source Source (string id) => sources.FirstOrDefault (s => s.SourceId == id);
 

@@ -256,7 +256,6 @@ namespace Android.Graphics
 	{
 		Shader shader;
 		ColorFilter colorFilter;
-		Style style = Style.Fill;
 
 		public Paint ()
 		{
@@ -270,7 +269,6 @@ namespace Android.Graphics
 
 		public PaintFlags Flags { get; set; }
 		public Color Color { get; set; } = Color.Black;
-		public float StrokeWidth { get; set; }
 		public float TextSize { get; set; } = 12f;
 		public Typeface Typeface { get; set; }
 		public Align TextAlign { get; set; } = Align.Left;
@@ -290,8 +288,6 @@ namespace Android.Graphics
 		}
 
 		public void SetARGB (int a, int r, int g, int b) => Color = Color.Argb (a, r, g, b);
-
-		public void SetStyle (Style style) => this.style = style ?? Style.Fill;
 
 		public Shader SetShader (Shader shader) => this.shader = shader;
 		public ColorFilter SetColorFilter (ColorFilter filter) => colorFilter = filter;
@@ -317,8 +313,6 @@ namespace Android.Graphics
 			var paint = new SKPaint {
 				Color = Color.ToSk (),
 				IsAntialias = AntiAlias,
-				StrokeWidth = StrokeWidth,
-				Style = style.Native,
 			};
 			if (shader != null)
 				paint.Shader = shader.ToSk ();
@@ -333,19 +327,6 @@ namespace Android.Graphics
 			if ((Flags & PaintFlags.FakeBoldText) != 0)
 				font.Embolden = true;
 			return font;
-		}
-
-		public sealed partial class Style : Java.Lang.Object
-		{
-			Style (SKPaintStyle native)
-			{
-				Native = native;
-			}
-
-			internal SKPaintStyle Native { get; }
-
-			public static Style Fill { get; } = new Style (SKPaintStyle.Fill);
-			public static Style Stroke { get; } = new Style (SKPaintStyle.Stroke);
 		}
 
 		public sealed partial class Align : Java.Lang.Object
@@ -641,7 +622,6 @@ namespace Android.Graphics
 			internal SKBlendMode BlendMode { get; }
 
 			public static Mode SrcIn { get; } = new Mode (SKBlendMode.SrcIn);
-			public static Mode SrcAtop { get; } = new Mode (SKBlendMode.SrcATop);
 		}
 	}
 }

@@ -217,8 +217,6 @@ namespace Android.Views
 
 		// Layout
 
-		public virtual bool IsLayoutRequested => layoutRequested;
-
 		public virtual void RequestLayout ()
 		{
 			layoutRequested = true;

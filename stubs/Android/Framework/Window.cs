@@ -80,8 +80,6 @@ namespace Android.Views
 
 		public View DecorView => decor;
 
-		internal Decor DecorViewInternal => decor;
-
 		internal ViewGroup ContentParent => content;
 
 		/// <summary>

@@ -62,8 +62,6 @@ namespace AndroidX.RecyclerView.Widget
 			RequestLayout ();
 		}
 
-		public LayoutManager GetLayoutManager () => layoutManager;
-
 		public void AddOnScrollListener (OnScrollListener listener) => scrollListeners.Add (listener);
 
 		internal void OnAdapterChanged ()

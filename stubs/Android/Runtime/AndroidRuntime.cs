@@ -38,7 +38,6 @@ namespace Android.Runtime
 		public string Signature { get; set; }
 		public string Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
@@ -49,7 +48,6 @@ namespace Android.Runtime
 	[AttributeUsage (AttributeTargets.All)]
 	public partial class PreserveAttribute : Attribute
 	{
-		public bool AllMembers;
 		public bool Conditional;
 	}
 
@@ -62,7 +60,6 @@ namespace Android.Runtime
 		}
 
 		public string ConstantMember { get; }
-		public string JniField { get; set; }
 	}
 
 	public partial class XAPeerMembers : JniPeerMembers
@@ -109,7 +106,6 @@ namespace Android.Runtime
 		public static IntPtr NewLocalRef (IntPtr jobject) => JniRuntime.AddRef (jobject);
 		public static void DeleteGlobalRef (IntPtr jobject) => JniRuntime.DeleteRef (jobject);
 		public static void DeleteLocalRef (IntPtr jobject) => JniRuntime.DeleteRef (jobject);
-		public static void DeleteWeakGlobalRef (IntPtr jobject) => JniRuntime.DeleteRef (jobject);
 		public static bool IsSameObject (IntPtr a, IntPtr b) => JniRuntime.IsSameObject (a, b);
 
 		// Classes
@@ -121,12 +117,9 @@ namespace Android.Runtime
 
 		// Member ids: each id names a member by Java name and JNI signature.
 		public static IntPtr GetMethodID (IntPtr jclass, string name, string sig) => JniRuntime.MemberId (jclass, name, sig);
-		public static IntPtr GetStaticMethodID (IntPtr jclass, string name, string sig) => JniRuntime.MemberId (jclass, name, sig);
-		public static IntPtr GetFieldID (IntPtr jclass, string name, string sig) => JniRuntime.MemberId (jclass, name, sig);
 		public static IntPtr GetStaticFieldID (IntPtr jclass, string name, string sig) => JniRuntime.MemberId (jclass, name, sig);
 
 		static object Call (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.CallById (jobject, jmethod, parms);
-		static object CallStatic (IntPtr jclass, IntPtr jmethod, JValue* parms) => JniRuntime.CallStaticById (jclass, jmethod, parms);
 
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.NewLocalRef (Call (jobject, jmethod, parms));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod) => CallObjectMethod (jobject, jmethod, null);
@@ -143,11 +136,7 @@ namespace Android.Runtime
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.To<double> (Call (jobject, jmethod, parms));
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => CallDoubleMethod (jobject, jmethod, null);
 
-		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => JniRuntime.NewLocalRef (CallStatic (jclass, jmethod, parms));
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => CallStatic (jclass, jmethod, parms);
-
-		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => JniRuntime.NewLocalRef (JniRuntime.GetFieldById (jclass, IntPtr.Zero, jfieldID));
-		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => JniRuntime.NewLocalRef (JniRuntime.GetFieldById (IntPtr.Zero, jobject, jfieldID));
+		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => JniRuntime.NewLocalRef (JniRuntime.GetStaticFieldById (jclass, jfieldID));
 
 		// Strings
 		public static IntPtr NewString (string? text) => text == null ? IntPtr.Zero : JniRuntime.NewLocalRef (text);
@@ -161,7 +150,6 @@ namespace Android.Runtime
 
 		// Objects
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : JniRuntime.AddRef (value.Handle);
-		public static IntPtr ToJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
 		// Arrays: a Java-side array is a .NET array of Java-side values.
 		public static IntPtr NewArray<T> (T[]? array) => array == null ? IntPtr.Zero : JniRuntime.NewLocalRef (JniRuntime.ToJava (array));
@@ -179,7 +167,5 @@ namespace Android.Runtime
 		}
 
 		public static T[] GetArray<T> (IntPtr array_ptr) => (T[]) JniRuntime.ToManaged (JniRuntime.Target (array_ptr), typeof (T[]));
-
-		public static int GetArrayLength (IntPtr array_ptr) => (JniRuntime.Target (array_ptr) as Array)?.Length ?? 0;
 	}
 }

@@ -123,20 +123,9 @@ namespace Java.Interop
 		public bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<bool> (Call (encodedMember, self, parameters));
 		public bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<bool> (Call (encodedMember, self, parameters));
 
-		public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<sbyte> (Call (encodedMember, self, parameters));
-		public sbyte InvokeNonvirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<sbyte> (Call (encodedMember, self, parameters));
 		public sbyte InvokeAbstractSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<sbyte> (Call (encodedMember, self, parameters));
 
-		public char InvokeVirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<char> (Call (encodedMember, self, parameters));
-		public char InvokeNonvirtualCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<char> (Call (encodedMember, self, parameters));
-		public char InvokeAbstractCharMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<char> (Call (encodedMember, self, parameters));
-
-		public short InvokeVirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<short> (Call (encodedMember, self, parameters));
-		public short InvokeNonvirtualInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<short> (Call (encodedMember, self, parameters));
-		public short InvokeAbstractInt16Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<short> (Call (encodedMember, self, parameters));
-
 		public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<int> (Call (encodedMember, self, parameters));
-		public int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<int> (Call (encodedMember, self, parameters));
 		public int InvokeAbstractInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<int> (Call (encodedMember, self, parameters));
 
 		public long InvokeVirtualInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => JniRuntime.To<long> (Call (encodedMember, self, parameters));
@@ -167,13 +156,7 @@ namespace Java.Interop
 			=> new JniObjectReference (JniRuntime.NewLocalRef (Call (encodedMember, parameters)));
 		public void InvokeVoidMethod (string encodedMember, JniArgumentValue* parameters) => Call (encodedMember, parameters);
 		public bool InvokeBooleanMethod (string encodedMember, JniArgumentValue* parameters) => JniRuntime.To<bool> (Call (encodedMember, parameters));
-		public sbyte InvokeSByteMethod (string encodedMember, JniArgumentValue* parameters) => JniRuntime.To<sbyte> (Call (encodedMember, parameters));
-		public char InvokeCharMethod (string encodedMember, JniArgumentValue* parameters) => JniRuntime.To<char> (Call (encodedMember, parameters));
-		public short InvokeInt16Method (string encodedMember, JniArgumentValue* parameters) => JniRuntime.To<short> (Call (encodedMember, parameters));
 		public int InvokeInt32Method (string encodedMember, JniArgumentValue* parameters) => JniRuntime.To<int> (Call (encodedMember, parameters));
-		public long InvokeInt64Method (string encodedMember, JniArgumentValue* parameters) => JniRuntime.To<long> (Call (encodedMember, parameters));
-		public float InvokeSingleMethod (string encodedMember, JniArgumentValue* parameters) => JniRuntime.To<float> (Call (encodedMember, parameters));
-		public double InvokeDoubleMethod (string encodedMember, JniArgumentValue* parameters) => JniRuntime.To<double> (Call (encodedMember, parameters));
 	}
 
 	public sealed partial class JniInstanceFields
@@ -189,11 +172,7 @@ namespace Java.Interop
 		void Set (string encodedMember, IJavaPeerable self, object value) => JniRuntime.SetField (members, encodedMember, self, value);
 
 		public JniObjectReference GetObjectValue (string encodedMember, IJavaPeerable self) => new JniObjectReference (JniRuntime.NewLocalRef (Get (encodedMember, self)));
-		public bool GetBooleanValue (string encodedMember, IJavaPeerable self) => JniRuntime.To<bool> (Get (encodedMember, self));
-		public int GetInt32Value (string encodedMember, IJavaPeerable self) => JniRuntime.To<int> (Get (encodedMember, self));
 		public long GetInt64Value (string encodedMember, IJavaPeerable self) => JniRuntime.To<long> (Get (encodedMember, self));
-		public float GetSingleValue (string encodedMember, IJavaPeerable self) => JniRuntime.To<float> (Get (encodedMember, self));
-		public double GetDoubleValue (string encodedMember, IJavaPeerable self) => JniRuntime.To<double> (Get (encodedMember, self));
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JniRuntime.Target (value.Handle));
 		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
@@ -216,11 +195,7 @@ namespace Java.Interop
 		void Set (string encodedMember, object value) => JniRuntime.SetField (members, encodedMember, null, value);
 
 		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (JniRuntime.NewLocalRef (Get (encodedMember)));
-		public bool GetBooleanValue (string encodedMember) => JniRuntime.To<bool> (Get (encodedMember));
-		public int GetInt32Value (string encodedMember) => JniRuntime.To<int> (Get (encodedMember));
 		public long GetInt64Value (string encodedMember) => JniRuntime.To<long> (Get (encodedMember));
-		public float GetSingleValue (string encodedMember) => JniRuntime.To<float> (Get (encodedMember));
-		public double GetDoubleValue (string encodedMember) => JniRuntime.To<double> (Get (encodedMember));
 
 		public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, JniRuntime.Target (value.Handle));
 		public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);

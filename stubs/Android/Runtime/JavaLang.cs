@@ -64,8 +64,6 @@ namespace Java.Lang
 
 		public override int GetHashCode () => JniRuntime.PeerHashCode (this);
 
-		public virtual string ToJavaString () => ToString ();
-
 		public static implicit operator Object (bool value) => new Boolean (value);
 		public static implicit operator Object (int value) => new Integer (value);
 		public static implicit operator Object (long value) => new Long (value);
@@ -124,12 +122,6 @@ namespace Java.Lang
 		protected void SetHandle (IntPtr value, JniHandleOwnership transfer) => peer.SetHandle (this, value, transfer);
 
 		public override string Message => message ?? JniRuntime.ThrowableMessage (this) ?? base.Message;
-
-		public virtual string LocalizedMessage => Message;
-
-		public Throwable Cause => InnerException as Throwable;
-
-		public static Throwable FromException (System.Exception e) => e as Throwable ?? new Throwable (e?.Message);
 
 		public void Dispose ()
 		{
@@ -215,8 +207,6 @@ namespace Java.Lang
 		public virtual float FloatValue () => JniRuntime.To<float> (Value);
 		public virtual int IntValue () => JniRuntime.To<int> (Value);
 		public virtual long LongValue () => JniRuntime.To<long> (Value);
-		public virtual short ShortValue () => JniRuntime.To<short> (Value);
-		public virtual sbyte ByteValue () => JniRuntime.To<sbyte> (Value);
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -275,9 +265,7 @@ namespace Java.Lang
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public partial interface ICharSequence : IJavaObject, System.Collections.Generic.IEnumerable<char>
 	{
-		char CharAt (int index);
 		int Length ();
-		ICharSequence SubSequenceFormatted (int start, int end);
 		string ToString ();
 	}
 
@@ -289,9 +277,7 @@ namespace Java.Lang
 
 		string Value => JniRuntime.Target (Handle) as string ?? "";
 
-		public char CharAt (int index) => Value [index];
 		public int Length () => Value.Length;
-		public ICharSequence SubSequenceFormatted (int start, int end) => new String (Value.Substring (start, end - start));
 		public override string ToString () => Value;
 		public int CompareTo (Object o) => string.CompareOrdinal (Value, o?.ToString ());
 		public System.Collections.Generic.IEnumerator<char> GetEnumerator () => Value.GetEnumerator ();
@@ -304,9 +290,7 @@ namespace Java.Lang
 
 		string Value => JniRuntime.JavaToString (JniRuntime.Target (Handle)) ?? "";
 
-		public char CharAt (int index) => Value [index];
 		public int Length () => Value.Length;
-		public ICharSequence SubSequenceFormatted (int start, int end) => new String (Value.Substring (start, end - start));
 		public override string ToString () => Value;
 		public System.Collections.Generic.IEnumerator<char> GetEnumerator () => Value.GetEnumerator ();
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator () => GetEnumerator ();
@@ -347,8 +331,6 @@ namespace Java.Lang
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
 		public string Name => (JniRuntime.Target (Handle) as JniClass)?.Name.Replace ('/', '.');
-
-		public static Class FromType (Type type) => new Class (JniRuntime.NewLocalClassRef (JniRuntime.JniNameOfManagedType (type)), JniHandleOwnership.TransferLocalRef);
 	}
 }
 

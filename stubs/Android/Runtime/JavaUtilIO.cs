@@ -28,10 +28,8 @@ namespace Java.Util
 		public static Locale Default => new Locale (CultureInfo.CurrentCulture);
 
 		public string Language => culture.TwoLetterISOLanguageName;
-		public string Country => culture.Name.Contains ('-') ? culture.Name.Substring (culture.Name.LastIndexOf ('-') + 1) : "";
 		public string DisplayName => culture.Equals (CultureInfo.InvariantCulture) ? "" : culture.EnglishName;
 
-		public string ToLanguageTag () => culture.Name;
 		public override string ToString () => culture.Name.Replace ('-', '_');
 	}
 }
@@ -80,11 +78,8 @@ namespace Java.IO
 		public string Path { get; }
 		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 		public string Name => System.IO.Path.GetFileName (Path);
-		public bool IsDirectory => System.IO.Directory.Exists (Path);
 
 		public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);
-
-		public bool Mkdirs () => System.IO.Directory.CreateDirectory (Path).Exists;
 
 		public File[] ListFiles ()
 		{

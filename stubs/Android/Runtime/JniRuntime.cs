@@ -385,18 +385,9 @@ namespace Android.Runtime
 			return InvokeOn (target, null, name, sig, DecodeArguments (sig, (JniArgumentValue*) parms));
 		}
 
-		internal static object CallStaticById (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			var (name, sig) = Member (jmethod);
-			var cls = (JniClass) Target (jclass);
-			return InvokeStatic (cls.Name, name, sig, DecodeArguments (sig, (JniArgumentValue*) parms));
-		}
-
-		internal static object GetFieldById (IntPtr jclass, IntPtr jobject, IntPtr jfield)
+		internal static object GetStaticFieldById (IntPtr jclass, IntPtr jfield)
 		{
 			var (name, _) = Member (jfield);
-			if (jobject != IntPtr.Zero)
-				return GetMemberValue (Target (jobject), null, name);
 			var cls = (JniClass) Target (jclass);
 			return GetMemberValue (null, RequireJavaSideType (cls.Name, name), name);
 		}
