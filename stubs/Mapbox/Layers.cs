@@ -126,12 +126,10 @@ namespace com.mapbox.maps.extension.style.layers
 		}
 	}
 
-	/// <summary>Kotlin file class LayerUtils: addLayer/addLayerAbove/addLayerBelow/addLayerAt/getLayer on a style.</summary>
+	/// <summary>Kotlin file class LayerUtils: addLayer/addLayerAt/getLayer on a style.</summary>
 	public static class LayerUtils
 	{
 		public static void addLayer (Style style, Layer layer) => style.AddLayer (layer, null);
-		public static void addLayerAbove (Style style, Layer layer, string above) => style.AddLayer (layer, new LayerPosition (above, null, null));
-		public static void addLayerBelow (Style style, Layer layer, string below) => style.AddLayer (layer, new LayerPosition (null, below, null));
 		public static void addLayerAt (Style style, Layer layer, object index) => style.AddLayer (layer, new LayerPosition (null, null, index));
 		public static Layer getLayer (Style style, string layerId) => style.Layer (layerId);
 	}

@@ -19,20 +19,12 @@ namespace Android.Graphics
 			B = (byte) argb;
 		}
 
-		public Color (byte r, byte g, byte b) : this (r, g, b, (byte) 255)
-		{
-		}
-
 		public Color (byte r, byte g, byte b, byte a)
 		{
 			R = r;
 			G = g;
 			B = b;
 			A = a;
-		}
-
-		public Color (int r, int g, int b) : this ((byte) r, (byte) g, (byte) b, (byte) 255)
-		{
 		}
 
 		public Color (int r, int g, int b, int a) : this ((byte) r, (byte) g, (byte) b, (byte) a)
@@ -50,7 +42,6 @@ namespace Android.Graphics
 
 		public static Color Argb (int alpha, int red, int green, int blue) => new Color (red, green, blue, alpha);
 
-		public static Color Transparent => new Color (0);
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
 
@@ -216,7 +207,6 @@ namespace Android.Graphics
 		public void DrawRoundRect (RectF rect, float rx, float ry, Paint paint) => C.DrawRoundRect (rect.ToSk (), rx, ry, paint.ToSk ());
 		public void DrawRoundRect (float left, float top, float right, float bottom, float rx, float ry, Paint paint) => C.DrawRoundRect (new SKRect (left, top, right, bottom), rx, ry, paint.ToSk ());
 		public void DrawCircle (float cx, float cy, float radius, Paint paint) => C.DrawCircle (cx, cy, radius, paint.ToSk ());
-		public void DrawOval (RectF oval, Paint paint) => C.DrawOval (oval.ToSk (), paint.ToSk ());
 		public void DrawPath (Path path, Paint paint) => C.DrawPath (path.Native, paint.ToSk ());
 
 		public void DrawBitmap (Bitmap bitmap, float left, float top, Paint paint) => C.DrawBitmap (bitmap.Native, left, top, paint?.ToSk ());
@@ -276,15 +266,6 @@ namespace Android.Graphics
 		public bool AntiAlias {
 			get => (Flags & PaintFlags.AntiAlias) != 0;
 			set => Flags = value ? Flags | PaintFlags.AntiAlias : Flags & ~PaintFlags.AntiAlias;
-		}
-
-		public int Alpha {
-			get => Color.A;
-			set {
-				var c = Color;
-				c.A = (byte) Math.Clamp (value, 0, 255);
-				Color = c;
-			}
 		}
 
 		public void SetARGB (int a, int r, int g, int b) => Color = Color.Argb (a, r, g, b);

@@ -18,7 +18,6 @@ namespace Android.OS
 		T Read<T> (string key, T defaultValue) => map.TryGetValue (key, out var value) && value is T typed ? typed : defaultValue;
 
 		public void PutString (string key, string value) => map [key] = value;
-		public string GetString (string key) => Read<string> (key, null);
 		public void PutInt (string key, int value) => map [key] = value;
 		public int GetInt (string key) => Read (key, 0);
 

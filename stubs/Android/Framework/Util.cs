@@ -45,7 +45,6 @@ namespace Android.Util
 		public static int WriteLine (LogPriority priority, string tag, string msg) => Println (priority, tag, msg);
 
 		public static int Warn (string tag, string msg) => Println (LogPriority.Warn, tag, msg);
-		public static int Error (string tag, string msg) => Println (LogPriority.Error, tag, msg);
 	}
 
 	public enum DisplayMetricsDensity

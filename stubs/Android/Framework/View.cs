@@ -159,7 +159,6 @@ namespace Android.Views
 
 		public int Left { get => left; set => SetFrame (value, top, right, bottom); }
 		public int Top { get => top; set => SetFrame (left, value, right, bottom); }
-		public int Right { get => right; set => SetFrame (left, top, value, bottom); }
 		public int Bottom { get => bottom; set => SetFrame (left, top, right, value); }
 		public int Width => right - left;
 		public int Height => bottom - top;

@@ -3,17 +3,6 @@ using System;
 using Android.Content;
 using Android.OS;
 
-namespace Firebase
-{
-	/// <summary>The Firebase app; analytics needs nothing of it on the stand-in device.</summary>
-	public sealed partial class FirebaseApp : Java.Lang.Object
-	{
-		FirebaseApp ()
-		{
-		}
-	}
-}
-
 namespace Firebase.Analytics
 {
 	public sealed partial class FirebaseAnalytics : Java.Lang.Object

@@ -11,8 +11,6 @@ namespace AndroidX.ViewPager.Widget
 {
 	public abstract partial class PagerAdapter : Java.Lang.Object
 	{
-		internal event Action DataSetChanged;
-
 		protected PagerAdapter ()
 		{
 		}
@@ -36,8 +34,6 @@ namespace AndroidX.ViewPager.Widget
 		public virtual Java.Lang.ICharSequence GetPageTitleFormatted (int position) => null;
 
 		public virtual float GetPageWidth (int position) => 1f;
-
-		public virtual void NotifyDataSetChanged () => DataSetChanged?.Invoke ();
 	}
 
 	/// <summary>
@@ -73,7 +69,6 @@ namespace AndroidX.ViewPager.Widget
 			get => adapter;
 			set {
 				if (adapter != null) {
-					adapter.DataSetChanged -= OnDataSetChanged;
 							foreach (var item in items.ToArray ())
 						adapter.DestroyItem (this, item.Key, item.Value);
 							items.Clear ();
@@ -81,8 +76,6 @@ namespace AndroidX.ViewPager.Widget
 				adapter = value;
 				currentItem = 0;
 				populated = false;
-				if (adapter != null)
-					adapter.DataSetChanged += OnDataSetChanged;
 				RequestLayout ();
 			}
 		}
@@ -106,18 +99,6 @@ namespace AndroidX.ViewPager.Widget
 		public void SetOnPageChangeListener (IOnPageChangeListener listener) => legacyListener = listener;
 
 		IEnumerable<IOnPageChangeListener> Listeners => legacyListener == null ? Array.Empty<IOnPageChangeListener> () : new [] { legacyListener };
-
-		void OnDataSetChanged ()
-		{
-			foreach (var item in items.ToArray ()) {
-				if (item.Key >= adapter.Count) {
-					adapter.DestroyItem (this, item.Key, item.Value);
-					items.Remove (item.Key);
-				}
-			}
-			Populate ();
-			RequestLayout ();
-		}
 
 		/// <summary>Makes the pages around the current one and destroys those out of range.</summary>
 		void Populate ()

@@ -55,8 +55,6 @@ namespace AndroidX.ViewPager2.Widget
 			}
 		}
 
-		public int CurrentItem => currentItem;
-
 		public void RegisterOnPageChangeCallback (OnPageChangeCallback callback) => callbacks.Add (callback);
 
 		public void UnregisterOnPageChangeCallback (OnPageChangeCallback callback) => callbacks.RemoveAll (c => ReferenceEquals (c, callback));

@@ -45,23 +45,6 @@ namespace Android.Runtime
 	{
 	}
 
-	[AttributeUsage (AttributeTargets.All)]
-	public partial class PreserveAttribute : Attribute
-	{
-		public bool Conditional;
-	}
-
-	[AttributeUsage (AttributeTargets.Field)]
-	public partial class IntDefinitionAttribute : Attribute
-	{
-		public IntDefinitionAttribute (string constantMember)
-		{
-			ConstantMember = constantMember;
-		}
-
-		public string ConstantMember { get; }
-	}
-
 	public partial class XAPeerMembers : JniPeerMembers
 	{
 		public XAPeerMembers (string jniPeerTypeName, Type managedPeerType) : base (jniPeerTypeName, managedPeerType)
@@ -77,12 +60,8 @@ namespace Android.Runtime
 	{
 		internal JniArgumentValue Value;
 
-		public static JValue Zero => default;
-
 		public JValue (bool value) { Value = new JniArgumentValue (value); }
 		public JValue (sbyte value) { Value = new JniArgumentValue (value); }
-		public JValue (char value) { Value = new JniArgumentValue (value); }
-		public JValue (short value) { Value = new JniArgumentValue (value); }
 		public JValue (int value) { Value = new JniArgumentValue (value); }
 		public JValue (long value) { Value = new JniArgumentValue (value); }
 		public JValue (float value) { Value = new JniArgumentValue (value); }
@@ -99,18 +78,12 @@ namespace Android.Runtime
 
 	public static unsafe partial class JNIEnv
 	{
-		public static IntPtr Handle => IntPtr.Zero;
-
 		// References
 		public static IntPtr NewGlobalRef (IntPtr jobject) => JniRuntime.AddRef (jobject);
-		public static IntPtr NewLocalRef (IntPtr jobject) => JniRuntime.AddRef (jobject);
 		public static void DeleteGlobalRef (IntPtr jobject) => JniRuntime.DeleteRef (jobject);
 		public static void DeleteLocalRef (IntPtr jobject) => JniRuntime.DeleteRef (jobject);
-		public static bool IsSameObject (IntPtr a, IntPtr b) => JniRuntime.IsSameObject (a, b);
 
 		// Classes
-		public static IntPtr FindClass (string classname) => JniRuntime.NewLocalClassRef (classname.Replace ('.', '/'));
-		public static IntPtr FindClass (Type type) => JniRuntime.NewLocalClassRef (JniRuntime.JniNameOfManagedType (type));
 		public static IntPtr GetObjectClass (IntPtr jobject) => JniRuntime.NewLocalClassRef (JniRuntime.ClassNameOf (JniRuntime.Target (jobject)));
 		public static string GetClassNameFromInstance (IntPtr jobject) => JniRuntime.ClassNameOf (JniRuntime.Target (jobject));
 		public static bool IsInstanceOf (IntPtr jobject, IntPtr jclass) => JniRuntime.IsInstanceOf (jobject, jclass);
@@ -130,11 +103,9 @@ namespace Android.Runtime
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.To<int> (Call (jobject, jmethod, parms));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod) => CallIntMethod (jobject, jmethod, null);
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.To<long> (Call (jobject, jmethod, parms));
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod) => CallLongMethod (jobject, jmethod, null);
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.To<float> (Call (jobject, jmethod, parms));
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => CallFloatMethod (jobject, jmethod, null);
 		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.To<double> (Call (jobject, jmethod, parms));
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => CallDoubleMethod (jobject, jmethod, null);
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => JniRuntime.NewLocalRef (JniRuntime.GetStaticFieldById (jclass, jfieldID));
 
@@ -153,10 +124,8 @@ namespace Android.Runtime
 
 		// Arrays: a Java-side array is a .NET array of Java-side values.
 		public static IntPtr NewArray<T> (T[]? array) => array == null ? IntPtr.Zero : JniRuntime.NewLocalRef (JniRuntime.ToJava (array));
-		public static IntPtr NewArray (Array array, Type elementType) => array == null ? IntPtr.Zero : JniRuntime.NewLocalRef (JniRuntime.ToJava (array));
 
 		public static void CopyArray<T> (IntPtr src, T[] dest) => JniRuntime.CopyArray (src, dest);
-		public static void CopyArray (IntPtr src, Array dest, Type elementType) => JniRuntime.CopyArray (src, dest);
 		public static void CopyArray<T> (T[] src, IntPtr dest) => JniRuntime.CopyArrayToJava (src, dest);
 
 		public static Array GetArray (IntPtr array_ptr, JniHandleOwnership transfer, Type element_type)
@@ -165,7 +134,5 @@ namespace Android.Runtime
 			JniRuntime.Release (array_ptr, transfer);
 			return result;
 		}
-
-		public static T[] GetArray<T> (IntPtr array_ptr) => (T[]) JniRuntime.ToManaged (JniRuntime.Target (array_ptr), typeof (T[]));
 	}
 }

@@ -12,13 +12,6 @@ namespace Android.Runtime
 		{
 		}
 
-		public JavaList (IEnumerable items) : this ()
-		{
-			if (items != null)
-				foreach (var item in items)
-					Add (item);
-		}
-
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
@@ -79,13 +72,6 @@ namespace Android.Runtime
 	{
 		public JavaList ()
 		{
-		}
-
-		public JavaList (IEnumerable<T> items) : this ()
-		{
-			if (items != null)
-				foreach (var item in items)
-					Add (item);
 		}
 
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)

@@ -28,7 +28,6 @@ namespace Java.Interop
 
 		public IntPtr Handle { get; }
 		public JniObjectReferenceType Type { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	/// <summary>One JNI argument: a primitive kept in Primitive/Real, or a reference kept in Reference.</summary>
@@ -47,7 +46,6 @@ namespace Java.Interop
 		public JniArgumentValue (float value) : this () { Real = value; }
 		public JniArgumentValue (double value) : this () { Real = value; }
 		public JniArgumentValue (IntPtr value) : this () { Reference = value; }
-		public JniArgumentValue (JniObjectReference value) : this () { Reference = value.Handle; }
 		public JniArgumentValue (IJavaPeerable value) : this () { Reference = value == null ? IntPtr.Zero : value.PeerReference.Handle; }
 	}
 
@@ -175,11 +173,7 @@ namespace Java.Interop
 		public long GetInt64Value (string encodedMember, IJavaPeerable self) => JniRuntime.To<long> (Get (encodedMember, self));
 
 		public void SetValue (string encodedMember, IJavaPeerable self, JniObjectReference value) => Set (encodedMember, self, JniRuntime.Target (value.Handle));
-		public void SetValue (string encodedMember, IJavaPeerable self, bool value) => Set (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, int value) => Set (encodedMember, self, value);
 		public void SetValue (string encodedMember, IJavaPeerable self, long value) => Set (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, float value) => Set (encodedMember, self, value);
-		public void SetValue (string encodedMember, IJavaPeerable self, double value) => Set (encodedMember, self, value);
 	}
 
 	public sealed partial class JniStaticFields
@@ -214,18 +208,6 @@ namespace Java.Interop
 		}
 
 		public string[] TypeParameters { get; }
-	}
-
-	/// <summary>Pins a Java-side method or constructor to one JNI signature, e.g. "(DD)V" or "(DD)Lcom/x/Y;".</summary>
-	[AttributeUsage (AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = true)]
-	public partial class JavaSignatureAttribute : Attribute
-	{
-		public JavaSignatureAttribute (string signature)
-		{
-			Signature = signature;
-		}
-
-		public string Signature { get; }
 	}
 
 	/// <summary>A Java-side object that needs its managed peer (e.g. a view for its size) implements this.</summary>

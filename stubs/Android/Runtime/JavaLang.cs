@@ -55,9 +55,6 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) JniRuntime.GetPeer (handle, transfer, typeof (T));
 
-		public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
-			=> JniRuntime.GetPeer (handle, transfer, type ?? typeof (Object));
-
 		public override string ToString () => JniRuntime.PeerToString (this) ?? base.ToString ();
 
 		public override bool Equals (object obj) => JniRuntime.PeerEquals (this, obj);
@@ -149,7 +146,6 @@ namespace Java.Lang
 	{
 		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
-		public RuntimeException (string message, Throwable cause) : base (message, cause) { }
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -224,7 +220,6 @@ namespace Java.Lang
 	{
 		public Float (float value) : base (JniRuntime.NewLocalRef (value), JniHandleOwnership.TransferLocalRef) { }
 		internal Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Float ValueOf (float f) => new Float (f);
 		public int CompareTo (Object o) => FloatValue ().CompareTo ((o as Number)?.FloatValue () ?? float.NaN);
 		public static explicit operator float (Float value) => value.FloatValue ();
 	}
@@ -244,7 +239,6 @@ namespace Java.Lang
 	{
 		public Long (long value) : base (JniRuntime.NewLocalRef (value), JniHandleOwnership.TransferLocalRef) { }
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Long ValueOf (long l) => new Long (l);
 		public int CompareTo (Object o) => LongValue ().CompareTo ((o as Number)?.LongValue () ?? long.MinValue);
 		public static explicit operator long (Long value) => value.LongValue ();
 	}
@@ -252,11 +246,8 @@ namespace Java.Lang
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : Object, IComparable
 	{
-		public static Boolean True => new Boolean (true);
-		public static Boolean False => new Boolean (false);
 		public Boolean (bool value) : base (JniRuntime.NewLocalRef (value), JniHandleOwnership.TransferLocalRef) { }
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Boolean ValueOf (bool b) => new Boolean (b);
 		public bool BooleanValue () => JniRuntime.To<bool> (JniRuntime.Target (Handle));
 		public int CompareTo (Object o) => BooleanValue ().CompareTo ((o as Boolean)?.BooleanValue () ?? false);
 		public static explicit operator bool (Boolean value) => value.BooleanValue ();
@@ -329,8 +320,6 @@ namespace Java.Lang
 	public sealed partial class Class : Object
 	{
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public string Name => (JniRuntime.Target (Handle) as JniClass)?.Name.Replace ('/', '.');
 	}
 }
 
@@ -339,16 +328,7 @@ namespace Java.Lang.Ref
 	[Android.Runtime.Register ("java/lang/ref/WeakReference", DoNotGenerateAcw = true)]
 	public partial class WeakReference : Java.Lang.Object
 	{
-		readonly System.WeakReference target;
-
-		public WeakReference (Java.Lang.Object referent)
-		{
-			target = new System.WeakReference (referent);
-		}
-
 		protected WeakReference (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public Java.Lang.Object Get () => target?.Target as Java.Lang.Object;
 	}
 }
 

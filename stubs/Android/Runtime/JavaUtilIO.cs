@@ -27,7 +27,6 @@ namespace Java.Util
 		public static Locale English => new Locale (CultureInfo.GetCultureInfo ("en"));
 		public static Locale Default => new Locale (CultureInfo.CurrentCulture);
 
-		public string Language => culture.TwoLetterISOLanguageName;
 		public string DisplayName => culture.Equals (CultureInfo.InvariantCulture) ? "" : culture.EnglishName;
 
 		public override string ToString () => culture.Name.Replace ('-', '_');
@@ -68,10 +67,6 @@ namespace Java.IO
 		}
 
 		public File (File parent, string child) : this (System.IO.Path.Combine (parent?.Path ?? "", child))
-		{
-		}
-
-		public File (string parent, string child) : this (System.IO.Path.Combine (parent ?? "", child))
 		{
 		}
 

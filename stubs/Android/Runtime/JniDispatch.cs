@@ -468,18 +468,12 @@ namespace Android.Runtime
 			return p != null && p.CanWrite ? p : null;
 		}
 
-		/// <summary>Picks the overload: [JavaSignature] first, then the best match of parameter types.</summary>
+		/// <summary>Picks the overload that best matches the parameter types.</summary>
 		static MethodBase Best (IEnumerable<MethodBase> candidates, string sig, object[] args)
 		{
 			var list = candidates.ToList ();
 			if (list.Count == 0)
 				return null;
-			if (sig != null) {
-				var paramPart = sig.Substring (0, sig.IndexOf (')') + 1);
-				var pinned = list.FirstOrDefault (m => m.GetCustomAttributes<JavaSignatureAttribute> ().Any (a => a.Signature == sig || a.Signature == paramPart));
-				if (pinned != null)
-					return pinned;
-			}
 			if (list.Count == 1)
 				return list [0];
 			var jni = sig == null ? null : Signature.Parameters (sig);

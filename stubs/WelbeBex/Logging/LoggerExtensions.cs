@@ -16,8 +16,6 @@ namespace WelbeBex.Logging
 
 		public static void Info(this ILogger logger, string message) => Write(logger, LogLevel.Information, message, null);
 
-		public static void Warning(this ILogger logger, string message) => Write(logger, LogLevel.Warning, message, null);
-
 		public static void Warning(this ILogger logger, string message, Exception exception) => Write(logger, LogLevel.Warning, message, exception);
 
 		public static void Error(this ILogger logger, string message) => Write(logger, LogLevel.Error, message, null);

@@ -32,8 +32,6 @@ namespace WelbeBex.Xplat.UI.Droid
 
 		public static Color AsNative(this Colour colour) => colour;
 
-		public static Bitmap AsNative(this Image image) => image.AsNative();
-
 		/// <summary>Adds the child with a FrameLayout.LayoutParams the callback may change first.</summary>
 		public static void AddView(this FrameLayout parent, View child, int width = ViewGroup.LayoutParams.MatchParent, int height = ViewGroup.LayoutParams.MatchParent, Action<FrameLayout.LayoutParams> layoutConfiguration = null)
 		{
