@@ -41,18 +41,9 @@ namespace Kotlin
 		public override string ToString () => "kotlin.Unit";
 	}
 
+	/// <summary>Named by the style extension bindings; nothing makes one.</summary>
 	public sealed partial class Pair : Java.Lang.Object
 	{
-		public Pair (Java.Lang.Object first, Java.Lang.Object second)
-		{
-			First = first;
-			Second = second;
-		}
-
-		public Java.Lang.Object First { get; }
-		public Java.Lang.Object Second { get; }
-
-		public override string ToString () => $"({First}, {Second})";
 	}
 }
 

@@ -105,7 +105,6 @@ namespace Android.Runtime
 		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.To<long> (Call (jobject, jmethod, parms));
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.To<float> (Call (jobject, jmethod, parms));
 		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod) => CallFloatMethod (jobject, jmethod, null);
-		public static double CallDoubleMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JniRuntime.To<double> (Call (jobject, jmethod, parms));
 
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => JniRuntime.NewLocalRef (JniRuntime.GetStaticFieldById (jclass, jfieldID));
 

@@ -39,8 +39,6 @@ namespace Java.Interop
 
 		public JniArgumentValue (bool value) : this () { Primitive = value ? 1 : 0; }
 		public JniArgumentValue (sbyte value) : this () { Primitive = value; }
-		public JniArgumentValue (char value) : this () { Primitive = value; }
-		public JniArgumentValue (short value) : this () { Primitive = value; }
 		public JniArgumentValue (int value) : this () { Primitive = value; }
 		public JniArgumentValue (long value) : this () { Primitive = value; }
 		public JniArgumentValue (float value) : this () { Real = value; }
@@ -186,17 +184,8 @@ namespace Java.Interop
 		}
 
 		object Get (string encodedMember) => JniRuntime.GetField (members, encodedMember, null);
-		void Set (string encodedMember, object value) => JniRuntime.SetField (members, encodedMember, null, value);
 
 		public JniObjectReference GetObjectValue (string encodedMember) => new JniObjectReference (JniRuntime.NewLocalRef (Get (encodedMember)));
-		public long GetInt64Value (string encodedMember) => JniRuntime.To<long> (Get (encodedMember));
-
-		public void SetValue (string encodedMember, JniObjectReference value) => Set (encodedMember, JniRuntime.Target (value.Handle));
-		public void SetValue (string encodedMember, bool value) => Set (encodedMember, value);
-		public void SetValue (string encodedMember, int value) => Set (encodedMember, value);
-		public void SetValue (string encodedMember, long value) => Set (encodedMember, value);
-		public void SetValue (string encodedMember, float value) => Set (encodedMember, value);
-		public void SetValue (string encodedMember, double value) => Set (encodedMember, value);
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method, AllowMultiple = false)]

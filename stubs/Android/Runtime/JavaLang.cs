@@ -93,11 +93,6 @@ namespace Java.Lang
 			this.message = message;
 		}
 
-		public Throwable (string message, Throwable cause) : base (message, cause)
-		{
-			this.message = message;
-		}
-
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 		{
 			peer.Construct (this, handle, transfer);
@@ -137,7 +132,6 @@ namespace Java.Lang
 	{
 		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 

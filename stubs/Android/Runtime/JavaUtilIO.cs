@@ -72,7 +72,6 @@ namespace Java.IO
 
 		public string Path { get; }
 		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
-		public string Name => System.IO.Path.GetFileName (Path);
 
 		public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);
 

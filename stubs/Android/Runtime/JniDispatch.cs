@@ -307,14 +307,6 @@ namespace Android.Runtime
 			return attr?.Name;
 		}
 
-		public static string RegisteredName (Type type)
-		{
-			for (var t = type; t != null; t = t.BaseType)
-				if (OwnRegisteredName (t) is string n)
-					return n;
-			return null;
-		}
-
 		public static IEnumerable<Type> Registered (string name)
 		{
 			Scan ();

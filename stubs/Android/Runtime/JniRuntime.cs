@@ -267,8 +267,6 @@ namespace Android.Runtime
 			}
 		}
 
-		internal static bool IsSameObject (IntPtr a, IntPtr b) => a == b || Target (a) is object x && ReferenceEquals (x, Target (b));
-
 		/// <summary>A peer with no Java-side object of its own (a listener written in C#, a framework view).</summary>
 		internal static IntPtr AttachSelf (IJavaPeerable self)
 		{
@@ -667,8 +665,6 @@ namespace Android.Runtime
 		// ---- Java object methods on peers ----
 
 		internal static string ClassNameOf (object javaSide) => JavaSideTypes.Ancestry (javaSide).FirstOrDefault () ?? "java/lang/Object";
-
-		internal static string JniNameOfManagedType (Type type) => PeerTypes.RegisteredName (type) ?? "java/lang/Object";
 
 		internal static bool IsInstanceOf (IntPtr jobject, IntPtr jclass)
 		{
