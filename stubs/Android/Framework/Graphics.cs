@@ -19,20 +19,12 @@ namespace Android.Graphics
 			B = (byte) argb;
 		}
 
-		public Color (byte r, byte g, byte b) : this (r, g, b, (byte) 255)
-		{
-		}
-
 		public Color (byte r, byte g, byte b, byte a)
 		{
 			R = r;
 			G = g;
 			B = b;
 			A = a;
-		}
-
-		public Color (int r, int g, int b) : this ((byte) r, (byte) g, (byte) b, (byte) 255)
-		{
 		}
 
 		public Color (int r, int g, int b, int a) : this ((byte) r, (byte) g, (byte) b, (byte) a)
@@ -50,7 +42,6 @@ namespace Android.Graphics
 
 		public static Color Argb (int alpha, int red, int green, int blue) => new Color (red, green, blue, alpha);
 
-		public static Color Transparent => new Color (0);
 		public static Color Black => new Color (unchecked ((int) 0xFF000000));
 		public static Color White => new Color (unchecked ((int) 0xFFFFFFFF));
 
@@ -216,7 +207,6 @@ namespace Android.Graphics
 		public void DrawRoundRect (RectF rect, float rx, float ry, Paint paint) => C.DrawRoundRect (rect.ToSk (), rx, ry, paint.ToSk ());
 		public void DrawRoundRect (float left, float top, float right, float bottom, float rx, float ry, Paint paint) => C.DrawRoundRect (new SKRect (left, top, right, bottom), rx, ry, paint.ToSk ());
 		public void DrawCircle (float cx, float cy, float radius, Paint paint) => C.DrawCircle (cx, cy, radius, paint.ToSk ());
-		public void DrawOval (RectF oval, Paint paint) => C.DrawOval (oval.ToSk (), paint.ToSk ());
 		public void DrawPath (Path path, Paint paint) => C.DrawPath (path.Native, paint.ToSk ());
 
 		public void DrawBitmap (Bitmap bitmap, float left, float top, Paint paint) => C.DrawBitmap (bitmap.Native, left, top, paint?.ToSk ());
@@ -256,7 +246,6 @@ namespace Android.Graphics
 	{
 		Shader shader;
 		ColorFilter colorFilter;
-		Style style = Style.Fill;
 
 		public Paint ()
 		{
@@ -270,7 +259,6 @@ namespace Android.Graphics
 
 		public PaintFlags Flags { get; set; }
 		public Color Color { get; set; } = Color.Black;
-		public float StrokeWidth { get; set; }
 		public float TextSize { get; set; } = 12f;
 		public Typeface Typeface { get; set; }
 		public Align TextAlign { get; set; } = Align.Left;
@@ -280,18 +268,7 @@ namespace Android.Graphics
 			set => Flags = value ? Flags | PaintFlags.AntiAlias : Flags & ~PaintFlags.AntiAlias;
 		}
 
-		public int Alpha {
-			get => Color.A;
-			set {
-				var c = Color;
-				c.A = (byte) Math.Clamp (value, 0, 255);
-				Color = c;
-			}
-		}
-
 		public void SetARGB (int a, int r, int g, int b) => Color = Color.Argb (a, r, g, b);
-
-		public void SetStyle (Style style) => this.style = style ?? Style.Fill;
 
 		public Shader SetShader (Shader shader) => this.shader = shader;
 		public ColorFilter SetColorFilter (ColorFilter filter) => colorFilter = filter;
@@ -317,8 +294,6 @@ namespace Android.Graphics
 			var paint = new SKPaint {
 				Color = Color.ToSk (),
 				IsAntialias = AntiAlias,
-				StrokeWidth = StrokeWidth,
-				Style = style.Native,
 			};
 			if (shader != null)
 				paint.Shader = shader.ToSk ();
@@ -333,19 +308,6 @@ namespace Android.Graphics
 			if ((Flags & PaintFlags.FakeBoldText) != 0)
 				font.Embolden = true;
 			return font;
-		}
-
-		public sealed partial class Style : Java.Lang.Object
-		{
-			Style (SKPaintStyle native)
-			{
-				Native = native;
-			}
-
-			internal SKPaintStyle Native { get; }
-
-			public static Style Fill { get; } = new Style (SKPaintStyle.Fill);
-			public static Style Stroke { get; } = new Style (SKPaintStyle.Stroke);
 		}
 
 		public sealed partial class Align : Java.Lang.Object
@@ -641,7 +603,6 @@ namespace Android.Graphics
 			internal SKBlendMode BlendMode { get; }
 
 			public static Mode SrcIn { get; } = new Mode (SKBlendMode.SrcIn);
-			public static Mode SrcAtop { get; } = new Mode (SKBlendMode.SrcATop);
 		}
 	}
 }

@@ -55,16 +55,11 @@ namespace Java.Lang
 		public static T GetObject<T> (IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> (T) JniRuntime.GetPeer (handle, transfer, typeof (T));
 
-		public static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
-			=> JniRuntime.GetPeer (handle, transfer, type ?? typeof (Object));
-
 		public override string ToString () => JniRuntime.PeerToString (this) ?? base.ToString ();
 
 		public override bool Equals (object obj) => JniRuntime.PeerEquals (this, obj);
 
 		public override int GetHashCode () => JniRuntime.PeerHashCode (this);
-
-		public virtual string ToJavaString () => ToString ();
 
 		public static implicit operator Object (bool value) => new Boolean (value);
 		public static implicit operator Object (int value) => new Integer (value);
@@ -98,11 +93,6 @@ namespace Java.Lang
 			this.message = message;
 		}
 
-		public Throwable (string message, Throwable cause) : base (message, cause)
-		{
-			this.message = message;
-		}
-
 		public Throwable (IntPtr handle, JniHandleOwnership transfer)
 		{
 			peer.Construct (this, handle, transfer);
@@ -125,12 +115,6 @@ namespace Java.Lang
 
 		public override string Message => message ?? JniRuntime.ThrowableMessage (this) ?? base.Message;
 
-		public virtual string LocalizedMessage => Message;
-
-		public Throwable Cause => InnerException as Throwable;
-
-		public static Throwable FromException (System.Exception e) => e as Throwable ?? new Throwable (e?.Message);
-
 		public void Dispose ()
 		{
 			Dispose (true);
@@ -148,7 +132,6 @@ namespace Java.Lang
 	{
 		public Exception () { }
 		public Exception (string message) : base (message) { }
-		public Exception (string message, Throwable cause) : base (message, cause) { }
 		public Exception (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -157,7 +140,6 @@ namespace Java.Lang
 	{
 		public RuntimeException () { }
 		public RuntimeException (string message) : base (message) { }
-		public RuntimeException (string message, Throwable cause) : base (message, cause) { }
 		public RuntimeException (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
@@ -215,8 +197,6 @@ namespace Java.Lang
 		public virtual float FloatValue () => JniRuntime.To<float> (Value);
 		public virtual int IntValue () => JniRuntime.To<int> (Value);
 		public virtual long LongValue () => JniRuntime.To<long> (Value);
-		public virtual short ShortValue () => JniRuntime.To<short> (Value);
-		public virtual sbyte ByteValue () => JniRuntime.To<sbyte> (Value);
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -234,7 +214,6 @@ namespace Java.Lang
 	{
 		public Float (float value) : base (JniRuntime.NewLocalRef (value), JniHandleOwnership.TransferLocalRef) { }
 		internal Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Float ValueOf (float f) => new Float (f);
 		public int CompareTo (Object o) => FloatValue ().CompareTo ((o as Number)?.FloatValue () ?? float.NaN);
 		public static explicit operator float (Float value) => value.FloatValue ();
 	}
@@ -254,7 +233,6 @@ namespace Java.Lang
 	{
 		public Long (long value) : base (JniRuntime.NewLocalRef (value), JniHandleOwnership.TransferLocalRef) { }
 		internal Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Long ValueOf (long l) => new Long (l);
 		public int CompareTo (Object o) => LongValue ().CompareTo ((o as Number)?.LongValue () ?? long.MinValue);
 		public static explicit operator long (Long value) => value.LongValue ();
 	}
@@ -262,11 +240,8 @@ namespace Java.Lang
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed partial class Boolean : Object, IComparable
 	{
-		public static Boolean True => new Boolean (true);
-		public static Boolean False => new Boolean (false);
 		public Boolean (bool value) : base (JniRuntime.NewLocalRef (value), JniHandleOwnership.TransferLocalRef) { }
 		internal Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public static Boolean ValueOf (bool b) => new Boolean (b);
 		public bool BooleanValue () => JniRuntime.To<bool> (JniRuntime.Target (Handle));
 		public int CompareTo (Object o) => BooleanValue ().CompareTo ((o as Boolean)?.BooleanValue () ?? false);
 		public static explicit operator bool (Boolean value) => value.BooleanValue ();
@@ -275,9 +250,7 @@ namespace Java.Lang
 	[Register ("java/lang/CharSequence", "", "Java.Lang.ICharSequenceInvoker")]
 	public partial interface ICharSequence : IJavaObject, System.Collections.Generic.IEnumerable<char>
 	{
-		char CharAt (int index);
 		int Length ();
-		ICharSequence SubSequenceFormatted (int start, int end);
 		string ToString ();
 	}
 
@@ -289,9 +262,7 @@ namespace Java.Lang
 
 		string Value => JniRuntime.Target (Handle) as string ?? "";
 
-		public char CharAt (int index) => Value [index];
 		public int Length () => Value.Length;
-		public ICharSequence SubSequenceFormatted (int start, int end) => new String (Value.Substring (start, end - start));
 		public override string ToString () => Value;
 		public int CompareTo (Object o) => string.CompareOrdinal (Value, o?.ToString ());
 		public System.Collections.Generic.IEnumerator<char> GetEnumerator () => Value.GetEnumerator ();
@@ -304,9 +275,7 @@ namespace Java.Lang
 
 		string Value => JniRuntime.JavaToString (JniRuntime.Target (Handle)) ?? "";
 
-		public char CharAt (int index) => Value [index];
 		public int Length () => Value.Length;
-		public ICharSequence SubSequenceFormatted (int start, int end) => new String (Value.Substring (start, end - start));
 		public override string ToString () => Value;
 		public System.Collections.Generic.IEnumerator<char> GetEnumerator () => Value.GetEnumerator ();
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator () => GetEnumerator ();
@@ -345,10 +314,6 @@ namespace Java.Lang
 	public sealed partial class Class : Object
 	{
 		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public string Name => (JniRuntime.Target (Handle) as JniClass)?.Name.Replace ('/', '.');
-
-		public static Class FromType (Type type) => new Class (JniRuntime.NewLocalClassRef (JniRuntime.JniNameOfManagedType (type)), JniHandleOwnership.TransferLocalRef);
 	}
 }
 
@@ -357,16 +322,7 @@ namespace Java.Lang.Ref
 	[Android.Runtime.Register ("java/lang/ref/WeakReference", DoNotGenerateAcw = true)]
 	public partial class WeakReference : Java.Lang.Object
 	{
-		readonly System.WeakReference target;
-
-		public WeakReference (Java.Lang.Object referent)
-		{
-			target = new System.WeakReference (referent);
-		}
-
 		protected WeakReference (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public Java.Lang.Object Get () => target?.Target as Java.Lang.Object;
 	}
 }
 

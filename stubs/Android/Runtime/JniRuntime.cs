@@ -267,8 +267,6 @@ namespace Android.Runtime
 			}
 		}
 
-		internal static bool IsSameObject (IntPtr a, IntPtr b) => a == b || Target (a) is object x && ReferenceEquals (x, Target (b));
-
 		/// <summary>A peer with no Java-side object of its own (a listener written in C#, a framework view).</summary>
 		internal static IntPtr AttachSelf (IJavaPeerable self)
 		{
@@ -385,18 +383,9 @@ namespace Android.Runtime
 			return InvokeOn (target, null, name, sig, DecodeArguments (sig, (JniArgumentValue*) parms));
 		}
 
-		internal static object CallStaticById (IntPtr jclass, IntPtr jmethod, JValue* parms)
-		{
-			var (name, sig) = Member (jmethod);
-			var cls = (JniClass) Target (jclass);
-			return InvokeStatic (cls.Name, name, sig, DecodeArguments (sig, (JniArgumentValue*) parms));
-		}
-
-		internal static object GetFieldById (IntPtr jclass, IntPtr jobject, IntPtr jfield)
+		internal static object GetStaticFieldById (IntPtr jclass, IntPtr jfield)
 		{
 			var (name, _) = Member (jfield);
-			if (jobject != IntPtr.Zero)
-				return GetMemberValue (Target (jobject), null, name);
 			var cls = (JniClass) Target (jclass);
 			return GetMemberValue (null, RequireJavaSideType (cls.Name, name), name);
 		}
@@ -676,8 +665,6 @@ namespace Android.Runtime
 		// ---- Java object methods on peers ----
 
 		internal static string ClassNameOf (object javaSide) => JavaSideTypes.Ancestry (javaSide).FirstOrDefault () ?? "java/lang/Object";
-
-		internal static string JniNameOfManagedType (Type type) => PeerTypes.RegisteredName (type) ?? "java/lang/Object";
 
 		internal static bool IsInstanceOf (IntPtr jobject, IntPtr jclass)
 		{
