@@ -510,9 +510,9 @@ namespace LorroLin.CultureWalks.API.Client
                 return null;
             }
             
-            // Spaces are escaped and then changed to '+', matching the form in which the server
-            // expects audio filenames.
-            return new Uri(BaseUrl, $"/audio/{Uri.EscapeUriString(pointOfInterest.AudioFilename).Replace(" ", "+")}");
+            // Spaces are changed to '+' and then the name is escaped, matching the form in which
+            // the server expects audio filenames.
+            return new Uri(BaseUrl, $"/audio/{Uri.EscapeUriString(pointOfInterest.AudioFilename.Replace(" ", "+"))}");
         }
 
         public Uri GetTourShareUrl(int tourId)

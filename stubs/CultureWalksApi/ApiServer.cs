@@ -57,7 +57,8 @@ namespace CultureWalksApi
             {
                 lock (store)
                 {
-                    var bytes = store.GetMedia(file);
+                    // The app sends each space in an audio filename as '+'.
+                    var bytes = store.GetMedia(file.Replace('+', ' '));
                     return bytes == null ? Results.NotFound() : Results.Bytes(bytes, file.EndsWith(".wav") ? "audio/wav" : file.EndsWith(".mp3") ? "audio/mpeg" : "application/octet-stream");
                 }
             });

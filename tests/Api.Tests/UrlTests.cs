@@ -44,7 +44,7 @@ namespace Api.Tests
         [Fact]
         public void AudioAndShareUrls()
         {
-            Assert.Equal("/audio/Town%20Hall%20(1).mp3", api.GetPointOfInterestAudioUrl(new PointOfInterest { AudioFilename = "Town Hall (1).mp3" }).AbsolutePath);
+            Assert.Equal("/audio/Town+Hall+(1).mp3", api.GetPointOfInterestAudioUrl(new PointOfInterest { AudioFilename = "Town Hall (1).mp3" }).AbsolutePath);
             Assert.Null(api.GetPointOfInterestAudioUrl(new PointOfInterest()));
             Assert.Equal("http://example.test/tours/7/share", api.GetTourShareUrl(7).ToString());
         }
