@@ -54,6 +54,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 		private readonly List<string> pointOfInterestLayerIdentifiers = new();
 
 		private bool pointOfInterestLayerLabelsLoaded;
+		private int bindMapVersion;
 
 		public override void OnViewLoadedNative()
 		{
@@ -205,6 +206,8 @@ namespace LorroLin.CultureWalks.App.Controllers
 		/// </summary>
 		private async Task BindMapAsync()
 		{
+			var bindVersion = ++bindMapVersion;
+
 			// Reset map tour markers to default state
 			HideFeatureLayers();
 			DismissFeatureCallout();
@@ -219,6 +222,9 @@ namespace LorroLin.CultureWalks.App.Controllers
 			{
 				// Show point of interest markers
 				var pointOfInterestMarkers = await EnsureSmallPointOfInterestMarkerLayerAsync();
+
+				if (bindVersion != bindMapVersion)
+					return;
 
 				var pointOfInterestLabels = mapStyle.HasLayer(SmallPointOfInterestLabelsLayerIdentifier)
 					? mapStyle.GetLayer<SymbolLayer>(SmallPointOfInterestLabelsLayerIdentifier)
@@ -265,6 +271,9 @@ namespace LorroLin.CultureWalks.App.Controllers
 			{
 				// Show tour markers
 				var tourMarkers = await EnsureSmallTourMarkerLayerAsync();
+
+				if (bindVersion != bindMapVersion)
+					return;
 				
 				// Hide point of interest markers
 				var pointOfInterestMarkers = mapStyle.HasLayer(SmallPointOfInterestMarkersLayerIdentifier)
@@ -299,14 +308,15 @@ namespace LorroLin.CultureWalks.App.Controllers
 		}
 
 		/// <summary>
-		/// Adds the tour source, marker images and marker layer on first use and returns the layer
-		/// made visible. The source check guards the images too, so marker images are only loaded
+		/// Adds the tour source, marker images and marker layer on first use and returns the layer,
+		/// made visible for the latest bind. The source check guards the images too, so marker images are only loaded
 		/// once per style.
 		/// </summary>
 		private async Task<SymbolLayer> EnsureSmallTourMarkerLayerAsync()
 		{
 			var mapStyle = Application.MapView.MapboxMap.Style;
 			var sourceIdentifier = "CultureWalks-home-tours-marker-source";
+			var bindVersion = bindMapVersion;
 			
 			// Add source
 			if (mapStyle.HasSource(sourceIdentifier) == false)
@@ -340,7 +350,8 @@ namespace LorroLin.CultureWalks.App.Controllers
 				}
 
 				var source = new GeoJsonSource(sourceIdentifier, FeatureCollection.FromFeatures(features));
-				mapStyle.AddSource(source);
+				if (mapStyle.HasSource(sourceIdentifier) == false)
+					mapStyle.AddSource(source);
 			}
 
 			// Add marker layers
@@ -371,7 +382,10 @@ namespace LorroLin.CultureWalks.App.Controllers
 			}
 
 			// Apply markers
-			markerLayer.Visibility = LayerVisibility.Visible;
+			if (bindVersion == bindMapVersion)
+				markerLayer.Visibility = LayerVisibility.Visible;
+			else if (InPointsOfInterestMode)
+				markerLayer.Visibility = LayerVisibility.None;
 
 			return markerLayer;
 		}
@@ -383,6 +397,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 		private async Task<SymbolLayer> EnsureSmallPointOfInterestMarkerLayerAsync()
 		{
 			var mapStyle = Application.MapView.MapboxMap.Style;
+			var bindVersion = bindMapVersion;
 			
 			// Add source
 			if (mapStyle.HasSource(SmallPointOfInterestSourceIdentifier) == false)
@@ -448,7 +463,8 @@ namespace LorroLin.CultureWalks.App.Controllers
 				}
 
 				var source = new GeoJsonSource(SmallPointOfInterestSourceIdentifier, FeatureCollection.FromFeatures(features));
-				mapStyle.AddSource(source);
+				if (mapStyle.HasSource(SmallPointOfInterestSourceIdentifier) == false)
+					mapStyle.AddSource(source);
 			}
 
 			// Add marker layers
@@ -477,7 +493,10 @@ namespace LorroLin.CultureWalks.App.Controllers
 			}
 
 			// Apply markers
-			markerLayer.Visibility = LayerVisibility.Visible;
+			if (bindVersion == bindMapVersion)
+				markerLayer.Visibility = LayerVisibility.Visible;
+			else if (!InPointsOfInterestMode)
+				markerLayer.Visibility = LayerVisibility.None;
 
 			return markerLayer;
 		}
@@ -594,7 +613,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 
 				if (mapStyle != null)
 				{
-					if (mapView.MapboxMap.CameraState.Zoom >= 16)
+					if (mapView.MapboxMap.CameraState.Zoom >= 16 && InPointsOfInterestMode)
 					{
 						if (!mapStyle.HasLayer(SmallPointOfInterestLabelsLayerIdentifier))
 						{
@@ -609,7 +628,10 @@ namespace LorroLin.CultureWalks.App.Controllers
 									Expression.Stop(16, 0),
 									Expression.Stop(16.1, 1)),
 								IconTranslate = new PointF(0, 30),
-								IconTranslateAnchor = IconTranslateAnchor.Viewport
+								IconTranslateAnchor = IconTranslateAnchor.Viewport,
+								Filter = TourTypeFilter != null
+									? Expression.Eq(Expression.Get("TourTypeId"), TourTypeFilter.Id.ToString())
+									: null
 							};
 
 							pointOfInterestLayerIdentifiers.Add(pointOfInterestLabels.Identifier);
