@@ -95,16 +95,23 @@ namespace LorroLin.CultureWalks.App.Controllers
 			public override void OnViewAppearedShared(bool animated)
 			{
 				base.OnViewAppearedShared(animated);
+				this.BackButton.Actioned -= this.GoBack;
+				this.BackButton.Actioned += this.GoBack;
+				this.ForwardButton.Actioned -= this.GoForward;
+				this.ForwardButton.Actioned += this.GoForward;
 				// The web view must exist before LoadContent, which uses it.
-				this.InitialiseWebView();
-				this.LoadContent();
+				if (this.webView == null)
+				{
+					this.InitialiseWebView();
+					this.LoadContent();
+				}
 			}
 
 			public override void OnViewDisappearingNative(bool animated)
 			{
 				base.OnViewDisappearingNative(animated);
 
-				// Unhooks the handlers added in OnViewLoadedShared so the buttons stop referencing
+				// Unhooks the handlers added on load and appearance so the buttons stop referencing
 				// this controller.
 				this.BackButton.Actioned -= this.GoBack;
 				this.ForwardButton.Actioned -= this.GoForward;
