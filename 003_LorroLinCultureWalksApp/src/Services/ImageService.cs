@@ -344,7 +344,7 @@ internal class ImageService : IImageService
 			throw imageResult.Error ?? new Exception(message);
 		}
 
-		using var tourImageSquare = await BitmapProcessor.ResizeAsync((XBitmap)imageResult.Image, new XResizeOptions()
+		var tourImageSquare = await BitmapProcessor.ResizeAsync((XBitmap)imageResult.Image, new XResizeOptions()
 		{
 			Width = imageSize,
 			Height = imageSize,
@@ -353,6 +353,11 @@ internal class ImageService : IImageService
 
 		// Rounding by half the size turns the square into a circle.
 		var tourImageRounded = await BitmapProcessor.RoundCornersAsync(tourImageSquare, imageSize/2).ConfigureAwait(false);
+		// The resize may hand back the loaded bitmap itself; it is disposed only when it is a new
+		// one, so the loaded image is not freed here.
+		if(tourImageSquare.Native != imageResult.Image) {
+			tourImageSquare.Dispose();
+		}
 		// The photo is offset by 8 and 6 points (24 and 18 pixels) into the marker slot.
 		var tourImageRect = new XRectangle((int)(8 * scale),(int)(6 * scale),imageSize, imageSize); // draws image inside marker slot
 
