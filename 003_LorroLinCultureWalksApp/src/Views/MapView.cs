@@ -29,6 +29,9 @@ namespace LorroLin.CultureWalks.App.Views
 
 		private View touchDownView;
 
+		private Action<bool> activitySubscription;
+		private bool activitySubscribed;
+
 		public const string StyleIdPrefix = "CultureWalks";
 		private const string SatelliteMapboxLayerId = "satellite-mapbox-layer";
 		private const string SatelliteNSWLayerId = "satellite-nsw-layer";
@@ -204,12 +207,31 @@ namespace LorroLin.CultureWalks.App.Views
 			// The activity is already running when this view is built, so the map is started now.
 			// Only later activity lifecycle events are forwarded.
 			base.OnStart();
-			activity.Start += (_, _) => { base.OnStart(); };
-			activity.Stop += (_, _) => { base.OnStop(); };
-			activity.LowMemory += (_, _) => { base.OnLowMemory(); };
-			activity.Destroy += (_, _) => { base.OnDestroy(); };
-			
-			activity.RequestPermissionsResult += OnRequestPermissionsResult;
+			activitySubscription = subscribe =>
+			{
+				if (subscribe == activitySubscribed)
+				{
+					return;
+				}
+				activitySubscribed = subscribe;
+				if (subscribe)
+				{
+					activity.Start += OnActivityStart;
+					activity.Stop += OnActivityStop;
+					activity.LowMemory += OnActivityLowMemory;
+					activity.Destroy += OnActivityDestroy;
+					activity.RequestPermissionsResult += OnRequestPermissionsResult;
+				}
+				else
+				{
+					activity.Start -= OnActivityStart;
+					activity.Stop -= OnActivityStop;
+					activity.LowMemory -= OnActivityLowMemory;
+					activity.Destroy -= OnActivityDestroy;
+					activity.RequestPermissionsResult -= OnRequestPermissionsResult;
+				}
+			};
+			activitySubscription(true);
 
 			this.BindDependencies();
 			
@@ -226,6 +248,26 @@ namespace LorroLin.CultureWalks.App.Views
 			Location.Puck = default(LocationPuck2D);
 			Location.PulsingEnabled = true;
 			this.EnableUserLocationNative();
+		}
+
+		private void OnActivityStart(object sender, EventArgs e) => base.OnStart();
+
+		private void OnActivityStop(object sender, EventArgs e) => base.OnStop();
+
+		private void OnActivityLowMemory(object sender, EventArgs e) => base.OnLowMemory();
+
+		private void OnActivityDestroy(object sender, EventArgs e) => base.OnDestroy();
+
+		protected override void OnAttachedToWindow()
+		{
+			base.OnAttachedToWindow();
+			activitySubscription?.Invoke(true);
+		}
+
+		protected override void OnDetachedFromWindow()
+		{
+			activitySubscription?.Invoke(false);
+			base.OnDetachedFromWindow();
 		}
 
 		private void ConfigureViews()

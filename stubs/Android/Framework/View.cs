@@ -301,6 +301,23 @@ namespace Android.Views
 		{
 		}
 
+		protected virtual void OnAttachedToWindow ()
+		{
+		}
+
+		protected virtual void OnDetachedFromWindow ()
+		{
+		}
+
+		/// <summary>Tells this view, and a group's children, that its tree joined or left a window.</summary>
+		internal virtual void DispatchWindowAttachment (bool attached)
+		{
+			if (attached)
+				OnAttachedToWindow ();
+			else
+				OnDetachedFromWindow ();
+		}
+
 		public static partial class MeasureSpec
 		{
 			const int ModeMask = unchecked ((int) 0xC0000000);

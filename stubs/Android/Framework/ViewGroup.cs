@@ -91,6 +91,8 @@ namespace Android.Views
 			children.Insert (index, child);
 			child.parent = this;
 			child.LayoutParameters = @params;
+			if (AttachedWindow != null)
+				child.DispatchWindowAttachment (true);
 			RequestLayout ();
 			// A view that joins a shown window hears the window's insets on the next layout pass.
 			AttachedWindow?.RequestApplyInsets ();
@@ -109,9 +111,18 @@ namespace Android.Views
 			var child = children [index];
 			if (touchTarget == child)
 				touchTarget = null;
+			if (AttachedWindow != null)
+				child.DispatchWindowAttachment (false);
 			children.RemoveAt (index);
 			child.parent = null;
 			RequestLayout ();
+		}
+
+		internal override void DispatchWindowAttachment (bool attached)
+		{
+			base.DispatchWindowAttachment (attached);
+			foreach (var child in children.ToArray ())
+				child.DispatchWindowAttachment (attached);
 		}
 
 		public virtual void RemoveAllViews ()
