@@ -263,16 +263,18 @@ namespace LorroLin.CultureWalks.App.Views
 
             public override Android.Views.View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
             {
-                if (slideshowRef.TryGetTarget(out var slideshow))
+                if (slideshowRef != null && slideshowRef.TryGetTarget(out var slideshow))
                 {
                     var frameLayout = new FrameLayout(Context);
 
                     var imageView = slideshow.ImageViews[imageIndex];
                     // An image view can have only one parent, so the same index must not be shown
                     // in two live fragments at once.
+                    (imageView.AsNative().Parent as ViewGroup)?.RemoveView(imageView.AsNative());
                     frameLayout.AddView(imageView.AsNative(), ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 
                     var loadingSpinner = slideshow.Spinners[imageIndex];
+                    (loadingSpinner.AsNative().Parent as ViewGroup)?.RemoveView(loadingSpinner.AsNative());
 
                     frameLayout.AddView(loadingSpinner.AsNative(), 25.dp(), 25.dp(), config => config.Gravity = GravityFlags.Center);
 
