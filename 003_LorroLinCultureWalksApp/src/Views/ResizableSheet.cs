@@ -226,7 +226,7 @@ class ResizableSheet : XContainerView
             return true;
         }
 
-        if (e.Action == MotionEventActions.Up)
+        if (e.Action == MotionEventActions.Up || e.Action == MotionEventActions.Cancel)
         {
             OnPanEnd();
             return true;
