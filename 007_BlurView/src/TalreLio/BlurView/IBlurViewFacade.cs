@@ -216,6 +216,7 @@ namespace TalreLio.BlurView {
 				// releases it. The returned facade may be the same Java object as this.
 				return global::Java.Lang.Object.GetObject<global::TalreLio.BlurView.IBlurViewFacade> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
+				global::System.GC.KeepAlive (p0);
 			}
 		}
 
@@ -267,6 +268,7 @@ namespace TalreLio.BlurView {
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::TalreLio.BlurView.IBlurViewFacade> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
+				global::System.GC.KeepAlive (p0);
 			}
 		}
 
