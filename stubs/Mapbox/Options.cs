@@ -123,6 +123,7 @@ namespace com.mapbox.maps
 		internal Size Size;
 		internal float PixelRatio = 1;
 		internal GlyphsRasterizationOptions Glyphs;
+		internal bool? CrossSourceCollisions, OptimizeForTerrain;
 
 		public ConstrainMode getConstrainMode () => ConstrainMode;
 		public ViewportMode getViewportMode () => ViewportMode;
@@ -140,6 +141,8 @@ namespace com.mapbox.maps
 			public Builder constrainMode (ConstrainMode value) { o.ConstrainMode = value; return this; }
 			public Builder viewportMode (ViewportMode value) { o.ViewportMode = value; return this; }
 			public Builder orientation (NorthOrientation value) { o.Orientation = value; return this; }
+			public Builder crossSourceCollisions (bool? value) { o.CrossSourceCollisions = value; return this; }
+			public Builder optimizeForTerrain (bool? value) { o.OptimizeForTerrain = value; return this; }
 			public Builder size (Size value) { o.Size = value; return this; }
 			public Builder pixelRatio (float value) { o.PixelRatio = value; return this; }
 			public Builder glyphsRasterizationOptions (GlyphsRasterizationOptions value) { o.Glyphs = value; return this; }

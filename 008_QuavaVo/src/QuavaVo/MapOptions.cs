@@ -69,6 +69,8 @@ namespace QuavaVo
                 .ConstrainMode(cMode)
                 .ViewportMode(vMode)
                 .Orientation(nOrientation)
+                .CrossSourceCollisions(new Java.Lang.Boolean(crossSourceCollisions))
+                .OptimizeForTerrain(new Java.Lang.Boolean(optimizeForTerrain))
                 .Size(nativeSize)
                 .PixelRatio(density)
                 .GlyphsRasterizationOptions(rasterizationOptions)
