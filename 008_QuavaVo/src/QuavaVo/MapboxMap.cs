@@ -5,13 +5,6 @@ namespace QuavaVo;
 public class MapboxMap
 {
     internal readonly Com.QuavaVo.MapboxMap nativeObject;
-    /// <summary>
-    /// Both semaphores start at zero so WaitAsync blocks until a native callback releases them.
-    /// They are shared per instance, so overlapping calls of the same kind may be released by
-    /// another call's callback.
-    /// </summary>
-    private readonly SemaphoreSlim loadStyleSemaphore = new SemaphoreSlim(0);
-    private readonly SemaphoreSlim querySemaphore = new SemaphoreSlim(0);
 
     internal MapboxMap(Com.QuavaVo.MapboxMap nativeObject)
     {
@@ -62,6 +55,9 @@ public class MapboxMap
 
         string unknownError = "Failed to load style - unknown error.";
         Exception error = null;
+        // Each call waits on its own semaphore, which starts at zero so WaitAsync blocks until
+        // this call's native callback releases it.
+        var loadStyleSemaphore = new SemaphoreSlim(0);
 
         nativeObject.LoadStyleUri(
             styleUri.AbsoluteUri,
@@ -210,6 +206,7 @@ public class MapboxMap
         var features = new List<QueriedFeature>();
         Exception error = null;
         string unknownError = "Failed to query rendered features - unknown error.";
+        var querySemaphore = new SemaphoreSlim(0);
 
         var screenCoordinates = points.Select(
             i => i.ToScreenCoordinate()
