@@ -16,6 +16,9 @@ public class RasterSource : Source
     internal RasterSource(Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource nativeObject)
     {
         builder = new Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder(nativeObject.SourceId);
+        if (nativeObject.Url != null) builder.Url(nativeObject.Url);
+        if (nativeObject.Tiles != null) builder.Tiles(nativeObject.Tiles.ToList());
+        if (nativeObject.TileSize != null) builder.TileSize(nativeObject.TileSize.LongValue());
         this.nativeObject = nativeObject;
     }
 
@@ -44,6 +47,7 @@ public class RasterSource : Source
         set
         {
             // Null is sent as an empty list, not as null.
+            builder.Tiles(value?.ToList() ?? new());
             nativeObject.InvokeTiles(value?.ToList() ?? new());
         }
     }
