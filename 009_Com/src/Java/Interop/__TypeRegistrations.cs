@@ -277,7 +277,7 @@ namespace Java.Interop {
 							"com/mapbox/maps/extension/style/layers/generated/BackgroundLayerDsl$DefaultImpls:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDsl/DefaultImpls",
 							"com/mapbox/maps/extension/style/layers/generated/CircleLayer$Companion:Com.QuavaVo.Extension.Style.Layers.Generated.CircleLayer/CircleLayerCompanion",
 							"com/mapbox/maps/extension/style/layers/generated/CircleLayerDsl$DefaultImpls:Com.QuavaVo.Extension.Style.Layers.Generated.ICircleLayerDsl/DefaultImpls",
-							"com/mapbox/maps/extension/style/layers/generated/FillExtrusionLayer$Companion:Com.QuavaVo.Extension.Style.Layers.Generated.FillExtrusionLayer/BackgroundLayerCompanion",
+							"com/mapbox/maps/extension/style/layers/generated/FillExtrusionLayer$Companion:Com.QuavaVo.Extension.Style.Layers.Generated.FillExtrusionLayer/FillExtrusionLayerCompanion",
 							"com/mapbox/maps/extension/style/layers/generated/FillExtrusionLayerDsl$DefaultImpls:Com.QuavaVo.Extension.Style.Layers.Generated.IFillExtrusionLayerDsl/DefaultImpls",
 							"com/mapbox/maps/extension/style/layers/generated/FillLayer$Companion:Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer/FillLayerCompanion",
 							"com/mapbox/maps/extension/style/layers/generated/FillLayerDsl$DefaultImpls:Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl/DefaultImpls",
@@ -489,7 +489,7 @@ namespace Java.Interop {
 							"com/mapbox/maps/plugin/annotation/generated/PointAnnotationOptions$Companion:Com.QuavaVo.Plugin.Annotation.Generated.PointAnnotationOptions/PointAnnotationOptionsCompanion",
 							"com/mapbox/maps/plugin/annotation/generated/PolygonAnnotation$Companion:Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotation/PolygonAnnotationCompanion",
 							"com/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions$Companion:Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions/PolygonAnnotationOptionsCompanion",
-							"com/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion:Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation/PolygonAnnotationCompanion",
+							"com/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion:Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation/PolylineAnnotationCompanion",
 							"com/mapbox/maps/plugin/annotation/generated/PolylineAnnotationOptions$Companion:Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotationOptions/PolylineAnnotationOptionsCompanion",
 						};
 				}

@@ -25,13 +25,13 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         /// fresh wrapper or one already mapped to that Java object.
         /// </summary>
         [global::Android.Runtime.Register("Companion")]
-        public static new global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation.PolygonAnnotationCompanion Companion
+        public static new global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation.PolylineAnnotationCompanion Companion
         {
             get
             {
                 // The field string encodes name and type signature together. Both must match the
                 // Java class, or the lookup fails at run time.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation.PolygonAnnotationCompanion>(_members.StaticFields.GetObjectValue("Companion.Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion;").Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation.PolylineAnnotationCompanion>(_members.StaticFields.GetObjectValue("Companion.Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion;").Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -484,7 +484,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         /// property rather than from the constructor below.
         /// </summary>
         [global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion", DoNotGenerateAcw = true)]
-        public sealed class PolygonAnnotationCompanion : global::Java.Lang.Object
+        public sealed class PolylineAnnotationCompanion : global::Java.Lang.Object
         {
             internal static new IntPtr class_ref
             {
@@ -530,7 +530,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
                 }
             }
 
-            internal PolygonAnnotationCompanion(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+            internal PolylineAnnotationCompanion(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
             {
             }
 
@@ -539,7 +539,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
             /// Null is accepted and passed as a Java null.
             /// </summary>
             [global::Android.Runtime.Register(".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
-            public unsafe PolygonAnnotationCompanion(global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+            public unsafe PolylineAnnotationCompanion(global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
             {
                 // Same rule as the outer constructor: an existing handle means the Java object is
                 // already created.
@@ -566,7 +566,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
             /// Separate member table for the nested Java class. Its name must keep the $Companion
             /// suffix to resolve.
             /// </summary>
-            static readonly JniPeerMembers _members = new XAPeerMembers("com/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion", typeof(PolygonAnnotationCompanion));
+            static readonly JniPeerMembers _members = new XAPeerMembers("com/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion", typeof(PolylineAnnotationCompanion));
         }
     }
 }
