@@ -233,10 +233,9 @@ namespace Com.QuavaVo {
 			get {
 				const string __id = "getStyleSourcesAttribution.()Ljava/util/List;";
 				try {
-					// Uses the non-virtual call path, unlike the neighbouring getters, which use
-					// the abstract path. The list elements are converted to managed strings as
-					// they are read.
-					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
+					// Uses the abstract call path, like the neighbouring getters. The list
+					// elements are converted to managed strings as they are read.
+					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 					// The elements are typed string? because a Java list may hold null entries.
 					return global::Android.Runtime.JavaList<string>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
@@ -339,9 +338,9 @@ namespace Com.QuavaVo {
 				// A bool is passed as a JNI boolean. The sdf flag chooses how the engine treats
 				// the image; the bitmap itself is not changed here.
 				__args [2] = new JniArgumentValue (sdf);
-				// Non-virtual call into the Style implementation with three arguments, whose order
+				// Call into the Style implementation with three arguments, whose order
 				// must match the signature: string, bitmap, boolean.
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_imageId);
@@ -361,7 +360,7 @@ namespace Com.QuavaVo {
 				// Image derives from Java.Lang.Object directly, so no cast is needed before
 				// reading Handle.
 				__args [1] = new JniArgumentValue (((object) image) == null ? IntPtr.Zero : image.Handle);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_imageId);
@@ -380,7 +379,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_imageId);
 				__args [1] = new JniArgumentValue (((object) image) == null ? IntPtr.Zero : image.Handle);
 				__args [2] = new JniArgumentValue (sdf);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_imageId);
