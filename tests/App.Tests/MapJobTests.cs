@@ -21,6 +21,8 @@ namespace App.Tests
             Assert.Contains("layer CultureWalks-home-points-small-marker-layer (symbol): 2 features", screen);
             app.Run("pinch MapView 0.25");
             Assert.DoesNotContain("small-label-layer", app.Screen());
+            app.Run("tap Walks #2", "wait 1000", "pinch MapView 4");
+            Assert.DoesNotContain("small-label-layer", app.Screen());
         }
 
         [Fact]
