@@ -3,7 +3,7 @@ using Xunit;
 
 namespace App.Tests
 {
-    // The home screen's jobs (shared/gaps/app.md §1), each run through the device from a fresh launch.
+    // The home screen's jobs, each run through the device from a fresh launch.
     public class HomeJobTests
     {
         // The badge is the bar's own view right after the Info button's slot.
@@ -22,7 +22,7 @@ namespace App.Tests
             Assert.Equal(at.OrderBy(i => i), at);
         }
 
-        [Fact] // J2
+        [Fact]
         public void TabBarSwitchesTabsEachWithItsBarItemsAndInfo()
         {
             using var app = AppSession.Start();
@@ -44,7 +44,7 @@ namespace App.Tests
             InOrder(app.Output, "screen_name=Home - Map", "click_text=Walks", "screen_name=Home - Walks", "screen_name=Home - Points of Interest");
         }
 
-        [Fact] // J3, J19
+        [Fact]
         public void InfoPageShowsPageTitleAndGoesBackAndForward()
         {
             using var app = AppSession.Start();
@@ -63,7 +63,7 @@ namespace App.Tests
             Assert.DoesNotContain("WebView", app.Screen());
         }
 
-        [Fact] // J4
+        [Fact]
         public void WalkListShowsFeaturedCardTypeButtonsAndTwoColumnsOfCards()
         {
             using var app = AppSession.Start();
@@ -86,7 +86,7 @@ namespace App.Tests
             Assert.DoesNotContain("Haymarket Lanes", screen);
         }
 
-        [Fact] // J5
+        [Fact]
         public void FilteringWalksByTypeKeepsFeaturedCardAndShowsOnlyThatType()
         {
             using var app = AppSession.Start();
@@ -100,7 +100,7 @@ namespace App.Tests
             Assert.Contains("Sandstone and Spires", app.Screen());
         }
 
-        [Fact] // J6
+        [Fact]
         public void FiveLogoTapsToggleDebugModeAndTheNextLaunchOffersToDisableIt()
         {
             using var app = AppSession.Start();
@@ -120,7 +120,7 @@ namespace App.Tests
             Assert.DoesNotContain("Debug Mode", app.Screen());
         }
 
-        [Fact] // J12
+        [Fact]
         public void PlacesListIsInNaturalOrderAndFastScrollShowsTheLetter()
         {
             using var app = AppSession.Start();
@@ -134,7 +134,7 @@ namespace App.Tests
             Assert.DoesNotContain("TextView \"C\"", app.Screen());
         }
 
-        [Fact] // J13
+        [Fact]
         public void FilterPopoverFiltersListAndMapAndBadgesTheFilterButton()
         {
             using var app = AppSession.Start();

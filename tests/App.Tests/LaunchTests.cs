@@ -2,7 +2,7 @@ using Xunit;
 
 namespace App.Tests
 {
-    // J1: launch, app data and the map, then the home screen; on failure an error alert whose Retry gets there.
+    // Launch, app data and the map, then the home screen; on failure an error alert whose Retry gets there.
     public class LaunchTests
     {
         [Fact]

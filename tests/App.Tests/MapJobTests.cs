@@ -5,13 +5,13 @@ using Xunit;
 
 namespace App.Tests
 {
-    // J14-J17, J23-J25: the home map and what runs behind every screen, through the device.
+    // The home map and what runs behind every screen, through the device.
     public class MapJobTests
     {
         const string Location = "android.permission.ACCESS_FINE_LOCATION";
 
         [Fact]
-        public void J14_WalkStartMarkersThenPlaceMarkersWithLabelsFromZoom16()
+        public void WalkStartMarkersThenPlaceMarkersWithLabelsFromZoom16()
         {
             using var app = AppSession.Start();
             Assert.Contains("layer CultureWalks-home-tours-small-marker-layer (symbol): 3 features", app.Screen());
@@ -26,7 +26,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J15_TappedMarkerShowsCalloutThatOpensItAndEmptyMapDeselects()
+        public void TappedMarkerShowsCalloutThatOpensItAndEmptyMapDeselects()
         {
             using var app = AppSession.Start();
             app.Run("tapmap -33.8743 151.2131");
@@ -47,7 +47,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J16_ModeButtonsSwitchMapBetweenWalksAndPlaces()
+        public void ModeButtonsSwitchMapBetweenWalksAndPlaces()
         {
             using var app = AppSession.Start();
             Assert.Contains("[analytics] map_view_toggle {option_selected=Places}", app.Run("tap Places #2", "wait 1000"));
@@ -61,7 +61,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J17_MyLocationInOrOutOfCityOrRefusedAndSatelliteImagery()
+        public void MyLocationInOrOutOfCityOrRefusedAndSatelliteImagery()
         {
             using (var app = AppSession.Start())
             {
@@ -93,7 +93,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J23_EventsAndScreenViewsGoOutUnderMappedNames()
+        public void EventsAndScreenViewsGoOutUnderMappedNames()
         {
             using var app = AppSession.Start();
             var output = app.Run("tap Walks", "tap Map", "tap Places #2", "wait 1000", "tapmap -33.8594 151.2078", "tap map-layer-satellite");
@@ -106,7 +106,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J24_BackKeepsAlertsThenDismissesPopsAndLeaves()
+        public void BackKeepsAlertsThenDismissesPopsAndLeaves()
         {
             using var app = AppSession.Start();
             app.Run("tap map-user-location", "back");
@@ -122,7 +122,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J25_LowMemoryPurgesImageCacheAndMapStaysBehindEveryScreen()
+        public void LowMemoryPurgesImageCacheAndMapStaysBehindEveryScreen()
         {
             using var app = AppSession.Start();
             var logcat = new System.IO.StringWriter();

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace App.Tests
 {
-    // J7-J11, J18, J20-J22: a walk's introduction, walking it, and a place's detail, through the device.
+    // A walk's introduction, walking it, and a place's detail, through the device.
     public class WalkJobTests
     {
         static AppSession StartWalk()
@@ -17,7 +17,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J7_J20_IntroShowsTheWalkSharesItsLinkAndBeginsAtAStop()
+        public void IntroShowsTheWalkSharesItsLinkAndBeginsAtAStop()
         {
             using var app = AppSession.Start();
             app.Run("tap Walks", "tap The Rocks Heritage Walk", "wait 1000");
@@ -35,7 +35,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J8_J10_RouteMarkersLabelsAndCardsFollowTheSelectedStop()
+        public void RouteMarkersLabelsAndCardsFollowTheSelectedStop()
         {
             using var app = StartWalk();
             var walk = app.Screen();
@@ -72,7 +72,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J9_SheetOpensClosesAndDragsWithTheMapInsetsFollowing()
+        public void SheetOpensClosesAndDragsWithTheMapInsetsFollowing()
         {
             using var app = StartWalk();
             static string Padding(string screen) => screen.Split('\n').First(l => l.Contains("camera center")).Split(" padding ")[1];
@@ -92,7 +92,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J10_J11_J18_PlaceFromTheListWithSlideshowAndItsOwnMap()
+        public void PlaceFromTheListWithSlideshowAndItsOwnMap()
         {
             using var app = AppSession.Start();
             var port = app.Api.BaseUrl.Port;
@@ -123,7 +123,7 @@ namespace App.Tests
         }
 
         [Fact]
-        public void J21_J22_ReadingAloudPausesResumesAtItsSentenceAndAudioPlaysToTheEnd()
+        public void ReadingAloudPausesResumesAtItsSentenceAndAudioPlaysToTheEnd()
         {
             using var app = AppSession.Start();
             app.Run("tap Places", "tap Customs House");
