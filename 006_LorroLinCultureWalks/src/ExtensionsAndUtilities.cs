@@ -39,7 +39,7 @@ namespace LorroLin.CultureWalks
         public static string DisplayDistance(double distanceInMetres, bool metricUnits, string decimalSeparator)
         {
             var d = distanceInMetres;
-            var ft = 5280.0;
+            var feetPerMile = 5280.0;
             if (!metricUnits)
             {
                 // metres to feet
@@ -47,7 +47,7 @@ namespace LorroLin.CultureWalks
             }
             // Short distances are rounded to tens in m or ft; the cut-off is 500 m or a tenth of a
             // mile (528 ft).
-            if (d < (metricUnits ? 500 : ft * 0.1))
+            if (d < (metricUnits ? 500 : feetPerMile * 0.1))
             {
                 d = Math.Round(d / 10) * 10;
                 return $"{d:f0} {(metricUnits ? "m" : "ft")}";
@@ -61,7 +61,7 @@ namespace LorroLin.CultureWalks
                 };
                 // Longer distances show one decimal in km or miles, e.g. 1,609.344 m gives "1.0
                 // mi".
-                return (d / (metricUnits ? 1000 : ft)).ToString("f1", numberFormatInfo) + " " + (metricUnits ? "km" : "mi");
+                return (d / (metricUnits ? 1000 : feetPerMile)).ToString("f1", numberFormatInfo) + " " + (metricUnits ? "km" : "mi");
             }
         }
 
