@@ -18,7 +18,7 @@ using LorroLin.CultureWalks.App.Views;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using QuavaVo;
+using MapboxMaps;
 using WelbeBex.Xplat.UI.Droid;
 using System;
 using System.Threading.Tasks;

@@ -2,7 +2,7 @@ using System.Drawing;
 using System.Linq;
 using Android.Graphics;
 using LorroLin.CultureWalks.App.Views;
-using QuavaVo;
+using MapboxMaps;
 using LorroLin.CultureWalks.App.Services;
 using LorroLin.CultureWalks.API.Models;
 using Mapbox.GeoJson;
@@ -67,8 +67,8 @@ namespace LorroLin.CultureWalks.App
             {
                 LineWidth = 4,
                 LineColor = theme.TextDarkColour.ToColor(),
-                LineJoin = QuavaVo.LineJoin.Round,
-                LineCap = QuavaVo.LineCap.Round
+                LineJoin = MapboxMaps.LineJoin.Round,
+                LineCap = MapboxMaps.LineCap.Round
             };
 
             // Place the lane layer below the topmost symbol layer (so that it goes under road labels etc)

@@ -92,8 +92,8 @@ namespace App.Tests
         // The camera is set on the shared map at a given centre (the device's pinch zooms about the map's centre).
         public void Zoom(double zoom, Mapbox.MapCoordinate? center = null)
         {
-            new Handler(Looper.MainLooper).Post(() => Views(Device.Activity.Window.DecorView).OfType<QuavaVo.MapView>().First()
-                .MapboxMap.SetCamera(new QuavaVo.CameraOptions(center, zoom: zoom)));
+            new Handler(Looper.MainLooper).Post(() => Views(Device.Activity.Window.DecorView).OfType<MapboxMaps.MapView>().First()
+                .MapboxMap.SetCamera(new MapboxMaps.CameraOptions(center, zoom: zoom)));
             Run("wait 500");
         }
 

@@ -4,11 +4,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using Mapbox;
 using Mapbox.GeoJson;
-using QuavaVo;
-using QuavaVo.Expressions;
+using MapboxMaps;
+using MapboxMaps.Expressions;
 using Xunit;
 
-namespace QuavaVo.Tests
+namespace MapboxMaps.Tests
 {
     /// <summary>
     /// Each job the map wrapper offers, through the bindings and the map SDK's stand-in.
@@ -19,13 +19,13 @@ namespace QuavaVo.Tests
         static readonly Uri StyleUri = new Uri("mapbox://styles/example-account/example-style");
         static readonly MapCoordinate Sydney = new MapCoordinate(-33.88917, 151.20226);
 
-        readonly QuavaVo.MapView view;
+        readonly MapboxMaps.MapView view;
 
         public MapJobTests()
         {
             if (Android.App.Application.Context == null)
                 new Android.App.Application();
-            view = new QuavaVo.MapView(Android.App.Application.Context, new MapInitOptions(new ResourceOptions("pk.test")));
+            view = new MapboxMaps.MapView(Android.App.Application.Context, new MapInitOptions(new ResourceOptions("pk.test")));
         }
 
         async Task<Style> LoadWithMarkersAsync(params (string Id, string Type, MapCoordinate At)[] places)

@@ -15,14 +15,14 @@ using Colour = WelbeBex.Xplat.UI.Colour;
 using LorroLin.CultureWalks.App.Models;
 using Mapbox;
 using Mapbox.GeoJson;
-using QuavaVo;
-using QuavaVo.Expressions;
+using MapboxMaps;
+using MapboxMaps.Expressions;
 using Point = Mapbox.GeoJson.Point;
 using Size = WelbeBex.Xplat.UI.Size;
 using Image = WelbeBex.Xplat.UI.Image;
 using MapView = LorroLin.CultureWalks.App.Views.MapView;
-using Style = QuavaVo.Style;
-using Expression = QuavaVo.Expressions.Expression;
+using Style = MapboxMaps.Style;
+using Expression = MapboxMaps.Expressions.Expression;
 
 namespace LorroLin.CultureWalks.App.Controllers
 {

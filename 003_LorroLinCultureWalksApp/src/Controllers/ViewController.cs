@@ -105,7 +105,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 				foreach (var identifier in style.AllLayerIdentifiers.Where(i => i.StartsWith("CultureWalks")))
 				{
 					var visible = layerIdentifiers.Contains(identifier);
-					style.GetLayer<QuavaVo.Layer>(identifier).Visibility = visible ? QuavaVo.LayerVisibility.Visible : QuavaVo.LayerVisibility.None;
+					style.GetLayer<MapboxMaps.Layer>(identifier).Visibility = visible ? MapboxMaps.LayerVisibility.Visible : MapboxMaps.LayerVisibility.None;
 				}
 			}
 		}

@@ -8,8 +8,8 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using Mapbox;
-using QuavaVo;
-using QuavaVo.Expressions;
+using MapboxMaps;
+using MapboxMaps.Expressions;
 using AndroidX.Core.Content;
 using AndroidX.Core.App;
 using LorroLin.CultureWalks.API.Models;
@@ -23,7 +23,7 @@ using LorroLin.CultureWalks.App.Support;
 
 namespace LorroLin.CultureWalks.App.Views
 {
-	public class MapView: QuavaVo.MapView
+	public class MapView: MapboxMaps.MapView
 	{
 		private const int LOCATION_PERMISSION_REQUEST = 1342;
 

@@ -1,6 +1,6 @@
 using System;
-using QuavaVo;
-using Com.QuavaVo.Plugin.Gestures;
+using MapboxMaps;
+using Com.Mapbox.Maps.Plugin.Gestures;
 
 namespace Mapbox
 {

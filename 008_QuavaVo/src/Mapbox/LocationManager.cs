@@ -1,10 +1,10 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using QuavaVo;
-using QuavaVo.Expressions;
-using Com.QuavaVo.Plugin.Locationcomponent;
-using Com.QuavaVo.Plugin.Locationcomponent.Generated;
+using MapboxMaps;
+using MapboxMaps.Expressions;
+using Com.Mapbox.Maps.Plugin.Locationcomponent;
+using Com.Mapbox.Maps.Plugin.Locationcomponent.Generated;
 using Kotlin.Jvm.Functions;
 
 namespace Mapbox
@@ -110,11 +110,11 @@ namespace Mapbox
                 {
                     case PuckBearing.Course:
                         nativeOptionsObject.PuckBearingEnabled = true;
-                        nativeOptionsObject.PuckBearingSource = Com.QuavaVo.Plugin.PuckBearingSource.Course;
+                        nativeOptionsObject.PuckBearingSource = Com.Mapbox.Maps.Plugin.PuckBearingSource.Course;
                         break;
                     case PuckBearing.Heading:
                         nativeOptionsObject.PuckBearingEnabled = true;
-                        nativeOptionsObject.PuckBearingSource = Com.QuavaVo.Plugin.PuckBearingSource.Heading;
+                        nativeOptionsObject.PuckBearingSource = Com.Mapbox.Maps.Plugin.PuckBearingSource.Heading;
                         break;
                     // Any value other than Course or Heading, including Off, turns bearing off and
                     // leaves the previous source unchanged.
@@ -203,7 +203,7 @@ namespace Mapbox
                 iconImage = null;
             }
 
-            nativeOptionsObject.LocationPuck = new Com.QuavaVo.Plugin.LocationPuck2D(
+            nativeOptionsObject.LocationPuck = new Com.Mapbox.Maps.Plugin.LocationPuck2D(
                 iconImage,
                 bearingImage,
                 shadowImage,

@@ -6,17 +6,17 @@ using Android.Runtime;
 using Com.Mapbox.Bindgen;
 using Com.Mapbox.Common;
 using Com.Mapbox.Geojson;
-using Com.QuavaVo;
-using Com.QuavaVo.Plugin;
-using Com.QuavaVo.Plugin.Gestures;
-using Com.QuavaVo.Plugin.Locationcomponent;
-using Com.QuavaVo.Plugin.Locationcomponent.Generated;
+using Com.Mapbox.Maps;
+using Com.Mapbox.Maps.Plugin;
+using Com.Mapbox.Maps.Plugin.Gestures;
+using Com.Mapbox.Maps.Plugin.Locationcomponent;
+using Com.Mapbox.Maps.Plugin.Locationcomponent.Generated;
 using Java.Lang;
 using Kotlin.Jvm.Functions;
 using Mapbox.GeoJson;
 using Microsoft.Extensions.Logging;
-using ScreenBox = Com.QuavaVo.ScreenBox;
-using ScreenCoordinate = Com.QuavaVo.ScreenCoordinate;
+using ScreenBox = Com.Mapbox.Maps.ScreenBox;
+using ScreenCoordinate = Com.Mapbox.Maps.ScreenCoordinate;
 
 namespace Mapbox
 {

@@ -1,6 +1,6 @@
 using Com.Mapbox.Bindgen;
 using Com.Mapbox.Common;
-using Com.QuavaVo;
+using Com.Mapbox.Maps;
 
 namespace Mapbox
 {

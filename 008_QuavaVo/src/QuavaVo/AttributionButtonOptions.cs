@@ -1,15 +1,15 @@
 using System.Drawing;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
-    /// A class containing options when configuring <see href="https://docs.mapbox.com/android/maps/api/11.0.0/QuavaVo/com.mapbox.maps.plugin.attribution">Attribution Button</see>
+    /// A class containing options when configuring <see href="https://docs.mapbox.com/android/maps/api/11.0.0/mapbox-maps-android/com.mapbox.maps.plugin.attribution">Attribution Button</see>
     /// </summary>
     public class AttributionButtonOptions
     {
-        internal readonly Com.QuavaVo.Plugin.Attribution.IAttributionPlugin nativeObject;
+        internal readonly Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin nativeObject;
 
-        internal AttributionButtonOptions(Com.QuavaVo.Plugin.Attribution.IAttributionPlugin nativeObject)
+        internal AttributionButtonOptions(Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin nativeObject)
         {
             this.nativeObject = nativeObject;
         }

@@ -1,8 +1,8 @@
 using Android.Animation;
 using Android.Views.Animations;
-using QuavaVo;
+using MapboxMaps;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// A manager class for handling camera animations.
@@ -12,7 +12,7 @@ namespace QuavaVo
         /// <summary>
         /// Wraps the plugin handed in by the owning map; this class never creates or disposes it.
         /// </summary>
-        internal readonly Com.QuavaVo.Plugin.Animation.ICameraAnimationsPlugin nativeObject;
+        internal readonly Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPlugin nativeObject;
         /// <summary>
         /// Each semaphore starts at zero so an await blocks until the matching animator end
         /// callback releases it once.
@@ -20,7 +20,7 @@ namespace QuavaVo
         readonly SemaphoreSlim easeToSemaphore = new SemaphoreSlim(0);
         readonly SemaphoreSlim flyToSemaphore = new SemaphoreSlim(0);
 
-        internal CameraAnimationsManager(Com.QuavaVo.Plugin.Animation.ICameraAnimationsPlugin nativeObject)
+        internal CameraAnimationsManager(Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPlugin nativeObject)
         {
             this.nativeObject = nativeObject;
         }
@@ -33,7 +33,7 @@ namespace QuavaVo
         /// <param name="animationCurve">Animation timing function.</param>
         public async Task EaseToAsync(CameraOptions cameraOptions, TimeSpan duration, ViewAnimationCurve animationCurve = ViewAnimationCurve.EaseOut)
         {
-            var options = new Com.QuavaVo.Plugin.Animation.MapAnimationOptions.Builder();
+            var options = new Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions.Builder();
             options.Duration((long)duration.TotalMilliseconds);
             switch (animationCurve)
             {
@@ -66,7 +66,7 @@ namespace QuavaVo
         /// <param name="duration">Duration of the animation. Note: this parameter will be ignored because it's calculated internally based on the distance.</param>
         public async Task FlyToAsync(CameraOptions cameraOptions, TimeSpan? duration = null)
         {
-            var options = new Com.QuavaVo.Plugin.Animation.MapAnimationOptions.Builder();
+            var options = new Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions.Builder();
             // With no duration the builder keeps its own default, so passing null leaves timing to
             // the plugin.
             if (duration is not null)

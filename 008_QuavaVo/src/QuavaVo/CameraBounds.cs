@@ -1,13 +1,13 @@
-namespace QuavaVo;
+namespace MapboxMaps;
 
 /// <summary>
 /// The camera's limits as the native map reports them.
 /// </summary>
 public class CameraBounds
 {
-    internal readonly Com.QuavaVo.CameraBounds nativeObject;
+    internal readonly Com.Mapbox.Maps.CameraBounds nativeObject;
 
-    internal CameraBounds(Com.QuavaVo.CameraBounds native)
+    internal CameraBounds(Com.Mapbox.Maps.CameraBounds native)
     {
         nativeObject = native;
     }

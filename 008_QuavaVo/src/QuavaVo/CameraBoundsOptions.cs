@@ -1,8 +1,8 @@
 using System;
 using Android.Graphics;
-using QuavaVo;
+using MapboxMaps;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Helper class to pass in camera constraints to {@link Plugin#setCameraBounds(CameraBoundsOptions)}
@@ -10,9 +10,9 @@ namespace QuavaVo
     /// </summary>
     public class CameraBoundsOptions
     {
-        internal readonly Com.QuavaVo.CameraBoundsOptions nativeObject;
+        internal readonly Com.Mapbox.Maps.CameraBoundsOptions nativeObject;
 
-        internal CameraBoundsOptions(Com.QuavaVo.CameraBoundsOptions nativeObject)
+        internal CameraBoundsOptions(Com.Mapbox.Maps.CameraBoundsOptions nativeObject)
         {
             this.nativeObject = nativeObject;
         }
@@ -26,7 +26,7 @@ namespace QuavaVo
         {
             // Only non-null arguments reach the builder, so an omitted limit stays unset rather
             // than being forced to a value.
-            var builder = new Com.QuavaVo.CameraBoundsOptions.Builder();
+            var builder = new Com.Mapbox.Maps.CameraBoundsOptions.Builder();
             if (bounds is not null)
             {
                 builder.Bounds(bounds.nativeObject);

@@ -1,20 +1,20 @@
 using System.Drawing;
 using Com.Mapbox.Geojson;
-using Com.QuavaVo;
+using Com.Mapbox.Maps;
 using Java.Lang;
-using QuavaVo;
+using MapboxMaps;
 using Point = Com.Mapbox.Geojson.Point;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// A class containing the available camera properties.
     /// </summary>
     public class CameraOptions
     {
-        internal readonly Com.QuavaVo.CameraOptions nativeObject;
+        internal readonly Com.Mapbox.Maps.CameraOptions nativeObject;
 
-        internal CameraOptions(Com.QuavaVo.CameraOptions native)
+        internal CameraOptions(Com.Mapbox.Maps.CameraOptions native)
         {
             nativeObject = native;
         }
@@ -36,15 +36,15 @@ namespace QuavaVo
             // latitude-first MapCoordinate.
             var centerPoint = center.HasValue ? Point.FromLngLat(center.Value.Longitude, center.Value.Latitude) : null;
             // Native edge insets take top, left, bottom, right in that order.
-            var edgeInsets = padding.HasValue ? new Com.QuavaVo.EdgeInsets(padding.Value.Top, padding.Value.Left, padding.Value.Bottom, padding.Value.Right) : null;
-            var anchorPoint = anchor.HasValue ? new Com.QuavaVo.ScreenCoordinate(anchor.Value.X, anchor.Value.Y) : null;
+            var edgeInsets = padding.HasValue ? new Com.Mapbox.Maps.EdgeInsets(padding.Value.Top, padding.Value.Left, padding.Value.Bottom, padding.Value.Right) : null;
+            var anchorPoint = anchor.HasValue ? new Com.Mapbox.Maps.ScreenCoordinate(anchor.Value.X, anchor.Value.Y) : null;
             // Null values stay null so the native builder treats those properties as unset.
             var zoomDouble = zoom.HasValue ? Java.Lang.Double.ValueOf(zoom.Value) : null;
             var bearingDouble = bearing.HasValue ? Java.Lang.Double.ValueOf(bearing.Value) : null;
             var pitchDouble = pitch.HasValue ? Java.Lang.Double.ValueOf(pitch.Value) : null;
             // All setters are called even with nulls; a null argument leaves that camera property
             // unset.
-            nativeObject = new Com.QuavaVo.CameraOptions.Builder()
+            nativeObject = new Com.Mapbox.Maps.CameraOptions.Builder()
                 .Center(centerPoint)
                 .Padding(edgeInsets)
                 .Anchor(anchorPoint)

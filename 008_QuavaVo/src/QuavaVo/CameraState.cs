@@ -1,20 +1,20 @@
 using System.Drawing;
 using Com.Mapbox.Geojson;
-using Com.QuavaVo;
+using Com.Mapbox.Maps;
 using Java.Lang;
-using QuavaVo;
+using MapboxMaps;
 using Point = Com.Mapbox.Geojson.Point;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// A class exposing the current camera state including center, padding, zoom, bearing and pitch.
     /// </summary>
     public class CameraState
     {
-        internal readonly Com.QuavaVo.CameraState nativeObject;
+        internal readonly Com.Mapbox.Maps.CameraState nativeObject;
 
-        internal CameraState(Com.QuavaVo.CameraState native)
+        internal CameraState(Com.Mapbox.Maps.CameraState native)
         {
             nativeObject = native;
         }
@@ -40,7 +40,7 @@ namespace QuavaVo
             var pitchDouble = pitch;
             // The native state is created directly, not through a builder, so all five values must
             // be supplied.
-            nativeObject = new Com.QuavaVo.CameraState(centerPoint, edgeInsets, zoomDouble, bearingDouble, pitchDouble);
+            nativeObject = new Com.Mapbox.Maps.CameraState(centerPoint, edgeInsets, zoomDouble, bearingDouble, pitchDouble);
         }
 
         /// <summary>

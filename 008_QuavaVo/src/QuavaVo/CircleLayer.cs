@@ -1,11 +1,11 @@
 using Android.Graphics.Drawables;
 using Com.Mapbox.Bindgen;
-using Com.QuavaVo.Extension.Style.Layers.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 using System;
 using System.Drawing;
 using System.Linq;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Typed wrapper over the native circle style layer. Each paint property comes in a plain-value
@@ -17,9 +17,9 @@ namespace QuavaVo
         /// All property reads and writes go straight to this native layer, so the wrapper holds no
         /// state of its own.
         /// </summary>
-        internal readonly Com.QuavaVo.Extension.Style.Layers.Generated.CircleLayer nativeObject;
+        internal readonly Com.Mapbox.Maps.Extension.Style.Layers.Generated.CircleLayer nativeObject;
 
-        internal CircleLayer(Com.QuavaVo.Extension.Style.Layers.Generated.CircleLayer nativeObject)
+        internal CircleLayer(Com.Mapbox.Maps.Extension.Style.Layers.Generated.CircleLayer nativeObject)
         {
             this.nativeObject = nativeObject;
         }
@@ -78,7 +78,7 @@ namespace QuavaVo
             {
                 ThrowOnNullValue(value);
                 // Only Visible maps to Visible. Every other LayerVisibility value hides the layer.
-                var visiblity = value!.HasValue && value.Value == LayerVisibility.Visible ? Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility.Visible : Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility.None;
+                var visiblity = value!.HasValue && value.Value == LayerVisibility.Visible ? Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility.Visible : Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility.None;
                 nativeObject.InvokeVisibility(visiblity);
             }
         }

@@ -1,6 +1,6 @@
-using QuavaVo;
+using MapboxMaps;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Compass plugin is responsible for ornament location and visibility management.
@@ -10,9 +10,9 @@ namespace QuavaVo
     /// </summary>
     public class CompassViewOptions
     {
-        internal readonly Com.QuavaVo.Plugin.Compass.ICompassPlugin nativeObject;
+        internal readonly Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin nativeObject;
 
-        internal CompassViewOptions(Com.QuavaVo.Plugin.Compass.ICompassPlugin nativeObject)
+        internal CompassViewOptions(Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin nativeObject)
         {
             this.nativeObject = nativeObject;
         }

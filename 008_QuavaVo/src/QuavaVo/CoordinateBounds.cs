@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Axis-aligned latitude and longitude box wrapping the native bounds. The corners are derived
@@ -10,9 +10,9 @@ namespace QuavaVo
     /// </summary>
     public class CoordinateBounds
     {
-        internal readonly Com.QuavaVo.CoordinateBounds nativeObject;
+        internal readonly Com.Mapbox.Maps.CoordinateBounds nativeObject;
 
-        internal CoordinateBounds(Com.QuavaVo.CoordinateBounds native)
+        internal CoordinateBounds(Com.Mapbox.Maps.CoordinateBounds native)
         {
             nativeObject = native;
         }

@@ -1,6 +1,6 @@
 using System;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// An immutable structure that describes offsets in four cardinal directions.
@@ -126,13 +126,13 @@ namespace QuavaVo
         /// The sides are passed in top, left, bottom, right order, matching this type's
         /// constructor. Swapping them would move padding to the wrong edges.
         /// </summary>
-        public Com.QuavaVo.EdgeInsets ToNative()
+        public Com.Mapbox.Maps.EdgeInsets ToNative()
             => new(Top, Left, Bottom, Right);
 
         /// <summary>
         /// The doubles are copied, so later changes to this value do not reach the native object.
         /// </summary>
-        public static EdgeInsets FromNative(Com.QuavaVo.EdgeInsets insets)
+        public static EdgeInsets FromNative(Com.Mapbox.Maps.EdgeInsets insets)
             => new(insets.Top, insets.Left, insets.Bottom, insets.Right);
     }
 }

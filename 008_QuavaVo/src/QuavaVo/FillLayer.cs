@@ -1,10 +1,10 @@
 using Com.Mapbox.Bindgen;
-using Com.QuavaVo.Extension.Style.Layers.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 using System;
 using System.Drawing;
 using System.Linq;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Typed wrapper over the native fill style layer. It follows the same plain-value and
@@ -12,9 +12,9 @@ namespace QuavaVo
     /// </summary>
     public class FillLayer : Layer
     {
-        internal readonly Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer nativeObject;
+        internal readonly Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer nativeObject;
 
-        internal FillLayer(Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer nativeObject)
+        internal FillLayer(Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer nativeObject)
         {
             this.nativeObject = nativeObject;
         }
@@ -66,7 +66,7 @@ namespace QuavaVo
             {
                 ThrowOnNullValue(value);
                 // Any value other than Visible sets the native visibility to None.
-                var visiblity = value!.HasValue && value.Value == LayerVisibility.Visible ? Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility.Visible : Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility.None;
+                var visiblity = value!.HasValue && value.Value == LayerVisibility.Visible ? Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility.Visible : Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility.None;
                 nativeObject.InvokeVisibility(visiblity);
             }
         }

@@ -1,20 +1,20 @@
-using Com.QuavaVo.Extension.Style.Layers.Generated;
-using Com.QuavaVo.Extension.Style.Sources;
-using Com.QuavaVo.Extension.Style.Sources.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Generated;
+using Com.Mapbox.Maps.Extension.Style.Sources;
+using Com.Mapbox.Maps.Extension.Style.Sources.Generated;
 using Java.Lang;
 using FeatureCollection = Mapbox.GeoJson.FeatureCollection;
 using Feature = Mapbox.GeoJson.Feature;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// GeoJSON data source specification.
     /// </summary>
     public class GeoJsonSource : Source
     {
-        internal readonly Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource nativeObject;
+        internal readonly Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource nativeObject;
 
-        internal GeoJsonSource(Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource nativeObject)
+        internal GeoJsonSource(Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource nativeObject)
         {
             this.nativeObject = nativeObject;
         }
@@ -28,7 +28,7 @@ namespace QuavaVo
         {
             // The source is built once with its identifier and initial feature collection; later
             // changes go through UpdateData.
-            var builder = new Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder(identifier)
+            var builder = new Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder(identifier)
                 .FeatureCollection(featureCollection.nativeObject);
             nativeObject = builder.Build();
         }

@@ -1,7 +1,7 @@
 using Android.Views;
-using Com.QuavaVo.Plugin.Gestures;
+using Com.Mapbox.Maps.Plugin.Gestures;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Bridging class to the native gesture events.

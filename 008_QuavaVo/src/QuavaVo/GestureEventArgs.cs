@@ -1,6 +1,6 @@
-using Com.QuavaVo.Plugin.Gestures;
+using Com.Mapbox.Maps.Plugin.Gestures;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Class to hold data about a map gesture.

@@ -1,8 +1,8 @@
 using Android.Util;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
-using QuavaVo;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
+using MapboxMaps;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// The gestures plugin enables monitoring and customizing of touch and movement events that occur on the map. 
@@ -12,9 +12,9 @@ namespace QuavaVo
     /// </summary>
     public class GestureOptions
     {
-        internal readonly Com.QuavaVo.Plugin.Gestures.IGesturesPlugin nativeObject;
+        internal readonly Com.Mapbox.Maps.Plugin.Gestures.IGesturesPlugin nativeObject;
 
-        internal GestureOptions(Com.QuavaVo.Plugin.Gestures.IGesturesPlugin nativeObject)
+        internal GestureOptions(Com.Mapbox.Maps.Plugin.Gestures.IGesturesPlugin nativeObject)
         {
             this.nativeObject = nativeObject;
         }

@@ -1,4 +1,4 @@
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// GlyphsRasterizationOptions object store all configuration options about glyph rasterization.
@@ -6,7 +6,7 @@ namespace QuavaVo
     /// </summary>
     public class GlyphsRasterizationOptions
     {
-        internal readonly Com.QuavaVo.GlyphsRasterizationOptions nativeObject;
+        internal readonly Com.Mapbox.Maps.GlyphsRasterizationOptions nativeObject;
 
         /// <summary>
         /// Constructor for GlyphsRasterizationOptions
@@ -15,21 +15,21 @@ namespace QuavaVo
         {
             // Each managed mode maps one to one to the native mode. Any value outside the two
             // named cases, including undefined casts, becomes NoGlyphsRasterizedLocally.
-            Com.QuavaVo.GlyphsRasterizationMode mode;
+            Com.Mapbox.Maps.GlyphsRasterizationMode mode;
             switch (rasterizationMode)
             {
                 case GlyphsRasterizationMode.IdeographsRasterizedLocally:
-                    mode = Com.QuavaVo.GlyphsRasterizationMode.IdeographsRasterizedLocally;
+                    mode = Com.Mapbox.Maps.GlyphsRasterizationMode.IdeographsRasterizedLocally;
                     break;
                 case GlyphsRasterizationMode.AllGlyphsRasterizedLocally:
-                    mode = Com.QuavaVo.GlyphsRasterizationMode.AllGlyphsRasterizedLocally;
+                    mode = Com.Mapbox.Maps.GlyphsRasterizationMode.AllGlyphsRasterizedLocally;
                     break;
                 default:
-                    mode = Com.QuavaVo.GlyphsRasterizationMode.NoGlyphsRasterizedLocally;
+                    mode = Com.Mapbox.Maps.GlyphsRasterizationMode.NoGlyphsRasterizedLocally;
                     break;
             }
             // A null fontFamily is passed through to the builder unchanged.
-            nativeObject = new Com.QuavaVo.GlyphsRasterizationOptions.Builder()
+            nativeObject = new Com.Mapbox.Maps.GlyphsRasterizationOptions.Builder()
                 .RasterizationMode(mode)
                 .FontFamily(fontFamily)
                 .Build();

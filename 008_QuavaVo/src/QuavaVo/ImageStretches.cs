@@ -1,6 +1,6 @@
 using Android.Graphics;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// The image stretches for image content areas

@@ -1,9 +1,9 @@
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
 using Java.Lang;
-using ScreenCoordinate = Com.QuavaVo.ScreenCoordinate;
+using ScreenCoordinate = Com.Mapbox.Maps.ScreenCoordinate;
 using Point = Com.Mapbox.Geojson.Point;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// The abstract layer base.

@@ -1,20 +1,20 @@
 using System.Drawing;
-using Com.QuavaVo.Extension.Style.Layers.Generated;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
 using Java.Lang;
-using QuavaVo.Expressions;
-using Visibility = Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility;
+using MapboxMaps.Expressions;
+using Visibility = Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// The line layer.
     /// </summary>
     public class LineLayer : Layer
     {
-        internal readonly Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer nativeObject;
+        internal readonly Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer nativeObject;
 
-        internal LineLayer(Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer nativeObject)
+        internal LineLayer(Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer nativeObject)
         {
             this.nativeObject = nativeObject;
         }
@@ -28,7 +28,7 @@ namespace QuavaVo
         {
             // The layer is created against the given source identifier; this class does not check
             // the source exists.
-            nativeObject = new Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer(identifier, sourceIdentifier);
+            nativeObject = new Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer(identifier, sourceIdentifier);
         }
 
         /// <summary>
@@ -115,8 +115,8 @@ namespace QuavaVo
                 ThrowOnNullValue(value, nameof(Visibility));
                 // Every value other than Visible maps to the native None.
                 var visibility = value is LayerVisibility.Visible
-                    ? Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility.Visible
-                    : Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility.None;
+                    ? Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility.Visible
+                    : Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility.None;
                 nativeObject.InvokeVisibility(visibility);
             }
         }
@@ -146,7 +146,7 @@ namespace QuavaVo
                 // The enum name is lowercased to match the style string, e.g. Round becomes
                 // "round".
                 var valueString = value.Value.ToString().ToLowerInvariant();
-                var cap = valueString.ToEnum<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap>();
+                var cap = valueString.ToEnum<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap>();
                 nativeObject.InvokeLineCap(cap);
             }
         }
@@ -300,7 +300,7 @@ namespace QuavaVo
                 ThrowOnNullValue(value, nameof(LineJoin));
                 // Lowercased enum name to match the style string, e.g. Bevel becomes "bevel".
                 var valueNative = value.Value.ToString().ToLowerInvariant();
-                var join = valueNative.ToEnum<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin>();
+                var join = valueNative.ToEnum<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin>();
                 nativeObject.InvokeLineJoin(join);
             }
         }

@@ -1,9 +1,9 @@
 using Android.Animation;
-using Com.QuavaVo.Extension.Observable.Eventdata;
+using Com.Mapbox.Maps.Extension.Observable.Eventdata;
 using Android.Runtime;
-using Com.QuavaVo.Plugin.Delegates.Listeners;
+using Com.Mapbox.Maps.Plugin.Delegates.Listeners;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Listener and callback classes that turn native notifications into .NET delegates.
@@ -38,11 +38,11 @@ namespace QuavaVo
     /// <summary>
     /// Hands the features on success, or an exception carrying the native error text.
     /// </summary>
-    internal class QueryFeaturesCallback : Java.Lang.Object, Com.QuavaVo.IQueryFeaturesCallback
+    internal class QueryFeaturesCallback : Java.Lang.Object, Com.Mapbox.Maps.IQueryFeaturesCallback
     {
-        private readonly Action<IList<Com.QuavaVo.QueriedFeature>, Exception> onResult;
+        private readonly Action<IList<Com.Mapbox.Maps.QueriedFeature>, Exception> onResult;
 
-        public QueryFeaturesCallback(Action<IList<Com.QuavaVo.QueriedFeature>, Exception> onResult) => this.onResult = onResult;
+        public QueryFeaturesCallback(Action<IList<Com.Mapbox.Maps.QueriedFeature>, Exception> onResult) => this.onResult = onResult;
 
         public void Run(Com.Mapbox.Bindgen.Expected features)
         {
@@ -51,8 +51,8 @@ namespace QuavaVo
                 onResult(null, new Exception(error));
                 return;
             }
-            var list = JavaList<Com.QuavaVo.QueriedFeature>.FromJniHandle(ExpectedResult.Value(features), JniHandleOwnership.TransferLocalRef);
-            onResult(list?.ToList() ?? new List<Com.QuavaVo.QueriedFeature>(), null);
+            var list = JavaList<Com.Mapbox.Maps.QueriedFeature>.FromJniHandle(ExpectedResult.Value(features), JniHandleOwnership.TransferLocalRef);
+            onResult(list?.ToList() ?? new List<Com.Mapbox.Maps.QueriedFeature>(), null);
         }
     }
 

@@ -1,6 +1,6 @@
 using Android.Graphics.Drawables;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Immutable description of the 2D location marker. Scale is kept only as an expression, even

@@ -1,6 +1,6 @@
-using QuavaVo;
+using MapboxMaps;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Logo plugin is responsible for ornament location and visibility management.
@@ -9,9 +9,9 @@ namespace QuavaVo
     /// </summary>
     public class LogoViewOptions
     {
-        internal readonly Com.QuavaVo.Plugin.Logo.ILogoPlugin nativeObject;
+        internal readonly Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin nativeObject;
 
-        internal LogoViewOptions(Com.QuavaVo.Plugin.Logo.ILogoPlugin nativeObject)
+        internal LogoViewOptions(Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin nativeObject)
         {
             this.nativeObject = nativeObject;
         }

@@ -1,7 +1,7 @@
 using Android.Graphics.Drawables;
-using Com.QuavaVo;
+using Com.Mapbox.Maps;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// MapCoordinateEventArgs class holds event args to send with a map coordinate event.

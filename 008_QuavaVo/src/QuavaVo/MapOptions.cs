@@ -1,7 +1,7 @@
 using Android.App;
 using System.Drawing;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// A class containing options when creating a <see cref="MapView"/> instance.
@@ -11,9 +11,9 @@ namespace QuavaVo
         /// <summary>
         /// The native object equivalent.
         /// </summary>
-        internal Com.QuavaVo.MapOptions nativeObject;
+        internal Com.Mapbox.Maps.MapOptions nativeObject;
 
-        internal MapOptions(Com.QuavaVo.MapOptions native)
+        internal MapOptions(Com.Mapbox.Maps.MapOptions native)
         {
             nativeObject = native;
         } 
@@ -24,48 +24,48 @@ namespace QuavaVo
         public MapOptions(ConstrainMode constrainMode = ConstrainMode.HeightOnly, ViewportMode viewportMode = ViewportMode.Default, NorthOrientation orientation = NorthOrientation.Upwards, bool crossSourceCollisions = true, bool optimizeForTerrain = true, SizeF? size = null, double? pixelRatio = null, GlyphsRasterizationOptions? glyphsRasterizationOptions = null)
         {
             // Values other than HeightOnly and None fall to WidthAndHeight.
-            Com.QuavaVo.ConstrainMode cMode;
+            Com.Mapbox.Maps.ConstrainMode cMode;
             switch (constrainMode)
             {
 
                 case ConstrainMode.HeightOnly:
-                    cMode = Com.QuavaVo.ConstrainMode.HeightOnly;
+                    cMode = Com.Mapbox.Maps.ConstrainMode.HeightOnly;
                     break;
                 case ConstrainMode.None:
-                    cMode = Com.QuavaVo.ConstrainMode.None;
+                    cMode = Com.Mapbox.Maps.ConstrainMode.None;
                     break;
                 default:
-                    cMode = Com.QuavaVo.ConstrainMode.WidthAndHeight;
+                    cMode = Com.Mapbox.Maps.ConstrainMode.WidthAndHeight;
                     break;
             }
             // Any viewport mode other than Default becomes FlippedY.
-            Com.QuavaVo.ViewportMode vMode = viewportMode == ViewportMode.Default ? Com.QuavaVo.ViewportMode.Default : Com.QuavaVo.ViewportMode.FlippedY;
-            Com.QuavaVo.NorthOrientation nOrientation;
+            Com.Mapbox.Maps.ViewportMode vMode = viewportMode == ViewportMode.Default ? Com.Mapbox.Maps.ViewportMode.Default : Com.Mapbox.Maps.ViewportMode.FlippedY;
+            Com.Mapbox.Maps.NorthOrientation nOrientation;
             switch (orientation)
             {
 
                 case NorthOrientation.Downwards:
-                    nOrientation = Com.QuavaVo.NorthOrientation.Downwards;
+                    nOrientation = Com.Mapbox.Maps.NorthOrientation.Downwards;
                     break;
                 case NorthOrientation.Rightwards:
-                    nOrientation = Com.QuavaVo.NorthOrientation.Rightwards;
+                    nOrientation = Com.Mapbox.Maps.NorthOrientation.Rightwards;
                     break;
                 case NorthOrientation.Upwards:
-                    nOrientation = Com.QuavaVo.NorthOrientation.Upwards;
+                    nOrientation = Com.Mapbox.Maps.NorthOrientation.Upwards;
                     break;
                 default:
                     // Orientations not listed above map to Leftwards.
-                    nOrientation = Com.QuavaVo.NorthOrientation.Leftwards;
+                    nOrientation = Com.Mapbox.Maps.NorthOrientation.Leftwards;
                     break;
             }
-            Com.QuavaVo.Size? nativeSize = size == null ? null : new Com.QuavaVo.Size(size.Value.Width, size.Value.Height);
+            Com.Mapbox.Maps.Size? nativeSize = size == null ? null : new Com.Mapbox.Maps.Size(size.Value.Width, size.Value.Height);
             // The pixel ratio always comes from the app's display density, for example 2.75 on a
             // screen with 2.75 pixels per dp. The ! operators throw if any of these is null.
             float density = Application.Context!.Resources!.DisplayMetrics!.Density;
             // Without explicit glyph options, the default constructor applies, which rasterizes
             // ideographs locally.
-            Com.QuavaVo.GlyphsRasterizationOptions rasterizationOptions = (glyphsRasterizationOptions ?? new GlyphsRasterizationOptions()).nativeObject;
-            nativeObject = new Com.QuavaVo.MapOptions.Builder()
+            Com.Mapbox.Maps.GlyphsRasterizationOptions rasterizationOptions = (glyphsRasterizationOptions ?? new GlyphsRasterizationOptions()).nativeObject;
+            nativeObject = new Com.Mapbox.Maps.MapOptions.Builder()
                 .ConstrainMode(cMode)
                 .ViewportMode(vMode)
                 .Orientation(nOrientation)

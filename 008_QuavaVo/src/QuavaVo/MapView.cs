@@ -1,17 +1,17 @@
 using Android.Content;
 using Android.Runtime;
-using Com.QuavaVo.Plugin.Animation;
-using Com.QuavaVo.Plugin.Gestures;
-using Com.QuavaVo.Plugin.Locationcomponent;
+using Com.Mapbox.Maps.Plugin.Animation;
+using Com.Mapbox.Maps.Plugin.Gestures;
+using Com.Mapbox.Maps.Plugin.Locationcomponent;
 using Java.Interop;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// The Android map view: its map, camera animations, gestures, user location and ornaments, each
     /// wrapped once on first use over the plugin the native view holds.
     /// </summary>
-    public class MapView : Com.QuavaVo.MapView
+    public class MapView : Com.Mapbox.Maps.MapView
     {
         private MapboxMap mapboxMap;
         private CameraAnimationsManager camera;
@@ -34,7 +34,7 @@ namespace QuavaVo
 
         public LocationManager Location => location ??= new LocationManager(Plugin<ILocationComponentPlugin2>("MAPBOX_LOCATION_COMPONENT_PLUGIN_ID"));
 
-        public OrnamentsManager Ornaments => ornaments ??= new OrnamentsManager(new WeakReference<Com.QuavaVo.MapView>(this));
+        public OrnamentsManager Ornaments => ornaments ??= new OrnamentsManager(new WeakReference<Com.Mapbox.Maps.MapView>(this));
 
         public void OnStart() => CallLifecycle("onStart");
 

@@ -1,12 +1,12 @@
 using System.Drawing;
 
-namespace QuavaVo;
+namespace MapboxMaps;
 
 public class MapboxMap
 {
-    internal readonly Com.QuavaVo.MapboxMap nativeObject;
+    internal readonly Com.Mapbox.Maps.MapboxMap nativeObject;
 
-    internal MapboxMap(Com.QuavaVo.MapboxMap nativeObject)
+    internal MapboxMap(Com.Mapbox.Maps.MapboxMap nativeObject)
     {
         this.nativeObject = nativeObject;
         // Listeners are registered once for the lifetime of this wrapper and raise the .NET events
@@ -213,7 +213,7 @@ public class MapboxMap
         ).ToArray();
 
         nativeObject.QueryRenderedFeatures(
-            new Com.QuavaVo.RenderedQueryGeometry(screenCoordinates),
+            new Com.Mapbox.Maps.RenderedQueryGeometry(screenCoordinates),
             options?.nativeObject,
             new QueryFeaturesCallback((results, exception) =>
             {

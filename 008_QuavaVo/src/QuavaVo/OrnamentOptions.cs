@@ -1,21 +1,21 @@
-namespace QuavaVo;
+namespace MapboxMaps;
 
 public class OrnamentOptions
 {
-    internal Com.QuavaVo.Plugin.Attribution.IAttributionPlugin nativeAttributionObject;
-    internal Com.QuavaVo.Plugin.Compass.ICompassPlugin nativeCompassObject;
-    internal Com.QuavaVo.Plugin.Logo.ILogoPlugin nativeLogoObject;
-    internal Com.QuavaVo.Plugin.Scalebar.IScaleBarPlugin nativeScaleBarObject;
+    internal Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin nativeAttributionObject;
+    internal Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin nativeCompassObject;
+    internal Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin nativeLogoObject;
+    internal Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPlugin nativeScaleBarObject;
 
     /// <summary>
     /// The plugins are passed in by OrnamentsManager; this type never fetches them itself, so a
     /// null plugin here only surfaces when a property of that ornament is used.
     /// </summary>
     internal OrnamentOptions(
-        Com.QuavaVo.Plugin.Attribution.IAttributionPlugin nativeAttributionObject,
-        Com.QuavaVo.Plugin.Compass.ICompassPlugin nativeCompassObject,
-        Com.QuavaVo.Plugin.Logo.ILogoPlugin nativeLogoObject,
-        Com.QuavaVo.Plugin.Scalebar.IScaleBarPlugin nativeScaleBarObject
+        Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin nativeAttributionObject,
+        Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin nativeCompassObject,
+        Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin nativeLogoObject,
+        Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPlugin nativeScaleBarObject
     )
     {
         this.nativeAttributionObject = nativeAttributionObject;

@@ -1,4 +1,4 @@
-namespace QuavaVo;
+namespace MapboxMaps;
 
 /// <summary>
 /// Where an ornament sits in the map view. Leading and trailing follow the layout direction.

@@ -1,6 +1,6 @@
 using Android.Views;
 
-namespace QuavaVo;
+namespace MapboxMaps;
 
 internal static class OrnamentPositionExtensions
 {

@@ -1,15 +1,15 @@
 using Android.Views;
 
-namespace QuavaVo;
+namespace MapboxMaps;
 
 public class OrnamentsManager
 {
-    internal readonly WeakReference<Com.QuavaVo.MapView> nativeObject;
+    internal readonly WeakReference<Com.Mapbox.Maps.MapView> nativeObject;
     private OrnamentOptions options;
 
     public OrnamentOptions Options => options;
 
-    internal OrnamentsManager(WeakReference<Com.QuavaVo.MapView> nativeObject)
+    internal OrnamentsManager(WeakReference<Com.Mapbox.Maps.MapView> nativeObject)
     {
         this.nativeObject = nativeObject;
 
@@ -18,16 +18,16 @@ public class OrnamentsManager
         {
             // Each plugin is looked up by its id string and cast directly, so a plugin that is
             // absent or of another type fails here at construction.
-            var nativeAttributionObject = (Com.QuavaVo.Plugin.Attribution.IAttributionPlugin)mapView.GetPlugin(
+            var nativeAttributionObject = (Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin)mapView.GetPlugin(
                 "MAPBOX_ATTRIBUTION_PLUGIN_ID"
             );
-            var nativeCompassObject = (Com.QuavaVo.Plugin.Compass.ICompassPlugin)mapView.GetPlugin(
+            var nativeCompassObject = (Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin)mapView.GetPlugin(
                 "MAPBOX_COMPASS_PLUGIN_ID"
             );
-            var nativeLogoObject = (Com.QuavaVo.Plugin.Logo.ILogoPlugin)mapView.GetPlugin(
+            var nativeLogoObject = (Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin)mapView.GetPlugin(
                 "MAPBOX_LOGO_PLUGIN_ID"
             );
-            var nativeScaleBarObject = (Com.QuavaVo.Plugin.Scalebar.IScaleBarPlugin)mapView.GetPlugin(
+            var nativeScaleBarObject = (Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPlugin)mapView.GetPlugin(
                 "MAPBOX_SCALEBAR_PLUGIN_ID"
             );
             options = new OrnamentOptions(

@@ -1,12 +1,12 @@
 using Mapbox.GeoJson;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     public class QueriedFeature
     {
-        internal readonly Com.QuavaVo.QueriedFeature nativeObject;
+        internal readonly Com.Mapbox.Maps.QueriedFeature nativeObject;
 
-        internal QueriedFeature(Com.QuavaVo.QueriedFeature nativeObject)
+        internal QueriedFeature(Com.Mapbox.Maps.QueriedFeature nativeObject)
         {
             this.nativeObject = nativeObject;
         }

@@ -1,8 +1,8 @@
 using System;
-using QuavaVo.Expressions;
-using NativeExpression = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression;
+using MapboxMaps.Expressions;
+using NativeExpression = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// Use this class to create and manage a raster layer to draw raster tiles on a map.
@@ -13,12 +13,12 @@ namespace QuavaVo
         /// Readonly because every setter below changes this native layer in place, unlike
         /// VectorSource.
         /// </summary>
-        internal readonly Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer nativeObject;
+        internal readonly Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer nativeObject;
 
         /// <summary>
         /// Wraps an existing native layer without copying it.
         /// </summary>
-        internal RasterLayer(Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer nativeObject) : base()
+        internal RasterLayer(Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer nativeObject) : base()
         {
             this.nativeObject = nativeObject;
         }
@@ -26,26 +26,26 @@ namespace QuavaVo
         /// <summary>
         /// Create an instance of this class by passing the identifier, and source identifier which
         /// it will use as a data source from your existing source
-        /// object using which you add this source using <see cref="QuavaVo.Style.AddSource"/> method.
+        /// object using which you add this source using <see cref="MapboxMaps.Style.AddSource"/> method.
         /// </summary>
         /// <param name="identifier">identifier representing the raster layer</param>
         /// <param name="sourceIdentifier">identifier of the source for this layer</param>
         public RasterLayer(string identifier, string sourceIdentifier)
         {
             // The source identifier is fixed here. The Source property has no setter.
-            this.nativeObject = new Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer(identifier, sourceIdentifier);
+            this.nativeObject = new Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer(identifier, sourceIdentifier);
         }
 
         /// <summary>
         /// The Layer identifier
         /// </summary>
-        public override string Identifier => ((Com.QuavaVo.Extension.Style.Layers.Layer)nativeObject).LayerId;
+        public override string Identifier => ((Com.Mapbox.Maps.Extension.Style.Layers.Layer)nativeObject).LayerId;
 
         /// <summary>
         /// The source identifier for the raster layer.
         /// 
         /// Changing the source of an existing layer requires it to be removed from a style and re-added.
-        /// Refer to <see href="https://docs.mapbox.com/android/maps/api/10.12.1-beta.1/quavavo-android/com.mapbox.maps.extension.style.layers/-raster-layer/index.html#570645549%2FFunctions%2F-529684980">here</see>.
+        /// Refer to <see href="https://docs.mapbox.com/android/maps/api/10.12.1-beta.1/mapbox-maps-android/com.mapbox.maps.extension.style.layers/-raster-layer/index.html#570645549%2FFunctions%2F-529684980">here</see>.
         /// </summary>
         public override string Source => nativeObject.SourceId;
 
@@ -73,12 +73,12 @@ namespace QuavaVo
         {
             // The native getter returns a boxed number or null. Null becomes a null double instead
             // of throwing.
-            get => ((Java.Lang.Number)((Com.QuavaVo.Extension.Style.Layers.Layer)nativeObject).MinZoom)?.DoubleValue();
+            get => ((Java.Lang.Number)((Com.Mapbox.Maps.Extension.Style.Layers.Layer)nativeObject).MinZoom)?.DoubleValue();
             // Assigning null reaches value.Value and throws InvalidOperationException, because no
             // null check runs first.
             set
             {
-                ((Com.QuavaVo.Extension.Style.Layers.Layer)nativeObject).InvokeMinZoom(value.Value);
+                ((Com.Mapbox.Maps.Extension.Style.Layers.Layer)nativeObject).InvokeMinZoom(value.Value);
             }
         }
 
@@ -88,11 +88,11 @@ namespace QuavaVo
         public override double? MaxZoom
         {
             // Same null-to-null mapping as MinZoom.
-            get => ((Java.Lang.Number)((Com.QuavaVo.Extension.Style.Layers.Layer)nativeObject).MaxZoom)?.DoubleValue();
+            get => ((Java.Lang.Number)((Com.Mapbox.Maps.Extension.Style.Layers.Layer)nativeObject).MaxZoom)?.DoubleValue();
             // Assigning null throws in the same way as MinZoom, through value.Value.
             set
             {
-                ((Com.QuavaVo.Extension.Style.Layers.Layer)nativeObject).InvokeMaxZoom(value.Value);
+                ((Com.Mapbox.Maps.Extension.Style.Layers.Layer)nativeObject).InvokeMaxZoom(value.Value);
             }
         }
 
@@ -103,7 +103,7 @@ namespace QuavaVo
         {
             // Parses the native enum name case-insensitively, so native VISIBLE maps to Visible
             // and NONE to None. Renaming a LayerVisibility member breaks this getter.
-            get => ((Com.QuavaVo.Extension.Style.Layers.Layer)nativeObject).Visibility != null ? Enum.Parse<LayerVisibility>(((Com.QuavaVo.Extension.Style.Layers.Layer)nativeObject).Visibility.Name(), ignoreCase: true) : null;
+            get => ((Com.Mapbox.Maps.Extension.Style.Layers.Layer)nativeObject).Visibility != null ? Enum.Parse<LayerVisibility>(((Com.Mapbox.Maps.Extension.Style.Layers.Layer)nativeObject).Visibility.Name(), ignoreCase: true) : null;
             // Only two native states exist. Visible maps to Visible, and every other value maps to
             // None.
             set
@@ -111,8 +111,8 @@ namespace QuavaVo
                 // Null is rejected before conversion, so the value != null test below always
                 // passes.
                 ThrowOnNullValue(value, nameof(Visibility));
-                var nativeVisibility = value != null && value.Value == LayerVisibility.Visible ? Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility.Visible : Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility.None;
-                ((Com.QuavaVo.Extension.Style.Layers.Layer)nativeObject).InvokeVisibility(nativeVisibility);
+                var nativeVisibility = value != null && value.Value == LayerVisibility.Visible ? Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility.Visible : Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility.None;
+                ((Com.Mapbox.Maps.Extension.Style.Layers.Layer)nativeObject).InvokeVisibility(nativeVisibility);
             }
         }
 

@@ -1,8 +1,8 @@
-using Com.QuavaVo.Extension.Style.Sources.Generated;
+using Com.Mapbox.Maps.Extension.Style.Sources.Generated;
 using System;
 using System.Linq;
 
-namespace QuavaVo;
+namespace MapboxMaps;
 
 /// <summary>
 /// The builder keeps the accumulated settings. Url and TileSize rebuild nativeObject from it,
@@ -10,12 +10,12 @@ namespace QuavaVo;
 /// </summary>
 public class RasterSource : Source
 {
-    private Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder builder;
-    internal Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource nativeObject;
+    private Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder builder;
+    internal Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource nativeObject;
 
-    internal RasterSource(Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource nativeObject)
+    internal RasterSource(Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource nativeObject)
     {
-        builder = new Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder(nativeObject.SourceId);
+        builder = new Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder(nativeObject.SourceId);
         if (nativeObject.Url != null) builder.Url(nativeObject.Url);
         if (nativeObject.Tiles != null) builder.Tiles(nativeObject.Tiles.ToList());
         if (nativeObject.TileSize != null) builder.TileSize(nativeObject.TileSize.LongValue());
@@ -24,7 +24,7 @@ public class RasterSource : Source
 
     public RasterSource(string identifier)
     {
-        builder = new Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder(identifier);
+        builder = new Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder(identifier);
         nativeObject = builder.Build();
     }
 

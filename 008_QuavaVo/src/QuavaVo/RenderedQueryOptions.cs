@@ -1,17 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using QuavaVo.Expressions;
+using MapboxMaps.Expressions;
 using AndroidApp = Android;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
-    /// Wapper around <see href="https://docs.mapbox.com/android/maps/api/11.1.0/QuavaVo/com.mapbox.maps/-rendered-query-options">RenderedQueryOptions</see>
+    /// Wapper around <see href="https://docs.mapbox.com/android/maps/api/11.1.0/mapbox-maps-android/com.mapbox.maps/-rendered-query-options">RenderedQueryOptions</see>
     /// </summary>
     public class RenderedQueryOptions
     {
-        internal readonly Com.QuavaVo.RenderedQueryOptions nativeObject;
+        internal readonly Com.Mapbox.Maps.RenderedQueryOptions nativeObject;
 
         /// <summary>
         /// Constructor for RenderedQueryOptions
@@ -20,7 +20,7 @@ namespace QuavaVo
         {
             // A single layer id is wrapped in a one-element list, and a null id leaves the list
             // null so that all layers are queried.
-            nativeObject = new Com.QuavaVo.RenderedQueryOptions(layerId != null ? new List<string> { layerId } : null, filter?.NativeObject);
+            nativeObject = new Com.Mapbox.Maps.RenderedQueryOptions(layerId != null ? new List<string> { layerId } : null, filter?.NativeObject);
         }
 
         /// <summary>
@@ -28,7 +28,7 @@ namespace QuavaVo
         /// </summary>
         public RenderedQueryOptions(string[]? layerIds = null, Expression? filter = null)
         {
-            nativeObject = new Com.QuavaVo.RenderedQueryOptions(layerIds, filter?.NativeObject);
+            nativeObject = new Com.Mapbox.Maps.RenderedQueryOptions(layerIds, filter?.NativeObject);
         }
         /// <summary>
         /// Layer IDs for querying features. Null to query all the layers.
@@ -38,6 +38,6 @@ namespace QuavaVo
         /// <summary>
         /// Optional filter.
         /// </summary>
-        public Expression? Filter => nativeObject.Filter == null ? null : new((Com.QuavaVo.Extension.Style.Expressions.Generated.Expression)(Object)nativeObject.Filter);
+        public Expression? Filter => nativeObject.Filter == null ? null : new((Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression)(Object)nativeObject.Filter);
     }
 }

@@ -1,10 +1,10 @@
-namespace QuavaVo;
+namespace MapboxMaps;
 
 public class ResourceOptions
 {
-    internal readonly Com.QuavaVo.ResourceOptions nativeObject;
+    internal readonly Com.Mapbox.Maps.ResourceOptions nativeObject;
 
-    internal ResourceOptions(Com.QuavaVo.ResourceOptions native)
+    internal ResourceOptions(Com.Mapbox.Maps.ResourceOptions native)
     {
         nativeObject = native;
     }
@@ -19,7 +19,7 @@ public class ResourceOptions
     )
     {
         // Null URLs and tile store pass through as null, leaving the builder's defaults in place.
-        nativeObject = new Com.QuavaVo.ResourceOptions.Builder()
+        nativeObject = new Com.Mapbox.Maps.ResourceOptions.Builder()
             .AccessToken(accessToken)
             .BaseURL(baseUrl?.AbsoluteUri)
             .DataPath(dataPathUrl?.AbsoluteUri)
@@ -28,10 +28,10 @@ public class ResourceOptions
             .TileStoreUsageMode(
                 tileStoreUsageMode switch
                 {
-                    TileStoreUsageMode.ReadOnly => Com.QuavaVo.TileStoreUsageMode.ReadOnly,
-                    TileStoreUsageMode.ReadAndUpdate => Com.QuavaVo.TileStoreUsageMode.ReadAndUpdate,
-                    TileStoreUsageMode.Disabled => Com.QuavaVo.TileStoreUsageMode.Disabled,
-                    _ => Com.QuavaVo.TileStoreUsageMode.ReadOnly,
+                    TileStoreUsageMode.ReadOnly => Com.Mapbox.Maps.TileStoreUsageMode.ReadOnly,
+                    TileStoreUsageMode.ReadAndUpdate => Com.Mapbox.Maps.TileStoreUsageMode.ReadAndUpdate,
+                    TileStoreUsageMode.Disabled => Com.Mapbox.Maps.TileStoreUsageMode.Disabled,
+                    _ => Com.Mapbox.Maps.TileStoreUsageMode.ReadOnly,
                 }
             )
             .Build();

@@ -1,10 +1,10 @@
-namespace QuavaVo;
+namespace MapboxMaps;
 
 public class ScaleBarViewOptions
 {
-    internal readonly Com.QuavaVo.Plugin.Scalebar.IScaleBarPlugin nativeObject;
+    internal readonly Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPlugin nativeObject;
 
-    internal ScaleBarViewOptions(Com.QuavaVo.Plugin.Scalebar.IScaleBarPlugin nativeObject)
+    internal ScaleBarViewOptions(Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPlugin nativeObject)
     {
         this.nativeObject = nativeObject;
     }

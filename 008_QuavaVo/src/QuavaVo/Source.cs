@@ -1,4 +1,4 @@
-namespace QuavaVo;
+namespace MapboxMaps;
 
 /// <summary>
 /// Base for sources; subclasses supply the identifier.

@@ -1,6 +1,6 @@
 using Android.Graphics;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     public partial class Style
     {

@@ -1,24 +1,24 @@
 using Android.Graphics;
 using Mapbox.GeoJson;
-using QuavaVo.Expressions;
-using Com.QuavaVo;
-using Com.QuavaVo.Extension.Style.Image;
-using Com.QuavaVo.Extension.Style.Layers;
-using Com.QuavaVo.Extension.Style.Layers.Generated;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
-using Com.QuavaVo.Extension.Style.Sources;
-using Com.QuavaVo.Extension.Style.Sources.Generated;
+using MapboxMaps.Expressions;
+using Com.Mapbox.Maps;
+using Com.Mapbox.Maps.Extension.Style.Image;
+using Com.Mapbox.Maps.Extension.Style.Layers;
+using Com.Mapbox.Maps.Extension.Style.Layers.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Sources;
+using Com.Mapbox.Maps.Extension.Style.Sources.Generated;
 using Java.Lang;
 using System;
 using System.Drawing;
 using System.Linq;
-using LayerVisibility = QuavaVo.LayerVisibility;
-using VisibilityGenerated = Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility;
-using IconTextFitGenerated = Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit;
-using IconTranslateAnchorGenerated = Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor;
-using TextAnchorGenerated = Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor;
+using LayerVisibility = MapboxMaps.LayerVisibility;
+using VisibilityGenerated = Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility;
+using IconTextFitGenerated = Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTextFit;
+using IconTranslateAnchorGenerated = Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor;
+using TextAnchorGenerated = Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// This wraps a loaded native style and exposes its sources, layers and images. Sources and
@@ -30,9 +30,9 @@ namespace QuavaVo
         /// Every member of this wrapper reads or writes this native style directly, and no state is
         /// cached on the managed side.
         /// </summary>
-        internal readonly global::Com.QuavaVo.Style nativeObject;
+        internal readonly global::Com.Mapbox.Maps.Style nativeObject;
 
-        internal Style(global::Com.QuavaVo.Style native)
+        internal Style(global::Com.Mapbox.Maps.Style native)
         {
             nativeObject = native;
         }
@@ -57,7 +57,7 @@ namespace QuavaVo
 
         public void AddSource(Source source)
         {
-           global::Com.QuavaVo.Extension.Style.Sources.Source mapboxCommonSource = null;
+           global::Com.Mapbox.Maps.Extension.Style.Sources.Source mapboxCommonSource = null;
            if (source is GeoJsonSource geoJsonSource) {
                mapboxCommonSource = geoJsonSource.nativeObject;
            } else if (source is VectorSource vectorSource) {
@@ -86,15 +86,15 @@ namespace QuavaVo
             }
 
             Source source = null;
-            if (s is global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource geoJsonSource)
+            if (s is global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource geoJsonSource)
             {
                 source = new GeoJsonSource(geoJsonSource);
             }
-            else if (s is global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource vectorSource)
+            else if (s is global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource vectorSource)
             {
                 source = new VectorSource(vectorSource);
             }
-            else if (s is global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource rasterSource)
+            else if (s is global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource rasterSource)
             {
                 source = new RasterSource(rasterSource);
             }
@@ -134,7 +134,7 @@ namespace QuavaVo
 
         public void AddLayer(Layer layer, int? atIndex = null)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Layer mapboxCommonSource = null;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Layer mapboxCommonSource = null;
             if (layer is SymbolLayer symbolLayer)
             {
                 mapboxCommonSource = symbolLayer.nativeObject;
@@ -187,23 +187,23 @@ namespace QuavaVo
             }
 
             Layer layer = null;
-            if (l is global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer symbolLayer)
+            if (l is global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer symbolLayer)
             {
                 layer = new SymbolLayer(symbolLayer);
             }
-            else if (l is global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer lineLayer)
+            else if (l is global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer lineLayer)
             {
                 layer = new LineLayer(lineLayer);
             }
-            else if (l is global::Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer rasterLayer)
+            else if (l is global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer rasterLayer)
             {
                 layer = new RasterLayer(rasterLayer);
             }
-            else if (l is global::Com.QuavaVo.Extension.Style.Layers.Generated.CircleLayer circleLayer)
+            else if (l is global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.CircleLayer circleLayer)
             {
                 layer = new CircleLayer(circleLayer);
             }
-            else if (l is global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer fillLayer)
+            else if (l is global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer fillLayer)
             {
                 layer = new FillLayer(fillLayer);
             }
@@ -259,12 +259,12 @@ namespace QuavaVo
     /// </summary>
     public class SymbolLayer : Layer
     {
-        internal readonly global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer nativeObject;
+        internal readonly global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer nativeObject;
 
         /// <summary>
         /// This constructor wraps an existing native layer, as used by Style.GetLayer.
         /// </summary>
-        internal SymbolLayer(global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer nativeObject)
+        internal SymbolLayer(global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer nativeObject)
         {
             this.nativeObject = nativeObject;
         }
@@ -275,7 +275,7 @@ namespace QuavaVo
         /// </summary>
         public SymbolLayer(string identifier, string sourceIdentifier)
         {
-            this.nativeObject = new global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer(identifier, sourceIdentifier);
+            this.nativeObject = new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer(identifier, sourceIdentifier);
         }
 
         public override string Identifier => nativeObject.LayerId;

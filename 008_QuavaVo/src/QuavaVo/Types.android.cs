@@ -1,11 +1,11 @@
 using Android.Content.Res;
 using Android.Runtime;
 using System;
-using QuavaVo.Expressions;
-using ExpressionNative = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression;
+using MapboxMaps.Expressions;
+using ExpressionNative = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression;
 using Java.Util.Concurrent;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     public enum IconTranslateAnchor
     {

@@ -1,6 +1,6 @@
 using System;
 
-namespace QuavaVo
+namespace MapboxMaps
 {
     /// <summary>
     /// A <see cref="VectorSource"/> is used to visualize tiled vector source data.
@@ -11,12 +11,12 @@ namespace QuavaVo
         /// The wrapped native source. The Url setter replaces it with a new instance rather than
         /// changing it in place.
         /// </summary>
-        internal Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource nativeObject;
+        internal Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource nativeObject;
 
         /// <summary>
         /// Wraps an existing native source without copying it.
         /// </summary>
-        internal VectorSource(Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource nativeObject) : base()
+        internal VectorSource(Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource nativeObject) : base()
         {
             this.nativeObject = nativeObject;
         }
@@ -30,7 +30,7 @@ namespace QuavaVo
         public VectorSource(string identifier)
         {
             // The builder only receives the identifier, so the new source starts with no URL.
-            var builder = new Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder(identifier);
+            var builder = new Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder(identifier);
             nativeObject = builder.Build();
         }
 
@@ -52,7 +52,7 @@ namespace QuavaVo
             {
                 // The new builder carries over only the identifier. Whatever else the old native
                 // object held is not copied into the replacement.
-                var builder = new Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder(this.Identifier);
+                var builder = new Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder(this.Identifier);
 
                 // Assigning null builds a source with no URL instead of throwing.
                 if (value != null)

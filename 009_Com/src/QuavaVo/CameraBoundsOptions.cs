@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraBoundsOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/CameraBoundsOptions", DoNotGenerateAcw=true)]
@@ -79,14 +79,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraBoundsOptions.Builder']/method[@name='bounds' and count(parameter)=1]"
 			[Register ("bounds", "(Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraBoundsOptions.Builder Bounds (global::Com.QuavaVo.CoordinateBounds? bounds)
+			public unsafe global::Com.Mapbox.Maps.CameraBoundsOptions.Builder Bounds (global::Com.Mapbox.Maps.CoordinateBounds? bounds)
 			{
 				const string __id = "bounds.(Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((bounds == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bounds).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (bounds);
 				}
@@ -94,14 +94,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraBoundsOptions.Builder']/method[@name='maxZoom' and count(parameter)=1]"
 			[Register ("maxZoom", "(Ljava/lang/Double;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraBoundsOptions.Builder MaxZoom (global::Java.Lang.Double? maxZoom)
+			public unsafe global::Com.Mapbox.Maps.CameraBoundsOptions.Builder MaxZoom (global::Java.Lang.Double? maxZoom)
 			{
 				const string __id = "maxZoom.(Ljava/lang/Double;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((maxZoom == null) ? IntPtr.Zero : ((global::Java.Lang.Object) maxZoom).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (maxZoom);
 				}
@@ -109,14 +109,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraBoundsOptions.Builder']/method[@name='minZoom' and count(parameter)=1]"
 			[Register ("minZoom", "(Ljava/lang/Double;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraBoundsOptions.Builder MinZoom (global::Java.Lang.Double? minZoom)
+			public unsafe global::Com.Mapbox.Maps.CameraBoundsOptions.Builder MinZoom (global::Java.Lang.Double? minZoom)
 			{
 				const string __id = "minZoom.(Ljava/lang/Double;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((minZoom == null) ? IntPtr.Zero : ((global::Java.Lang.Object) minZoom).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (minZoom);
 				}
@@ -124,14 +124,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraBoundsOptions.Builder']/method[@name='maxPitch' and count(parameter)=1]"
 			[Register ("maxPitch", "(Ljava/lang/Double;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraBoundsOptions.Builder MaxPitch (global::Java.Lang.Double? maxPitch)
+			public unsafe global::Com.Mapbox.Maps.CameraBoundsOptions.Builder MaxPitch (global::Java.Lang.Double? maxPitch)
 			{
 				const string __id = "maxPitch.(Ljava/lang/Double;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((maxPitch == null) ? IntPtr.Zero : ((global::Java.Lang.Object) maxPitch).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (maxPitch);
 				}
@@ -139,14 +139,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraBoundsOptions.Builder']/method[@name='minPitch' and count(parameter)=1]"
 			[Register ("minPitch", "(Ljava/lang/Double;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraBoundsOptions.Builder MinPitch (global::Java.Lang.Double? minPitch)
+			public unsafe global::Com.Mapbox.Maps.CameraBoundsOptions.Builder MinPitch (global::Java.Lang.Double? minPitch)
 			{
 				const string __id = "minPitch.(Ljava/lang/Double;)Lcom/mapbox/maps/CameraBoundsOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((minPitch == null) ? IntPtr.Zero : ((global::Java.Lang.Object) minPitch).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBoundsOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (minPitch);
 				}
@@ -154,12 +154,12 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraBoundsOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/CameraBoundsOptions;", "")]
-			public unsafe global::Com.QuavaVo.CameraBoundsOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.CameraBoundsOptions Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/CameraBoundsOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBoundsOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBoundsOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

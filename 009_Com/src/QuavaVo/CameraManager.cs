@@ -2,13 +2,13 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	/// <summary>
 	/// DoNotGenerateAcw means no Java wrapper class is produced for this type. The Java class
 	/// com/mapbox/maps/CameraManager already exists and is bound as it is.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/CameraManager", DoNotGenerateAcw=true)]
-	public class CameraManager : global::Com.QuavaVo.StyleManager, global::Com.QuavaVo.ICameraManagerInterface {
+	public class CameraManager : global::Com.Mapbox.Maps.StyleManager, global::Com.Mapbox.Maps.ICameraManagerInterface {
 
 		/// <summary>
 		/// There is one JniPeerMembers per class. It resolves the Java class by this exact
@@ -58,7 +58,7 @@ namespace Com.QuavaVo {
 			// The JNI caller owns these references and frees them itself; transferring them would
 			// delete a reference the caller still uses. The '!' only silences the nullability
 			// warning and performs no check.
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// ToLocalJniHandle creates a fresh local reference, which becomes the value Java
 			// receives. A null property value reaches Java as a Java null.
 			return JNIEnv.ToLocalJniHandle (__this.Bounds);
@@ -66,7 +66,7 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='getBounds' and count(parameter)=0]"
-		public virtual unsafe global::Com.QuavaVo.CameraBounds Bounds {
+		public virtual unsafe global::Com.Mapbox.Maps.CameraBounds Bounds {
 			// The three Register values are the Java method name, its JNI signature and the name
 			// of the handler method. All three must match getBounds and GetGetBoundsHandler
 			// exactly, or Java calls will not reach a managed override.
@@ -81,7 +81,7 @@ namespace Com.QuavaVo {
 				// releases it. Using DoNotTransfer here would leave one local reference behind on
 				// every call. The '!' does not guard anything: if Java returns null, the caller
 				// still gets null despite the non-nullable type.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetCameraState (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A managed override of CameraState supplies the object that is returned to Java as a
 			// new local reference.
 			return JNIEnv.ToLocalJniHandle (__this.CameraState);
@@ -104,14 +104,14 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='getCameraState' and count(parameter)=0]"
-		public virtual unsafe global::Com.QuavaVo.CameraState CameraState {
+		public virtual unsafe global::Com.Mapbox.Maps.CameraState CameraState {
 			[Register ("getCameraState", "()Lcom/mapbox/maps/CameraState;", "GetGetCameraStateHandler")]
 			get {
 				const string __id = "getCameraState.()Lcom/mapbox/maps/CameraState;";
 				// Each read of this property makes a Java call. Store the result in a local
 				// variable when it is needed more than once in a row.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraState> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraState> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -126,19 +126,19 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetFreeCameraOptions (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FreeCameraOptions);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='getFreeCameraOptions' and count(parameter)=0]"
-		public virtual unsafe global::Com.QuavaVo.FreeCameraOptions FreeCameraOptions {
+		public virtual unsafe global::Com.Mapbox.Maps.FreeCameraOptions FreeCameraOptions {
 			[Register ("getFreeCameraOptions", "()Lcom/mapbox/maps/FreeCameraOptions;", "GetGetFreeCameraOptionsHandler")]
 			get {
 				const string __id = "getFreeCameraOptions.()Lcom/mapbox/maps/FreeCameraOptions;";
 				// Each read crosses into Java and returns a wrapper that owns its own reference.
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.FreeCameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.FreeCameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -153,7 +153,7 @@ namespace Com.QuavaVo {
 
 		static bool n_GetRenderWorldCopies (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A managed override of the getter supplies the bool that Java receives.
 			return __this.RenderWorldCopies;
 		}
@@ -170,7 +170,7 @@ namespace Com.QuavaVo {
 
 		static void n_SetRenderWorldCopies_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// This setter is reached from Java. Assigning through the virtual property lets a
 			// managed override see the value.
 			__this.RenderWorldCopies = p0;
@@ -198,20 +198,20 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 #pragma warning disable 0169
-		static Delegate GetCameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
+		static Delegate GetCameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
 		{
-			if (cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
-				cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
-			return cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+			if (cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
+				cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
+			return cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		}
 
-		static IntPtr n_CameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		static IntPtr n_CameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// The two Double values are read without '!', matching the nullable Double parameters
 			// of the managed method. A Java null arrives here as null and is passed on unchanged.
 			var p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -221,8 +221,8 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='cameraForCoordinateBounds' and count(parameter)=4 and parameter[1][@type='com.mapbox.maps.CoordinateBounds'] and parameter[2][@type='com.mapbox.maps.EdgeInsets'] and parameter[3][@type='java.lang.Double'] and parameter[4][@type='java.lang.Double']]"
-		[Register ("cameraForCoordinateBounds", "(Lcom/mapbox/maps/CoordinateBounds;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CameraOptions CameraForCoordinateBounds (global::Com.QuavaVo.CoordinateBounds? p0, global::Com.QuavaVo.EdgeInsets? p1, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
+		[Register ("cameraForCoordinateBounds", "(Lcom/mapbox/maps/CoordinateBounds;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CameraOptions CameraForCoordinateBounds (global::Com.Mapbox.Maps.CoordinateBounds? p0, global::Com.Mapbox.Maps.EdgeInsets? p1, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
 		{
 			// Any of the four arguments may be null, and each null is sent as a Java null. The
 			// result is a new CameraOptions wrapper that owns its reference.
@@ -236,7 +236,7 @@ namespace Com.QuavaVo {
 				__args [2] = new JniArgumentValue ((p2 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 				__args [3] = new JniArgumentValue ((p3 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// KeepAlive keeps each argument's managed peer reachable until the Java call has
 				// returned. Without it the collector could finalize a peer after its Handle was
@@ -249,30 +249,30 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
 #pragma warning disable 0169
-		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_Handler ()
+		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_Handler ()
 		{
-			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ == null)
-				cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_);
-			return cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ == null)
+				cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_);
+			return cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
 		}
 
-		static IntPtr n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		static IntPtr n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the Java list passed in by the caller without taking ownership of its
 			// reference.
 			var p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			var p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenBox> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenBox> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CameraForCoordinates (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='cameraForCoordinates' and count(parameter)=3 and parameter[1][@type='java.util.List&lt;com.mapbox.geojson.Point&gt;'] and parameter[2][@type='com.mapbox.maps.CameraOptions'] and parameter[3][@type='com.mapbox.maps.ScreenBox']]"
-		[Register ("cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/ScreenBox;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> p0, global::Com.QuavaVo.CameraOptions? p1, global::Com.QuavaVo.ScreenBox? p2)
+		[Register ("cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/ScreenBox;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> p0, global::Com.Mapbox.Maps.CameraOptions? p1, global::Com.Mapbox.Maps.ScreenBox? p2)
 		{
 			// This cameraForCoordinates overload is told apart from the next one only by its JNI
 			// signature. Both __id strings must stay exact and distinct, because each caches its
@@ -287,7 +287,7 @@ namespace Com.QuavaVo {
 				__args [1] = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				__args [2] = new JniArgumentValue ((p2 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// The managed list is kept reachable for the whole call, up to the point where its
 				// Java counterpart is released on the next line.
@@ -301,22 +301,22 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 #pragma warning disable 0169
-		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
+		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
 		{
-			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
-				cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
-			return cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
+				cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
+			return cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		}
 
-		static IntPtr n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		static IntPtr n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Same borrowed-list wrapping as in the three-argument callback; the caller keeps
 			// ownership.
 			var p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			var p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p2, JniHandleOwnership.DoNotTransfer);
 			var p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p3, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CameraForCoordinates (p0, p1, p2, p3));
@@ -324,8 +324,8 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='cameraForCoordinates' and count(parameter)=4 and parameter[1][@type='java.util.List&lt;com.mapbox.geojson.Point&gt;'] and parameter[2][@type='com.mapbox.maps.EdgeInsets'] and parameter[3][@type='java.lang.Double'] and parameter[4][@type='java.lang.Double']]"
-		[Register ("cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> p0, global::Com.QuavaVo.EdgeInsets? p1, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
+		[Register ("cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> p0, global::Com.Mapbox.Maps.EdgeInsets? p1, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
 		{
 			// Same Java name as the overload above, but it takes four arguments; each argument is
 			// passed and released in the same way as there.
@@ -338,7 +338,7 @@ namespace Com.QuavaVo {
 				__args [2] = new JniArgumentValue ((p2 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 				__args [3] = new JniArgumentValue ((p3 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::System.GC.KeepAlive (p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -348,20 +348,20 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 #pragma warning disable 0169
-		static Delegate GetCameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
+		static Delegate GetCameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
 		{
-			if (cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
-				cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
-			return cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+			if (cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
+				cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
+			return cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		}
 
-		static IntPtr n_CameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		static IntPtr n_CameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.IGeometry> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			var p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p2, JniHandleOwnership.DoNotTransfer);
 			var p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p3, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CameraForGeometry (p0, p1, p2, p3));
@@ -369,8 +369,8 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='cameraForGeometry' and count(parameter)=4 and parameter[1][@type='com.mapbox.geojson.Geometry'] and parameter[2][@type='com.mapbox.maps.EdgeInsets'] and parameter[3][@type='java.lang.Double'] and parameter[4][@type='java.lang.Double']]"
-		[Register ("cameraForGeometry", "(Lcom/mapbox/geojson/Geometry;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CameraOptions CameraForGeometry (global::Com.Mapbox.Geojson.IGeometry? p0, global::Com.QuavaVo.EdgeInsets? p1, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
+		[Register ("cameraForGeometry", "(Lcom/mapbox/geojson/Geometry;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CameraOptions CameraForGeometry (global::Com.Mapbox.Geojson.IGeometry? p0, global::Com.Mapbox.Maps.EdgeInsets? p1, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
 		{
 			const string __id = "cameraForGeometry.(Lcom/mapbox/geojson/Geometry;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;";
 			try {
@@ -380,7 +380,7 @@ namespace Com.QuavaVo {
 				__args [2] = new JniArgumentValue ((p2 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 				__args [3] = new JniArgumentValue ((p3 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -433,26 +433,26 @@ namespace Com.QuavaVo {
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
 
-		static Delegate? cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateBoundsForCamera_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetCoordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_ == null)
-				cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsForCamera_Lcom_quavavo_CameraOptions_);
-			return cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
+			if (cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_);
+			return cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_CoordinateBoundsForCamera_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CoordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateBoundsForCamera (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='coordinateBoundsForCamera' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CameraOptions']]"
-		[Register ("coordinateBoundsForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;", "GetCoordinateBoundsForCamera_Lcom_quavavo_CameraOptions_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CoordinateBounds CoordinateBoundsForCamera (global::Com.QuavaVo.CameraOptions? p0)
+		[Register ("coordinateBoundsForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;", "GetCoordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CoordinateBounds CoordinateBoundsForCamera (global::Com.Mapbox.Maps.CameraOptions? p0)
 		{
 			// p0 may be null and is then sent as a Java null. The returned CoordinateBounds
 			// wrapper owns its reference.
@@ -461,32 +461,32 @@ namespace Com.QuavaVo {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 			}
 		}
 
-		static Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetCoordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_ == null)
-				cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_);
-			return cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
+			if (cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_);
+			return cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_CoordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CoordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateBoundsForCameraUnwrapped (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='coordinateBoundsForCameraUnwrapped' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CameraOptions']]"
-		[Register ("coordinateBoundsForCameraUnwrapped", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;", "GetCoordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CoordinateBounds CoordinateBoundsForCameraUnwrapped (global::Com.QuavaVo.CameraOptions? p0)
+		[Register ("coordinateBoundsForCameraUnwrapped", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;", "GetCoordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CoordinateBounds CoordinateBoundsForCameraUnwrapped (global::Com.Mapbox.Maps.CameraOptions? p0)
 		{
 			// Argument and result handling are the same as in CoordinateBoundsForCamera; only the
 			// Java method that is called differs.
@@ -495,32 +495,32 @@ namespace Com.QuavaVo {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 			}
 		}
 
-		static Delegate? cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetCoordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_ == null)
-				cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_);
-			return cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
+			if (cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_);
+			return cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_CoordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CoordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateBoundsZoomForCamera (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='coordinateBoundsZoomForCamera' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CameraOptions']]"
-		[Register ("coordinateBoundsZoomForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;", "GetCoordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CoordinateBoundsZoom CoordinateBoundsZoomForCamera (global::Com.QuavaVo.CameraOptions? p0)
+		[Register ("coordinateBoundsZoomForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;", "GetCoordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CoordinateBoundsZoom CoordinateBoundsZoomForCamera (global::Com.Mapbox.Maps.CameraOptions? p0)
 		{
 			// p0 may be null. The CoordinateBoundsZoom result is wrapped with ownership of the
 			// returned reference.
@@ -529,32 +529,32 @@ namespace Com.QuavaVo {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBoundsZoom> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBoundsZoom> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 			}
 		}
 
-		static Delegate? cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetCoordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_ == null)
-				cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_);
-			return cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
+			if (cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_);
+			return cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_CoordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CoordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateBoundsZoomForCameraUnwrapped (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='coordinateBoundsZoomForCameraUnwrapped' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CameraOptions']]"
-		[Register ("coordinateBoundsZoomForCameraUnwrapped", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;", "GetCoordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CoordinateBoundsZoom CoordinateBoundsZoomForCameraUnwrapped (global::Com.QuavaVo.CameraOptions? p0)
+		[Register ("coordinateBoundsZoomForCameraUnwrapped", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;", "GetCoordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CoordinateBoundsZoom CoordinateBoundsZoomForCameraUnwrapped (global::Com.Mapbox.Maps.CameraOptions? p0)
 		{
 			// Same handling as CoordinateBoundsZoomForCamera, directed at a different Java method.
 			const string __id = "coordinateBoundsZoomForCameraUnwrapped.(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;";
@@ -562,32 +562,32 @@ namespace Com.QuavaVo {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBoundsZoom> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBoundsZoom> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 			}
 		}
 
-		static Delegate? cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateForPixel_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetCoordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateForPixel_Lcom_quavavo_ScreenCoordinate_);
-			return cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
-		static IntPtr n_CoordinateForPixel_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CoordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateForPixel (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='coordinateForPixel' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate']]"
-		[Register ("coordinateForPixel", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/geojson/Point;", "GetCoordinateForPixel_Lcom_quavavo_ScreenCoordinate_Handler")]
-		public virtual unsafe global::Com.Mapbox.Geojson.Point CoordinateForPixel (global::Com.QuavaVo.ScreenCoordinate? p0)
+		[Register ("coordinateForPixel", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/geojson/Point;", "GetCoordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_Handler")]
+		public virtual unsafe global::Com.Mapbox.Geojson.Point CoordinateForPixel (global::Com.Mapbox.Maps.ScreenCoordinate? p0)
 		{
 			// The screen point is sent as given. A null Point result from Java comes back as null
 			// despite the non-nullable return type.
@@ -602,26 +602,26 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetCoordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_);
-			return cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
-		static IntPtr n_CoordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CoordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateInfoForPixel (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='coordinateInfoForPixel' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate']]"
-		[Register ("coordinateInfoForPixel", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CoordinateInfo;", "GetCoordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CoordinateInfo CoordinateInfoForPixel (global::Com.QuavaVo.ScreenCoordinate? p0)
+		[Register ("coordinateInfoForPixel", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CoordinateInfo;", "GetCoordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CoordinateInfo CoordinateInfoForPixel (global::Com.Mapbox.Maps.ScreenCoordinate? p0)
 		{
 			// Works like CoordinateForPixel but returns a CoordinateInfo wrapper; a null result
 			// stays null.
@@ -630,7 +630,7 @@ namespace Com.QuavaVo {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateInfo> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -647,8 +647,8 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_CoordinatesForPixels_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// Converts the IList returned by the override into a Java list reference, which
 			// becomes the value Java receives.
 			return global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle (__this.CoordinatesForPixels (p0));
@@ -657,12 +657,12 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='coordinatesForPixels' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.mapbox.maps.ScreenCoordinate&gt;']]"
 		[Register ("coordinatesForPixels", "(Ljava/util/List;)Ljava/util/List;", "GetCoordinatesForPixels_Ljava_util_List_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> CoordinatesForPixels (global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> p0)
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> CoordinatesForPixels (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> p0)
 		{
 			// The input list is converted into its own local reference, which is released in
 			// finally once the call is done.
 			const string __id = "coordinatesForPixels.(Ljava/util/List;)Ljava/util/List;";
-			var native_p0 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (p0);
+			var native_p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (p0);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
@@ -687,27 +687,27 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_CoordinatesInfoForPixels_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.CoordinateInfo>.ToLocalJniHandle (__this.CoordinatesInfoForPixels (p0));
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.CoordinateInfo>.ToLocalJniHandle (__this.CoordinatesInfoForPixels (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='coordinatesInfoForPixels' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.mapbox.maps.ScreenCoordinate&gt;']]"
 		[Register ("coordinatesInfoForPixels", "(Ljava/util/List;)Ljava/util/List;", "GetCoordinatesInfoForPixels_Ljava_util_List_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.CoordinateInfo> CoordinatesInfoForPixels (global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> p0)
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.CoordinateInfo> CoordinatesInfoForPixels (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> p0)
 		{
 			// Ownership follows CoordinatesForPixels: the caller keeps its IList, and the returned
 			// list owns its reference.
 			const string __id = "coordinatesInfoForPixels.(Ljava/util/List;)Ljava/util/List;";
-			var native_p0 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (p0);
+			var native_p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (p0);
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// Ownership is the same as in CoordinatesForPixels: the result owns its reference,
 				// and the local reference to the input list is deleted in finally.
-				return global::Android.Runtime.JavaList<global::Com.QuavaVo.CoordinateInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.CoordinateInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -725,7 +725,7 @@ namespace Com.QuavaVo {
 
 		static void n_DragEnd (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Calls the virtual DragEnd, so a managed override runs when Java ends the drag.
 			__this.DragEnd ();
 		}
@@ -741,26 +741,26 @@ namespace Com.QuavaVo {
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_dragStart_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetDragStart_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetDragStart_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_dragStart_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_dragStart_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_DragStart_Lcom_quavavo_ScreenCoordinate_);
-			return cb_dragStart_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_DragStart_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
-		static void n_DragStart_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_DragStart_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.DragStart (p0);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='dragStart' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate']]"
-		[Register ("dragStart", "(Lcom/mapbox/maps/ScreenCoordinate;)V", "GetDragStart_Lcom_quavavo_ScreenCoordinate_Handler")]
-		public virtual unsafe void DragStart (global::Com.QuavaVo.ScreenCoordinate? p0)
+		[Register ("dragStart", "(Lcom/mapbox/maps/ScreenCoordinate;)V", "GetDragStart_Lcom_mapbox_maps_ScreenCoordinate_Handler")]
+		public virtual unsafe void DragStart (global::Com.Mapbox.Maps.ScreenCoordinate? p0)
 		{
 			// p0 is sent as given, with null sent as a Java null. The point is kept alive until
 			// Java returns.
@@ -774,27 +774,27 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetGetDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetGetDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_GetDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_);
-			return cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_GetDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
-		static IntPtr n_GetDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_GetDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.GetDragCameraOptions (p0, p1));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='getDragCameraOptions' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate'] and parameter[2][@type='com.mapbox.maps.ScreenCoordinate']]"
-		[Register ("getDragCameraOptions", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CameraOptions;", "GetGetDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CameraOptions GetDragCameraOptions (global::Com.QuavaVo.ScreenCoordinate? p0, global::Com.QuavaVo.ScreenCoordinate? p1)
+		[Register ("getDragCameraOptions", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CameraOptions;", "GetGetDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CameraOptions GetDragCameraOptions (global::Com.Mapbox.Maps.ScreenCoordinate? p0, global::Com.Mapbox.Maps.ScreenCoordinate? p1)
 		{
 			// Both screen points are sent in order, each null sent as a Java null. The result is a
 			// new CameraOptions wrapper that owns its reference.
@@ -804,7 +804,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue ((p0 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);
@@ -822,7 +822,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_PixelForCoordinate_Lcom_mapbox_geojson_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.PixelForCoordinate (p0));
 		}
@@ -830,7 +830,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='pixelForCoordinate' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Point']]"
 		[Register ("pixelForCoordinate", "(Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/ScreenCoordinate;", "GetPixelForCoordinate_Lcom_mapbox_geojson_Point_Handler")]
-		public virtual unsafe global::Com.QuavaVo.ScreenCoordinate PixelForCoordinate (global::Com.Mapbox.Geojson.Point? p0)
+		public virtual unsafe global::Com.Mapbox.Maps.ScreenCoordinate PixelForCoordinate (global::Com.Mapbox.Geojson.Point? p0)
 		{
 			// A null Point is sent as a Java null. The ScreenCoordinate result owns its returned
 			// reference.
@@ -839,7 +839,7 @@ namespace Com.QuavaVo {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 			}
@@ -856,15 +856,15 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_PixelsForCoordinates_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (__this.PixelsForCoordinates (p0));
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (__this.PixelsForCoordinates (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='pixelsForCoordinates' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.mapbox.geojson.Point&gt;']]"
 		[Register ("pixelsForCoordinates", "(Ljava/util/List;)Ljava/util/List;", "GetPixelsForCoordinates_Ljava_util_List_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> PixelsForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> p0)
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> PixelsForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> p0)
 		{
 			const string __id = "pixelsForCoordinates.(Ljava/util/List;)Ljava/util/List;";
 			var native_p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle (p0);
@@ -874,33 +874,33 @@ namespace Com.QuavaVo {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The input list and the result list follow the same ownership rules as
 				// CoordinatesForPixels.
-				return global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
-		static Delegate? cb_setBounds_Lcom_quavavo_CameraBoundsOptions_;
+		static Delegate? cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
 #pragma warning disable 0169
-		static Delegate GetSetBounds_Lcom_quavavo_CameraBoundsOptions_Handler ()
+		static Delegate GetSetBounds_Lcom_mapbox_maps_CameraBoundsOptions_Handler ()
 		{
-			if (cb_setBounds_Lcom_quavavo_CameraBoundsOptions_ == null)
-				cb_setBounds_Lcom_quavavo_CameraBoundsOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SetBounds_Lcom_quavavo_CameraBoundsOptions_);
-			return cb_setBounds_Lcom_quavavo_CameraBoundsOptions_;
+			if (cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_ == null)
+				cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SetBounds_Lcom_mapbox_maps_CameraBoundsOptions_);
+			return cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
 		}
 
-		static IntPtr n_SetBounds_Lcom_quavavo_CameraBoundsOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_SetBounds_Lcom_mapbox_maps_CameraBoundsOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBoundsOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBoundsOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.SetBounds (p0));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='setBounds' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CameraBoundsOptions']]"
-		[Register ("setBounds", "(Lcom/mapbox/maps/CameraBoundsOptions;)Lcom/mapbox/bindgen/Expected;", "GetSetBounds_Lcom_quavavo_CameraBoundsOptions_Handler")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected SetBounds (global::Com.QuavaVo.CameraBoundsOptions? p0)
+		[Register ("setBounds", "(Lcom/mapbox/maps/CameraBoundsOptions;)Lcom/mapbox/bindgen/Expected;", "GetSetBounds_Lcom_mapbox_maps_CameraBoundsOptions_Handler")]
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected SetBounds (global::Com.Mapbox.Maps.CameraBoundsOptions? p0)
 		{
 			// The Expected object is returned exactly as Java produced it. This wrapper does not
 			// inspect it, so checking the result is left to the caller.
@@ -915,19 +915,19 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_setCamera_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_setCamera_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetSetCamera_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetSetCamera_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_setCamera_Lcom_quavavo_CameraOptions_ == null)
-				cb_setCamera_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCamera_Lcom_quavavo_CameraOptions_);
-			return cb_setCamera_Lcom_quavavo_CameraOptions_;
+			if (cb_setCamera_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_setCamera_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCamera_Lcom_mapbox_maps_CameraOptions_);
+			return cb_setCamera_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static void n_SetCamera_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetCamera_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// Calls the virtual SetCamera(CameraOptions) overload, so a managed override of that
 			// overload is the one that runs.
 			__this.SetCamera (p0);
@@ -935,8 +935,8 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='setCamera' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CameraOptions']]"
-		[Register ("setCamera", "(Lcom/mapbox/maps/CameraOptions;)V", "GetSetCamera_Lcom_quavavo_CameraOptions_Handler")]
-		public virtual unsafe void SetCamera (global::Com.QuavaVo.CameraOptions? p0)
+		[Register ("setCamera", "(Lcom/mapbox/maps/CameraOptions;)V", "GetSetCamera_Lcom_mapbox_maps_CameraOptions_Handler")]
+		public virtual unsafe void SetCamera (global::Com.Mapbox.Maps.CameraOptions? p0)
 		{
 			// Passes p0 to setCamera as given, with null sent as a Java null. It returns nothing,
 			// so there is no reference to release afterwards.
@@ -950,19 +950,19 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_setCamera_Lcom_quavavo_FreeCameraOptions_;
+		static Delegate? cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetSetCamera_Lcom_quavavo_FreeCameraOptions_Handler ()
+		static Delegate GetSetCamera_Lcom_mapbox_maps_FreeCameraOptions_Handler ()
 		{
-			if (cb_setCamera_Lcom_quavavo_FreeCameraOptions_ == null)
-				cb_setCamera_Lcom_quavavo_FreeCameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCamera_Lcom_quavavo_FreeCameraOptions_);
-			return cb_setCamera_Lcom_quavavo_FreeCameraOptions_;
+			if (cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_ == null)
+				cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCamera_Lcom_mapbox_maps_FreeCameraOptions_);
+			return cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
 		}
 
-		static void n_SetCamera_Lcom_quavavo_FreeCameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_SetCamera_Lcom_mapbox_maps_FreeCameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.FreeCameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.FreeCameraOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The FreeCameraOptions overload is chosen here by the static type of p0, not by its
 			// runtime type.
 			__this.SetCamera (p0);
@@ -970,8 +970,8 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='setCamera' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.FreeCameraOptions']]"
-		[Register ("setCamera", "(Lcom/mapbox/maps/FreeCameraOptions;)V", "GetSetCamera_Lcom_quavavo_FreeCameraOptions_Handler")]
-		public virtual unsafe void SetCamera (global::Com.QuavaVo.FreeCameraOptions? p0)
+		[Register ("setCamera", "(Lcom/mapbox/maps/FreeCameraOptions;)V", "GetSetCamera_Lcom_mapbox_maps_FreeCameraOptions_Handler")]
+		public virtual unsafe void SetCamera (global::Com.Mapbox.Maps.FreeCameraOptions? p0)
 		{
 			// A call such as SetCamera(null) with a bare null is ambiguous between the
 			// CameraOptions and FreeCameraOptions overloads, so callers must cast. Each overload
@@ -986,29 +986,29 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetTileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetTileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_ == null)
-				cb_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_TileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_);
-			return cb_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_;
+			if (cb_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_TileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_);
+			return cb_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_TileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_TileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TileCoverOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraManager> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TileCoverOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// The list returned by the override is turned into a Java list reference that is
 			// handed back to Java.
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.CanonicalTileID>.ToLocalJniHandle (__this.TileCover (p0, p1));
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.CanonicalTileID>.ToLocalJniHandle (__this.TileCover (p0, p1));
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraManager']/method[@name='tileCover' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.TileCoverOptions'] and parameter[2][@type='com.mapbox.maps.CameraOptions']]"
-		[Register ("tileCover", "(Lcom/mapbox/maps/TileCoverOptions;Lcom/mapbox/maps/CameraOptions;)Ljava/util/List;", "GetTileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_Handler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.CanonicalTileID> TileCover (global::Com.QuavaVo.TileCoverOptions? p0, global::Com.QuavaVo.CameraOptions? p1)
+		[Register ("tileCover", "(Lcom/mapbox/maps/TileCoverOptions;Lcom/mapbox/maps/CameraOptions;)Ljava/util/List;", "GetTileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_Handler")]
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.CanonicalTileID> TileCover (global::Com.Mapbox.Maps.TileCoverOptions? p0, global::Com.Mapbox.Maps.CameraOptions? p1)
 		{
 			// Both option objects may be null. The resulting list wraps the Java list and owns
 			// that reference.
@@ -1019,7 +1019,7 @@ namespace Com.QuavaVo {
 				__args [1] = new JniArgumentValue ((p1 is null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The tile list owns the returned reference; a null result stays null.
-				return global::Android.Runtime.JavaList<global::Com.QuavaVo.CanonicalTileID>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.CanonicalTileID>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (p0);
 				GC.KeepAlive (p1);

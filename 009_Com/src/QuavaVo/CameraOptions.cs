@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/CameraOptions", DoNotGenerateAcw=true)]
@@ -47,26 +47,26 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions']/method[@name='getPadding' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.EdgeInsets? Padding {
+		public unsafe global::Com.Mapbox.Maps.EdgeInsets? Padding {
 			[Register ("getPadding", "()Lcom/mapbox/maps/EdgeInsets;", "")]
 			get {
 				const string __id = "getPadding.()Lcom/mapbox/maps/EdgeInsets;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions']/method[@name='getAnchor' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.ScreenCoordinate? Anchor {
+		public unsafe global::Com.Mapbox.Maps.ScreenCoordinate? Anchor {
 			[Register ("getAnchor", "()Lcom/mapbox/maps/ScreenCoordinate;", "")]
 			get {
 				const string __id = "getAnchor.()Lcom/mapbox/maps/ScreenCoordinate;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -157,14 +157,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions.Builder']/method[@name='center' and count(parameter)=1]"
 			[Register ("center", "(Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/CameraOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraOptions.Builder Center (global::Com.Mapbox.Geojson.Point? center)
+			public unsafe global::Com.Mapbox.Maps.CameraOptions.Builder Center (global::Com.Mapbox.Geojson.Point? center)
 			{
 				const string __id = "center.(Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/CameraOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((center == null) ? IntPtr.Zero : ((global::Java.Lang.Object) center).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (center);
 				}
@@ -172,14 +172,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions.Builder']/method[@name='padding' and count(parameter)=1]"
 			[Register ("padding", "(Lcom/mapbox/maps/EdgeInsets;)Lcom/mapbox/maps/CameraOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraOptions.Builder Padding (global::Com.QuavaVo.EdgeInsets? padding)
+			public unsafe global::Com.Mapbox.Maps.CameraOptions.Builder Padding (global::Com.Mapbox.Maps.EdgeInsets? padding)
 			{
 				const string __id = "padding.(Lcom/mapbox/maps/EdgeInsets;)Lcom/mapbox/maps/CameraOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((padding == null) ? IntPtr.Zero : ((global::Java.Lang.Object) padding).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (padding);
 				}
@@ -187,14 +187,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions.Builder']/method[@name='anchor' and count(parameter)=1]"
 			[Register ("anchor", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CameraOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraOptions.Builder Anchor (global::Com.QuavaVo.ScreenCoordinate? anchor)
+			public unsafe global::Com.Mapbox.Maps.CameraOptions.Builder Anchor (global::Com.Mapbox.Maps.ScreenCoordinate? anchor)
 			{
 				const string __id = "anchor.(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CameraOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((anchor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) anchor).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (anchor);
 				}
@@ -202,14 +202,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions.Builder']/method[@name='zoom' and count(parameter)=1]"
 			[Register ("zoom", "(Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraOptions.Builder Zoom (global::Java.Lang.Double? zoom)
+			public unsafe global::Com.Mapbox.Maps.CameraOptions.Builder Zoom (global::Java.Lang.Double? zoom)
 			{
 				const string __id = "zoom.(Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((zoom == null) ? IntPtr.Zero : ((global::Java.Lang.Object) zoom).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (zoom);
 				}
@@ -217,14 +217,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions.Builder']/method[@name='bearing' and count(parameter)=1]"
 			[Register ("bearing", "(Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraOptions.Builder Bearing (global::Java.Lang.Double? bearing)
+			public unsafe global::Com.Mapbox.Maps.CameraOptions.Builder Bearing (global::Java.Lang.Double? bearing)
 			{
 				const string __id = "bearing.(Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((bearing == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bearing).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (bearing);
 				}
@@ -232,14 +232,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions.Builder']/method[@name='pitch' and count(parameter)=1]"
 			[Register ("pitch", "(Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.CameraOptions.Builder Pitch (global::Java.Lang.Double? pitch)
+			public unsafe global::Com.Mapbox.Maps.CameraOptions.Builder Pitch (global::Java.Lang.Double? pitch)
 			{
 				const string __id = "pitch.(Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((pitch == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pitch).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (pitch);
 				}
@@ -247,12 +247,12 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/CameraOptions;", "")]
-			public unsafe global::Com.QuavaVo.CameraOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.CameraOptions Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/CameraOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

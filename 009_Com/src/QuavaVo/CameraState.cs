@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraState']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/CameraState", DoNotGenerateAcw=true)]
@@ -35,7 +35,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraState']/constructor[@name='CameraState' and count(parameter)=5]"
 		[Register (".ctor", "(Lcom/mapbox/geojson/Point;Lcom/mapbox/maps/EdgeInsets;DDD)V", "")]
-		public unsafe CameraState (global::Com.Mapbox.Geojson.Point center, global::Com.QuavaVo.EdgeInsets padding, double zoom, double bearing, double pitch) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CameraState (global::Com.Mapbox.Geojson.Point center, global::Com.Mapbox.Maps.EdgeInsets padding, double zoom, double bearing, double pitch) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -70,13 +70,13 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CameraState']/method[@name='getPadding' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.EdgeInsets Padding {
+		public unsafe global::Com.Mapbox.Maps.EdgeInsets Padding {
 			[Register ("getPadding", "()Lcom/mapbox/maps/EdgeInsets;", "")]
 			get {
 				const string __id = "getPadding.()Lcom/mapbox/maps/EdgeInsets;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 
-	internal partial class ICameraManagerInterfaceInvoker : Java.Lang.Object, global::Com.QuavaVo.ICameraManagerInterface, global::Com.QuavaVo.IStyleManagerInterface, global::Com.QuavaVo.IObservableInterface {
+	internal partial class ICameraManagerInterfaceInvoker : Java.Lang.Object, global::Com.Mapbox.Maps.ICameraManagerInterface, global::Com.Mapbox.Maps.IStyleManagerInterface, global::Com.Mapbox.Maps.IObservableInterface {
 		/// <summary>
 		/// Peer member table for the Java interface; it ties the JNI type name to this invoker so
 		/// the bridge can resolve members and wrap instances.
@@ -59,7 +59,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		static IntPtr n_SetStyleTerrain_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java value arrives as a null managed Value and is passed on unchanged.
 			global::Com.Mapbox.Bindgen.Value? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The result goes back as a new local reference, because the Java caller releases what
@@ -92,7 +92,7 @@ namespace Com.QuavaVo
 
 		static IntPtr n_SetStyleTerrainProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The string is copied into a managed string, so the JNI reference stays with the
 			// caller.
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -132,7 +132,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		static bool n_StyleLayerExists_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return __this.StyleLayerExists (p0);
 		}
@@ -165,7 +165,7 @@ namespace Com.QuavaVo
 
 		static bool n_StyleSourceExists_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return __this.StyleSourceExists (p0);
 		}
@@ -188,21 +188,21 @@ namespace Com.QuavaVo
 
 
 #pragma warning disable 0169
-		static Delegate GetUpdateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_Handler ()
+		static Delegate GetUpdateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_Handler ()
 		{
-			if (cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ == null)
-				cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_UpdateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_);
-			return cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_;
+			if (cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ == null)
+				cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_UpdateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_);
+			return cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_;
 		}
 
 		/// <summary>
 		/// The image argument may be null and is passed on as null.
 		/// </summary>
-		static IntPtr n_UpdateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_UpdateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Image? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Image? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.UpdateStyleImageSourceImage (p0, p1));
 		}
 #pragma warning restore 0169
@@ -210,36 +210,36 @@ namespace Com.QuavaVo
 		/// <summary>
 		/// The image is passed by its peer reference; only the name string is temporary.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected UpdateStyleImageSourceImage (string p0, global::Com.QuavaVo.Image? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected UpdateStyleImageSourceImage (string p0, global::Com.Mapbox.Maps.Image? p1)
 		{
-			if (id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ == IntPtr.Zero)
-				id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ = JNIEnv.GetMethodID (class_ref, "updateStyleImageSourceImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;");
+			if (id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ == IntPtr.Zero)
+				id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ = JNIEnv.GetMethodID (class_ref, "updateStyleImageSourceImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
 
 #pragma warning disable 0169
-		static Delegate GetSubscribe_Lcom_quavavo_Observer_Ljava_util_List_Handler ()
+		static Delegate GetSubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_Handler ()
 		{
-			if (cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_ == null)
-				cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_Subscribe_Lcom_quavavo_Observer_Ljava_util_List_);
-			return cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_;
+			if (cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ == null)
+				cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_Subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_);
+			return cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
 		}
 
 		/// <summary>
 		/// The incoming list is wrapped without taking ownership, so the Java list stays valid for
 		/// the caller.
 		/// </summary>
-		static void n_Subscribe_Lcom_quavavo_Observer_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_Subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.IObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.Generic.IList<string>? p1 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Subscribe (p0, p1);
 		}
@@ -249,32 +249,32 @@ namespace Com.QuavaVo
 		/// The managed list is copied into a new Java list local reference, which is deleted once
 		/// the call returns.
 		/// </summary>
-		public unsafe void Subscribe (global::Com.QuavaVo.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
+		public unsafe void Subscribe (global::Com.Mapbox.Maps.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
 		{
-			if (id_subscribe_Lcom_quavavo_Observer_Ljava_util_List_ == IntPtr.Zero)
-				id_subscribe_Lcom_quavavo_Observer_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "subscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V");
+			if (id_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ == IntPtr.Zero)
+				id_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "subscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V");
 			// A null list gives a null handle, which Java receives as null.
 			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_subscribe_Lcom_quavavo_Observer_Ljava_util_List_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
 
 #pragma warning disable 0169
-		static Delegate GetUnsubscribe_Lcom_quavavo_Observer_Handler ()
+		static Delegate GetUnsubscribe_Lcom_mapbox_maps_Observer_Handler ()
 		{
-			if (cb_unsubscribe_Lcom_quavavo_Observer_ == null)
-				cb_unsubscribe_Lcom_quavavo_Observer_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Unsubscribe_Lcom_quavavo_Observer_);
-			return cb_unsubscribe_Lcom_quavavo_Observer_;
+			if (cb_unsubscribe_Lcom_mapbox_maps_Observer_ == null)
+				cb_unsubscribe_Lcom_mapbox_maps_Observer_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Unsubscribe_Lcom_mapbox_maps_Observer_);
+			return cb_unsubscribe_Lcom_mapbox_maps_Observer_;
 		}
 
-		static void n_Unsubscribe_Lcom_quavavo_Observer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_Unsubscribe_Lcom_mapbox_maps_Observer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.IObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.Unsubscribe (p0);
 		}
 #pragma warning restore 0169
@@ -283,28 +283,28 @@ namespace Com.QuavaVo
 		/// Overload with no list; it passes only the observer, so there is no local reference to
 		/// clean up.
 		/// </summary>
-		public unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? p0)
+		public unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0)
 		{
-			if (id_unsubscribe_Lcom_quavavo_Observer_ == IntPtr.Zero)
-				id_unsubscribe_Lcom_quavavo_Observer_ = JNIEnv.GetMethodID (class_ref, "unsubscribe", "(Lcom/mapbox/maps/Observer;)V");
+			if (id_unsubscribe_Lcom_mapbox_maps_Observer_ == IntPtr.Zero)
+				id_unsubscribe_Lcom_mapbox_maps_Observer_ = JNIEnv.GetMethodID (class_ref, "unsubscribe", "(Lcom/mapbox/maps/Observer;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_unsubscribe_Lcom_quavavo_Observer_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_unsubscribe_Lcom_mapbox_maps_Observer_, __args);
 		}
 
 
 #pragma warning disable 0169
-		static Delegate GetUnsubscribe_Lcom_quavavo_Observer_Ljava_util_List_Handler ()
+		static Delegate GetUnsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_Handler ()
 		{
-			if (cb_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_ == null)
-				cb_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_Unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_);
-			return cb_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_;
+			if (cb_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ == null)
+				cb_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_Unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_);
+			return cb_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
 		}
 
-		static void n_Unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_Unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.IObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.Generic.IList<string>? p1 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Unsubscribe (p0, p1);
 		}
@@ -314,15 +314,15 @@ namespace Com.QuavaVo
 		/// Same marshalling as Subscribe: the list is copied to a temporary Java list and freed
 		/// after the call.
 		/// </summary>
-		public unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
+		public unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
 		{
-			if (id_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_ == IntPtr.Zero)
-				id_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "unsubscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V");
+			if (id_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ == IntPtr.Zero)
+				id_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "unsubscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V");
 			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod (Handle, id_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_, __args);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	/// <summary>
 	/// <para>Callback to cancel canonical tile.</para>      <para></para>
@@ -10,7 +10,7 @@ namespace Com.QuavaVo
 	/// com/mapbox/maps/CancelTileFunctionCallback
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/mapbox/maps/CancelTileFunctionCallback", DoNotGenerateAcw=true)]
-	internal class ICancelTileFunctionCallbackInvoker : Java.Lang.Object, global::Com.QuavaVo.ICancelTileFunctionCallback {
+	internal class ICancelTileFunctionCallbackInvoker : Java.Lang.Object, global::Com.Mapbox.Maps.ICancelTileFunctionCallback {
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/CancelTileFunctionCallback", typeof (ICancelTileFunctionCallbackInvoker));
 
 		/// <summary>
@@ -45,9 +45,9 @@ namespace Com.QuavaVo
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static new global::Com.QuavaVo.ICancelTileFunctionCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.ICancelTileFunctionCallback? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICancelTileFunctionCallback> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICancelTileFunctionCallback> (handle, transfer);
 		}
 
 		/// <summary>
@@ -85,23 +85,23 @@ namespace Com.QuavaVo
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate cb_run_Lcom_quavavo_CanonicalTileID_;
+		static Delegate cb_run_Lcom_mapbox_maps_CanonicalTileID_;
 #pragma warning disable 0169
-		static Delegate GetRun_Lcom_quavavo_CanonicalTileID_Handler ()
+		static Delegate GetRun_Lcom_mapbox_maps_CanonicalTileID_Handler ()
 		{
-			if (cb_run_Lcom_quavavo_CanonicalTileID_ == null)
-				cb_run_Lcom_quavavo_CanonicalTileID_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Run_Lcom_quavavo_CanonicalTileID_);
-			return cb_run_Lcom_quavavo_CanonicalTileID_;
+			if (cb_run_Lcom_mapbox_maps_CanonicalTileID_ == null)
+				cb_run_Lcom_mapbox_maps_CanonicalTileID_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Run_Lcom_mapbox_maps_CanonicalTileID_);
+			return cb_run_Lcom_mapbox_maps_CanonicalTileID_;
 		}
 
 		/// <summary>
 		/// Callback from Java into a managed implementation; the tile ID is wrapped without taking
 		/// ownership.
 		/// </summary>
-		static void n_Run_Lcom_quavavo_CanonicalTileID_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_Run_Lcom_mapbox_maps_CanonicalTileID_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.ICancelTileFunctionCallback __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICancelTileFunctionCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CanonicalTileID? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CanonicalTileID> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICancelTileFunctionCallback __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICancelTileFunctionCallback> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CanonicalTileID? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CanonicalTileID> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Run (p0);
 		}
 #pragma warning restore 0169
@@ -110,16 +110,16 @@ namespace Com.QuavaVo
 		/// Per-instance cache, because the ID is resolved against this instance's own class
 		/// reference.
 		/// </summary>
-		IntPtr id_run_Lcom_quavavo_CanonicalTileID_;
+		IntPtr id_run_Lcom_mapbox_maps_CanonicalTileID_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='CancelTileFunctionCallback']/method[@name='run'][@abstract='false'][@native='false'][@synchronized='false'][@static='false'][@final='false'][@visibility='public']"
-		public unsafe void Run (global::Com.QuavaVo.CanonicalTileID? p0)
+		public unsafe void Run (global::Com.Mapbox.Maps.CanonicalTileID? p0)
 		{
-			if (id_run_Lcom_quavavo_CanonicalTileID_ == IntPtr.Zero)
-				id_run_Lcom_quavavo_CanonicalTileID_ = JNIEnv.GetMethodID (class_ref, "run", "(Lcom/mapbox/maps/CanonicalTileID;)V");
+			if (id_run_Lcom_mapbox_maps_CanonicalTileID_ == IntPtr.Zero)
+				id_run_Lcom_mapbox_maps_CanonicalTileID_ = JNIEnv.GetMethodID (class_ref, "run", "(Lcom/mapbox/maps/CanonicalTileID;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_run_Lcom_quavavo_CanonicalTileID_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_run_Lcom_mapbox_maps_CanonicalTileID_, __args);
 		}
 
 	}

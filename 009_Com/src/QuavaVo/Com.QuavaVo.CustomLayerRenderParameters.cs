@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	[global::Android.Runtime.Register ("com/mapbox/maps/CustomLayerRenderParameters", DoNotGenerateAcw=true)]
 	public sealed partial class CustomLayerRenderParameters : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		/// <summary>
@@ -46,7 +46,7 @@ namespace Com.QuavaVo {
 
 		[global::Android.Runtime.Register (".ctor", "(DDDDDDDDLjava/util/List;Lcom/mapbox/maps/ElevationData;)V", "")]
 		[global::System.Obsolete ("deprecated")]
-		public unsafe CustomLayerRenderParameters (double width, double height, double latitude, double longitude, double zoom, double bearing, double pitch, double fieldOfView, global::System.Collections.Generic.IList<global::Java.Lang.Double>? projectionMatrix, global::Com.QuavaVo.IElevationData? elevationData) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CustomLayerRenderParameters (double width, double height, double latitude, double longitude, double zoom, double bearing, double pitch, double fieldOfView, global::System.Collections.Generic.IList<global::Java.Lang.Double>? projectionMatrix, global::Com.Mapbox.Maps.IElevationData? elevationData) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A subclass or activation path may already have attached a Java peer before this body
 			// runs; creating a second instance here would leak one of them.
@@ -98,12 +98,12 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.IElevationData? ElevationData {
+		public unsafe global::Com.Mapbox.Maps.IElevationData? ElevationData {
 			[global::Android.Runtime.Register ("getElevationData", "()Lcom/mapbox/maps/ElevationData;", "")]
 			get {
 				const string __id = "getElevationData.()Lcom/mapbox/maps/ElevationData;";
 				// A null Java result gives a null wrapper, which is why the property is nullable.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IElevationData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IElevationData> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -157,13 +157,13 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.CanonicalTileID>? RenderToTilesIDs {
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.CanonicalTileID>? RenderToTilesIDs {
 			[global::Android.Runtime.Register ("getRenderToTilesIDs", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getRenderToTilesIDs.()Ljava/util/List;";
 				// Same list wrapping as the projection matrix; there is no constructor parameter
 				// for this value, so it comes only from the Java side.
-				return global::Android.Runtime.JavaList<global::Com.QuavaVo.CanonicalTileID>.FromJniHandle (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.CanonicalTileID>.FromJniHandle (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

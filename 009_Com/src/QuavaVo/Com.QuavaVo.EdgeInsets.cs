@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	[global::Android.Runtime.Register ("com/mapbox/maps/EdgeInsets", DoNotGenerateAcw=true)]
 	public sealed partial class EdgeInsets : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		internal static IntPtr class_ref {

@@ -3,7 +3,7 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	[global::Android.Runtime.Register ("com/mapbox/maps/Event", DoNotGenerateAcw=true)]
 	public sealed partial class Event : global::Java.Lang.Object, global::Java.IO.ISerializable {
 		internal static IntPtr class_ref {

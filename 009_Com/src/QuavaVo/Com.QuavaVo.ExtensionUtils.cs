@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	[global::Android.Runtime.Register ("com/mapbox/maps/ExtensionUtils", DoNotGenerateAcw=true)]
 	public sealed partial class ExtensionUtils : global::Java.Lang.Object {
 		internal static IntPtr class_ref {
@@ -40,7 +40,7 @@ namespace Com.QuavaVo {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/ExtensionUtils", typeof (ExtensionUtils));
 
 		[global::Android.Runtime.Register ("bitmap", "(Lcom/mapbox/maps/MapSnapshotInterface;)Landroid/graphics/Bitmap;", "")]
-		public static unsafe global::Android.Graphics.Bitmap? Bitmap (global::Com.QuavaVo.IMapSnapshotInterface? obj)
+		public static unsafe global::Android.Graphics.Bitmap? Bitmap (global::Com.Mapbox.Maps.IMapSnapshotInterface? obj)
 		{
 			// The id string pairs the method name with its full JNI signature, which is what tells
 			// the two ToCameraOptions overloads apart.
@@ -61,7 +61,7 @@ namespace Com.QuavaVo {
 		}
 
 		[global::Android.Runtime.Register ("toCameraOptions", "(Lcom/mapbox/maps/CameraState;)Lcom/mapbox/maps/CameraOptions;", "")]
-		public static unsafe global::Com.QuavaVo.CameraOptions? ToCameraOptions (global::Com.QuavaVo.CameraState? obj)
+		public static unsafe global::Com.Mapbox.Maps.CameraOptions? ToCameraOptions (global::Com.Mapbox.Maps.CameraState? obj)
 		{
 			const string __id = "toCameraOptions.(Lcom/mapbox/maps/CameraState;)Lcom/mapbox/maps/CameraOptions;";
 			try {
@@ -69,14 +69,14 @@ namespace Com.QuavaVo {
 				// A null camera state is passed to Java as a null reference.
 				__args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (obj);
 			}
 		}
 
 		[global::Android.Runtime.Register ("toCameraOptions", "(Lcom/mapbox/maps/CameraState;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CameraOptions;", "")]
-		public static unsafe global::Com.QuavaVo.CameraOptions? ToCameraOptions (global::Com.QuavaVo.CameraState? obj, global::Com.QuavaVo.ScreenCoordinate? anchor)
+		public static unsafe global::Com.Mapbox.Maps.CameraOptions? ToCameraOptions (global::Com.Mapbox.Maps.CameraState? obj, global::Com.Mapbox.Maps.ScreenCoordinate? anchor)
 		{
 			// This overload adds an anchor point; both arguments are passed in signature order.
 			const string __id = "toCameraOptions.(Lcom/mapbox/maps/CameraState;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CameraOptions;";
@@ -86,7 +86,7 @@ namespace Com.QuavaVo {
 				// A null anchor is passed on as a Java null.
 				__args [1] = new JniArgumentValue (anchor == null ? IntPtr.Zero : ((global::Java.Lang.Object) anchor).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Both arguments are kept alive until the static call returns.
 				global::System.GC.KeepAlive (obj);

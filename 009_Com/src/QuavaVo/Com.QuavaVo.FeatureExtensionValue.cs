@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='FeatureExtensionValue']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/FeatureExtensionValue", DoNotGenerateAcw=true)]
 	public sealed partial class FeatureExtensionValue : global::Java.Lang.Object, global::Java.IO.ISerializable {

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/MapOptions", DoNotGenerateAcw=true)]
 	public sealed partial class MapOptions : global::Java.Lang.Object, global::Java.IO.ISerializable {
@@ -58,7 +58,7 @@ namespace Com.QuavaVo {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/MapOptions", typeof (MapOptions));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions']/method[@name='getConstrainMode' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.ConstrainMode ConstrainMode {
+		public unsafe global::Com.Mapbox.Maps.ConstrainMode ConstrainMode {
 			[Register ("getConstrainMode", "()Lcom/mapbox/maps/ConstrainMode;", "")]
 			get {
 				// The id joins the Java method name and its JNI signature; if either differs from
@@ -66,16 +66,16 @@ namespace Com.QuavaVo {
 				const string __id = "getConstrainMode.()Lcom/mapbox/maps/ConstrainMode;";
 				// The call returns a local reference, and TransferLocalRef hands it to the wrapper
 				// so it is freed once. A null Java result gives a null wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ConstrainMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ConstrainMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions']/method[@name='getContextMode' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.ContextMode ContextMode {
+		public unsafe global::Com.Mapbox.Maps.ContextMode ContextMode {
 			[Register ("getContextMode", "()Lcom/mapbox/maps/ContextMode;", "")]
 			get {
 				const string __id = "getContextMode.()Lcom/mapbox/maps/ContextMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ContextMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ContextMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -93,11 +93,11 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions']/method[@name='getGlyphsRasterizationOptions' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.GlyphsRasterizationOptions GlyphsRasterizationOptions {
+		public unsafe global::Com.Mapbox.Maps.GlyphsRasterizationOptions GlyphsRasterizationOptions {
 			[Register ("getGlyphsRasterizationOptions", "()Lcom/mapbox/maps/GlyphsRasterizationOptions;", "")]
 			get {
 				const string __id = "getGlyphsRasterizationOptions.()Lcom/mapbox/maps/GlyphsRasterizationOptions;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GlyphsRasterizationOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GlyphsRasterizationOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -113,11 +113,11 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions']/method[@name='getOrientation' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.NorthOrientation Orientation {
+		public unsafe global::Com.Mapbox.Maps.NorthOrientation Orientation {
 			[Register ("getOrientation", "()Lcom/mapbox/maps/NorthOrientation;", "")]
 			get {
 				const string __id = "getOrientation.()Lcom/mapbox/maps/NorthOrientation;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.NorthOrientation> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.NorthOrientation> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -132,31 +132,31 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions']/method[@name='getSize' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Size Size {
+		public unsafe global::Com.Mapbox.Maps.Size Size {
 			[Register ("getSize", "()Lcom/mapbox/maps/Size;", "")]
 			get {
 				const string __id = "getSize.()Lcom/mapbox/maps/Size;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Size> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Size> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions']/method[@name='getViewportMode' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.ViewportMode ViewportMode {
+		public unsafe global::Com.Mapbox.Maps.ViewportMode ViewportMode {
 			[Register ("getViewportMode", "()Lcom/mapbox/maps/ViewportMode;", "")]
 			get {
 				const string __id = "getViewportMode.()Lcom/mapbox/maps/ViewportMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewportMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewportMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions']/method[@name='toBuilder' and count(parameter)=0]"
 		[Register ("toBuilder", "()Lcom/mapbox/maps/MapOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.MapOptions.Builder ToBuilder ()
+		public unsafe global::Com.Mapbox.Maps.MapOptions.Builder ToBuilder ()
 		{
 			// Returns a new builder filled with this object's settings; changes made to it do not
 			// alter this options object.
 			const string __id = "toBuilder.()Lcom/mapbox/maps/MapOptions$Builder;";
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("com/mapbox/maps/MapOptions$Builder", DoNotGenerateAcw=true)]
@@ -220,17 +220,17 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/MapOptions;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.MapOptions Build ()
 			{
 				// Each call makes a new options object from the builder's current values, so one
 				// builder can build several objects.
 				const string __id = "build.()Lcom/mapbox/maps/MapOptions;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='constrainMode' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ConstrainMode']]"
 			[Register ("constrainMode", "(Lcom/mapbox/maps/ConstrainMode;)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder ConstrainMode (global::Com.QuavaVo.ConstrainMode constrainMode)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder ConstrainMode (global::Com.Mapbox.Maps.ConstrainMode constrainMode)
 			{
 				const string __id = "constrainMode.(Lcom/mapbox/maps/ConstrainMode;)Lcom/mapbox/maps/MapOptions$Builder;";
 				try {
@@ -241,7 +241,7 @@ namespace Com.QuavaVo {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					// The setter returns a builder reference, so calls can be chained; that
 					// reference is wrapped again here.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps the argument alive until the Java call returns, so the GC cannot
 					// collect it and release its handle while Java still uses it.
@@ -251,14 +251,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='contextMode' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ContextMode']]"
 			[Register ("contextMode", "(Lcom/mapbox/maps/ContextMode;)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder ContextMode (global::Com.QuavaVo.ContextMode contextMode)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder ContextMode (global::Com.Mapbox.Maps.ContextMode contextMode)
 			{
 				const string __id = "contextMode.(Lcom/mapbox/maps/ContextMode;)Lcom/mapbox/maps/MapOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((contextMode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) contextMode).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (contextMode);
 				}
@@ -266,7 +266,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='crossSourceCollisions' and count(parameter)=1 and parameter[1][@type='java.lang.Boolean']]"
 			[Register ("crossSourceCollisions", "(Ljava/lang/Boolean;)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder CrossSourceCollisions (global::Java.Lang.Boolean? crossSourceCollisions)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder CrossSourceCollisions (global::Java.Lang.Boolean? crossSourceCollisions)
 			{
 				const string __id = "crossSourceCollisions.(Ljava/lang/Boolean;)Lcom/mapbox/maps/MapOptions$Builder;";
 				try {
@@ -275,7 +275,7 @@ namespace Com.QuavaVo {
 					// is passed, not a bool value.
 					__args [0] = new JniArgumentValue ((crossSourceCollisions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) crossSourceCollisions).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (crossSourceCollisions);
 				}
@@ -283,14 +283,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='glyphsRasterizationOptions' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.GlyphsRasterizationOptions']]"
 			[Register ("glyphsRasterizationOptions", "(Lcom/mapbox/maps/GlyphsRasterizationOptions;)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder GlyphsRasterizationOptions (global::Com.QuavaVo.GlyphsRasterizationOptions glyphsRasterizationOptions)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder GlyphsRasterizationOptions (global::Com.Mapbox.Maps.GlyphsRasterizationOptions glyphsRasterizationOptions)
 			{
 				const string __id = "glyphsRasterizationOptions.(Lcom/mapbox/maps/GlyphsRasterizationOptions;)Lcom/mapbox/maps/MapOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((glyphsRasterizationOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) glyphsRasterizationOptions).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (glyphsRasterizationOptions);
 				}
@@ -298,7 +298,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='optimizeForTerrain' and count(parameter)=1 and parameter[1][@type='java.lang.Boolean']]"
 			[Register ("optimizeForTerrain", "(Ljava/lang/Boolean;)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder OptimizeForTerrain (global::Java.Lang.Boolean? optimizeForTerrain)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder OptimizeForTerrain (global::Java.Lang.Boolean? optimizeForTerrain)
 			{
 				const string __id = "optimizeForTerrain.(Ljava/lang/Boolean;)Lcom/mapbox/maps/MapOptions$Builder;";
 				try {
@@ -307,7 +307,7 @@ namespace Com.QuavaVo {
 					// left unset.
 					__args [0] = new JniArgumentValue ((optimizeForTerrain == null) ? IntPtr.Zero : ((global::Java.Lang.Object) optimizeForTerrain).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (optimizeForTerrain);
 				}
@@ -315,14 +315,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='orientation' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.NorthOrientation']]"
 			[Register ("orientation", "(Lcom/mapbox/maps/NorthOrientation;)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder Orientation (global::Com.QuavaVo.NorthOrientation orientation)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder Orientation (global::Com.Mapbox.Maps.NorthOrientation orientation)
 			{
 				const string __id = "orientation.(Lcom/mapbox/maps/NorthOrientation;)Lcom/mapbox/maps/MapOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((orientation == null) ? IntPtr.Zero : ((global::Java.Lang.Object) orientation).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (orientation);
 				}
@@ -330,7 +330,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='pixelRatio' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("pixelRatio", "(F)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder PixelRatio (float pixelRatio)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder PixelRatio (float pixelRatio)
 			{
 				const string __id = "pixelRatio.(F)Lcom/mapbox/maps/MapOptions$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -338,12 +338,12 @@ namespace Com.QuavaVo {
 				// try/finally nor KeepAlive.
 				__args [0] = new JniArgumentValue (pixelRatio);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='size' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.Size']]"
 			[Register ("size", "(Lcom/mapbox/maps/Size;)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder Size (global::Com.QuavaVo.Size size)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder Size (global::Com.Mapbox.Maps.Size size)
 			{
 				const string __id = "size.(Lcom/mapbox/maps/Size;)Lcom/mapbox/maps/MapOptions$Builder;";
 				try {
@@ -352,7 +352,7 @@ namespace Com.QuavaVo {
 					// whatever reference it gets.
 					__args [0] = new JniArgumentValue ((size == null) ? IntPtr.Zero : ((global::Java.Lang.Object) size).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (size);
 				}
@@ -360,14 +360,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapOptions.Builder']/method[@name='viewportMode' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ViewportMode']]"
 			[Register ("viewportMode", "(Lcom/mapbox/maps/ViewportMode;)Lcom/mapbox/maps/MapOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapOptions.Builder ViewportMode (global::Com.QuavaVo.ViewportMode viewportMode)
+			public unsafe global::Com.Mapbox.Maps.MapOptions.Builder ViewportMode (global::Com.Mapbox.Maps.ViewportMode viewportMode)
 			{
 				const string __id = "viewportMode.(Lcom/mapbox/maps/ViewportMode;)Lcom/mapbox/maps/MapOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((viewportMode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) viewportMode).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (viewportMode);
 				}

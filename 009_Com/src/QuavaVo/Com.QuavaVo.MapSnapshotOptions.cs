@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/MapSnapshotOptions", DoNotGenerateAcw=true)]
 	public sealed partial class MapSnapshotOptions : global::Java.Lang.Object, global::Java.IO.ISerializable {
@@ -52,13 +52,13 @@ namespace Com.QuavaVo {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/MapSnapshotOptions", typeof (MapSnapshotOptions));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions']/method[@name='getGlyphsRasterizationOptions' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.GlyphsRasterizationOptions GlyphsRasterizationOptions {
+		public unsafe global::Com.Mapbox.Maps.GlyphsRasterizationOptions GlyphsRasterizationOptions {
 			[Register ("getGlyphsRasterizationOptions", "()Lcom/mapbox/maps/GlyphsRasterizationOptions;", "")]
 			get {
 				const string __id = "getGlyphsRasterizationOptions.()Lcom/mapbox/maps/GlyphsRasterizationOptions;";
 				// TransferLocalRef gives the returned local reference to the wrapper; a null Java
 				// result gives a null wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GlyphsRasterizationOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GlyphsRasterizationOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -74,32 +74,32 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions']/method[@name='getResourceOptions' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.ResourceOptions ResourceOptions {
+		public unsafe global::Com.Mapbox.Maps.ResourceOptions ResourceOptions {
 			[Register ("getResourceOptions", "()Lcom/mapbox/maps/ResourceOptions;", "")]
 			get {
 				const string __id = "getResourceOptions.()Lcom/mapbox/maps/ResourceOptions;";
 				// Returns the Java resource options object that belongs to these snapshot options.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions']/method[@name='getSize' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Size Size {
+		public unsafe global::Com.Mapbox.Maps.Size Size {
 			[Register ("getSize", "()Lcom/mapbox/maps/Size;", "")]
 			get {
 				const string __id = "getSize.()Lcom/mapbox/maps/Size;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Size> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Size> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions']/method[@name='toBuilder' and count(parameter)=0]"
 		[Register ("toBuilder", "()Lcom/mapbox/maps/MapSnapshotOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.MapSnapshotOptions.Builder ToBuilder ()
+		public unsafe global::Com.Mapbox.Maps.MapSnapshotOptions.Builder ToBuilder ()
 		{
 			// Returns a builder pre-filled with these settings; editing it leaves this object as
 			// it is.
 			const string __id = "toBuilder.()Lcom/mapbox/maps/MapSnapshotOptions$Builder;";
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapSnapshotOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapSnapshotOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Register ("com/mapbox/maps/MapSnapshotOptions$Builder", DoNotGenerateAcw=true)]
@@ -156,17 +156,17 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/MapSnapshotOptions;", "")]
-			public unsafe global::Com.QuavaVo.MapSnapshotOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.MapSnapshotOptions Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/MapSnapshotOptions;";
 				// Builds a new snapshot-options object from the current values; the builder can
 				// still be used afterwards.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapSnapshotOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapSnapshotOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions.Builder']/method[@name='glyphsRasterizationOptions' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.GlyphsRasterizationOptions']]"
 			[Register ("glyphsRasterizationOptions", "(Lcom/mapbox/maps/GlyphsRasterizationOptions;)Lcom/mapbox/maps/MapSnapshotOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapSnapshotOptions.Builder GlyphsRasterizationOptions (global::Com.QuavaVo.GlyphsRasterizationOptions glyphsRasterizationOptions)
+			public unsafe global::Com.Mapbox.Maps.MapSnapshotOptions.Builder GlyphsRasterizationOptions (global::Com.Mapbox.Maps.GlyphsRasterizationOptions glyphsRasterizationOptions)
 			{
 				const string __id = "glyphsRasterizationOptions.(Lcom/mapbox/maps/GlyphsRasterizationOptions;)Lcom/mapbox/maps/MapSnapshotOptions$Builder;";
 				try {
@@ -175,7 +175,7 @@ namespace Com.QuavaVo {
 					// value means.
 					__args [0] = new JniArgumentValue ((glyphsRasterizationOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) glyphsRasterizationOptions).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapSnapshotOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapSnapshotOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps the argument reachable until the JNI call has finished with its
 					// handle.
@@ -185,19 +185,19 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions.Builder']/method[@name='pixelRatio' and count(parameter)=1 and parameter[1][@type='float']]"
 			[Register ("pixelRatio", "(F)Lcom/mapbox/maps/MapSnapshotOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapSnapshotOptions.Builder PixelRatio (float pixelRatio)
+			public unsafe global::Com.Mapbox.Maps.MapSnapshotOptions.Builder PixelRatio (float pixelRatio)
 			{
 				const string __id = "pixelRatio.(F)Lcom/mapbox/maps/MapSnapshotOptions$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A primitive float argument holds no handle, so nothing needs KeepAlive.
 				__args [0] = new JniArgumentValue (pixelRatio);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapSnapshotOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapSnapshotOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions.Builder']/method[@name='resourceOptions' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ResourceOptions']]"
 			[Register ("resourceOptions", "(Lcom/mapbox/maps/ResourceOptions;)Lcom/mapbox/maps/MapSnapshotOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapSnapshotOptions.Builder ResourceOptions (global::Com.QuavaVo.ResourceOptions resourceOptions)
+			public unsafe global::Com.Mapbox.Maps.MapSnapshotOptions.Builder ResourceOptions (global::Com.Mapbox.Maps.ResourceOptions resourceOptions)
 			{
 				const string __id = "resourceOptions.(Lcom/mapbox/maps/ResourceOptions;)Lcom/mapbox/maps/MapSnapshotOptions$Builder;";
 				try {
@@ -206,7 +206,7 @@ namespace Com.QuavaVo {
 					// on the Java setter.
 					__args [0] = new JniArgumentValue ((resourceOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) resourceOptions).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapSnapshotOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapSnapshotOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Stops the GC from collecting resourceOptions while the Java call still uses
 					// its handle.
@@ -216,7 +216,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapSnapshotOptions.Builder']/method[@name='size' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.Size']]"
 			[Register ("size", "(Lcom/mapbox/maps/Size;)Lcom/mapbox/maps/MapSnapshotOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.MapSnapshotOptions.Builder Size (global::Com.QuavaVo.Size size)
+			public unsafe global::Com.Mapbox.Maps.MapSnapshotOptions.Builder Size (global::Com.Mapbox.Maps.Size size)
 			{
 				const string __id = "size.(Lcom/mapbox/maps/Size;)Lcom/mapbox/maps/MapSnapshotOptions$Builder;";
 				try {
@@ -225,7 +225,7 @@ namespace Com.QuavaVo {
 					// required.
 					__args [0] = new JniArgumentValue ((size == null) ? IntPtr.Zero : ((global::Java.Lang.Object) size).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapSnapshotOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapSnapshotOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (size);
 				}

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Object, IMapSnapshotterInterface {
 
 #pragma warning disable 0169
@@ -16,7 +16,7 @@ namespace Com.QuavaVo {
 		{
 			// Maps the Java instance back to its managed peer. The trailing ! only silences the
 			// nullable warning; it adds no runtime null check.
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			Com.Mapbox.Bindgen.Value p2 = global::Java.Lang.Object.GetObject<Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer)!;
@@ -73,7 +73,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_SetStyleLights_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			Com.Mapbox.Bindgen.Value p0 = global::Java.Lang.Object.GetObject<Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleLights (p0));
 			return __ret;
@@ -104,7 +104,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_SetStyleProjection_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			Com.Mapbox.Bindgen.Value p0 = global::Java.Lang.Object.GetObject<Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleProjection (p0));
 			return __ret;
@@ -131,7 +131,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_SetStyleProjectionProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			Com.Mapbox.Bindgen.Value p1 = global::Java.Lang.Object.GetObject<Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleProjectionProperty (p0, p1));
@@ -166,7 +166,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_SetStyleSourceProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			Com.Mapbox.Bindgen.Value p1 = global::Java.Lang.Object.GetObject<Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleSourceProperties (p0, p1));
@@ -199,7 +199,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_SetStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			Com.Mapbox.Bindgen.Value p2 = global::Java.Lang.Object.GetObject<Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer)!;
@@ -241,7 +241,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_SetStyleTerrain_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			Com.Mapbox.Bindgen.Value p0 = global::Java.Lang.Object.GetObject<Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleTerrain (p0));
 			return __ret;
@@ -268,7 +268,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_SetStyleTerrainProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			Com.Mapbox.Bindgen.Value p1 = global::Java.Lang.Object.GetObject<Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleTerrainProperty (p0, p1));
@@ -307,7 +307,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static bool n_StyleLayerExists_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.StyleLayerExists (p0);
 			return __ret;
@@ -342,7 +342,7 @@ namespace Com.QuavaVo {
 
 		static bool n_StyleSourceExists_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.StyleSourceExists (p0);
 			return __ret;
@@ -366,20 +366,20 @@ namespace Com.QuavaVo {
 		}
 
 #pragma warning disable 0169
-		static Delegate GetUpdateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_Handler ()
+		static Delegate GetUpdateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_Handler ()
 		{
-			if (cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ == null)
-				cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_UpdateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_);
-			return cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_;
+			if (cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ == null)
+				cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_UpdateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_);
+			return cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_;
 		}
 
-		static IntPtr n_UpdateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_UpdateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// Image is bound as a managed peer of the Java object. The handle is borrowed, not
 			// taken over.
-			Com.QuavaVo.Image p1 = global::Java.Lang.Object.GetObject<Com.QuavaVo.Image> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			Com.Mapbox.Maps.Image p1 = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Image> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.UpdateStyleImageSourceImage (p0, p1));
 			return __ret;
 		}
@@ -389,15 +389,15 @@ namespace Com.QuavaVo {
 		/// The Image argument's handle is passed through unchanged. Only the id string is created
 		/// and later freed.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected? UpdateStyleImageSourceImage (string? p0, global::Com.QuavaVo.Image? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected? UpdateStyleImageSourceImage (string? p0, global::Com.Mapbox.Maps.Image? p1)
 		{
-			if (id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ == IntPtr.Zero)
-				id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_ = JNIEnv.GetMethodID (class_ref, "updateStyleImageSourceImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;");
+			if (id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ == IntPtr.Zero)
+				id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_ = JNIEnv.GetMethodID (class_ref, "updateStyleImageSourceImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			global::Com.Mapbox.Bindgen.Expected? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (Handle, id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (Handle, id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -407,23 +407,23 @@ namespace Com.QuavaVo {
 		/// The _V shape marks a void callback, so the managed Subscribe result is never sent back
 		/// to Java.
 		/// </summary>
-		static Delegate GetSubscribe_Lcom_quavavo_Observer_Ljava_util_List_Handler ()
+		static Delegate GetSubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_Handler ()
 		{
-			if (cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_ == null)
-				cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_Subscribe_Lcom_quavavo_Observer_Ljava_util_List_);
-			return cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_;
+			if (cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ == null)
+				cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_Subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_);
+			return cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
 		}
 
 		/// <summary>
 		/// This callback returns nothing. Any exception from Subscribe crosses back through the
 		/// JNINativeWrapper delegate rather than through a return value.
 		/// </summary>
-		static void n_Subscribe_Lcom_quavavo_Observer_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_Subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The observer is resolved to its managed peer so that managed code can hold it after
 			// the call returns.
-			Com.QuavaVo.IObserver p0 = global::Java.Lang.Object.GetObject<Com.QuavaVo.IObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			Com.Mapbox.Maps.IObserver p0 = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IObserver> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// FromJniHandle wraps the Java list rather than copying it, and a zero handle gives
 			// null. That is why p1 alone keeps a nullable type here.
 			IList<string>? p1 = global::Android.Runtime.JavaList<string>.FromJniHandle (native_p1, JniHandleOwnership.DoNotTransfer);

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='SnapshotStyleListener']"
-	[Register ("com/mapbox/maps/SnapshotStyleListener", "", "Com.QuavaVo.ISnapshotStyleListenerInvoker")]
+	[Register ("com/mapbox/maps/SnapshotStyleListener", "", "Com.Mapbox.Maps.ISnapshotStyleListenerInvoker")]
 	public interface ISnapshotStyleListener : global::Android.Runtime.IJavaObject
 	{
 		/// <summary>
@@ -13,24 +13,24 @@ namespace Com.QuavaVo
 		/// so renaming the Java side or changing the parameter types breaks dispatch from native
 		/// callbacks.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onDidFailLoadingStyle", "(Ljava/lang/String;)V", "GetOnDidFailLoadingStyle_Ljava_lang_String_Handler:Com.QuavaVo.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onDidFailLoadingStyle", "(Ljava/lang/String;)V", "GetOnDidFailLoadingStyle_Ljava_lang_String_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
 		void OnDidFailLoadingStyle (string message);
 
 		/// <summary>
 		/// The Style argument arrives as a Java object and is wrapped as a managed peer before this
 		/// method runs, so the signature string must keep naming com/mapbox/maps/Style.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onDidFinishLoadingStyle", "(Lcom/mapbox/maps/Style;)V", "GetOnDidFinishLoadingStyle_Lcom_quavavo_Style_Handler:Com.QuavaVo.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
-		void OnDidFinishLoadingStyle (global::Com.QuavaVo.Style style);
+		[global::Android.Runtime.RegisterAttribute ("onDidFinishLoadingStyle", "(Lcom/mapbox/maps/Style;)V", "GetOnDidFinishLoadingStyle_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
+		void OnDidFinishLoadingStyle (global::Com.Mapbox.Maps.Style style);
 
-		[global::Android.Runtime.RegisterAttribute ("onDidFullyLoadStyle", "(Lcom/mapbox/maps/Style;)V", "GetOnDidFullyLoadStyle_Lcom_quavavo_Style_Handler:Com.QuavaVo.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
-		void OnDidFullyLoadStyle (global::Com.QuavaVo.Style style);
+		[global::Android.Runtime.RegisterAttribute ("onDidFullyLoadStyle", "(Lcom/mapbox/maps/Style;)V", "GetOnDidFullyLoadStyle_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
+		void OnDidFullyLoadStyle (global::Com.Mapbox.Maps.Style style);
 
 		/// <summary>
 		/// A single Java string carries the missing image id, and it is marshalled to a managed
 		/// string before the implementation sees it.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onStyleImageMissing", "(Ljava/lang/String;)V", "GetOnStyleImageMissing_Ljava_lang_String_Handler:Com.QuavaVo.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onStyleImageMissing", "(Ljava/lang/String;)V", "GetOnStyleImageMissing_Ljava_lang_String_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
 		void OnStyleImageMissing (string imageId);
 
 		/// <summary>
@@ -80,7 +80,7 @@ namespace Com.QuavaVo
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='SnapshotStyleListener']/method[@name='onDidFailLoadingStyle' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.SnapshotStyleListener'] and parameter[2][@type='java.lang.String']]"
 			[Register ("onDidFailLoadingStyle", "(Lcom/mapbox/maps/SnapshotStyleListener;Ljava/lang/String;)V", "")]
-			public static unsafe void OnDidFailLoadingStyle (global::Com.QuavaVo.ISnapshotStyleListener this_, string message)
+			public static unsafe void OnDidFailLoadingStyle (global::Com.Mapbox.Maps.ISnapshotStyleListener this_, string message)
 			{
 				// The managed string is copied into a new JNI local reference, and a null message
 				// turns into a null handle.
@@ -106,7 +106,7 @@ namespace Com.QuavaVo
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='SnapshotStyleListener']/method[@name='onDidFullyLoadStyle' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.SnapshotStyleListener'] and parameter[2][@type='com.mapbox.maps.Style']]"
 			[Register ("onDidFullyLoadStyle", "(Lcom/mapbox/maps/SnapshotStyleListener;Lcom/mapbox/maps/Style;)V", "")]
-			public static unsafe void OnDidFullyLoadStyle (global::Com.QuavaVo.ISnapshotStyleListener this_, global::Com.QuavaVo.Style style)
+			public static unsafe void OnDidFullyLoadStyle (global::Com.Mapbox.Maps.ISnapshotStyleListener this_, global::Com.Mapbox.Maps.Style style)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -125,7 +125,7 @@ namespace Com.QuavaVo
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='SnapshotStyleListener']/method[@name='onStyleImageMissing' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.SnapshotStyleListener'] and parameter[2][@type='java.lang.String']]"
 			[Register ("onStyleImageMissing", "(Lcom/mapbox/maps/SnapshotStyleListener;Ljava/lang/String;)V", "")]
-			public static unsafe void OnStyleImageMissing (global::Com.QuavaVo.ISnapshotStyleListener this_, string imageId)
+			public static unsafe void OnStyleImageMissing (global::Com.Mapbox.Maps.ISnapshotStyleListener this_, string imageId)
 			{
 				// The same rule holds here as for the failure message: the call builds a local
 				// string reference that the finally block must always free.

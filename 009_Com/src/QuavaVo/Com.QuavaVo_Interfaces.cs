@@ -1,8 +1,8 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo {
-	internal partial class IMapInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.IMapInterface {
+namespace Com.Mapbox.Maps {
+	internal partial class IMapInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.IMapInterface {
 		/// <summary>
 		/// The method ID is looked up once and kept. IntPtr.Zero means "not yet resolved", so this
 		/// check must stay before the first call.
@@ -60,7 +60,7 @@ namespace Com.QuavaVo {
 		{
 			// DoNotTransfer leaves the caller's reference alone. Taking ownership here would
 			// delete a reference that Java still uses.
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The string is copied into managed memory without releasing the Java reference.
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// Java takes ownership of a new local reference made from the managed result. A null
@@ -73,7 +73,7 @@ namespace Com.QuavaVo {
 		/// <summary>
 		/// This returns null when Java returns null, hence the nullable return type.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleAtmosphereProperty (string? p0)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleAtmosphereProperty (string? p0)
 		{
 			if (id_getStyleAtmosphereProperty_Ljava_lang_String_ == IntPtr.Zero)
 				id_getStyleAtmosphereProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleAtmosphereProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
@@ -83,7 +83,7 @@ namespace Com.QuavaVo {
 			__args [0] = new JValue (native_p0);
 			// The wrapper takes ownership of the returned reference, so it must not be deleted
 			// here.
-			global::Com.QuavaVo.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleAtmosphereProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Maps.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleAtmosphereProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -103,7 +103,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_GetStyleImage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A null image from the managed side becomes a null reference for Java.
 			return JNIEnv.ToLocalJniHandle (__this.GetStyleImage (p0));
@@ -111,7 +111,7 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		IntPtr id_getStyleImage_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.Image? GetStyleImage (string? p0)
+		public unsafe global::Com.Mapbox.Maps.Image? GetStyleImage (string? p0)
 		{
 			if (id_getStyleImage_Ljava_lang_String_ == IntPtr.Zero)
 				id_getStyleImage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleImage", "(Ljava/lang/String;)Lcom/mapbox/maps/Image;");
@@ -119,7 +119,7 @@ namespace Com.QuavaVo {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
 			// Ownership of the returned Image reference moves to the wrapper.
-			global::Com.QuavaVo.Image? __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (JNIEnv.CallObjectMethod (Handle, id_getStyleImage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Maps.Image? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (JNIEnv.CallObjectMethod (Handle, id_getStyleImage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -135,7 +135,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetStyleLayerProperties_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetStyleLayerProperties (p0));
 		}
@@ -172,7 +172,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_GetStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			// Arguments keep their Java order: the first string, then the second.
@@ -181,7 +181,7 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		IntPtr id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLayerProperty (string? p0, string? p1)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLayerProperty (string? p0, string? p1)
 		{
 			if (id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleLayerProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
@@ -194,7 +194,7 @@ namespace Com.QuavaVo {
 			__args [1] = new JValue (native_p1);
 			// The result reference passes to the wrapper, while the two argument references stay
 			// with this method.
-			global::Com.QuavaVo.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Maps.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			// Both deletes must stay. Dropping one leaks a local reference on each call.
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
@@ -216,21 +216,21 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetStyleLightProperty_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetStyleLightProperty (p0));
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getStyleLightProperty_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLightProperty (string? p0)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLightProperty (string? p0)
 		{
 			if (id_getStyleLightProperty_Ljava_lang_String_ == IntPtr.Zero)
 				id_getStyleLightProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleLightProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			global::Com.QuavaVo.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleLightProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Maps.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleLightProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -250,7 +250,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetStyleLightProperty_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetStyleLightProperty (p0, p1));
@@ -262,7 +262,7 @@ namespace Com.QuavaVo {
 		/// one-argument overload would call the wrong Java method.
 		/// </summary>
 		IntPtr id_getStyleLightProperty_Ljava_lang_String_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLightProperty (string? p0, string? p1)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLightProperty (string? p0, string? p1)
 		{
 			if (id_getStyleLightProperty_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_getStyleLightProperty_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleLightProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
@@ -271,7 +271,7 @@ namespace Com.QuavaVo {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
-			global::Com.QuavaVo.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleLightProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Maps.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleLightProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 			return __ret;
@@ -291,21 +291,21 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_GetStyleProjectionProperty_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetStyleProjectionProperty (p0));
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getStyleProjectionProperty_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleProjectionProperty (string? p0)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleProjectionProperty (string? p0)
 		{
 			if (id_getStyleProjectionProperty_Ljava_lang_String_ == IntPtr.Zero)
 				id_getStyleProjectionProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleProjectionProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			global::Com.QuavaVo.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleProjectionProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Maps.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleProjectionProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -321,7 +321,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetStyleSourceProperties_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetStyleSourceProperties (p0));
 		}
@@ -354,7 +354,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetStyleSourceProperty (p0, p1));
@@ -366,7 +366,7 @@ namespace Com.QuavaVo {
 		/// The two strings are passed in order, first then second, and both are freed after the
 		/// call.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleSourceProperty (string? p0, string? p1)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleSourceProperty (string? p0, string? p1)
 		{
 			if (id_getStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
 				id_getStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleSourceProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
@@ -375,7 +375,7 @@ namespace Com.QuavaVo {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
-			global::Com.QuavaVo.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Maps.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 			return __ret;
@@ -392,7 +392,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetStyleTerrainProperty_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetStyleTerrainProperty (p0));
 		}
@@ -403,14 +403,14 @@ namespace Com.QuavaVo {
 		/// The terrain lookup follows the same pattern: resolve once, create the string, call, then
 		/// free the string.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleTerrainProperty (string? p0)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleTerrainProperty (string? p0)
 		{
 			if (id_getStyleTerrainProperty_Ljava_lang_String_ == IntPtr.Zero)
 				id_getStyleTerrainProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleTerrainProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			global::Com.QuavaVo.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleTerrainProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Maps.StylePropertyValue? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod (Handle, id_getStyleTerrainProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -429,7 +429,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static bool n_HasStyleImage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.HasStyleImage (p0);
 		}
@@ -463,7 +463,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static bool n_HasStyleModel_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.HasStyleModel (p0);
 		}
@@ -483,39 +483,39 @@ namespace Com.QuavaVo {
 			return __ret;
 		}
 
-		static Delegate? cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
+		static Delegate? cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
 #pragma warning disable 0169
-		static Delegate GetInvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_Handler ()
+		static Delegate GetInvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_Handler ()
 		{
-			if (cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ == null)
-				cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_L (n_InvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_));
-			return cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
+			if (cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ == null)
+				cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPLL_L (n_InvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_));
+			return cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
 		}
 
 		/// <summary>
 		/// Both incoming references are borrowed. The bounds object is wrapped without taking
 		/// ownership of it.
 		/// </summary>
-		static IntPtr n_InvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_InvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer keeps Java's reference to the bounds valid after this callback
 			// returns.
-			global::Com.QuavaVo.CoordinateBounds? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			// The Expected result is handed back to Java as a new local reference.
 			return JNIEnv.ToLocalJniHandle (__this.InvalidateStyleCustomGeometrySourceRegion (p0, p1));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
+		IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
 		/// <summary>
 		/// The result is an Expected that holds either success or an error for the region refresh.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected InvalidateStyleCustomGeometrySourceRegion (string? p0, global::Com.QuavaVo.CoordinateBounds? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected InvalidateStyleCustomGeometrySourceRegion (string? p0, global::Com.Mapbox.Maps.CoordinateBounds? p1)
 		{
-			if (id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ == IntPtr.Zero)
-				id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ = JNIEnv.GetMethodID (class_ref, "invalidateStyleCustomGeometrySourceRegion", "(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;");
+			if (id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ == IntPtr.Zero)
+				id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ = JNIEnv.GetMethodID (class_ref, "invalidateStyleCustomGeometrySourceRegion", "(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;");
 			// Only the string is created here and must be freed. The bounds handle belongs to its
 			// managed wrapper.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -524,7 +524,7 @@ namespace Com.QuavaVo {
 			// A null bounds object is passed as a null reference. Otherwise the existing handle is
 			// borrowed and not freed here.
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (Handle, id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (Handle, id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_, __args), JniHandleOwnership.TransferLocalRef);
 			// Only the created string is deleted. Deleting the bounds handle would invalidate the
 			// caller's object.
 			JNIEnv.DeleteLocalRef (native_p0);

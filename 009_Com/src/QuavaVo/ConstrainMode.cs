@@ -2,32 +2,32 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ConstrainMode']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/ConstrainMode", DoNotGenerateAcw=true)]
 	public sealed partial class ConstrainMode : global::Java.Lang.Enum {
 		[global::Android.Runtime.Register ("NONE")]
-		public static unsafe global::Com.QuavaVo.ConstrainMode None {
+		public static unsafe global::Com.Mapbox.Maps.ConstrainMode None {
 			get {
 				const string __id = "NONE.Lcom/mapbox/maps/ConstrainMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ConstrainMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ConstrainMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("HEIGHT_ONLY")]
-		public static unsafe global::Com.QuavaVo.ConstrainMode HeightOnly {
+		public static unsafe global::Com.Mapbox.Maps.ConstrainMode HeightOnly {
 			get {
 				const string __id = "HEIGHT_ONLY.Lcom/mapbox/maps/ConstrainMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ConstrainMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ConstrainMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("WIDTH_AND_HEIGHT")]
-		public static unsafe global::Com.QuavaVo.ConstrainMode WidthAndHeight {
+		public static unsafe global::Com.Mapbox.Maps.ConstrainMode WidthAndHeight {
 			get {
 				const string __id = "WIDTH_AND_HEIGHT.Lcom/mapbox/maps/ConstrainMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ConstrainMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ConstrainMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

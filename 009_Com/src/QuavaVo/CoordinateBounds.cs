@@ -3,7 +3,7 @@ using System.Linq;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CoordinateBounds']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/CoordinateBounds", DoNotGenerateAcw=true)]
 	public class CoordinateBounds : global::Java.Lang.Object, global::Java.IO.ISerializable {
@@ -215,8 +215,8 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CoordinateBounds']/method[@name='contains' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.CoordinateBounds'] and parameter[2][@type='boolean']]"
-		[global::Android.Runtime.Register ("contains", "(Lcom/mapbox/maps/CoordinateBounds;Z)Z", "GetContains_Lcom_quavavo_CoordinateBounds_ZHandler")]
-		public virtual unsafe bool Contains (global::Com.QuavaVo.CoordinateBounds? p0, bool p1)
+		[global::Android.Runtime.Register ("contains", "(Lcom/mapbox/maps/CoordinateBounds;Z)Z", "GetContains_Lcom_mapbox_maps_CoordinateBounds_ZHandler")]
+		public virtual unsafe bool Contains (global::Com.Mapbox.Maps.CoordinateBounds? p0, bool p1)
 		{
 			const string __id = "contains.(Lcom/mapbox/maps/CoordinateBounds;Z)Z";
 			try {
@@ -290,7 +290,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CoordinateBounds']/method[@name='extend' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Point']]"
 		[global::Android.Runtime.Register ("extend", "(Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/CoordinateBounds;", "GetExtend_Lcom_mapbox_geojson_Point_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CoordinateBounds? Extend (global::Com.Mapbox.Geojson.Point p0)
+		public virtual unsafe global::Com.Mapbox.Maps.CoordinateBounds? Extend (global::Com.Mapbox.Geojson.Point p0)
 		{
 			const string __id = "extend.(Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/CoordinateBounds;";
 			try {
@@ -299,22 +299,22 @@ namespace Com.QuavaVo {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The result is wrapped as a CoordinateBounds through the protected handle
 				// constructor when no managed peer exists yet.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CoordinateBounds']/method[@name='extend' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CoordinateBounds']]"
-		[global::Android.Runtime.Register ("extend", "(Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/maps/CoordinateBounds;", "GetExtend_Lcom_quavavo_CoordinateBounds_Handler")]
-		public virtual unsafe global::Com.QuavaVo.CoordinateBounds? Extend (global::Com.QuavaVo.CoordinateBounds? p0)
+		[global::Android.Runtime.Register ("extend", "(Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/maps/CoordinateBounds;", "GetExtend_Lcom_mapbox_maps_CoordinateBounds_Handler")]
+		public virtual unsafe global::Com.Mapbox.Maps.CoordinateBounds? Extend (global::Com.Mapbox.Maps.CoordinateBounds? p0)
 		{
 			const string __id = "extend.(Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/maps/CoordinateBounds;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
@@ -322,7 +322,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CoordinateBounds']/method[@name='hull' and count(parameter)=2 and parameter[1][@type='com.mapbox.geojson.Point'] and parameter[2][@type='com.mapbox.geojson.Point']]"
 		[global::Android.Runtime.Register ("hull", "(Lcom/mapbox/geojson/Point;Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/CoordinateBounds;", "")]
-		public static unsafe global::Com.QuavaVo.CoordinateBounds? Hull (global::Com.Mapbox.Geojson.Point p0, global::Com.Mapbox.Geojson.Point? p1)
+		public static unsafe global::Com.Mapbox.Maps.CoordinateBounds? Hull (global::Com.Mapbox.Geojson.Point p0, global::Com.Mapbox.Geojson.Point? p1)
 		{
 			// This is a static Java method, so no instance is involved. Its Register connector is
 			// empty because static members cannot be overridden.
@@ -334,7 +334,7 @@ namespace Com.QuavaVo {
 				// StaticMethods invokes the method on the Java class itself, using the class
 				// handle held by _members.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 				global::System.GC.KeepAlive (p1);
@@ -342,8 +342,8 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CoordinateBounds']/method[@name='intersects' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.CoordinateBounds'] and parameter[2][@type='boolean']]"
-		[global::Android.Runtime.Register ("intersects", "(Lcom/mapbox/maps/CoordinateBounds;Z)Z", "GetIntersects_Lcom_quavavo_CoordinateBounds_ZHandler")]
-		public virtual unsafe bool Intersects (global::Com.QuavaVo.CoordinateBounds? p0, bool p1)
+		[global::Android.Runtime.Register ("intersects", "(Lcom/mapbox/maps/CoordinateBounds;Z)Z", "GetIntersects_Lcom_mapbox_maps_CoordinateBounds_ZHandler")]
+		public virtual unsafe bool Intersects (global::Com.Mapbox.Maps.CoordinateBounds? p0, bool p1)
 		{
 			const string __id = "intersects.(Lcom/mapbox/maps/CoordinateBounds;Z)Z";
 			try {
@@ -407,7 +407,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CoordinateBounds']/method[@name='singleton' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Point']]"
 		[global::Android.Runtime.Register ("singleton", "(Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/CoordinateBounds;", "")]
-		public static unsafe global::Com.QuavaVo.CoordinateBounds? Singleton (global::Com.Mapbox.Geojson.Point p0)
+		public static unsafe global::Com.Mapbox.Maps.CoordinateBounds? Singleton (global::Com.Mapbox.Geojson.Point p0)
 		{
 			const string __id = "singleton.(Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/CoordinateBounds;";
 			try {
@@ -416,7 +416,7 @@ namespace Com.QuavaVo {
 				// with it is decided on the Java side.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 			}
@@ -460,13 +460,13 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='CoordinateBounds']/method[@name='world' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("world", "()Lcom/mapbox/maps/CoordinateBounds;", "")]
-		public static unsafe global::Com.QuavaVo.CoordinateBounds? World ()
+		public static unsafe global::Com.Mapbox.Maps.CoordinateBounds? World ()
 		{
 			// World takes no arguments, so null is passed as the argument block.
 			const string __id = "world.()Lcom/mapbox/maps/CoordinateBounds;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -541,7 +541,7 @@ namespace Com.QuavaVo {
 			// DoNotTransfer is used because the reference to the receiver belongs to the JNI
 			// caller. The ! holds because Java never invokes an instance method on a null
 			// receiver.
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.InfiniteBounds;
 		}
 #pragma warning restore 0169
@@ -557,7 +557,7 @@ namespace Com.QuavaVo {
 
 		static bool n_IsBounded (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsBounded;
 		}
 #pragma warning restore 0169
@@ -573,7 +573,7 @@ namespace Com.QuavaVo {
 
 		static bool n_IsEmpty (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsEmpty;
 		}
 #pragma warning restore 0169
@@ -589,7 +589,7 @@ namespace Com.QuavaVo {
 
 		static bool n_IsValid (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsValid;
 		}
 #pragma warning restore 0169
@@ -605,7 +605,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetNortheast (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// ToLocalJniHandle gives Java a new local reference to the result, and Java then owns
 			// it. A null property value is returned to Java as a null reference.
 			return JNIEnv.ToLocalJniHandle (__this.Northeast);
@@ -623,7 +623,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetSouthwest (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Southwest);
 		}
 #pragma warning restore 0169
@@ -639,7 +639,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_Center (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Center ());
 		}
 #pragma warning restore 0169
@@ -659,7 +659,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_Constrain_Lcom_mapbox_geojson_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument reference also stays owned by the JNI caller. A null from Java arrives
 			// here as null and is forwarded to Constrain unchanged.
 			global::Com.Mapbox.Geojson.Point? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -682,25 +682,25 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static bool n_Contains_Lcom_mapbox_geojson_Point_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Mapbox.Geojson.Point? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.Contains (p0, p1);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_contains_Lcom_quavavo_CoordinateBounds_Z;
+		static Delegate? cb_contains_Lcom_mapbox_maps_CoordinateBounds_Z;
 #pragma warning disable 0169
-		static Delegate GetContains_Lcom_quavavo_CoordinateBounds_ZHandler ()
+		static Delegate GetContains_Lcom_mapbox_maps_CoordinateBounds_ZHandler ()
 		{
-			if (cb_contains_Lcom_quavavo_CoordinateBounds_Z == null)
-				cb_contains_Lcom_quavavo_CoordinateBounds_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLZ_Z) n_Contains_Lcom_quavavo_CoordinateBounds_Z);
-			return cb_contains_Lcom_quavavo_CoordinateBounds_Z;
+			if (cb_contains_Lcom_mapbox_maps_CoordinateBounds_Z == null)
+				cb_contains_Lcom_mapbox_maps_CoordinateBounds_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLZ_Z) n_Contains_Lcom_mapbox_maps_CoordinateBounds_Z);
+			return cb_contains_Lcom_mapbox_maps_CoordinateBounds_Z;
 		}
 
-		static bool n_Contains_Lcom_quavavo_CoordinateBounds_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+		static bool n_Contains_Lcom_mapbox_maps_CoordinateBounds_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CoordinateBounds? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.Contains (p0, p1);
 		}
 #pragma warning restore 0169
@@ -720,7 +720,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static bool n_ContainsLatitude_D (IntPtr jnienv, IntPtr native__this, double p0)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ContainsLatitude (p0);
 		}
 #pragma warning restore 0169
@@ -736,7 +736,7 @@ namespace Com.QuavaVo {
 
 		static bool n_ContainsLongitude_D (IntPtr jnienv, IntPtr native__this, double p0)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ContainsLongitude (p0);
 		}
 #pragma warning restore 0169
@@ -752,7 +752,7 @@ namespace Com.QuavaVo {
 
 		static bool n_CrossesAntimeridian (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.CrossesAntimeridian ();
 		}
 #pragma warning restore 0169
@@ -768,7 +768,7 @@ namespace Com.QuavaVo {
 
 		static double n_East (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.East ();
 		}
 #pragma warning restore 0169
@@ -784,43 +784,43 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_Extend_Lcom_mapbox_geojson_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Mapbox.Geojson.Point? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Extend (p0));
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_extend_Lcom_quavavo_CoordinateBounds_;
+		static Delegate? cb_extend_Lcom_mapbox_maps_CoordinateBounds_;
 #pragma warning disable 0169
-		static Delegate GetExtend_Lcom_quavavo_CoordinateBounds_Handler ()
+		static Delegate GetExtend_Lcom_mapbox_maps_CoordinateBounds_Handler ()
 		{
-			if (cb_extend_Lcom_quavavo_CoordinateBounds_ == null)
-				cb_extend_Lcom_quavavo_CoordinateBounds_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Extend_Lcom_quavavo_CoordinateBounds_);
-			return cb_extend_Lcom_quavavo_CoordinateBounds_;
+			if (cb_extend_Lcom_mapbox_maps_CoordinateBounds_ == null)
+				cb_extend_Lcom_mapbox_maps_CoordinateBounds_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Extend_Lcom_mapbox_maps_CoordinateBounds_);
+			return cb_extend_Lcom_mapbox_maps_CoordinateBounds_;
 		}
 
-		static IntPtr n_Extend_Lcom_quavavo_CoordinateBounds_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_Extend_Lcom_mapbox_maps_CoordinateBounds_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CoordinateBounds? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// This returns a new local reference to the wrapper's Java object. A null result from
 			// Extend is returned to Java as a null reference.
 			return JNIEnv.ToLocalJniHandle (__this.Extend (p0));
 		}
 
-		static Delegate? cb_intersects_Lcom_quavavo_CoordinateBounds_Z;
+		static Delegate? cb_intersects_Lcom_mapbox_maps_CoordinateBounds_Z;
 #pragma warning disable 0169
-		static Delegate GetIntersects_Lcom_quavavo_CoordinateBounds_ZHandler ()
+		static Delegate GetIntersects_Lcom_mapbox_maps_CoordinateBounds_ZHandler ()
 		{
-			if (cb_intersects_Lcom_quavavo_CoordinateBounds_Z == null)
-				cb_intersects_Lcom_quavavo_CoordinateBounds_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLZ_Z) n_Intersects_Lcom_quavavo_CoordinateBounds_Z);
-			return cb_intersects_Lcom_quavavo_CoordinateBounds_Z;
+			if (cb_intersects_Lcom_mapbox_maps_CoordinateBounds_Z == null)
+				cb_intersects_Lcom_mapbox_maps_CoordinateBounds_Z = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLZ_Z) n_Intersects_Lcom_mapbox_maps_CoordinateBounds_Z);
+			return cb_intersects_Lcom_mapbox_maps_CoordinateBounds_Z;
 		}
 
-		static bool n_Intersects_Lcom_quavavo_CoordinateBounds_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+		static bool n_Intersects_Lcom_mapbox_maps_CoordinateBounds_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CoordinateBounds? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return __this.Intersects (p0, p1);
 		}
 #pragma warning restore 0169
@@ -836,7 +836,7 @@ namespace Com.QuavaVo {
 
 		static double n_LatitudeSpan (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.LatitudeSpan ();
 		}
 #pragma warning restore 0169
@@ -852,7 +852,7 @@ namespace Com.QuavaVo {
 
 		static double n_LongitudeSpan (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.LongitudeSpan ();
 		}
 #pragma warning restore 0169
@@ -868,7 +868,7 @@ namespace Com.QuavaVo {
 
 		static double n_North (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.North ();
 		}
 #pragma warning restore 0169
@@ -884,7 +884,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_Northwest (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Northwest ());
 		}
 #pragma warning restore 0169
@@ -900,7 +900,7 @@ namespace Com.QuavaVo {
 
 		static double n_South (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.South ();
 		}
 #pragma warning restore 0169
@@ -916,7 +916,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_Southeast (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Southeast ());
 		}
 #pragma warning restore 0169
@@ -932,7 +932,7 @@ namespace Com.QuavaVo {
 
 		static double n_West (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.West ();
 		}
 #pragma warning restore 0169

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo;
+namespace Com.Mapbox.Maps;
 
 /// <summary>
 /// Binds the existing Java class of this name, so no extra Java wrapper class is produced for it.
@@ -44,7 +44,7 @@ public sealed class CoordinateBoundsZoom : global::Java.Lang.Object, global::Jav
 	internal CoordinateBoundsZoom (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/CoordinateBounds;D)V", "")]
-	public unsafe CoordinateBoundsZoom (global::Com.QuavaVo.CoordinateBounds? bounds, double zoom) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe CoordinateBoundsZoom (global::Com.Mapbox.Maps.CoordinateBounds? bounds, double zoom) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A Java peer is already attached, so the Java object exists. Creating another here would
 		// point this wrapper at a second Java object.
@@ -70,12 +70,12 @@ public sealed class CoordinateBoundsZoom : global::Java.Lang.Object, global::Jav
 	}
 
 
-	public unsafe global::Com.QuavaVo.CoordinateBounds Bounds {
+	public unsafe global::Com.Mapbox.Maps.CoordinateBounds Bounds {
 		[global::Android.Runtime.Register ("getBounds", "()Lcom/mapbox/maps/CoordinateBounds;", "")]
 		get {
 			const string __id = "getBounds.()Lcom/mapbox/maps/CoordinateBounds;";
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo;
+namespace Com.Mapbox.Maps;
 
 /// <summary>
 /// Options for a custom geometry source. The only constructor is internal and wraps an existing
@@ -61,13 +61,13 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 
 
 		[global::Android.Runtime.Register ("build", "()Lcom/mapbox/maps/CustomGeometrySourceOptions;", "")]
-		public unsafe global::Com.QuavaVo.CustomGeometrySourceOptions Build ()
+		public unsafe global::Com.Mapbox.Maps.CustomGeometrySourceOptions Build ()
 		{
 			const string __id = "build.()Lcom/mapbox/maps/CustomGeometrySourceOptions;";
 			// The local reference returned by Java is taken over by the wrapper and must not be
 			// released separately.
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 
@@ -76,7 +76,7 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 		/// null means.
 		/// </summary>
 		[global::Android.Runtime.Register ("cancelTileFunction", "(Lcom/mapbox/maps/CancelTileFunctionCallback;)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.CustomGeometrySourceOptions.Builder CancelTileFunction (global::Com.QuavaVo.ICancelTileFunctionCallback? cancelTileFunction)
+		public unsafe global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder CancelTileFunction (global::Com.Mapbox.Maps.ICancelTileFunctionCallback? cancelTileFunction)
 		{
 			const string __id = "cancelTileFunction.(Lcom/mapbox/maps/CancelTileFunctionCallback;)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;";
 			try {
@@ -85,7 +85,7 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((cancelTileFunction == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cancelTileFunction).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the callback wrapper alive until Java has taken its handle. Otherwise it
 				// could be collected mid-call.
@@ -95,14 +95,14 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 
 
 		[global::Android.Runtime.Register ("fetchTileFunction", "(Lcom/mapbox/maps/FetchTileFunctionCallback;)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.CustomGeometrySourceOptions.Builder FetchTileFunction (global::Com.QuavaVo.IFetchTileFunctionCallback? fetchTileFunction)
+		public unsafe global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder FetchTileFunction (global::Com.Mapbox.Maps.IFetchTileFunctionCallback? fetchTileFunction)
 		{
 			const string __id = "fetchTileFunction.(Lcom/mapbox/maps/FetchTileFunctionCallback;)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((fetchTileFunction == null) ? IntPtr.Zero : ((global::Java.Lang.Object) fetchTileFunction).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::System.GC.KeepAlive (fetchTileFunction);
 			}
@@ -114,13 +114,13 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 		/// 200 needs a cast and wraps to -56 (200 - 256).
 		/// </summary>
 		[global::Android.Runtime.Register ("maxZoom", "(B)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.CustomGeometrySourceOptions.Builder MaxZoom (sbyte maxZoom)
+		public unsafe global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder MaxZoom (sbyte maxZoom)
 		{
 			const string __id = "maxZoom.(B)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (maxZoom);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 
@@ -129,25 +129,25 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 		/// maxZoom.
 		/// </summary>
 		[global::Android.Runtime.Register ("minZoom", "(B)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.CustomGeometrySourceOptions.Builder MinZoom (sbyte minZoom)
+		public unsafe global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder MinZoom (sbyte minZoom)
 		{
 			const string __id = "minZoom.(B)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (minZoom);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 
 		[global::Android.Runtime.Register ("tileOptions", "(Lcom/mapbox/maps/TileOptions;)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.CustomGeometrySourceOptions.Builder TileOptions (global::Com.QuavaVo.TileOptions? tileOptions)
+		public unsafe global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder TileOptions (global::Com.Mapbox.Maps.TileOptions? tileOptions)
 		{
 			const string __id = "tileOptions.(Lcom/mapbox/maps/TileOptions;)Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((tileOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tileOptions).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::System.GC.KeepAlive (tileOptions);
 			}
@@ -187,21 +187,21 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 	/// Getter only. To change a value, call ToBuilder, set it there, and Build a new options
 	/// object.
 	/// </summary>
-	public unsafe global::Com.QuavaVo.ICancelTileFunctionCallback CancelTileFunction {
+	public unsafe global::Com.Mapbox.Maps.ICancelTileFunctionCallback CancelTileFunction {
 		[global::Android.Runtime.Register ("getCancelTileFunction", "()Lcom/mapbox/maps/CancelTileFunctionCallback;", "")]
 		get {
 			const string __id = "getCancelTileFunction.()Lcom/mapbox/maps/CancelTileFunctionCallback;";
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICancelTileFunctionCallback> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICancelTileFunctionCallback> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.IFetchTileFunctionCallback FetchTileFunction {
+	public unsafe global::Com.Mapbox.Maps.IFetchTileFunctionCallback FetchTileFunction {
 		[global::Android.Runtime.Register ("getFetchTileFunction", "()Lcom/mapbox/maps/FetchTileFunctionCallback;", "")]
 		get {
 			const string __id = "getFetchTileFunction.()Lcom/mapbox/maps/FetchTileFunctionCallback;";
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IFetchTileFunctionCallback> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IFetchTileFunctionCallback> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -226,12 +226,12 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.TileOptions TileOptions {
+	public unsafe global::Com.Mapbox.Maps.TileOptions TileOptions {
 		[global::Android.Runtime.Register ("getTileOptions", "()Lcom/mapbox/maps/TileOptions;", "")]
 		get {
 			const string __id = "getTileOptions.()Lcom/mapbox/maps/TileOptions;";
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TileOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TileOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -239,11 +239,11 @@ public sealed class CustomGeometrySourceOptions : global::Java.Lang.Object, glob
 	/// The only way to derive changed options from this object, since it has no setters.
 	/// </summary>
 	[global::Android.Runtime.Register ("toBuilder", "()Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;", "")]
-	public unsafe global::Com.QuavaVo.CustomGeometrySourceOptions.Builder ToBuilder ()
+	public unsafe global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder ToBuilder ()
 	{
 		const string __id = "toBuilder.()Lcom/mapbox/maps/CustomGeometrySourceOptions$Builder;";
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo;
+namespace Com.Mapbox.Maps;
 
 /// <summary>
 /// Render settings for a custom layer, held as two flags. They are read-only once built; change
@@ -60,11 +60,11 @@ public sealed class CustomLayerRenderConfiguration : global::Java.Lang.Object, g
 
 
 		[global::Android.Runtime.Register ("build", "()Lcom/mapbox/maps/CustomLayerRenderConfiguration;", "")]
-		public unsafe global::Com.QuavaVo.CustomLayerRenderConfiguration Build ()
+		public unsafe global::Com.Mapbox.Maps.CustomLayerRenderConfiguration Build ()
 		{
 			const string __id = "build.()Lcom/mapbox/maps/CustomLayerRenderConfiguration;";
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomLayerRenderConfiguration> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomLayerRenderConfiguration> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 
@@ -73,25 +73,25 @@ public sealed class CustomLayerRenderConfiguration : global::Java.Lang.Object, g
 		/// supplies none.
 		/// </summary>
 		[global::Android.Runtime.Register ("isRenderToTileSupported", "(Z)Lcom/mapbox/maps/CustomLayerRenderConfiguration$Builder;", "")]
-		public unsafe global::Com.QuavaVo.CustomLayerRenderConfiguration.Builder IsRenderToTileSupported (bool isRenderToTileSupported)
+		public unsafe global::Com.Mapbox.Maps.CustomLayerRenderConfiguration.Builder IsRenderToTileSupported (bool isRenderToTileSupported)
 		{
 			const string __id = "isRenderToTileSupported.(Z)Lcom/mapbox/maps/CustomLayerRenderConfiguration$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// The bool is passed as a Java boolean, matching the "Z" in the signature.
 			__args [0] = new JniArgumentValue (isRenderToTileSupported);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomLayerRenderConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomLayerRenderConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 
 		[global::Android.Runtime.Register ("shouldRerenderTiles", "(Z)Lcom/mapbox/maps/CustomLayerRenderConfiguration$Builder;", "")]
-		public unsafe global::Com.QuavaVo.CustomLayerRenderConfiguration.Builder ShouldRerenderTiles (bool shouldRerenderTiles)
+		public unsafe global::Com.Mapbox.Maps.CustomLayerRenderConfiguration.Builder ShouldRerenderTiles (bool shouldRerenderTiles)
 		{
 			const string __id = "shouldRerenderTiles.(Z)Lcom/mapbox/maps/CustomLayerRenderConfiguration$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (shouldRerenderTiles);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomLayerRenderConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomLayerRenderConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/CustomLayerRenderConfiguration$Builder", typeof (Builder));
@@ -153,11 +153,11 @@ public sealed class CustomLayerRenderConfiguration : global::Java.Lang.Object, g
 	/// setters.
 	/// </summary>
 	[global::Android.Runtime.Register ("toBuilder", "()Lcom/mapbox/maps/CustomLayerRenderConfiguration$Builder;", "")]
-	public unsafe global::Com.QuavaVo.CustomLayerRenderConfiguration.Builder ToBuilder ()
+	public unsafe global::Com.Mapbox.Maps.CustomLayerRenderConfiguration.Builder ToBuilder ()
 	{
 		const string __id = "toBuilder.()Lcom/mapbox/maps/CustomLayerRenderConfiguration$Builder;";
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomLayerRenderConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomLayerRenderConfiguration.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>

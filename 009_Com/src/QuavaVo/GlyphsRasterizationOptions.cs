@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='GlyphsRasterizationOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/GlyphsRasterizationOptions", DoNotGenerateAcw=true)]
@@ -79,14 +79,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='GlyphsRasterizationOptions.Builder']/method[@name='rasterizationMode' and count(parameter)=1]"
 			[Register ("rasterizationMode", "(Lcom/mapbox/maps/GlyphsRasterizationMode;)Lcom/mapbox/maps/GlyphsRasterizationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.GlyphsRasterizationOptions.Builder RasterizationMode (global::Com.QuavaVo.GlyphsRasterizationMode rasterizationMode)
+			public unsafe global::Com.Mapbox.Maps.GlyphsRasterizationOptions.Builder RasterizationMode (global::Com.Mapbox.Maps.GlyphsRasterizationMode rasterizationMode)
 			{
 				const string __id = "rasterizationMode.(Lcom/mapbox/maps/GlyphsRasterizationMode;)Lcom/mapbox/maps/GlyphsRasterizationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((rasterizationMode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rasterizationMode).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GlyphsRasterizationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GlyphsRasterizationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (rasterizationMode);
 				}
@@ -94,7 +94,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='GlyphsRasterizationOptions.Builder']/method[@name='fontFamily' and count(parameter)=1]"
 			[Register ("fontFamily", "(Ljava/lang/String;)Lcom/mapbox/maps/GlyphsRasterizationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.GlyphsRasterizationOptions.Builder FontFamily (string? fontFamily)
+			public unsafe global::Com.Mapbox.Maps.GlyphsRasterizationOptions.Builder FontFamily (string? fontFamily)
 			{
 				const string __id = "fontFamily.(Ljava/lang/String;)Lcom/mapbox/maps/GlyphsRasterizationOptions$Builder;";
 				IntPtr native_fontFamily = JNIEnv.NewString ((string?)fontFamily);
@@ -102,7 +102,7 @@ namespace Com.QuavaVo {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_fontFamily);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GlyphsRasterizationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GlyphsRasterizationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_fontFamily);
 				}
@@ -110,12 +110,12 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='GlyphsRasterizationOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/GlyphsRasterizationOptions;", "")]
-			public unsafe global::Com.QuavaVo.GlyphsRasterizationOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.GlyphsRasterizationOptions Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/GlyphsRasterizationOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GlyphsRasterizationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GlyphsRasterizationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -5,9 +5,9 @@ using Java.Interop;
 using System.Collections.Generic;
 using Java.Lang;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	//[global::Android.Runtime.Register ("com/mapbox/maps/CameraManagerInterface", DoNotGenerateAcw=true)]
-	internal partial class ICameraManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.ICameraManagerInterface {
+	internal partial class ICameraManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.ICameraManagerInterface {
 		/// <summary>
 		/// Every cb_* delegate is created on first request and kept in a static field for the life
 		/// of the process. Keeping it rooted stops the garbage collector from reclaiming a delegate
@@ -35,7 +35,7 @@ namespace Com.QuavaVo {
 		{
 			// DoNotTransfer is used because native__this is borrowed from the calling frame. This
 			// method must not release it.
-			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).StyleURI);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).StyleURI);
 		}
 #pragma warning restore 0169
 
@@ -54,7 +54,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static void n_SetStyleURI_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.StyleURI = p0;
 		}
@@ -96,25 +96,25 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
+		static Delegate cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
 #pragma warning disable 0169
-		static Delegate GetAddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate GetAddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ == null)
-				cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_AddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_);
-			return cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
+			if (cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ == null)
+				cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_AddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_);
+			return cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
 		}
 
 		/// <summary>
 		/// The three references come from the Java caller and are borrowed, so none of them are
 		/// deleted here. A managed wrapper is looked up or created for each one.
 		/// </summary>
-		static IntPtr n_AddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		static IntPtr n_AddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.ICustomLayerHost p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICustomLayerHost> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.LayerPosition p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICustomLayerHost p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICustomLayerHost> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.LayerPosition p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The Expected result is returned through ToLocalJniHandle. That creates a fresh local
 			// reference, which Java owns once this callback returns.
 			global::Com.Mapbox.Bindgen.Expected __ret = __this.AddPersistentStyleCustomLayer (p0, p1, p2);
@@ -122,18 +122,18 @@ namespace Com.QuavaVo {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
+		IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
 		/// <summary>
 		/// Only the string argument needs a temporary reference. p1 and p2 are already Java-backed
 		/// objects, and JValue uses their existing handles.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleCustomLayer (string p0, global::Com.QuavaVo.ICustomLayerHost p1, global::Com.QuavaVo.LayerPosition p2)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleCustomLayer (string p0, global::Com.Mapbox.Maps.ICustomLayerHost p1, global::Com.Mapbox.Maps.LayerPosition p2)
 		{
 			// The signature string must match the Java method exactly, including the Expected
 			// return type. Any mismatch makes GetMethodID fail at the first call instead of at
 			// build time.
-			if (id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addPersistentStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addPersistentStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -141,179 +141,179 @@ namespace Com.QuavaVo {
 			__args [2] = new JValue (p2);
 			// The result is read before native_p0 is released. TransferLocalRef makes the Expected
 			// wrapper take ownership of the returned local reference.
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
 			// Only references created in this method are deleted. The handles of p1 and p2 belong
 			// to their wrappers and must stay alive.
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
-		static Delegate cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+		static Delegate cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 #pragma warning disable 0169
-		static Delegate GetAddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate GetAddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ == null)
-				cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_);
-			return cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+			if (cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ == null)
+				cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_);
+			return cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		}
 
 		/// <summary>
 		/// This callback follows the same pattern with two object arguments and no strings. Nothing
 		/// is created here, so nothing is deleted.
 		/// </summary>
-		static IntPtr n_AddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_AddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.LayerPosition p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.LayerPosition p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected __ret = __this.AddPersistentStyleLayer (p0, p1);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+		IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		/// <summary>
 		/// No local references are created here, so there is no cleanup step after the call. Both
 		/// arguments are passed by their own handles.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleLayer (global::Com.Mapbox.Bindgen.Value p0, global::Com.QuavaVo.LayerPosition p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleLayer (global::Com.Mapbox.Bindgen.Value p0, global::Com.Mapbox.Maps.LayerPosition p1)
 		{
-			if (id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addPersistentStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addPersistentStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
-		static Delegate cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
+		static Delegate cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
 #pragma warning disable 0169
-		static Delegate GetAddStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_Handler ()
+		static Delegate GetAddStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_Handler ()
 		{
-			if (cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ == null)
-				cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_);
-			return cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
+			if (cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ == null)
+				cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_);
+			return cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
 		}
 
 		/// <summary>
 		/// The id string and the options object are both borrowed from the Java caller.
 		/// </summary>
-		static IntPtr n_AddStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_AddStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.CustomGeometrySourceOptions p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.CustomGeometrySourceOptions p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected __ret = __this.AddStyleCustomGeometrySource (p0, p1);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
+		IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
 		/// <summary>
 		/// This wrapper follows the same pattern as AddPersistentStyleCustomLayer with a string and
 		/// one object. The only temporary is the Java copy of p0, which is deleted after the result
 		/// is wrapped.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomGeometrySource (string p0, global::Com.QuavaVo.CustomGeometrySourceOptions p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomGeometrySource (string p0, global::Com.Mapbox.Maps.CustomGeometrySourceOptions p1)
 		{
-			if (id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ == IntPtr.Zero)
-				id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomGeometrySource", "(Ljava/lang/String;Lcom/mapbox/maps/CustomGeometrySourceOptions;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ == IntPtr.Zero)
+				id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomGeometrySource", "(Ljava/lang/String;Lcom/mapbox/maps/CustomGeometrySourceOptions;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
-		static Delegate cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
+		static Delegate cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
 #pragma warning disable 0169
-		static Delegate GetAddStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate GetAddStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ == null)
-				cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_AddStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_);
-			return cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
+			if (cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ == null)
+				cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_AddStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_);
+			return cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
 		}
 
 		/// <summary>
 		/// This is the non-persistent counterpart of the callback on line 75, with identical
 		/// marshaling and ownership rules.
 		/// </summary>
-		static IntPtr n_AddStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		static IntPtr n_AddStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.ICustomLayerHost p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICustomLayerHost> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.LayerPosition p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICustomLayerHost p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICustomLayerHost> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.LayerPosition p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected __ret = __this.AddStyleCustomLayer (p0, p1, p2);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
+		IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
 		/// <summary>
 		/// This mirrors AddPersistentStyleCustomLayer but targets the Java method
 		/// addStyleCustomLayer. Keep the two in step if either signature changes.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomLayer (string p0, global::Com.QuavaVo.ICustomLayerHost p1, global::Com.QuavaVo.LayerPosition p2)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomLayer (string p0, global::Com.Mapbox.Maps.ICustomLayerHost p1, global::Com.Mapbox.Maps.LayerPosition p2)
 		{
-			if (id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
-		static Delegate cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
+		static Delegate cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
 #pragma warning disable 0169
-		static Delegate GetAddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_Handler ()
+		static Delegate GetAddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_Handler ()
 		{
-			if (cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ == null)
-				cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLFLZLLL_L) n_AddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_);
-			return cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
+			if (cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ == null)
+				cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLFLZLLL_L) n_AddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_);
+			return cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
 		}
 
 		/// <summary>
 		/// p1 and p3 arrive as primitives (float and boolean in the signature) and need no
 		/// conversion. Only the reference arguments go through GetString, GetObject or JavaList.
 		/// </summary>
-		static IntPtr n_AddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1, IntPtr native_p2, bool p3, IntPtr native_p4, IntPtr native_p5, IntPtr native_p6)
+		static IntPtr n_AddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1, IntPtr native_p2, bool p3, IntPtr native_p4, IntPtr native_p5, IntPtr native_p6)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Image p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Image p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// FromJniHandle wraps the Java list without taking ownership, so the caller's list
 			// reference stays valid. Both stretch lists are handled the same way.
-			global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches> p4 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.FromJniHandle (native_p4, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches> p5 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.FromJniHandle (native_p5, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.ImageContent p6 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ImageContent> (native_p6, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches> p4 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.FromJniHandle (native_p4, JniHandleOwnership.DoNotTransfer);
+			global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches> p5 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.FromJniHandle (native_p5, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ImageContent p6 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ImageContent> (native_p6, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected __ret = __this.AddStyleImage (p0, p1, p2, p3, p4, p5, p6);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
+		IntPtr id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
 		/// <summary>
 		/// Seven arguments in the order of the JNI signature (String, float, Image, boolean, List,
 		/// List, ImageContent). The JValue slots on lines 231 to 237 must keep exactly this order,
 		/// because JNI matches by position and not by type.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleImage (string p0, float p1, global::Com.QuavaVo.Image p2, bool p3, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches> p4, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches> p5, global::Com.QuavaVo.ImageContent p6)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleImage (string p0, float p1, global::Com.Mapbox.Maps.Image p2, bool p3, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches> p4, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches> p5, global::Com.Mapbox.Maps.ImageContent p6)
 		{
-			if (id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ == IntPtr.Zero)
-				id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ = JNIEnv.GetMethodID (class_ref, "addStyleImage", "(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ == IntPtr.Zero)
+				id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ = JNIEnv.GetMethodID (class_ref, "addStyleImage", "(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// ToLocalJniHandle builds or reuses a Java list and returns a local reference that
 			// this method owns. Each of the two handles is deleted after the call.
-			IntPtr native_p4 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (p4);
-			IntPtr native_p5 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (p5);
+			IntPtr native_p4 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (p4);
+			IntPtr native_p5 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (p5);
 			JValue* __args = stackalloc JValue [7];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1);
@@ -324,7 +324,7 @@ namespace Com.QuavaVo {
 			__args [6] = new JValue (p6);
 			// The three temporaries (the string and two lists) must outlive this call. That is why
 			// the deletes follow the result wrapping and do not come before it.
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			// Skipping either list delete leaks a local reference on every image add. Image-heavy
 			// styles make many such calls.
@@ -333,42 +333,42 @@ namespace Com.QuavaVo {
 			return __ret;
 		}
 
-		static Delegate cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+		static Delegate cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 #pragma warning disable 0169
-		static Delegate GetAddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate GetAddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ == null)
-				cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_);
-			return cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+			if (cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ == null)
+				cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_);
+			return cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		}
 
 		/// <summary>
 		/// This has the same shape as the persistent layer callback on line 110: borrowed Value and
 		/// LayerPosition, and a fresh local reference for the result.
 		/// </summary>
-		static IntPtr n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.LayerPosition p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.LayerPosition p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected __ret = __this.AddStyleLayer (p0, p1);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+		IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		/// <summary>
 		/// This is the non-persistent counterpart of AddPersistentStyleLayer, with identical
 		/// marshaling.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleLayer (global::Com.Mapbox.Bindgen.Value p0, global::Com.QuavaVo.LayerPosition p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleLayer (global::Com.Mapbox.Bindgen.Value p0, global::Com.Mapbox.Maps.LayerPosition p1)
 		{
-			if (id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
@@ -387,7 +387,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_AddStyleModel_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected __ret = __this.AddStyleModel (p0, p1);
@@ -429,7 +429,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_AddStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected __ret = __this.AddStyleSource (p0, p1);

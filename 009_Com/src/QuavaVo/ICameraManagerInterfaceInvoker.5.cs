@@ -9,18 +9,18 @@ using Java.Lang;
 using Java.Util;
 
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	partial class ICameraManagerInterfaceInvoker
 	{
 		#region static Delegates
 
-		static IntPtr n_InvalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_InvalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			// Java calls into this static entry point. Every incoming handle is read with
 			// DoNotTransfer because those local references belong to the Java caller's frame and
 			// must not be freed here.
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// GetString copies the Java string into a managed string. A null handle gives a null
 			// p0, which is passed on unchanged.
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -31,13 +31,13 @@ namespace Com.QuavaVo
 			return __ret;
 		}
 
-		public unsafe global::Com.Mapbox.Bindgen.Expected InvalidateStyleCustomGeometrySourceTile (string? p0, global::Com.QuavaVo.CanonicalTileID? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected InvalidateStyleCustomGeometrySourceTile (string? p0, global::Com.Mapbox.Maps.CanonicalTileID? p1)
 		{
 			// The method ID is looked up once and cached in a static field. The name and signature
 			// string must match the Java method exactly, or GetMethodID fails and no call can be
 			// made.
-			if (id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_ == IntPtr.Zero)
-				id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_ = JNIEnv.GetMethodID (class_ref, "invalidateStyleCustomGeometrySourceTile", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;)Lcom/mapbox/bindgen/Expected;");
+			if (id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_ == IntPtr.Zero)
+				id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_ = JNIEnv.GetMethodID (class_ref, "invalidateStyleCustomGeometrySourceTile", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// The argument block lives on the stack. Its length must equal the number of
 			// parameters in the JNI signature, or an argument is skipped or garbage is passed.
@@ -50,7 +50,7 @@ namespace Com.QuavaVo
 			// TransferLocalRef hands the returned local reference to the managed wrapper, which
 			// then owns it, so no DeleteLocalRef follows for the result. The trailing ! only
 			// silences the nullable warning and does not check the result for null.
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_, __args), JniHandleOwnership.TransferLocalRef)!;
 			// NewString created this local reference, so this method frees it. It is deleted after
 			// the call, not before, because Java still needs the string until CallObjectMethod
 			// returns.
@@ -60,7 +60,7 @@ namespace Com.QuavaVo
 
 		static IntPtr n_IsStyleLayerPersistent_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.IsStyleLayerPersistent (p0));
 			return __ret;
@@ -91,42 +91,42 @@ namespace Com.QuavaVo
 			return __ret;
 		}
 
-		static IntPtr n_MoveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_MoveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			LayerPosition? p1 = global::Java.Lang.Object.GetObject<LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.MoveStyleLayer (p0, p1));
 			return __ret;
 		}
 
-		static Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+		static Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
 
 #pragma warning disable 0169
-		static Delegate GetMoveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate GetMoveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ == null)
-				cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_MoveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_);
-			return cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+			if (cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ == null)
+				cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_MoveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_);
+			return cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
 		}
 #pragma warning restore 0169
 
-		public unsafe global::Com.Mapbox.Bindgen.Expected MoveStyleLayer (string? p0, global::Com.QuavaVo.LayerPosition? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected MoveStyleLayer (string? p0, global::Com.Mapbox.Maps.LayerPosition? p1)
 		{
-			if (id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "moveStyleLayer", "(Ljava/lang/String;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "moveStyleLayer", "(Ljava/lang/String;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
 		static IntPtr n_RemoveStyleImage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.RemoveStyleImage (p0));
 			return __ret;
@@ -157,7 +157,7 @@ namespace Com.QuavaVo
 
 		static IntPtr n_RemoveStyleLayer_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.RemoveStyleLayer (p0));
 			return __ret;
@@ -188,7 +188,7 @@ namespace Com.QuavaVo
 
 		static IntPtr n_RemoveStyleModel_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.RemoveStyleModel (p0));
 			return __ret;
@@ -219,7 +219,7 @@ namespace Com.QuavaVo
 
 		static IntPtr n_RemoveStyleSource_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.RemoveStyleSource (p0));
 			return __ret;
@@ -250,7 +250,7 @@ namespace Com.QuavaVo
 
 		static IntPtr n_SetStyleAtmosphere_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Mapbox.Bindgen.Value? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleAtmosphere (p0));
 			return __ret;
@@ -281,7 +281,7 @@ namespace Com.QuavaVo
 
 		static IntPtr n_SetStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleAtmosphereProperty (p0, p1));
@@ -316,9 +316,9 @@ namespace Com.QuavaVo
 			return __ret;
 		}
 
-		static IntPtr n_SetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		static IntPtr n_SetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			CanonicalTileID? p1 = global::Java.Lang.Object.GetObject<CanonicalTileID> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// The incoming java.util.List handle is wrapped without taking ownership, for the same
@@ -328,21 +328,21 @@ namespace Com.QuavaVo
 			return __ret;
 		}
 
-		static Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
+		static Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
 
 #pragma warning disable 0169
-		static Delegate GetSetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_Handler ()
+		static Delegate GetSetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_Handler ()
 		{
-			if (cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ == null)
-				cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_SetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_);
-			return cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
+			if (cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ == null)
+				cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_SetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_);
+			return cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
 		}
 #pragma warning restore 0169
 
-		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleCustomGeometrySourceTileData (string? p0, global::Com.QuavaVo.CanonicalTileID? p1, IList<global::Com.Mapbox.Geojson.Feature>? p2)
+		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleCustomGeometrySourceTileData (string? p0, global::Com.Mapbox.Maps.CanonicalTileID? p1, IList<global::Com.Mapbox.Geojson.Feature>? p2)
 		{
-			if (id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ == IntPtr.Zero)
-				id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setStyleCustomGeometrySourceTileData", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;Ljava/util/List;)Lcom/mapbox/bindgen/Expected;");
+			if (id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ == IntPtr.Zero)
+				id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setStyleCustomGeometrySourceTileData", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;Ljava/util/List;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// The Feature list is turned into a new Java list handle here. Like the string handle
 			// above, this method owns it; the handle must stay alive until the Java call returns.
@@ -353,7 +353,7 @@ namespace Com.QuavaVo
 			// list handles made above are temporary.
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue (native_p2);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_p0);
 			// Both temporary handles are released only after CallObjectMethod, because Java reads
 			// them during the call. Dropping either delete leaves a local reference behind on
@@ -368,16 +368,16 @@ namespace Com.QuavaVo
 		/// before the source data.
 		/// </summary>
 		[global::System.Obsolete]
-		static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			GeoJSONSourceData? p1 = global::Java.Lang.Object.GetObject<GeoJSONSourceData> (native_p1, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SetStyleGeoJSONSourceData (p0, p1));
 			return __ret;
 		}
 
-		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 
 #pragma warning disable 0169
 		/// <summary>
@@ -385,11 +385,11 @@ namespace Com.QuavaVo
 		/// path is flagged at compile time.
 		/// </summary>
 		[global::System.Obsolete]
-		static Delegate GetSetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_Handler ()
+		static Delegate GetSetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_Handler ()
 		{
-			if (cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == null)
-				cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_SetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_);
-			return cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+			if (cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == null)
+				cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_SetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_);
+			return cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 		}
 #pragma warning restore 0169
 
@@ -397,15 +397,15 @@ namespace Com.QuavaVo
 		/// This follows the same ownership pattern as the other string overloads. The source data
 		/// handle stays with its wrapper, and only the new string is deleted.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleGeoJSONSourceData (string? p0, global::Com.QuavaVo.GeoJSONSourceData? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleGeoJSONSourceData (string? p0, global::Com.Mapbox.Maps.GeoJSONSourceData? p1)
 		{
-			if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == IntPtr.Zero)
-				id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
+			if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == IntPtr.Zero)
+				id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -414,9 +414,9 @@ namespace Com.QuavaVo
 		/// The newer form takes two strings plus the source data, which is why its handler uses
 		/// PPLLL_L rather than PPLL_L.
 		/// </summary>
-		static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			GeoJSONSourceData? p2 = global::Java.Lang.Object.GetObject<GeoJSONSourceData> (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -424,14 +424,14 @@ namespace Com.QuavaVo
 			return __ret;
 		}
 
-		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 
 #pragma warning disable 0169
-		static Delegate GetSetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_Handler ()
+		static Delegate GetSetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_Handler ()
 		{
-			if (cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == null)
-				cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_);
-			return cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+			if (cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == null)
+				cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_);
+			return cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 		}
 #pragma warning restore 0169
 

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	/// <summary>Implementation of ICameraManagerInterface for non abstract java class</summary>
 	/// <format type="text/csharp" />
@@ -12,13 +12,13 @@ namespace Com.QuavaVo {
 		/// result. Both strings are turned into temporary Java strings for the duration of the
 		/// call.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleGeoJSONSourceData (string p0, string p1, global::Com.QuavaVo.GeoJSONSourceData? p2)
+		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleGeoJSONSourceData (string p0, string p1, global::Com.Mapbox.Maps.GeoJSONSourceData? p2)
 		{
 			// The method ID is looked up on the first call and cached in a static field. The
 			// signature string must match the Java method exactly, or GetMethodID fails and the
 			// call never runs.
-			if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == IntPtr.Zero)
-				id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
+			if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == IntPtr.Zero)
+				id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			// The argument array is on the stack and lives only for this method. Its order must
@@ -32,7 +32,7 @@ namespace Com.QuavaVo {
 			// The returned local reference is handed to the wrapper with TransferLocalRef, so the
 			// wrapper owns it and it must not be deleted here. A null Java result gives a null
 			// Expected.
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef);
 			// The string references are deleted only after the call returns, because Java reads
 			// them during the call. Deleting them earlier would pass freed references.
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -58,7 +58,7 @@ namespace Com.QuavaVo {
 		{
 			// The incoming references belong to the calling Java frame, so every argument is read
 			// with DoNotTransfer and none is released here.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A null Java Value arrives as a null C# argument, so implementations must handle
 			// null.
@@ -103,7 +103,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -145,7 +145,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleLight_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((IStyleManagerInterface) __this).SetStyleLight (p0));
 		}
@@ -177,7 +177,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleLightProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((IStyleManagerInterface) __this).SetStyleLightProperty (p0, p1));
@@ -216,7 +216,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleLightProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -259,7 +259,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleLights_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((IStyleManagerInterface) __this).SetStyleLights (p0));
 		}
@@ -292,7 +292,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleProjection_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((IStyleManagerInterface) __this).SetStyleProjection (p0));
 		}
@@ -324,7 +324,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleProjectionProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((IStyleManagerInterface) __this).SetStyleProjectionProperty (p0, p1));
@@ -362,7 +362,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleSourceProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (((IStyleManagerInterface) __this).SetStyleSourceProperties (p0, p1));
@@ -402,7 +402,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_SetStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			var p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer);

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	/// <summary>
 	/// The piece of ICameraManagerInterfaceInvoker that implements the style members no other piece
@@ -11,7 +11,7 @@ namespace Com.QuavaVo {
 	internal partial class ICameraManagerInterfaceInvoker {
 
 		[Register ("getStyleAtmosphereProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleAtmosphereProperty (string? p0)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleAtmosphereProperty (string? p0)
 		{
 			const string __id = "getStyleAtmosphereProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -19,14 +19,14 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
 		[Register ("getStyleImage", "(Ljava/lang/String;)Lcom/mapbox/maps/Image;", "")]
-		public unsafe global::Com.QuavaVo.Image? GetStyleImage (string? p0)
+		public unsafe global::Com.Mapbox.Maps.Image? GetStyleImage (string? p0)
 		{
 			const string __id = "getStyleImage.(Ljava/lang/String;)Lcom/mapbox/maps/Image;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -34,7 +34,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -56,7 +56,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleLayerProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLayerProperty (string? p0, string? p1)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLayerProperty (string? p0, string? p1)
 		{
 			const string __id = "getStyleLayerProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -66,7 +66,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -74,7 +74,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleLightProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLightProperty (string? p0)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLightProperty (string? p0)
 		{
 			const string __id = "getStyleLightProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -82,14 +82,14 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
 		[Register ("getStyleLightProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLightProperty (string? p0, string? p1)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLightProperty (string? p0, string? p1)
 		{
 			const string __id = "getStyleLightProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -99,7 +99,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -107,7 +107,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleProjectionProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleProjectionProperty (string? p0)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleProjectionProperty (string? p0)
 		{
 			const string __id = "getStyleProjectionProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -115,7 +115,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -137,7 +137,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleSourceProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleSourceProperty (string? p0, string? p1)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleSourceProperty (string? p0, string? p1)
 		{
 			const string __id = "getStyleSourceProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -147,7 +147,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -155,7 +155,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleTerrainProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleTerrainProperty (string? p0)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleTerrainProperty (string? p0)
 		{
 			const string __id = "getStyleTerrainProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -163,7 +163,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -200,7 +200,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("invalidateStyleCustomGeometrySourceRegion", "(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected? InvalidateStyleCustomGeometrySourceRegion (string? p0, global::Com.QuavaVo.CoordinateBounds? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected? InvalidateStyleCustomGeometrySourceRegion (string? p0, global::Com.Mapbox.Maps.CoordinateBounds? p1)
 		{
 			const string __id = "invalidateStyleCustomGeometrySourceRegion.(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);

@@ -1,10 +1,10 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	//[Register ("com/mapbox/maps/CameraManagerInterface", DoNotGenerateAcw = true)]
-	internal partial class ICameraManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.ICameraManagerInterface {
+	internal partial class ICameraManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.ICameraManagerInterface {
 		IntPtr class_ref;
 
 		/// <summary>
@@ -35,9 +35,9 @@ namespace Com.QuavaVo {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static new global::Com.QuavaVo.ICameraManagerInterface? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.ICameraManagerInterface? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -100,7 +100,7 @@ namespace Com.QuavaVo {
 		{
 			// DoNotTransfer because the Java caller still owns native__this; the managed wrapper
 			// must not delete that reference.
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// ToLocalJniHandle hands Java a new local reference that the Java side then owns; a
 			// null Bounds comes back to Java as null.
 			return JNIEnv.ToLocalJniHandle (__this.Bounds);
@@ -108,7 +108,7 @@ namespace Com.QuavaVo {
 #pragma warning restore 0169
 
 		IntPtr id_getBounds;
-		public unsafe global::Com.QuavaVo.CameraBounds? Bounds {
+		public unsafe global::Com.Mapbox.Maps.CameraBounds? Bounds {
 			get {
 				// The method ID is looked up once per invoker and cached in the field; later reads
 				// skip the string lookup. The ID stays valid because class_ref pins the class.
@@ -117,7 +117,7 @@ namespace Com.QuavaVo {
 				// TransferLocalRef lets the returned wrapper take over, and later free, the local
 				// reference produced by CallObjectMethod; a null Java result gives a null
 				// CameraBounds.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBounds> (JNIEnv.CallObjectMethod (Handle, id_getBounds), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBounds> (JNIEnv.CallObjectMethod (Handle, id_getBounds), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -134,19 +134,19 @@ namespace Com.QuavaVo {
 		{
 			// Same ownership rule as n_GetBounds: the incoming this reference stays with the Java
 			// caller.
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CameraState);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getCameraState;
-		public unsafe global::Com.QuavaVo.CameraState? CameraState {
+		public unsafe global::Com.Mapbox.Maps.CameraState? CameraState {
 			get {
 				if (id_getCameraState == IntPtr.Zero)
 					id_getCameraState = JNIEnv.GetMethodID (class_ref, "getCameraState", "()Lcom/mapbox/maps/CameraState;");
 				// Each read makes a new Java call and returns a new wrapper, so two reads may give
 				// different CameraState objects.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraState> (JNIEnv.CallObjectMethod (Handle, id_getCameraState), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraState> (JNIEnv.CallObjectMethod (Handle, id_getCameraState), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -161,18 +161,18 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetFreeCameraOptions (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FreeCameraOptions);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getFreeCameraOptions;
-		public unsafe global::Com.QuavaVo.FreeCameraOptions? FreeCameraOptions {
+		public unsafe global::Com.Mapbox.Maps.FreeCameraOptions? FreeCameraOptions {
 			get {
 				if (id_getFreeCameraOptions == IntPtr.Zero)
 					id_getFreeCameraOptions = JNIEnv.GetMethodID (class_ref, "getFreeCameraOptions", "()Lcom/mapbox/maps/FreeCameraOptions;");
 				// Same transfer rule as Bounds; a null result from Java surfaces as null here.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.FreeCameraOptions> (JNIEnv.CallObjectMethod (Handle, id_getFreeCameraOptions), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.FreeCameraOptions> (JNIEnv.CallObjectMethod (Handle, id_getFreeCameraOptions), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static bool n_GetRenderWorldCopies (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.RenderWorldCopies;
 		}
 #pragma warning restore 0169
@@ -211,7 +211,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static void n_SetRenderWorldCopies_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RenderWorldCopies = p0;
 		}
 #pragma warning restore 0169
@@ -237,24 +237,24 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		static Delegate? cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 #pragma warning disable 0169
-		static Delegate GetCameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
+		static Delegate GetCameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
 		{
-			if (cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ is null)
-				cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
-			return cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+			if (cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ is null)
+				cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
+			return cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		}
 
-		static IntPtr n_CameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		static IntPtr n_CameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.QuavaVo.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ICameraManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICameraManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// All four arguments are wrapped with DoNotTransfer because the references belong to
 			// the Java caller's frame.
-			global::Com.QuavaVo.CoordinateBounds? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The insets and both Double arguments may be null; the boxed Java Double is used so
 			// that null can mean no value was given.
-			global::Com.QuavaVo.EdgeInsets? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.EdgeInsets? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p3, JniHandleOwnership.DoNotTransfer);
 			// The returned CameraOptions is handed back as a new local reference that Java owns;
@@ -263,14 +263,14 @@ namespace Com.QuavaVo {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		public unsafe global::Com.QuavaVo.CameraOptions? CameraForCoordinateBounds (global::Com.QuavaVo.CoordinateBounds p0, global::Com.QuavaVo.EdgeInsets? p1, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
+		IntPtr id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		public unsafe global::Com.Mapbox.Maps.CameraOptions? CameraForCoordinateBounds (global::Com.Mapbox.Maps.CoordinateBounds p0, global::Com.Mapbox.Maps.EdgeInsets? p1, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
 		{
 			// The signature string fixes argument order and types: CoordinateBounds, EdgeInsets,
 			// Double, Double, returning CameraOptions. The __args slots below must follow the same
 			// order.
-			if (id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == IntPtr.Zero)
-				id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "cameraForCoordinateBounds", "(Lcom/mapbox/maps/CoordinateBounds;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;");
+			if (id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == IntPtr.Zero)
+				id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "cameraForCoordinateBounds", "(Lcom/mapbox/maps/CoordinateBounds;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;");
 			// Four slots, one per parameter in the signature, on the stack for the duration of the
 			// call.
 			JValue* __args = stackalloc JValue [4];
@@ -284,40 +284,40 @@ namespace Com.QuavaVo {
 			__args [3] = new JValue ((p3 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
 			// The result is taken over from the local reference as for the getters; a null result
 			// from Java gives null.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (JNIEnv.CallObjectMethod (Handle, id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (JNIEnv.CallObjectMethod (Handle, id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
 #pragma warning disable 0169
-		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_Handler ()
+		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_Handler ()
 		{
-			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ is null)
-				cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_);
-			return cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ is null)
+				cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_);
+			return cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
 		}
 #pragma warning restore 0169
 
 #if false // declared in another piece of this partial class
-		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
 #endif
 
 #if false // declared in another piece of this partial class
-		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		IntPtr id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		static Delegate? cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
-		IntPtr id_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
-		static Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-		IntPtr id_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-		static Delegate? cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
-		IntPtr id_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
-		static Delegate? cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-		IntPtr id_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-		static Delegate? cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
-		IntPtr id_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
-		static Delegate? cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
-		IntPtr id_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		IntPtr id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
+		IntPtr id_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
+		static Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+		IntPtr id_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+		static Delegate? cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
+		IntPtr id_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
+		static Delegate? cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+		IntPtr id_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+		static Delegate? cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
+		IntPtr id_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
+		static Delegate? cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
+		IntPtr id_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 		static Delegate? cb_coordinatesForPixels_Ljava_util_List_;
 		IntPtr id_coordinatesForPixels_Ljava_util_List_;
 		static Delegate? cb_coordinatesInfoForPixels_Ljava_util_List_;
@@ -325,22 +325,22 @@ namespace Com.QuavaVo {
 		static Delegate? cb_dragEnd;
 #endif
 		IntPtr id_dragEnd;
-		static Delegate? cb_dragStart_Lcom_quavavo_ScreenCoordinate_;
-		IntPtr id_dragStart_Lcom_quavavo_ScreenCoordinate_;
-		static Delegate? cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
-		IntPtr id_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
+		IntPtr id_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
+		static Delegate? cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
+		IntPtr id_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
 		static Delegate? cb_pixelForCoordinate_Lcom_mapbox_geojson_Point_;
 		IntPtr id_pixelForCoordinate_Lcom_mapbox_geojson_Point_;
 		static Delegate? cb_pixelsForCoordinates_Ljava_util_List_;
 		IntPtr id_pixelsForCoordinates_Ljava_util_List_;
-		static Delegate? cb_setBounds_Lcom_quavavo_CameraBoundsOptions_;
-		IntPtr id_setBounds_Lcom_quavavo_CameraBoundsOptions_;
-		static Delegate? cb_setCamera_Lcom_quavavo_CameraOptions_;
-		IntPtr id_setCamera_Lcom_quavavo_CameraOptions_;
-		static Delegate? cb_setCamera_Lcom_quavavo_FreeCameraOptions_;
-		IntPtr id_setCamera_Lcom_quavavo_FreeCameraOptions_;
-		static Delegate? cb_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_;
-		IntPtr id_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
+		IntPtr id_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
+		static Delegate? cb_setCamera_Lcom_mapbox_maps_CameraOptions_;
+		IntPtr id_setCamera_Lcom_mapbox_maps_CameraOptions_;
+		static Delegate? cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
+		IntPtr id_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
+		static Delegate? cb_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_;
+		IntPtr id_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_;
 		static Delegate? cb_isStyleLoaded;
 		IntPtr id_isStyleLoaded;
 		static Delegate? cb_getStyleDefaultCamera;
@@ -356,26 +356,26 @@ namespace Com.QuavaVo {
 		static Delegate? cb_getStyleSources;
 		IntPtr id_getStyleSources;
 		static Delegate? cb_getStyleTransition;
-		static Delegate? cb_setStyleTransition_Lcom_quavavo_TransitionOptions_;
+		static Delegate? cb_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_;
 		IntPtr id_getStyleTransition;
-		IntPtr id_setStyleTransition_Lcom_quavavo_TransitionOptions_;
+		IntPtr id_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_;
 #if false // declared in another piece of this partial class
 		static Delegate? cb_getStyleURI;
 		static Delegate? cb_setStyleURI_Ljava_lang_String_;
 		IntPtr id_getStyleURI;
 		IntPtr id_setStyleURI_Ljava_lang_String_;
-		static Delegate? cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		static Delegate? cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		static Delegate? cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
-		IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
-		static Delegate? cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		static Delegate? cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
-		IntPtr id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
-		static Delegate? cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+		static Delegate? cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate? cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate? cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
+		IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
+		static Delegate? cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate? cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
+		IntPtr id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
+		static Delegate? cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		static Delegate? cb_addStyleModel_Ljava_lang_String_Ljava_lang_String_;
 		IntPtr id_addStyleModel_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate? cb_addStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
@@ -405,18 +405,18 @@ namespace Com.QuavaVo {
 		IntPtr id_hasStyleImage_Ljava_lang_String_;
 		static Delegate? cb_hasStyleModel_Ljava_lang_String_;
 		IntPtr id_hasStyleModel_Ljava_lang_String_;
-		static Delegate? cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
-		IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
-		static Delegate? cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
-		IntPtr id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
+		static Delegate? cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
+		IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
+		static Delegate? cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_;
+		IntPtr id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_;
 #if false // declared in another piece of this partial class
 		static Delegate? cb_isStyleLayerPersistent_Ljava_lang_String_;
 #endif
 		IntPtr id_isStyleLayerPersistent_Ljava_lang_String_;
 #if false // declared in another piece of this partial class
-		static Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+		static Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
 #endif
-		IntPtr id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+		IntPtr id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
 #if false // declared in another piece of this partial class
 		static Delegate? cb_removeStyleImage_Ljava_lang_String_;
 #endif
@@ -442,17 +442,17 @@ namespace Com.QuavaVo {
 #endif
 		IntPtr id_setStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 #if false // declared in another piece of this partial class
-		static Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
+		static Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
 #endif
-		IntPtr id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
+		IntPtr id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
 #if false // declared in another piece of this partial class
-		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 #endif
-		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 #if false // declared in another piece of this partial class
-		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 #endif
-		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 		static Delegate? cb_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		IntPtr id_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		static Delegate? cb_setStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
@@ -481,13 +481,13 @@ namespace Com.QuavaVo {
 		IntPtr id_styleLayerExists_Ljava_lang_String_;
 		static Delegate? cb_styleSourceExists_Ljava_lang_String_;
 		IntPtr id_styleSourceExists_Ljava_lang_String_;
-		static Delegate? cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_;
-		IntPtr id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_;
-		static Delegate? cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_;
-		IntPtr id_subscribe_Lcom_quavavo_Observer_Ljava_util_List_;
-		static Delegate? cb_unsubscribe_Lcom_quavavo_Observer_;
-		IntPtr id_unsubscribe_Lcom_quavavo_Observer_;
-		static Delegate? cb_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_;
-		IntPtr id_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_;
+		static Delegate? cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_;
+		IntPtr id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_;
+		static Delegate? cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
+		IntPtr id_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
+		static Delegate? cb_unsubscribe_Lcom_mapbox_maps_Observer_;
+		IntPtr id_unsubscribe_Lcom_mapbox_maps_Observer_;
+		static Delegate? cb_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
+		IntPtr id_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
 	}
 }

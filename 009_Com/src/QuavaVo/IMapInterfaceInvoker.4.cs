@@ -5,17 +5,17 @@ using Java.Interop;
 
 using System.Collections.Generic;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
-	internal partial class IMapInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.IMapInterface {
+	internal partial class IMapInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.IMapInterface {
 
 		/// <summary>
 		/// A zero value here means the Java method ID has not been looked up yet. The ID is cached
 		/// per instance, so the first access pays the lookup and later accesses reuse it.
 		/// </summary>
 		IntPtr id_getStyleTransition;
-		IntPtr id_setStyleTransition_Lcom_quavavo_TransitionOptions_;
-		public unsafe global::Com.QuavaVo.TransitionOptions StyleTransition {
+		IntPtr id_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_;
+		public unsafe global::Com.Mapbox.Maps.TransitionOptions StyleTransition {
 			get {
 				// GetMethodID resolves against class_ref using the exact JNI signature. If the
 				// signature string does not match the Java method, the lookup fails with a Java
@@ -24,17 +24,17 @@ namespace Com.QuavaVo {
 					id_getStyleTransition = JNIEnv.GetMethodID (class_ref, "getStyleTransition", "()Lcom/mapbox/maps/TransitionOptions;");
 				// TransferLocalRef lets the wrapper take and release the local reference returned
 				// by CallObjectMethod. A null Java result yields null despite the operator.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TransitionOptions> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getStyleTransition), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TransitionOptions> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getStyleTransition), JniHandleOwnership.TransferLocalRef)!;
 			}
 			set {
-				if (id_setStyleTransition_Lcom_quavavo_TransitionOptions_ == IntPtr.Zero)
-					id_setStyleTransition_Lcom_quavavo_TransitionOptions_ = JNIEnv.GetMethodID (class_ref, "setStyleTransition", "(Lcom/mapbox/maps/TransitionOptions;)V");
+				if (id_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_ == IntPtr.Zero)
+					id_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_ = JNIEnv.GetMethodID (class_ref, "setStyleTransition", "(Lcom/mapbox/maps/TransitionOptions;)V");
 				// The argument block lives on this method's stack frame, so it is only valid until
 				// the setter returns, and the call below must finish inside this method. A null
 				// value is passed as IntPtr.Zero, which Java receives as null.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStyleTransition_Lcom_quavavo_TransitionOptions_, __args);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_, __args);
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace Com.QuavaVo {
 		{
 			// The null-forgiving operator only silences the compiler. If no managed peer is found
 			// for the handle, dereferencing the result here throws.
-			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.StyleURI);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.StyleURI);
 		}
 #pragma warning restore 0169
 
@@ -86,7 +86,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static void n_SetStyleURI_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.StyleURI = p0;
 		}
@@ -120,12 +120,12 @@ namespace Com.QuavaVo {
 		}
 
 #pragma warning disable 0169
-		static Delegate? cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		static Delegate GetAddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate? cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate GetAddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ is null)
-				cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_AddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_);
-			return cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
+			if (cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ is null)
+				cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_AddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_);
+			return cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
 		}
 
 		/// <summary>
@@ -133,21 +133,21 @@ namespace Com.QuavaVo {
 		/// DoNotTransfer. ToLocalJniHandle creates a new local reference for the result, because
 		/// Java is given a handle it can release and not the wrapper's own handle.
 		/// </summary>
-		static IntPtr n_AddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ (nint jnienv, nint native__this, nint native_p0, nint native_p1, nint native_p2)
+		static IntPtr n_AddPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ (nint jnienv, nint native__this, nint native_p0, nint native_p1, nint native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICustomLayerHost> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			var p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICustomLayerHost> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AddPersistentStyleCustomLayer (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleCustomLayer (string p0, global::Com.QuavaVo.ICustomLayerHost p1, global::Com.QuavaVo.LayerPosition p2)
+		IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleCustomLayer (string p0, global::Com.Mapbox.Maps.ICustomLayerHost p1, global::Com.Mapbox.Maps.LayerPosition p2)
 		{
-			if (id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addPersistentStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addPersistentStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			// The string becomes a local reference that must outlive the call. It is deleted only
 			// after the result has been wrapped.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -158,101 +158,101 @@ namespace Com.QuavaVo {
 			// forms a null argument maps to a Java null.
 			__args [1] = new JValue (p1 is null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rm;
 		}
 
 #pragma warning disable 0169
-		static Delegate? cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		static Delegate GetAddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate? cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate GetAddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ is null)
-				cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_);
-			return cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+			if (cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ is null)
+				cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_);
+			return cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		}
 
-		static IntPtr n_AddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
+		static IntPtr n_AddPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AddPersistentStyleLayer (p0, p1));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleLayer (global::Com.Mapbox.Bindgen.Value p0, global::Com.QuavaVo.LayerPosition p1)
+		IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleLayer (global::Com.Mapbox.Bindgen.Value p0, global::Com.Mapbox.Maps.LayerPosition p1)
 		{
-			if (id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addPersistentStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addPersistentStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			JValue* __args = stackalloc JValue [2];
 			// These arguments are existing Java objects, so their handles are borrowed and not
 			// duplicated. This method therefore creates no local references of its own and deletes
 			// none.
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 #pragma warning disable 0169
-		static Delegate? cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
-		static Delegate GetAddStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_Handler ()
+		static Delegate? cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
+		static Delegate GetAddStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_Handler ()
 		{
-			if (cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ is null)
-				cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_);
-			return cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
+			if (cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ is null)
+				cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_);
+			return cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
 		}
 
-		static IntPtr n_AddStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
+		static IntPtr n_AddStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CustomGeometrySourceOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CustomGeometrySourceOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AddStyleCustomGeometrySource (p0, p1));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomGeometrySource (string p0, global::Com.QuavaVo.CustomGeometrySourceOptions p1)
+		IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomGeometrySource (string p0, global::Com.Mapbox.Maps.CustomGeometrySourceOptions p1)
 		{
-			if (id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ == IntPtr.Zero)
-				id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomGeometrySource", "(Ljava/lang/String;Lcom/mapbox/maps/CustomGeometrySourceOptions;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ == IntPtr.Zero)
+				id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomGeometrySource", "(Ljava/lang/String;Lcom/mapbox/maps/CustomGeometrySourceOptions;)Lcom/mapbox/bindgen/Expected;");
 			// The pattern is the same as the custom layer call: one string local reference,
 			// created before the call and deleted after the result is wrapped.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rm;
 		}
 
 #pragma warning disable 0169
-		static Delegate? cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		static Delegate GetAddStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate? cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate GetAddStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ is null)
-				cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_AddStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_);
-			return cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
+			if (cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ is null)
+				cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_AddStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_);
+			return cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
 		}
 
-		static IntPtr n_AddStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ (nint jnienv, nint native__this, nint native_p0, nint native_p1, nint native_p2)
+		static IntPtr n_AddStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ (nint jnienv, nint native__this, nint native_p0, nint native_p1, nint native_p2)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ICustomLayerHost> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			var p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ICustomLayerHost> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AddStyleCustomLayer (p0, p1, p2));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomLayer (string p0, global::Com.QuavaVo.ICustomLayerHost p1, global::Com.QuavaVo.LayerPosition p2)
+		IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomLayer (string p0, global::Com.Mapbox.Maps.ICustomLayerHost p1, global::Com.Mapbox.Maps.LayerPosition p2)
 		{
-			if (id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			// This follows the same ownership steps as the persistent variant above. The string
 			// reference is this method's only local reference and is freed after the call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -260,18 +260,18 @@ namespace Com.QuavaVo {
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 is null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __rm;
 		}
 
 #pragma warning disable 0169
-		static Delegate? cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
-		static Delegate GetAddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_Handler ()
+		static Delegate? cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
+		static Delegate GetAddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_Handler ()
 		{
-			if (cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ is null)
-				cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLFLZLLL_L) n_AddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_);
-			return cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
+			if (cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ is null)
+				cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLFLZLLL_L) n_AddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_);
+			return cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
 		}
 
 		/// <summary>
@@ -279,29 +279,29 @@ namespace Com.QuavaVo {
 		/// around the caller's Java lists without taking ownership, so changes made through them
 		/// act on the Java objects.
 		/// </summary>
-		static IntPtr n_AddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ (nint jnienv, nint native__this, nint native_p0, float p1, nint native_p2, bool p3, nint native_p4, nint native_p5, nint native_p6)
+		static IntPtr n_AddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ (nint jnienv, nint native__this, nint native_p0, float p1, nint native_p2, bool p3, nint native_p4, nint native_p5, nint native_p6)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (native_p2, JniHandleOwnership.DoNotTransfer)!;
-			var p4 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.FromJniHandle (native_p4, JniHandleOwnership.DoNotTransfer)!;
-			var p5 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.FromJniHandle (native_p5, JniHandleOwnership.DoNotTransfer)!;
-			var p6 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ImageContent> (native_p6, JniHandleOwnership.DoNotTransfer)!;
+			var p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			var p4 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.FromJniHandle (native_p4, JniHandleOwnership.DoNotTransfer)!;
+			var p5 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.FromJniHandle (native_p5, JniHandleOwnership.DoNotTransfer)!;
+			var p6 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ImageContent> (native_p6, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AddStyleImage (p0, p1, p2, p3, p4, p5, p6));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleImage (string p0, float p1, global::Com.QuavaVo.Image p2, bool p3, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches> p4, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches> p5, global::Com.QuavaVo.ImageContent p6)
+		IntPtr id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleImage (string p0, float p1, global::Com.Mapbox.Maps.Image p2, bool p3, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches> p4, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches> p5, global::Com.Mapbox.Maps.ImageContent p6)
 		{
-			if (id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ == IntPtr.Zero)
-				id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ = JNIEnv.GetMethodID (class_ref, "addStyleImage", "(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ == IntPtr.Zero)
+				id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ = JNIEnv.GetMethodID (class_ref, "addStyleImage", "(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			// Both lists are converted into new Java list objects held as local references. These,
 			// together with the string from the line above, are three local references this method
 			// must free. An empty list still produces a valid handle.
-			IntPtr native_p4 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (p4);
-			IntPtr native_p5 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (p5);
+			IntPtr native_p4 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (p4);
+			IntPtr native_p5 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (p5);
 			JValue* __args = stackalloc JValue [7];
 			__args [0] = new JValue (native_p0);
 			// The float and the bool are passed by value in the JValue. Only the string, the two
@@ -315,7 +315,7 @@ namespace Com.QuavaVo {
 			// TransferLocalRef hands the returned reference to the managed wrapper, so the result
 			// needs no separate delete. The wrapper is created before the argument references are
 			// freed below, so deleting them cannot affect it.
-			var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_, __args), JniHandleOwnership.TransferLocalRef)!;
 			// The deletes run only after the Java call has returned, because Java reads the string
 			// and both lists during the call. The deletes are skipped if the call throws.
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -325,32 +325,32 @@ namespace Com.QuavaVo {
 		}
 
 #pragma warning disable 0169
-		static Delegate? cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		static Delegate GetAddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate? cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate GetAddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ is null)
-				cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_);
-			return cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+			if (cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ is null)
+				cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_);
+			return cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		}
 
-		static IntPtr n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
+		static IntPtr n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-			var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AddStyleLayer (p0, p1));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleLayer (global::Com.Mapbox.Bindgen.Value p0, global::Com.QuavaVo.LayerPosition p1)
+		IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleLayer (global::Com.Mapbox.Bindgen.Value p0, global::Com.Mapbox.Maps.LayerPosition p1)
 		{
-			if (id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-				id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+			if (id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+				id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 #pragma warning disable 0169
@@ -368,7 +368,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_AddStyleModel_Ljava_lang_String_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AddStyleModel (p0, p1));
@@ -408,7 +408,7 @@ namespace Com.QuavaVo {
 		/// </summary>
 		static IntPtr n_AddStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (nint jnienv, nint native__this, nint native_p0, nint native_p1)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.AddStyleSource (p0, p1));

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	/// <summary>
 	/// The piece of IMapInterfaceInvoker that declares its peer members, the IsMapLoaded connector
@@ -14,41 +14,41 @@ namespace Com.QuavaVo {
 #pragma warning disable 0169
 		static bool n_IsMapLoaded (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IsMapLoaded;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IsMapLoaded;
 		}
 #pragma warning restore 0169
 
-		public unsafe Com.QuavaVo.CameraBounds Bounds {
+		public unsafe Com.Mapbox.Maps.CameraBounds Bounds {
 			[Register ("getBounds", "()Lcom/mapbox/maps/CameraBounds;", "")]
 			get {
 				const string __id = "getBounds.()Lcom/mapbox/maps/CameraBounds;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<Com.QuavaVo.CameraBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.CameraBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
-		public unsafe Com.QuavaVo.CameraState CameraState {
+		public unsafe Com.Mapbox.Maps.CameraState CameraState {
 			[Register ("getCameraState", "()Lcom/mapbox/maps/CameraState;", "")]
 			get {
 				const string __id = "getCameraState.()Lcom/mapbox/maps/CameraState;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<Com.QuavaVo.CameraState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.CameraState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
-		public unsafe Com.QuavaVo.FreeCameraOptions FreeCameraOptions {
+		public unsafe Com.Mapbox.Maps.FreeCameraOptions FreeCameraOptions {
 			[Register ("getFreeCameraOptions", "()Lcom/mapbox/maps/FreeCameraOptions;", "")]
 			get {
 				const string __id = "getFreeCameraOptions.()Lcom/mapbox/maps/FreeCameraOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<Com.QuavaVo.FreeCameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.FreeCameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -77,7 +77,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("tileCover", "(Lcom/mapbox/maps/TileCoverOptions;Lcom/mapbox/maps/CameraOptions;)Ljava/util/List;", "")]
-		public unsafe System.Collections.Generic.IList<Com.QuavaVo.CanonicalTileID?>? TileCover (Com.QuavaVo.TileCoverOptions? p0, Com.QuavaVo.CameraOptions? p1)
+		public unsafe System.Collections.Generic.IList<Com.Mapbox.Maps.CanonicalTileID?>? TileCover (Com.Mapbox.Maps.TileCoverOptions? p0, Com.Mapbox.Maps.CameraOptions? p1)
 		{
 			const string __id = "tileCover.(Lcom/mapbox/maps/TileCoverOptions;Lcom/mapbox/maps/CameraOptions;)Ljava/util/List;";
 			try {
@@ -85,7 +85,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Android.Runtime.JavaList<Com.QuavaVo.CanonicalTileID?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<Com.Mapbox.Maps.CanonicalTileID?>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (p0);
 				global::System.GC.KeepAlive (p1);
@@ -93,7 +93,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("addViewAnnotation", "(Ljava/lang/String;Lcom/mapbox/maps/ViewAnnotationOptions;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected? AddViewAnnotation (string? p0, global::Com.QuavaVo.ViewAnnotationOptions? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected? AddViewAnnotation (string? p0, global::Com.Mapbox.Maps.ViewAnnotationOptions? p1)
 		{
 			const string __id = "addViewAnnotation.(Ljava/lang/String;Lcom/mapbox/maps/ViewAnnotationOptions;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -144,7 +144,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getFeatureState", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/QueryFeatureStateCallback;)V", "")]
-		public unsafe void GetFeatureState (string? p0, string? p1, string? p2, global::Com.QuavaVo.IQueryFeatureStateCallback? p3)
+		public unsafe void GetFeatureState (string? p0, string? p1, string? p2, global::Com.Mapbox.Maps.IQueryFeatureStateCallback? p3)
 		{
 			const string __id = "getFeatureState.(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/QueryFeatureStateCallback;)V";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -192,13 +192,13 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.MapOptions? MapOptions {
+		public unsafe global::Com.Mapbox.Maps.MapOptions? MapOptions {
 			[Register ("getMapOptions", "()Lcom/mapbox/maps/MapOptions;", "")]
 			get {
 				const string __id = "getMapOptions.()Lcom/mapbox/maps/MapOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -227,7 +227,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("queryFeatureExtensions", "(Ljava/lang/String;Lcom/mapbox/geojson/Feature;Ljava/lang/String;Ljava/lang/String;Ljava/util/HashMap;Lcom/mapbox/maps/QueryFeatureExtensionCallback;)V", "")]
-		public unsafe void QueryFeatureExtensions (string? p0, global::Com.Mapbox.Geojson.Feature? p1, string? p2, string? p3, global::System.Collections.Generic.IDictionary<string, Com.Mapbox.Bindgen.Value?>? p4, global::Com.QuavaVo.IQueryFeatureExtensionCallback? p5)
+		public unsafe void QueryFeatureExtensions (string? p0, global::Com.Mapbox.Geojson.Feature? p1, string? p2, string? p3, global::System.Collections.Generic.IDictionary<string, Com.Mapbox.Bindgen.Value?>? p4, global::Com.Mapbox.Maps.IQueryFeatureExtensionCallback? p5)
 		{
 			const string __id = "queryFeatureExtensions.(Ljava/lang/String;Lcom/mapbox/geojson/Feature;Ljava/lang/String;Ljava/lang/String;Ljava/util/HashMap;Lcom/mapbox/maps/QueryFeatureExtensionCallback;)V";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -253,10 +253,10 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("queryRenderedFeatures", "(Ljava/util/List;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)V", "")]
-		public unsafe void QueryRenderedFeatures (global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate?>? p0, global::Com.QuavaVo.RenderedQueryOptions? p1, global::Com.QuavaVo.IQueryFeaturesCallback? p2)
+		public unsafe void QueryRenderedFeatures (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate?>? p0, global::Com.Mapbox.Maps.RenderedQueryOptions? p1, global::Com.Mapbox.Maps.IQueryFeaturesCallback? p2)
 		{
 			const string __id = "queryRenderedFeatures.(Ljava/util/List;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)V";
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate?>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate?>.ToLocalJniHandle (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [3];
 				__args [0] = new JniArgumentValue (native_p0);
@@ -271,7 +271,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("queryRenderedFeatures", "(Lcom/mapbox/maps/RenderedQueryGeometry;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)Lcom/mapbox/common/Cancelable;", "")]
-		public unsafe global::Com.Mapbox.Common.Cancelable? QueryRenderedFeatures (global::Com.QuavaVo.RenderedQueryGeometry? p0, global::Com.QuavaVo.RenderedQueryOptions? p1, global::Com.QuavaVo.IQueryFeaturesCallback? p2)
+		public unsafe global::Com.Mapbox.Common.Cancelable? QueryRenderedFeatures (global::Com.Mapbox.Maps.RenderedQueryGeometry? p0, global::Com.Mapbox.Maps.RenderedQueryOptions? p1, global::Com.Mapbox.Maps.IQueryFeaturesCallback? p2)
 		{
 			const string __id = "queryRenderedFeatures.(Lcom/mapbox/maps/RenderedQueryGeometry;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)Lcom/mapbox/common/Cancelable;";
 			try {
@@ -289,7 +289,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("queryRenderedFeatures", "(Lcom/mapbox/maps/ScreenBox;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)V", "")]
-		public unsafe void QueryRenderedFeatures (global::Com.QuavaVo.ScreenBox? p0, global::Com.QuavaVo.RenderedQueryOptions? p1, global::Com.QuavaVo.IQueryFeaturesCallback? p2)
+		public unsafe void QueryRenderedFeatures (global::Com.Mapbox.Maps.ScreenBox? p0, global::Com.Mapbox.Maps.RenderedQueryOptions? p1, global::Com.Mapbox.Maps.IQueryFeaturesCallback? p2)
 		{
 			const string __id = "queryRenderedFeatures.(Lcom/mapbox/maps/ScreenBox;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)V";
 			try {
@@ -306,7 +306,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("queryRenderedFeatures", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)V", "")]
-		public unsafe void QueryRenderedFeatures (global::Com.QuavaVo.ScreenCoordinate? p0, global::Com.QuavaVo.RenderedQueryOptions? p1, global::Com.QuavaVo.IQueryFeaturesCallback? p2)
+		public unsafe void QueryRenderedFeatures (global::Com.Mapbox.Maps.ScreenCoordinate? p0, global::Com.Mapbox.Maps.RenderedQueryOptions? p1, global::Com.Mapbox.Maps.IQueryFeaturesCallback? p2)
 		{
 			const string __id = "queryRenderedFeatures.(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)V";
 			try {
@@ -323,7 +323,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("querySourceFeatures", "(Ljava/lang/String;Lcom/mapbox/maps/SourceQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)V", "")]
-		public unsafe void QuerySourceFeatures (string? p0, global::Com.QuavaVo.SourceQueryOptions? p1, global::Com.QuavaVo.IQueryFeaturesCallback? p2)
+		public unsafe void QuerySourceFeatures (string? p0, global::Com.Mapbox.Maps.SourceQueryOptions? p1, global::Com.Mapbox.Maps.IQueryFeaturesCallback? p2)
 		{
 			const string __id = "querySourceFeatures.(Ljava/lang/String;Lcom/mapbox/maps/SourceQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)V";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -398,13 +398,13 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.RenderCacheOptions? RenderCacheOptions {
+		public unsafe global::Com.Mapbox.Maps.RenderCacheOptions? RenderCacheOptions {
 			[Register ("getRenderCacheOptions", "()Lcom/mapbox/maps/RenderCacheOptions;", "")]
 			get {
 				const string __id = "getRenderCacheOptions.()Lcom/mapbox/maps/RenderCacheOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderCacheOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderCacheOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -421,20 +421,20 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.ResourceOptions? ResourceOptions {
+		public unsafe global::Com.Mapbox.Maps.ResourceOptions? ResourceOptions {
 			[Register ("getResourceOptions", "()Lcom/mapbox/maps/ResourceOptions;", "")]
 			get {
 				const string __id = "getResourceOptions.()Lcom/mapbox/maps/ResourceOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		[Register ("setConstrainMode", "(Lcom/mapbox/maps/ConstrainMode;)V", "")]
-		public unsafe void SetConstrainMode (global::Com.QuavaVo.ConstrainMode? p0)
+		public unsafe void SetConstrainMode (global::Com.Mapbox.Maps.ConstrainMode? p0)
 		{
 			const string __id = "setConstrainMode.(Lcom/mapbox/maps/ConstrainMode;)V";
 			try {
@@ -447,10 +447,10 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("setDebug", "(Ljava/util/List;Z)V", "")]
-		public unsafe void SetDebug (global::System.Collections.Generic.IList<global::Com.QuavaVo.MapDebugOptions?>? p0, bool p1)
+		public unsafe void SetDebug (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.MapDebugOptions?>? p0, bool p1)
 		{
 			const string __id = "setDebug.(Ljava/util/List;Z)V";
-			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.QuavaVo.MapDebugOptions?>.ToLocalJniHandle (p0);
+			IntPtr native_p0 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.MapDebugOptions?>.ToLocalJniHandle (p0);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
@@ -484,7 +484,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("setMemoryBudget", "(Lcom/mapbox/maps/MapMemoryBudget;)V", "")]
-		public unsafe void SetMemoryBudget (global::Com.QuavaVo.MapMemoryBudget? p0)
+		public unsafe void SetMemoryBudget (global::Com.Mapbox.Maps.MapMemoryBudget? p0)
 		{
 			const string __id = "setMemoryBudget.(Lcom/mapbox/maps/MapMemoryBudget;)V";
 			try {
@@ -497,7 +497,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("setNorthOrientation", "(Lcom/mapbox/maps/NorthOrientation;)V", "")]
-		public unsafe void SetNorthOrientation (global::Com.QuavaVo.NorthOrientation? p0)
+		public unsafe void SetNorthOrientation (global::Com.Mapbox.Maps.NorthOrientation? p0)
 		{
 			const string __id = "setNorthOrientation.(Lcom/mapbox/maps/NorthOrientation;)V";
 			try {
@@ -510,7 +510,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("setViewAnnotationPositionsUpdateListener", "(Lcom/mapbox/maps/ViewAnnotationPositionsUpdateListener;)V", "")]
-		public unsafe void SetViewAnnotationPositionsUpdateListener (global::Com.QuavaVo.IViewAnnotationPositionsUpdateListener? p0)
+		public unsafe void SetViewAnnotationPositionsUpdateListener (global::Com.Mapbox.Maps.IViewAnnotationPositionsUpdateListener? p0)
 		{
 			const string __id = "setViewAnnotationPositionsUpdateListener.(Lcom/mapbox/maps/ViewAnnotationPositionsUpdateListener;)V";
 			try {
@@ -523,7 +523,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("setViewportMode", "(Lcom/mapbox/maps/ViewportMode;)V", "")]
-		public unsafe void SetViewportMode (global::Com.QuavaVo.ViewportMode? p0)
+		public unsafe void SetViewportMode (global::Com.Mapbox.Maps.ViewportMode? p0)
 		{
 			const string __id = "setViewportMode.(Lcom/mapbox/maps/ViewportMode;)V";
 			try {
@@ -535,13 +535,13 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Size? Size {
+		public unsafe global::Com.Mapbox.Maps.Size? Size {
 			[Register ("getSize", "()Lcom/mapbox/maps/Size;", "")]
 			get {
 				const string __id = "getSize.()Lcom/mapbox/maps/Size;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Size> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Size> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -569,7 +569,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("updateViewAnnotation", "(Ljava/lang/String;Lcom/mapbox/maps/ViewAnnotationOptions;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected? UpdateViewAnnotation (string? p0, global::Com.QuavaVo.ViewAnnotationOptions? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected? UpdateViewAnnotation (string? p0, global::Com.Mapbox.Maps.ViewAnnotationOptions? p1)
 		{
 			const string __id = "updateViewAnnotation.(Ljava/lang/String;Lcom/mapbox/maps/ViewAnnotationOptions;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -608,7 +608,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("subscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "")]
-		public unsafe void Subscribe (global::Com.QuavaVo.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
+		public unsafe void Subscribe (global::Com.Mapbox.Maps.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
 		{
 			const string __id = "subscribe.(Lcom/mapbox/maps/Observer;Ljava/util/List;)V";
 			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
@@ -624,7 +624,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;)V", "")]
-		public unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? p0)
+		public unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0)
 		{
 			const string __id = "unsubscribe.(Lcom/mapbox/maps/Observer;)V";
 			try {
@@ -637,7 +637,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "")]
-		public unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
+		public unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
 		{
 			const string __id = "unsubscribe.(Lcom/mapbox/maps/Observer;Ljava/util/List;)V";
 			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
@@ -734,7 +734,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("updateStyleImageSourceImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected? UpdateStyleImageSourceImage (string? p0, global::Com.QuavaVo.Image? p1)
+		public unsafe global::Com.Mapbox.Bindgen.Expected? UpdateStyleImageSourceImage (string? p0, global::Com.Mapbox.Maps.Image? p1)
 		{
 			const string __id = "updateStyleImageSourceImage.(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);

@@ -1,10 +1,10 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
     [global::Android.Runtime.Register("com/mapbox/maps/MapInterface", DoNotGenerateAcw = true)]
-    internal partial class IMapInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.IMapInterface
+    internal partial class IMapInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.IMapInterface
     {
         /// <summary>
         /// Global reference to the runtime class of this particular Java object, not to the
@@ -39,9 +39,9 @@ namespace Com.QuavaVo
             get { return _members.ManagedPeerType; }
         }
 
-        public static global::Com.QuavaVo.IMapInterface GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+        public static global::Com.Mapbox.Maps.IMapInterface GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
         {
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (handle, transfer);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (handle, transfer);
         }
 
         /// <summary>
@@ -108,11 +108,11 @@ namespace Com.QuavaVo
         /// </summary>
         static global::System.IntPtr n_GetDebug (global::System.IntPtr jnienv, global::System.IntPtr native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-            return global::Android.Runtime.JavaList<global::Com.QuavaVo.MapDebugOptions>.ToLocalJniHandle (__this.Debug);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.MapDebugOptions>.ToLocalJniHandle (__this.Debug);
         }
 
-        public global::System.Collections.Generic.IList<global::Com.QuavaVo.MapDebugOptions> Debug {
+        public global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.MapDebugOptions> Debug {
             get {
                 // The lookup happens once per instance, on first use. The signature string must
                 // match the Java method exactly, or GetMethodID finds no method.
@@ -120,7 +120,7 @@ namespace Com.QuavaVo
                     id_getDebug = JNIEnv.GetMethodID (class_ref, "getDebug", "()Ljava/util/List;");
                 // CallObjectMethod yields a local reference. TransferLocalRef hands it to the
                 // JavaList wrapper, which becomes responsible for releasing it.
-                return global::Android.Runtime.JavaList<global::Com.QuavaVo.MapDebugOptions>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getDebug), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.MapDebugOptions>.FromJniHandle (global::Android.Runtime.JNIEnv.CallObjectMethod (Handle, id_getDebug), global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -138,7 +138,7 @@ namespace Com.QuavaVo
         /// </summary>
         static bool n_IsGestureInProgress (IntPtr jnienv, IntPtr native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.GestureInProgress;
         }
 
@@ -158,7 +158,7 @@ namespace Com.QuavaVo
         /// </summary>
         static void n_SetGestureInProgress_Z (IntPtr jnienv, IntPtr native__this, bool p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.GestureInProgress = p0;
         }
 
@@ -215,21 +215,21 @@ namespace Com.QuavaVo
         IntPtr id_getPrefetchZoomDelta;
         IntPtr id_setPrefetchZoomDelta_B;
         static global::System.Delegate? cb_getRenderCacheOptions;
-        static global::System.Delegate? cb_setRenderCacheOptions_Lcom_quavavo_RenderCacheOptions_;
+        static global::System.Delegate? cb_setRenderCacheOptions_Lcom_mapbox_maps_RenderCacheOptions_;
         IntPtr id_getRenderCacheOptions;
-        IntPtr id_setRenderCacheOptions_Lcom_quavavo_RenderCacheOptions_;
+        IntPtr id_setRenderCacheOptions_Lcom_mapbox_maps_RenderCacheOptions_;
         static global::System.Delegate? cb_getResourceOptions;
         IntPtr id_getResourceOptions;
         static global::System.Delegate? cb_getSize;
-        static global::System.Delegate? cb_setSize_Lcom_quavavo_Size_;
+        static global::System.Delegate? cb_setSize_Lcom_mapbox_maps_Size_;
         IntPtr id_getSize;
-        IntPtr id_setSize_Lcom_quavavo_Size_;
+        IntPtr id_setSize_Lcom_mapbox_maps_Size_;
         static global::System.Delegate? cb_isUserAnimationInProgress;
         static global::System.Delegate? cb_setUserAnimationInProgress_Z;
         IntPtr id_isUserAnimationInProgress;
         IntPtr id_setUserAnimationInProgress_Z;
-        static global::System.Delegate? cb_addViewAnnotation_Ljava_lang_String_Lcom_quavavo_ViewAnnotationOptions_;
-        IntPtr id_addViewAnnotation_Ljava_lang_String_Lcom_quavavo_ViewAnnotationOptions_;
+        static global::System.Delegate? cb_addViewAnnotation_Ljava_lang_String_Lcom_mapbox_maps_ViewAnnotationOptions_;
+        IntPtr id_addViewAnnotation_Ljava_lang_String_Lcom_mapbox_maps_ViewAnnotationOptions_;
         static global::System.Delegate? cb_createRenderer;
         IntPtr id_createRenderer;
         static global::System.Delegate? cb_destroyRenderer;
@@ -240,22 +240,22 @@ namespace Com.QuavaVo
         /// Methods that take a callback object pass a Java peer. Java may invoke that peer later,
         /// outside the current call.
         /// </summary>
-        static global::System.Delegate? cb_getFeatureState_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_QueryFeatureStateCallback_;
-        IntPtr id_getFeatureState_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_QueryFeatureStateCallback_;
+        static global::System.Delegate? cb_getFeatureState_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_QueryFeatureStateCallback_;
+        IntPtr id_getFeatureState_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_QueryFeatureStateCallback_;
         static global::System.Delegate? cb_getViewAnnotationOptions_Ljava_lang_String_;
         IntPtr id_getViewAnnotationOptions_Ljava_lang_String_;
-        static global::System.Delegate? cb_queryFeatureExtensions_Ljava_lang_String_Lcom_mapbox_geojson_Feature_Ljava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcom_quavavo_QueryFeatureExtensionCallback_;
-        IntPtr id_queryFeatureExtensions_Ljava_lang_String_Lcom_mapbox_geojson_Feature_Ljava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcom_quavavo_QueryFeatureExtensionCallback_;
-        static global::System.Delegate? cb_queryRenderedFeatures_Lcom_quavavo_RenderedQueryGeometry_Lcom_quavavo_RenderedQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        IntPtr id_queryRenderedFeatures_Lcom_quavavo_RenderedQueryGeometry_Lcom_quavavo_RenderedQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        static global::System.Delegate? cb_queryRenderedFeatures_Lcom_quavavo_ScreenBox_Lcom_quavavo_RenderedQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        IntPtr id_queryRenderedFeatures_Lcom_quavavo_ScreenBox_Lcom_quavavo_RenderedQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        static global::System.Delegate? cb_queryRenderedFeatures_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_RenderedQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        IntPtr id_queryRenderedFeatures_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_RenderedQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        static global::System.Delegate? cb_queryRenderedFeatures_Ljava_util_List_Lcom_quavavo_RenderedQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        IntPtr id_queryRenderedFeatures_Ljava_util_List_Lcom_quavavo_RenderedQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        static global::System.Delegate? cb_querySourceFeatures_Ljava_lang_String_Lcom_quavavo_SourceQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
-        IntPtr id_querySourceFeatures_Ljava_lang_String_Lcom_quavavo_SourceQueryOptions_Lcom_quavavo_QueryFeaturesCallback_;
+        static global::System.Delegate? cb_queryFeatureExtensions_Ljava_lang_String_Lcom_mapbox_geojson_Feature_Ljava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcom_mapbox_maps_QueryFeatureExtensionCallback_;
+        IntPtr id_queryFeatureExtensions_Ljava_lang_String_Lcom_mapbox_geojson_Feature_Ljava_lang_String_Ljava_lang_String_Ljava_util_HashMap_Lcom_mapbox_maps_QueryFeatureExtensionCallback_;
+        static global::System.Delegate? cb_queryRenderedFeatures_Lcom_mapbox_maps_RenderedQueryGeometry_Lcom_mapbox_maps_RenderedQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        IntPtr id_queryRenderedFeatures_Lcom_mapbox_maps_RenderedQueryGeometry_Lcom_mapbox_maps_RenderedQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        static global::System.Delegate? cb_queryRenderedFeatures_Lcom_mapbox_maps_ScreenBox_Lcom_mapbox_maps_RenderedQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        IntPtr id_queryRenderedFeatures_Lcom_mapbox_maps_ScreenBox_Lcom_mapbox_maps_RenderedQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        static global::System.Delegate? cb_queryRenderedFeatures_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_RenderedQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        IntPtr id_queryRenderedFeatures_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_RenderedQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        static global::System.Delegate? cb_queryRenderedFeatures_Ljava_util_List_Lcom_mapbox_maps_RenderedQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        IntPtr id_queryRenderedFeatures_Ljava_util_List_Lcom_mapbox_maps_RenderedQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        static global::System.Delegate? cb_querySourceFeatures_Ljava_lang_String_Lcom_mapbox_maps_SourceQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
+        IntPtr id_querySourceFeatures_Ljava_lang_String_Lcom_mapbox_maps_SourceQueryOptions_Lcom_mapbox_maps_QueryFeaturesCallback_;
         static global::System.Delegate? cb_reduceMemoryUse;
         IntPtr id_reduceMemoryUse;
         static global::System.Delegate? cb_removeFeatureState_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -264,26 +264,26 @@ namespace Com.QuavaVo
         IntPtr id_removeViewAnnotation_Ljava_lang_String_;
         static global::System.Delegate? cb_render;
         IntPtr id_render;
-        static global::System.Delegate? cb_setConstrainMode_Lcom_quavavo_ConstrainMode_;
-        IntPtr id_setConstrainMode_Lcom_quavavo_ConstrainMode_;
+        static global::System.Delegate? cb_setConstrainMode_Lcom_mapbox_maps_ConstrainMode_;
+        IntPtr id_setConstrainMode_Lcom_mapbox_maps_ConstrainMode_;
         static global::System.Delegate? cb_setDebug_Ljava_util_List_Z;
         IntPtr id_setDebug_Ljava_util_List_Z;
         static global::System.Delegate? cb_setFeatureState_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
         IntPtr id_setFeatureState_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
-        static global::System.Delegate? cb_setMemoryBudget_Lcom_quavavo_MapMemoryBudget_;
-        IntPtr id_setMemoryBudget_Lcom_quavavo_MapMemoryBudget_;
-        static global::System.Delegate? cb_setNorthOrientation_Lcom_quavavo_NorthOrientation_;
-        IntPtr id_setNorthOrientation_Lcom_quavavo_NorthOrientation_;
-        static global::System.Delegate? cb_setViewAnnotationPositionsUpdateListener_Lcom_quavavo_ViewAnnotationPositionsUpdateListener_;
-        IntPtr id_setViewAnnotationPositionsUpdateListener_Lcom_quavavo_ViewAnnotationPositionsUpdateListener_;
-        static global::System.Delegate? cb_setViewportMode_Lcom_quavavo_ViewportMode_;
-        IntPtr id_setViewportMode_Lcom_quavavo_ViewportMode_;
-        static global::System.Delegate? cb_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_;
-        IntPtr id_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_;
+        static global::System.Delegate? cb_setMemoryBudget_Lcom_mapbox_maps_MapMemoryBudget_;
+        IntPtr id_setMemoryBudget_Lcom_mapbox_maps_MapMemoryBudget_;
+        static global::System.Delegate? cb_setNorthOrientation_Lcom_mapbox_maps_NorthOrientation_;
+        IntPtr id_setNorthOrientation_Lcom_mapbox_maps_NorthOrientation_;
+        static global::System.Delegate? cb_setViewAnnotationPositionsUpdateListener_Lcom_mapbox_maps_ViewAnnotationPositionsUpdateListener_;
+        IntPtr id_setViewAnnotationPositionsUpdateListener_Lcom_mapbox_maps_ViewAnnotationPositionsUpdateListener_;
+        static global::System.Delegate? cb_setViewportMode_Lcom_mapbox_maps_ViewportMode_;
+        IntPtr id_setViewportMode_Lcom_mapbox_maps_ViewportMode_;
+        static global::System.Delegate? cb_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_;
+        IntPtr id_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_;
         static global::System.Delegate? cb_triggerRepaint;
         IntPtr id_triggerRepaint;
-        static global::System.Delegate? cb_updateViewAnnotation_Ljava_lang_String_Lcom_quavavo_ViewAnnotationOptions_;
-        IntPtr id_updateViewAnnotation_Ljava_lang_String_Lcom_quavavo_ViewAnnotationOptions_;
+        static global::System.Delegate? cb_updateViewAnnotation_Ljava_lang_String_Lcom_mapbox_maps_ViewAnnotationOptions_;
+        IntPtr id_updateViewAnnotation_Ljava_lang_String_Lcom_mapbox_maps_ViewAnnotationOptions_;
         static global::System.Delegate? cb_getBounds;
         IntPtr id_getBounds;
         static global::System.Delegate? cb_getCameraState;
@@ -294,46 +294,46 @@ namespace Com.QuavaVo
         static global::System.Delegate? cb_setRenderWorldCopies_Z;
         IntPtr id_getRenderWorldCopies;
         IntPtr id_setRenderWorldCopies_Z;
-        static global::System.Delegate? cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-        IntPtr id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-        static global::System.Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
-        IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
-        static global::System.Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-        IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-        static global::System.Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-        IntPtr id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-        static global::System.Delegate? cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
-        IntPtr id_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
-        static global::System.Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-        IntPtr id_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-        static global::System.Delegate? cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
-        IntPtr id_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
-        static global::System.Delegate? cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-        IntPtr id_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-        static global::System.Delegate? cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
-        IntPtr id_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
-        static global::System.Delegate? cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
-        IntPtr id_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
+        static global::System.Delegate? cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+        IntPtr id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+        static global::System.Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
+        IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
+        static global::System.Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+        IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+        static global::System.Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+        IntPtr id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+        static global::System.Delegate? cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
+        IntPtr id_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
+        static global::System.Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+        IntPtr id_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+        static global::System.Delegate? cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
+        IntPtr id_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
+        static global::System.Delegate? cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+        IntPtr id_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+        static global::System.Delegate? cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
+        IntPtr id_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
+        static global::System.Delegate? cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
+        IntPtr id_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
         static global::System.Delegate? cb_coordinatesForPixels_Ljava_util_List_;
         IntPtr id_coordinatesForPixels_Ljava_util_List_;
         static global::System.Delegate? cb_coordinatesInfoForPixels_Ljava_util_List_;
         IntPtr id_coordinatesInfoForPixels_Ljava_util_List_;
         static global::System.Delegate? cb_dragEnd;
         IntPtr id_dragEnd;
-        static global::System.Delegate? cb_dragStart_Lcom_quavavo_ScreenCoordinate_;
-        IntPtr id_dragStart_Lcom_quavavo_ScreenCoordinate_;
-        static global::System.Delegate? cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
-        IntPtr id_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
+        static global::System.Delegate? cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
+        IntPtr id_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
+        static global::System.Delegate? cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
+        IntPtr id_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
         static global::System.Delegate? cb_pixelForCoordinate_Lcom_mapbox_geojson_Point_;
         IntPtr id_pixelForCoordinate_Lcom_mapbox_geojson_Point_;
         static global::System.Delegate? cb_pixelsForCoordinates_Ljava_util_List_;
         IntPtr id_pixelsForCoordinates_Ljava_util_List_;
-        static global::System.Delegate? cb_setBounds_Lcom_quavavo_CameraBoundsOptions_;
-        IntPtr id_setBounds_Lcom_quavavo_CameraBoundsOptions_;
-        static global::System.Delegate? cb_setCamera_Lcom_quavavo_CameraOptions_;
-        IntPtr id_setCamera_Lcom_quavavo_CameraOptions_;
-        static global::System.Delegate? cb_setCamera_Lcom_quavavo_FreeCameraOptions_;
-        IntPtr id_setCamera_Lcom_quavavo_FreeCameraOptions_;
+        static global::System.Delegate? cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
+        IntPtr id_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
+        static global::System.Delegate? cb_setCamera_Lcom_mapbox_maps_CameraOptions_;
+        IntPtr id_setCamera_Lcom_mapbox_maps_CameraOptions_;
+        static global::System.Delegate? cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
+        IntPtr id_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
         static global::System.Delegate? cb_isStyleLoaded;
         IntPtr id_isStyleLoaded;
         static global::System.Delegate? cb_getStyleDefaultCamera;
@@ -349,26 +349,26 @@ namespace Com.QuavaVo
         static global::System.Delegate? cb_getStyleSources;
         IntPtr id_getStyleSources;
         static global::System.Delegate? cb_getStyleTransition;
-        static global::System.Delegate? cb_setStyleTransition_Lcom_quavavo_TransitionOptions_;
+        static global::System.Delegate? cb_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_;
 #if false // declared in another piece of this partial class
         IntPtr id_getStyleTransition;
-        IntPtr id_setStyleTransition_Lcom_quavavo_TransitionOptions_;
+        IntPtr id_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_;
         static global::System.Delegate? cb_getStyleURI;
         static global::System.Delegate? cb_setStyleURI_Ljava_lang_String_;
         IntPtr id_getStyleURI;
         IntPtr id_setStyleURI_Ljava_lang_String_;
-        static global::System.Delegate? cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-        IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-        static global::System.Delegate? cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-        IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-        static global::System.Delegate? cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
-        IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
-        static global::System.Delegate? cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-        IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-        static global::System.Delegate? cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
-        IntPtr id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
-        static global::System.Delegate? cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-        IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+        static global::System.Delegate? cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+        IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+        static global::System.Delegate? cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+        IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+        static global::System.Delegate? cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
+        IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
+        static global::System.Delegate? cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+        IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+        static global::System.Delegate? cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
+        IntPtr id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
+        static global::System.Delegate? cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+        IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
         static global::System.Delegate? cb_addStyleModel_Ljava_lang_String_Ljava_lang_String_;
         IntPtr id_addStyleModel_Ljava_lang_String_Ljava_lang_String_;
         static global::System.Delegate? cb_addStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
@@ -397,14 +397,14 @@ namespace Com.QuavaVo
         IntPtr id_hasStyleImage_Ljava_lang_String_;
         static global::System.Delegate? cb_hasStyleModel_Ljava_lang_String_;
         IntPtr id_hasStyleModel_Ljava_lang_String_;
-        static global::System.Delegate? cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
-        IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
-        static global::System.Delegate? cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
-        IntPtr id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
+        static global::System.Delegate? cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
+        IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
+        static global::System.Delegate? cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_;
+        IntPtr id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_;
         static global::System.Delegate? cb_isStyleLayerPersistent_Ljava_lang_String_;
         IntPtr id_isStyleLayerPersistent_Ljava_lang_String_;
-        static global::System.Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
-        IntPtr id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+        static global::System.Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
+        IntPtr id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
         static global::System.Delegate? cb_removeStyleImage_Ljava_lang_String_;
         IntPtr id_removeStyleImage_Ljava_lang_String_;
         static global::System.Delegate? cb_removeStyleLayer_Ljava_lang_String_;
@@ -417,13 +417,13 @@ namespace Com.QuavaVo
         IntPtr id_setStyleAtmosphere_Lcom_mapbox_bindgen_Value_;
         static global::System.Delegate? cb_setStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
         IntPtr id_setStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
-        static global::System.Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
-        IntPtr id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
-        static global::System.Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
-        IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
-        static global::System.Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+        static global::System.Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
+        IntPtr id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
+        static global::System.Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
+        IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
+        static global::System.Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 #endif
-        IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+        IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
         static global::System.Delegate? cb_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
         IntPtr id_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
         static global::System.Delegate? cb_setStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
@@ -452,17 +452,17 @@ namespace Com.QuavaVo
         IntPtr id_styleLayerExists_Ljava_lang_String_;
         static global::System.Delegate? cb_styleSourceExists_Ljava_lang_String_;
         IntPtr id_styleSourceExists_Ljava_lang_String_;
-        static global::System.Delegate? cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_;
-        IntPtr id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_;
+        static global::System.Delegate? cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_;
+        IntPtr id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_;
         /// <summary>
         /// subscribe and the two unsubscribe overloads are distinct Java methods. Each needs its
         /// own cached ID, and a cached ID is never reused for another signature.
         /// </summary>
-        static global::System.Delegate? cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_;
-        IntPtr id_subscribe_Lcom_quavavo_Observer_Ljava_util_List_;
-        static global::System.Delegate? cb_unsubscribe_Lcom_quavavo_Observer_;
-        IntPtr id_unsubscribe_Lcom_quavavo_Observer_;
-        static global::System.Delegate? cb_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_;
-        IntPtr id_unsubscribe_Lcom_quavavo_Observer_Ljava_util_List_;
+        static global::System.Delegate? cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
+        IntPtr id_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
+        static global::System.Delegate? cb_unsubscribe_Lcom_mapbox_maps_Observer_;
+        IntPtr id_unsubscribe_Lcom_mapbox_maps_Observer_;
+        static global::System.Delegate? cb_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
+        IntPtr id_unsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
     }
 }

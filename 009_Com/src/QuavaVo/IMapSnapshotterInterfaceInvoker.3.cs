@@ -5,18 +5,18 @@ using Com.Mapbox.Bindgen;
 using Java.Interop;
 using Java.Lang;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
-    internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.IMapSnapshotterInterface
+    internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.IMapSnapshotterInterface
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='addStyleCustomLayer' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.CustomLayerHost'] and parameter[3][@type='com.mapbox.maps.LayerPosition']]"
-        public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomLayer(string p0, global::Com.QuavaVo.ICustomLayerHost? p1, global::Com.QuavaVo.LayerPosition? p2)
+        public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomLayer(string p0, global::Com.Mapbox.Maps.ICustomLayerHost? p1, global::Com.Mapbox.Maps.LayerPosition? p2)
         {
             // The method ID is looked up only once and cached in a static field, so later calls
             // skip the reflection-style lookup; the JNI signature string must match the Java
             // method exactly or the lookup fails.
-            if (id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-                id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+            if (id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+                id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
 
             // NewString creates a JNI local reference that this method owns and must delete after
             // the call; local references are a limited per-thread resource, so leaking one per
@@ -30,7 +30,7 @@ namespace Com.QuavaVo
             __args [2] = new JValue (p2 == null ? IntPtr.Zero : p2.Handle);
             // TransferLocalRef hands the returned local reference to the managed wrapper, which
             // releases it; deleting it here as well would release it twice.
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
             // The string reference is deleted only after the call returns, because Java reads it
             // during the call; if the call throws, this line is skipped and the reference lives
             // until the JNI frame ends.
@@ -43,50 +43,50 @@ namespace Com.QuavaVo
         /// implementation; it is created lazily and cached so the same delegate stays reachable and
         /// is not collected while Java still holds it.
         /// </summary>
-        private static Delegate GetAddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_Handler ()
+        private static Delegate GetAddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_Handler ()
         {
-            if (cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ == null)
-                cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLFLZLLL_L) n_AddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_);
-            return cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
+            if (cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ == null)
+                cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLFLZLLL_L) n_AddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_);
+            return cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
         }
 
         /// <summary>
         /// Entry point from Java into .NET; every incoming handle is borrowed, so DoNotTransfer is
         /// used and none of them is deleted here.
         /// </summary>
-        private static IntPtr n_AddStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1, IntPtr native_p2, bool p3, IntPtr native_p4, IntPtr native_p5, IntPtr native_p6)
+        private static IntPtr n_AddStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1, IntPtr native_p2, bool p3, IntPtr native_p4, IntPtr native_p5, IntPtr native_p6)
         {
             // The Java peer is resolved back to the managed object that implements the interface;
             // the null-forgiving operator assumes Java never calls with a missing receiver.
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            var p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+            var p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (native_p2, JniHandleOwnership.DoNotTransfer)!;
             // The two stretch lists are wrapped around the Java lists rather than copied up front,
             // so they are read through JNI while the callback runs.
-            var p4 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.FromJniHandle (native_p4, JniHandleOwnership.DoNotTransfer)!;
-            var p5 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.FromJniHandle (native_p5, JniHandleOwnership.DoNotTransfer)!;
-            var p6 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ImageContent> (native_p6, JniHandleOwnership.DoNotTransfer)!;
+            var p4 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.FromJniHandle (native_p4, JniHandleOwnership.DoNotTransfer)!;
+            var p5 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.FromJniHandle (native_p5, JniHandleOwnership.DoNotTransfer)!;
+            var p6 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ImageContent> (native_p6, JniHandleOwnership.DoNotTransfer)!;
             // Dispatch goes through IStyleManagerInterface because the style methods are declared
             // there and only inherited by IMapSnapshotterInterface.
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).AddStyleImage (p0, p1, p2, p3, p4, p5, p6);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).AddStyleImage (p0, p1, p2, p3, p4, p5, p6);
             // The result is returned as a new local reference that Java takes over when the native
             // method returns; a null result becomes a null Java reference.
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='addStyleImage' and count(parameter)=7 and parameter[1][@type='java.lang.String'] and parameter[2][@type='float'] and parameter[3][@type='com.mapbox.maps.Image'] and parameter[4][@type='boolean'] and parameter[5][@type='java.util.List&lt;com.mapbox.maps.ImageStretches&gt;'] and parameter[6][@type='java.util.List&lt;com.mapbox.maps.ImageStretches&gt;'] and parameter[7][@type='com.mapbox.maps.ImageContent']]"
-        public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleImage(string p0, float p1, global::Com.QuavaVo.Image? p2, bool p3, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches>? p4, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches>? p5, global::Com.QuavaVo.ImageContent? p6)
+        public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleImage(string p0, float p1, global::Com.Mapbox.Maps.Image? p2, bool p3, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches>? p4, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches>? p5, global::Com.Mapbox.Maps.ImageContent? p6)
         {
             // Cached separately from the callback delegate: this ID serves managed-to-Java calls,
             // while the delegate serves Java-to-managed calls.
-            if (id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ == IntPtr.Zero)
-                id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_ = JNIEnv.GetMethodID (class_ref, "addStyleImage", "(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;");
+            if (id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ == IntPtr.Zero)
+                id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_ = JNIEnv.GetMethodID (class_ref, "addStyleImage", "(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;");
 
             var native_p0 = JNIEnv.NewString (p0);
             // Managed lists are converted into Java lists, producing local references this method
             // must delete after the call, in the same way as the string.
-            var native_p4 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (p4);
-            var native_p5 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (p5);
+            var native_p4 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (p4);
+            var native_p5 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (p5);
             JValue* __args = stackalloc JValue [7];
             __args [0] = new JValue (native_p0);
             // The float and bool are passed by value in the JValue array, so they need no
@@ -99,7 +99,7 @@ namespace Com.QuavaVo
             __args [6] = new JValue (p6 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p6).Handle);
             // Arguments must stay alive until CallObjectMethod returns; the stackalloc buffer and
             // the local references satisfy that because they are released only afterwards.
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_p0);
             // Both list references are freed here; leaving either one would leak a local reference
             // on each call.
@@ -108,33 +108,33 @@ namespace Com.QuavaVo
             return __rm;
         }
 
-        private static Delegate GetAddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_Handler ()
+        private static Delegate GetAddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_Handler ()
         {
-            if (cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ == null)
-                cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_);
-            return cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+            if (cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ == null)
+                cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_);
+            return cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
         }
 
-        private static IntPtr n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        private static IntPtr n_AddStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            var p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).AddStyleLayer (p0, p1);
+            var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).AddStyleLayer (p0, p1);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='addStyleLayer' and count(parameter)=2 and parameter[1][@type='com.mapbox.bindgen.Value'] and parameter[2][@type='com.mapbox.maps.LayerPosition']]"
-        public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleLayer(global::Com.Mapbox.Bindgen.Value? p0, global::Com.QuavaVo.LayerPosition? p1)
+        public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleLayer(global::Com.Mapbox.Bindgen.Value? p0, global::Com.Mapbox.Maps.LayerPosition? p1)
         {
-            if (id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-                id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+            if (id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+                id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "addStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
             // No references are created here: both arguments are existing wrapper handles that the
             // managed objects own, so there is nothing to delete after the call.
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (p0 == null ? IntPtr.Zero : p0.Handle);
             __args [1] = new JValue (p1 == null ? IntPtr.Zero : p1.Handle);
-            global::Com.Mapbox.Bindgen.Expected __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
+            global::Com.Mapbox.Bindgen.Expected __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
             return __rm;
         }
 
@@ -147,12 +147,12 @@ namespace Com.QuavaVo
 
         private static IntPtr n_AddStyleModel_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // Both Java strings are copied into managed strings, so the callee never sees the JNI
             // references, which stay owned by the Java caller.
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
             var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).AddStyleModel (p0, p1);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).AddStyleModel (p0, p1);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
@@ -184,10 +184,10 @@ namespace Com.QuavaVo
 
         private static IntPtr n_AddStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).AddStyleSource (p0, p1);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).AddStyleSource (p0, p1);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
@@ -215,14 +215,14 @@ namespace Com.QuavaVo
 
         private static IntPtr n_GetStyleAtmosphereProperty_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).GetStyleAtmosphereProperty (p0);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).GetStyleAtmosphereProperty (p0);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='getStyleAtmosphereProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleAtmosphereProperty(string p0)
+        public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleAtmosphereProperty(string p0)
         {
             if (id_getStyleAtmosphereProperty_Ljava_lang_String_ == IntPtr.Zero)
                 id_getStyleAtmosphereProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleAtmosphereProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
@@ -232,7 +232,7 @@ namespace Com.QuavaVo
             __args [0] = new JValue (native_p0);
             // The property value wrapper takes ownership of the returned reference, so only the
             // argument string is deleted below.
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod  (Handle, id_getStyleAtmosphereProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod  (Handle, id_getStyleAtmosphereProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_p0);
             return __rm;
         }
@@ -246,14 +246,14 @@ namespace Com.QuavaVo
 
         private static IntPtr n_GetStyleImage_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).GetStyleImage (p0);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).GetStyleImage (p0);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='getStyleImage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        public unsafe global::Com.QuavaVo.Image? GetStyleImage(string p0)
+        public unsafe global::Com.Mapbox.Maps.Image? GetStyleImage(string p0)
         {
             if (id_getStyleImage_Ljava_lang_String_ == IntPtr.Zero)
                 id_getStyleImage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleImage", "(Ljava/lang/String;)Lcom/mapbox/maps/Image;");
@@ -263,7 +263,7 @@ namespace Com.QuavaVo
             __args [0] = new JValue (native_p0);
             // The declared return type allows null: a null Java result gives a null Image rather
             // than an exception.
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (JNIEnv.CallObjectMethod  (Handle, id_getStyleImage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (JNIEnv.CallObjectMethod  (Handle, id_getStyleImage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_p0);
             return __rm;
         }
@@ -277,9 +277,9 @@ namespace Com.QuavaVo
 
         private static IntPtr n_GetStyleLayerProperties_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).GetStyleLayerProperties (p0);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).GetStyleLayerProperties (p0);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
@@ -306,15 +306,15 @@ namespace Com.QuavaVo
 
         private static IntPtr n_GetStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
             var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).GetStyleLayerProperty (p0, p1);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).GetStyleLayerProperty (p0, p1);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='getStyleLayerProperty' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-        public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleLayerProperty(string p0, string p1)
+        public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleLayerProperty(string p0, string p1)
         {
             if (id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
                 id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleLayerProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
@@ -324,7 +324,7 @@ namespace Com.QuavaVo
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_p0);
             __args [1] = new JValue (native_p1);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod  (Handle, id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod  (Handle, id_getStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_p0);
             JNIEnv.DeleteLocalRef (native_p1);
             return __rm;
@@ -339,14 +339,14 @@ namespace Com.QuavaVo
 
         private static IntPtr n_GetStyleLightProperty_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).GetStyleLightProperty (p0);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).GetStyleLightProperty (p0);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='getStyleLightProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleLightProperty(string p0)
+        public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleLightProperty(string p0)
         {
             if (id_getStyleLightProperty_Ljava_lang_String_ == IntPtr.Zero)
                 id_getStyleLightProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getStyleLightProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;");
@@ -354,7 +354,7 @@ namespace Com.QuavaVo
             var native_p0 = JNIEnv.NewString (p0);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_p0);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod  (Handle, id_getStyleLightProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod  (Handle, id_getStyleLightProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_p0);
             return __rm;
         }
@@ -373,15 +373,15 @@ namespace Com.QuavaVo
 
         private static IntPtr n_GetStyleLightProperty_Ljava_lang_String_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
             var p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).GetStyleLightProperty (p0, p1);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).GetStyleLightProperty (p0, p1);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='getStyleLightProperty' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-        public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleLightProperty(string p0, string p1)
+        public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleLightProperty(string p0, string p1)
         {
             // The signature string chooses the overload on the Java side; with the wrong parameter
             // list the lookup would find the one-argument method or fail.
@@ -393,7 +393,7 @@ namespace Com.QuavaVo
             JValue* __args = stackalloc JValue [2];
             __args [0] = new JValue (native_p0);
             __args [1] = new JValue (native_p1);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (JNIEnv.CallObjectMethod  (Handle, id_getStyleLightProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (JNIEnv.CallObjectMethod  (Handle, id_getStyleLightProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_p0);
             JNIEnv.DeleteLocalRef (native_p1);
             return __rm;
@@ -408,9 +408,9 @@ namespace Com.QuavaVo
 
         private static IntPtr n_GetStyleProjectionProperty_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             var p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-            var __ret = ((global::Com.QuavaVo.IStyleManagerInterface) __this).GetStyleProjectionProperty (p0);
+            var __ret = ((global::Com.Mapbox.Maps.IStyleManagerInterface) __this).GetStyleProjectionProperty (p0);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
     }

@@ -3,7 +3,7 @@ using Com.Mapbox.Bindgen;
 using Java.Interop;
 using System;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
     internal partial class IMapSnapshotterInterfaceInvoker : Java.Lang.Object, IMapSnapshotterInterface
     {
@@ -206,14 +206,14 @@ namespace Com.QuavaVo
         }
 
 #pragma warning disable CA1416
-        static Delegate GetInvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_Handler()
+        static Delegate GetInvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_Handler()
         {
-            if (cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ is null)
-                cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_L)n_InvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_);
-            return cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
+            if (cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ is null)
+                cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_L)n_InvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_);
+            return cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
         }
 
-        static IntPtr n_InvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        static IntPtr n_InvalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = GetObject<IMapSnapshotterInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
@@ -227,8 +227,8 @@ namespace Com.QuavaVo
 
         public unsafe Expected InvalidateStyleCustomGeometrySourceRegion(string p0, CoordinateBounds p1)
         {
-            if (id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ == IntPtr.Zero)
-                id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_ = JNIEnv.GetMethodID(class_ref, "invalidateStyleCustomGeometrySourceRegion", "(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;");
+            if (id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ == IntPtr.Zero)
+                id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_ = JNIEnv.GetMethodID(class_ref, "invalidateStyleCustomGeometrySourceRegion", "(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;");
             IntPtr native_p0 = JNIEnv.NewString(p0);
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(native_p0);
@@ -236,7 +236,7 @@ namespace Com.QuavaVo
             // here; the wrapper keeps its own handle, so no local reference is created or deleted
             // for this argument.
             __args[1] = new JValue(p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            var __rm = Expected.GetObject<Expected>(JNIEnv.CallObjectMethod(Handle, id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = Expected.GetObject<Expected>(JNIEnv.CallObjectMethod(Handle, id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_, __args), JniHandleOwnership.TransferLocalRef);
             // Only the string reference is deleted; the bounds handle belongs to its managed
             // wrapper and deleting it would invalidate that object.
             JNIEnv.DeleteLocalRef(native_p0);
@@ -244,14 +244,14 @@ namespace Com.QuavaVo
         }
 
 #pragma warning disable CA1416
-        static Delegate GetInvalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Handler()
+        static Delegate GetInvalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Handler()
         {
-            if (cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_ is null)
-                cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_L)n_InvalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_);
-            return cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
+            if (cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_ is null)
+                cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_L)n_InvalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_);
+            return cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_;
         }
 
-        static IntPtr n_InvalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        static IntPtr n_InvalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = GetObject<IMapSnapshotterInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
@@ -264,15 +264,15 @@ namespace Com.QuavaVo
 
         public unsafe Expected InvalidateStyleCustomGeometrySourceTile(string p0, CanonicalTileID p1)
         {
-            if (id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_ == IntPtr.Zero)
-                id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_ = JNIEnv.GetMethodID(class_ref, "invalidateStyleCustomGeometrySourceTile", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;)Lcom/mapbox/bindgen/Expected;");
+            if (id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_ == IntPtr.Zero)
+                id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_ = JNIEnv.GetMethodID(class_ref, "invalidateStyleCustomGeometrySourceTile", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;)Lcom/mapbox/bindgen/Expected;");
             IntPtr native_p0 = JNIEnv.NewString(p0);
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(native_p0);
             // As with the region overload, a null tile ID becomes a Java null and the tile's
             // handle stays owned by its wrapper, so it is not deleted below.
             __args[1] = new JValue(p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            var __rm = Expected.GetObject<Expected>(JNIEnv.CallObjectMethod(Handle, id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = Expected.GetObject<Expected>(JNIEnv.CallObjectMethod(Handle, id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef(native_p0);
             return __rm;
         }
@@ -308,14 +308,14 @@ namespace Com.QuavaVo
         }
 
 #pragma warning disable CA1416
-        static Delegate GetMoveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_Handler()
+        static Delegate GetMoveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_Handler()
         {
-            if (cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ is null)
-                cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_L)n_MoveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_);
-            return cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+            if (cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ is null)
+                cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPLL_L)n_MoveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_);
+            return cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
         }
 
-        static IntPtr n_MoveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+        static IntPtr n_MoveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
         {
             var __this = GetObject<IMapSnapshotterInterface>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
@@ -328,15 +328,15 @@ namespace Com.QuavaVo
 
         public unsafe Expected MoveStyleLayer(string p0, LayerPosition p1)
         {
-            if (id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-                id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID(class_ref, "moveStyleLayer", "(Ljava/lang/String;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
+            if (id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+                id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID(class_ref, "moveStyleLayer", "(Ljava/lang/String;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;");
             IntPtr native_p0 = JNIEnv.NewString(p0);
             JValue* __args = stackalloc JValue[2];
             __args[0] = new JValue(native_p0);
             // A null position is forwarded as a Java null; whether that means a default placement
             // is decided by the Java side, not here.
             __args[1] = new JValue(p1 == null ? IntPtr.Zero : ((Java.Lang.Object) p1).Handle);
-            var __rm = Expected.GetObject<Expected>(JNIEnv.CallObjectMethod(Handle, id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = Expected.GetObject<Expected>(JNIEnv.CallObjectMethod(Handle, id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_, __args), JniHandleOwnership.TransferLocalRef);
             // The position handle is not released here because the managed LayerPosition still
             // owns it.
             JNIEnv.DeleteLocalRef(native_p0);

@@ -2,10 +2,10 @@ using System.Collections.Generic;
 using Android.Runtime;
 using System;
 
-namespace Com.QuavaVo;
+namespace Com.Mapbox.Maps;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']"
-internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.IMapSnapshotterInterface {
+internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.IMapSnapshotterInterface {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapSnapshotterInterface']/method[@name='removeStyleSource' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	public unsafe global::Com.Mapbox.Bindgen.Expected? RemoveStyleSource (string p0)
@@ -52,7 +52,7 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	{
 		// The null-forgiving operator assumes Java only calls this on a live peer, so a valid this
 		// handle always maps to a managed object.
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::Com.Mapbox.Bindgen.Value? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 		// ToLocalJniHandle returns a new local reference for the managed result. The JVM takes it
 		// over when the native method returns, and a null result becomes a null handle.
@@ -84,7 +84,7 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	/// </summary>
 	static IntPtr n_SetStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 	{
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// The null-forgiving operator here only silences the nullable warning. A null Java string
 		// would still reach the managed method as null.
 		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
@@ -105,32 +105,32 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 		return __rm;
 	}
 
-	static Delegate GetSetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_Handler ()
+	static Delegate GetSetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_Handler ()
 	{
-		if (cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ == null)
-			cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_SetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_);
-		return cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
+		if (cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ == null)
+			cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_SetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_);
+		return cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
 	}
 
 	/// <summary>
 	/// This reverse callback receives three handles, a string, a tile ID and a java.util.List. Each
 	/// is read without taking ownership, because the Java caller frees them after the call.
 	/// </summary>
-	static IntPtr n_SetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+	static IntPtr n_SetStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 	{
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-		global::Com.QuavaVo.CanonicalTileID? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CanonicalTileID> (native_p1, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.CanonicalTileID? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CanonicalTileID> (native_p1, JniHandleOwnership.DoNotTransfer);
 		// FromJniHandle wraps the Java list and does not take ownership of the handle. A null list
 		// handle gives a null p2.
 		IList<global::Com.Mapbox.Geojson.Feature>? p2 = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Feature>.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.SetStyleCustomGeometrySourceTileData (p0, p1, p2));
 	}
 
-	public unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleCustomGeometrySourceTileData (string p0, global::Com.QuavaVo.CanonicalTileID? p1, IList<global::Com.Mapbox.Geojson.Feature>? p2)
+	public unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleCustomGeometrySourceTileData (string p0, global::Com.Mapbox.Maps.CanonicalTileID? p1, IList<global::Com.Mapbox.Geojson.Feature>? p2)
 	{
-		if (id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ == IntPtr.Zero)
-			id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setStyleCustomGeometrySourceTileData", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;Ljava/util/List;)Lcom/mapbox/bindgen/Expected;");
+		if (id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ == IntPtr.Zero)
+			id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setStyleCustomGeometrySourceTileData", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;Ljava/util/List;)Lcom/mapbox/bindgen/Expected;");
 		IntPtr native_p0 = JNIEnv.NewString (p0);
 		// The Feature list becomes a Java list local reference that this method owns. It is
 		// deleted after the call together with the string reference, and the tile ID passes
@@ -140,7 +140,7 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
 		__args [2] = new JValue (native_p2);
-		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
 		// Both owned locals are released once the Java call is done: the name string and the list
 		// handle. The tile ID p1 was never copied, so it is not deleted.
 		JNIEnv.DeleteLocalRef (native_p0);
@@ -153,11 +153,11 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	/// one to use for new callers.
 	/// </summary>
 	[Obsolete]
-	static Delegate GetSetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_Handler ()
+	static Delegate GetSetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_Handler ()
 	{
-		if (cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == null)
-			cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_SetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_);
-		return cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		if (cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == null)
+			cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_SetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_);
+		return cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 	}
 
 	/// <summary>
@@ -165,23 +165,23 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	/// that Java callers of the old signature still resolve.
 	/// </summary>
 	[Obsolete]
-	static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+	static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 	{
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
-		global::Com.QuavaVo.GeoJSONSourceData? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GeoJSONSourceData> (native_p1, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.GeoJSONSourceData? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GeoJSONSourceData> (native_p1, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.SetStyleGeoJSONSourceData (p0, p1));
 	}
 
-	public unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string p0, global::Com.QuavaVo.GeoJSONSourceData? p1)
+	public unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string p0, global::Com.Mapbox.Maps.GeoJSONSourceData? p1)
 	{
-		if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == IntPtr.Zero)
-			id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
+		if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == IntPtr.Zero)
+			id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
 		IntPtr native_p0 = JNIEnv.NewString (p0);
 		JValue* __args = stackalloc JValue [2];
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (p1);
-		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef);
+		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef);
 		JNIEnv.DeleteLocalRef (native_p0);
 		return __rm;
 	}
@@ -190,19 +190,19 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	/// This is the three-argument GeoJSON form. It is kept apart from the obsolete two-argument
 	/// form by its JNI signature, since both have the same Java name setStyleGeoJSONSourceData.
 	/// </summary>
-	static Delegate GetSetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_Handler ()
+	static Delegate GetSetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_Handler ()
 	{
-		if (cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == null)
-			cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_);
-		return cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		if (cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == null)
+			cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_);
+		return cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 	}
 
-	static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+	static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 	{
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 		string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
-		global::Com.QuavaVo.GeoJSONSourceData? p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GeoJSONSourceData> (native_p2, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.GeoJSONSourceData? p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GeoJSONSourceData> (native_p2, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.SetStyleGeoJSONSourceData (p0, p1, p2));
 	}
 
@@ -210,10 +210,10 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	/// p1 is nullable here, while p0 is not. The same NewString and DeleteLocalRef pairing applies
 	/// to both, so a null p1 gives a null Java string.
 	/// </summary>
-	public unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string p0, string? p1, global::Com.QuavaVo.GeoJSONSourceData? p2)
+	public unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string p0, string? p1, global::Com.Mapbox.Maps.GeoJSONSourceData? p2)
 	{
-		if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == IntPtr.Zero)
-			id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
+		if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == IntPtr.Zero)
+			id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
 		IntPtr native_p0 = JNIEnv.NewString (p0);
 		// This is the second owned string reference, and it is released after the call. Both
 		// string references stay alive until CallObjectMethod returns.
@@ -222,7 +222,7 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 		__args [0] = new JValue (native_p0);
 		__args [1] = new JValue (native_p1);
 		__args [2] = new JValue (p2);
-		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef);
+		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod  (Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef);
 		JNIEnv.DeleteLocalRef (native_p0);
 		JNIEnv.DeleteLocalRef (native_p1);
 		return __rm;
@@ -241,7 +241,7 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 
 	static IntPtr n_SetStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 	{
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 		global::Com.Mapbox.Bindgen.Value? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.SetStyleLayerProperties (p0, p1));
@@ -277,7 +277,7 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	/// </summary>
 	static IntPtr n_SetStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 	{
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 		string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 		global::Com.Mapbox.Bindgen.Value? p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -317,7 +317,7 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	/// </summary>
 	static IntPtr n_SetStyleLight_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 	{
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::Com.Mapbox.Bindgen.Value? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.SetStyleLight (p0));
 	}
@@ -347,7 +347,7 @@ internal partial class IMapSnapshotterInterfaceInvoker : global::Java.Lang.Objec
 	/// </summary>
 	static IntPtr n_SetStyleLightProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 	{
-		global::Com.QuavaVo.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.IMapSnapshotterInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 		global::Com.Mapbox.Bindgen.Value? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.SetStyleLightProperty (p0, p1));

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	/// <summary>
 	/// The piece of IMapSnapshotterInterfaceInvoker that wraps a Java MapSnapshotterInterface: its
@@ -34,9 +34,9 @@ namespace Com.QuavaVo {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.IMapSnapshotterInterface? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.IMapSnapshotterInterface? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapSnapshotterInterface> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapSnapshotterInterface> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -62,20 +62,20 @@ namespace Com.QuavaVo {
 		}
 
 		IntPtr class_ref;
-		static Delegate? cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		static Delegate? cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		static Delegate? cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
-		static Delegate? cb_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		static Delegate? cb_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
-		static Delegate? cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+		static Delegate? cb_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate? cb_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate? cb_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
+		static Delegate? cb_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		static Delegate? cb_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
+		static Delegate? cb_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		static Delegate? cb_addStyleModel_Ljava_lang_String_Ljava_lang_String_;
 		static Delegate? cb_addStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
-		static Delegate? cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
-		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		static Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-		static Delegate? cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
+		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+		static Delegate? cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
 		static Delegate? cb_getBounds;
 		static Delegate? cb_getCameraState;
 		static Delegate? cb_getFreeCameraOptions;
@@ -99,11 +99,11 @@ namespace Com.QuavaVo {
 		static Delegate? cb_getStyleURI;
 		static Delegate? cb_hasStyleImage_Ljava_lang_String_;
 		static Delegate? cb_hasStyleModel_Ljava_lang_String_;
-		static Delegate? cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
-		static Delegate? cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
+		static Delegate? cb_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
+		static Delegate? cb_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_;
 		static Delegate? cb_isStyleLayerPersistent_Ljava_lang_String_;
 		static Delegate? cb_isStyleLoaded;
-		static Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+		static Delegate? cb_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
 		static Delegate? cb_removeStyleImage_Ljava_lang_String_;
 		static Delegate? cb_removeStyleLayer_Ljava_lang_String_;
 		static Delegate? cb_removeStyleModel_Ljava_lang_String_;
@@ -111,9 +111,9 @@ namespace Com.QuavaVo {
 		static Delegate? cb_setRenderWorldCopies_Z;
 		static Delegate? cb_setStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		static Delegate? cb_setStyleAtmosphere_Lcom_mapbox_bindgen_Value_;
-		static Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
-		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
-		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		static Delegate? cb_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
+		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
+		static Delegate? cb_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 		static Delegate? cb_setStyleJSON_Ljava_lang_String_;
 		static Delegate? cb_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		static Delegate? cb_setStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
@@ -127,26 +127,26 @@ namespace Com.QuavaVo {
 		static Delegate? cb_setStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		static Delegate? cb_setStyleTerrainProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		static Delegate? cb_setStyleTerrain_Lcom_mapbox_bindgen_Value_;
-		static Delegate? cb_setStyleTransition_Lcom_quavavo_TransitionOptions_;
+		static Delegate? cb_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_;
 		static Delegate? cb_setStyleURI_Ljava_lang_String_;
 		static Delegate? cb_styleLayerExists_Ljava_lang_String_;
 		static Delegate? cb_styleSourceExists_Ljava_lang_String_;
-		static Delegate? cb_subscribe_Lcom_quavavo_Observer_Ljava_util_List_;
-		static Delegate? cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_;
-		IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
-		IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_quavavo_CustomGeometrySourceOptions_;
-		IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_quavavo_CustomLayerHost_Lcom_quavavo_LayerPosition_;
-		IntPtr id_addStyleImage_Ljava_lang_String_FLcom_quavavo_Image_ZLjava_util_List_Ljava_util_List_Lcom_quavavo_ImageContent_;
-		IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_quavavo_LayerPosition_;
+		static Delegate? cb_subscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_;
+		static Delegate? cb_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_;
+		IntPtr id_addPersistentStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		IntPtr id_addPersistentStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
+		IntPtr id_addStyleCustomGeometrySource_Ljava_lang_String_Lcom_mapbox_maps_CustomGeometrySourceOptions_;
+		IntPtr id_addStyleCustomLayer_Ljava_lang_String_Lcom_mapbox_maps_CustomLayerHost_Lcom_mapbox_maps_LayerPosition_;
+		IntPtr id_addStyleImage_Ljava_lang_String_FLcom_mapbox_maps_Image_ZLjava_util_List_Ljava_util_List_Lcom_mapbox_maps_ImageContent_;
+		IntPtr id_addStyleLayer_Lcom_mapbox_bindgen_Value_Lcom_mapbox_maps_LayerPosition_;
 		IntPtr id_addStyleModel_Ljava_lang_String_Ljava_lang_String_;
 		IntPtr id_addStyleSource_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
-		IntPtr id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
-		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		IntPtr id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		IntPtr id_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-		IntPtr id_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
+		IntPtr id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
+		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		IntPtr id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		IntPtr id_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+		IntPtr id_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
 		IntPtr id_getBounds;
 		IntPtr id_getCameraState;
 		IntPtr id_getFreeCameraOptions;
@@ -170,11 +170,11 @@ namespace Com.QuavaVo {
 		IntPtr id_getStyleURI;
 		IntPtr id_hasStyleImage_Ljava_lang_String_;
 		IntPtr id_hasStyleModel_Ljava_lang_String_;
-		IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_quavavo_CoordinateBounds_;
-		IntPtr id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_;
+		IntPtr id_invalidateStyleCustomGeometrySourceRegion_Ljava_lang_String_Lcom_mapbox_maps_CoordinateBounds_;
+		IntPtr id_invalidateStyleCustomGeometrySourceTile_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_;
 		IntPtr id_isStyleLayerPersistent_Ljava_lang_String_;
 		IntPtr id_isStyleLoaded;
-		IntPtr id_moveStyleLayer_Ljava_lang_String_Lcom_quavavo_LayerPosition_;
+		IntPtr id_moveStyleLayer_Ljava_lang_String_Lcom_mapbox_maps_LayerPosition_;
 		IntPtr id_removeStyleImage_Ljava_lang_String_;
 		IntPtr id_removeStyleLayer_Ljava_lang_String_;
 		IntPtr id_removeStyleModel_Ljava_lang_String_;
@@ -182,9 +182,9 @@ namespace Com.QuavaVo {
 		IntPtr id_setRenderWorldCopies_Z;
 		IntPtr id_setStyleAtmosphereProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		IntPtr id_setStyleAtmosphere_Lcom_mapbox_bindgen_Value_;
-		IntPtr id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_quavavo_CanonicalTileID_Ljava_util_List_;
-		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
-		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_;
+		IntPtr id_setStyleCustomGeometrySourceTileData_Ljava_lang_String_Lcom_mapbox_maps_CanonicalTileID_Ljava_util_List_;
+		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
+		IntPtr id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_;
 		IntPtr id_setStyleJSON_Ljava_lang_String_;
 		IntPtr id_setStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		IntPtr id_setStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
@@ -198,13 +198,13 @@ namespace Com.QuavaVo {
 		IntPtr id_setStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		IntPtr id_setStyleTerrainProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_;
 		IntPtr id_setStyleTerrain_Lcom_mapbox_bindgen_Value_;
-		IntPtr id_setStyleTransition_Lcom_quavavo_TransitionOptions_;
+		IntPtr id_setStyleTransition_Lcom_mapbox_maps_TransitionOptions_;
 		IntPtr id_setStyleURI_Ljava_lang_String_;
-		IntPtr id_start_Lcom_quavavo_SnapshotCompleteCallback_;
+		IntPtr id_start_Lcom_mapbox_maps_SnapshotCompleteCallback_;
 		IntPtr id_styleLayerExists_Ljava_lang_String_;
 		IntPtr id_styleSourceExists_Ljava_lang_String_;
-		IntPtr id_tileCover_Lcom_quavavo_TileCoverOptions_Lcom_quavavo_CameraOptions_;
-		IntPtr id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_quavavo_Image_;
+		IntPtr id_tileCover_Lcom_mapbox_maps_TileCoverOptions_Lcom_mapbox_maps_CameraOptions_;
+		IntPtr id_updateStyleImageSourceImage_Ljava_lang_String_Lcom_mapbox_maps_Image_;
 
 		[Register ("cancel", "()V", "")]
 		public unsafe void Cancel ()
@@ -264,13 +264,13 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Size? Size {
+		public unsafe global::Com.Mapbox.Maps.Size? Size {
 			[Register ("getSize", "()Lcom/mapbox/maps/Size;", "")]
 			get {
 				const string __id = "getSize.()Lcom/mapbox/maps/Size;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Size> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Size> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -288,7 +288,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("subscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "")]
-		public unsafe void Subscribe (global::Com.QuavaVo.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
+		public unsafe void Subscribe (global::Com.Mapbox.Maps.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
 		{
 			const string __id = "subscribe.(Lcom/mapbox/maps/Observer;Ljava/util/List;)V";
 			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
@@ -304,7 +304,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;)V", "")]
-		public unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? p0)
+		public unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0)
 		{
 			const string __id = "unsubscribe.(Lcom/mapbox/maps/Observer;)V";
 			try {
@@ -317,7 +317,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "")]
-		public unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
+		public unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
 		{
 			const string __id = "unsubscribe.(Lcom/mapbox/maps/Observer;Ljava/util/List;)V";
 			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);

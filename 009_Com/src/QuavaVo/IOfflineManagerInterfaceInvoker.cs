@@ -2,13 +2,13 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	/// <summary>
 	/// DoNotGenerateAcw stops a Java callable wrapper from being generated for this type. It only
 	/// wraps Java objects that already exist.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/OfflineManagerInterface", DoNotGenerateAcw=true)]
-	internal class IOfflineManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.IOfflineManagerInterface {
+	internal class IOfflineManagerInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.IOfflineManagerInterface {
 		 /// <summary>
 		 /// Global reference to the runtime class of the wrapped object, not to the interface.
 		 /// Every method ID below is looked up against it. It is released in Dispose.
@@ -36,9 +36,9 @@ namespace Com.QuavaVo {
 		/// Hides the inherited GetObject so callers receive the interface type. It reuses an
 		/// existing managed peer for the handle when there is one.
 		/// </summary>
-		public static new global::Com.QuavaVo.IOfflineManagerInterface GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.IOfflineManagerInterface GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<Com.QuavaVo.IOfflineManagerInterface> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.IOfflineManagerInterface> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -79,25 +79,25 @@ namespace Com.QuavaVo {
 		/// Built lazily and shared by all instances. Two threads racing here may each create a
 		/// delegate, and both wrap the same static method.
 		/// </summary>
-		static Delegate? cb_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_;
+		static Delegate? cb_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_;
 #pragma warning disable 0169
-		static Delegate GetCreateTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_Handler ()
+		static Delegate GetCreateTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_Handler ()
 		{
-			if (cb_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_ == null)
-				cb_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CreateTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_);
-			return cb_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_;
+			if (cb_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_ == null)
+				cb_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CreateTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_);
+			return cb_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_;
 		}
 
 		/// <summary>
 		/// Entry point for calls from Java into a managed implementation. The references are owned
 		/// by the Java caller, so they are wrapped with DoNotTransfer and never released here.
 		/// </summary>
-		static IntPtr n_CreateTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CreateTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The ! only silences the nullable warning and checks nothing. A null native_p0 still
 			// arrives as null p0.
-			global::Com.QuavaVo.TilesetDescriptorOptions? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TilesetDescriptorOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.TilesetDescriptorOptions? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TilesetDescriptorOptions> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			// The managed result goes back as a new local reference, which the Java side then
 			// owns. A null result becomes a null handle.
 			return JNIEnv.ToLocalJniHandle (__this.CreateTilesetDescriptor (p0));
@@ -108,11 +108,11 @@ namespace Com.QuavaVo {
 		/// Cached per instance rather than statically because it is resolved against this
 		/// instance's class_ref. Zero means it has not been looked up yet.
 		/// </summary>
-		IntPtr id_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_;
-		public unsafe global::Com.Mapbox.Common.TilesetDescriptor? CreateTilesetDescriptor (global::Com.QuavaVo.TilesetDescriptorOptions? p0)
+		IntPtr id_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_;
+		public unsafe global::Com.Mapbox.Common.TilesetDescriptor? CreateTilesetDescriptor (global::Com.Mapbox.Maps.TilesetDescriptorOptions? p0)
 		{
-			if (id_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_ == IntPtr.Zero)
-				id_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_ = JNIEnv.GetMethodID (class_ref, "createTilesetDescriptor", "(Lcom/mapbox/maps/TilesetDescriptorOptions;)Lcom/mapbox/common/TilesetDescriptor;");
+			if (id_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_ == IntPtr.Zero)
+				id_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_ = JNIEnv.GetMethodID (class_ref, "createTilesetDescriptor", "(Lcom/mapbox/maps/TilesetDescriptorOptions;)Lcom/mapbox/common/TilesetDescriptor;");
 			// The argument array lives on the stack and is only valid for the duration of the JNI
 			// call below.
 			JValue* __args = stackalloc JValue [1];
@@ -120,175 +120,175 @@ namespace Com.QuavaVo {
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			// TransferLocalRef hands the returned local reference to the wrapper, so it is not
 			// deleted here. A null Java result gives a null wrapper.
-			global::Com.Mapbox.Common.TilesetDescriptor? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Common.TilesetDescriptor> (JNIEnv.CallObjectMethod (Handle, id_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptions_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Common.TilesetDescriptor? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Common.TilesetDescriptor> (JNIEnv.CallObjectMethod (Handle, id_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptions_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
-		static Delegate? cb_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_;
+		static Delegate? cb_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_;
 #pragma warning disable 0169
-		static Delegate GetCreateTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_Handler ()
+		static Delegate GetCreateTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_Handler ()
 		{
-			if (cb_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_ == null)
-				cb_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CreateTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_);
-			return cb_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_;
+			if (cb_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_ == null)
+				cb_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CreateTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_);
+			return cb_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_;
 		}
 
-		static IntPtr n_CreateTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static IntPtr n_CreateTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.TilesetDescriptorOptionsForTilesets? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TilesetDescriptorOptionsForTilesets> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.TilesetDescriptorOptionsForTilesets? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TilesetDescriptorOptionsForTilesets> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CreateTilesetDescriptor (p0));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_;
+		IntPtr id_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_;
 		/// <summary>
 		/// Same as the previous overload but takes TilesetDescriptorOptionsForTilesets, and has its
 		/// own cached method ID.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Common.TilesetDescriptor? CreateTilesetDescriptor (global::Com.QuavaVo.TilesetDescriptorOptionsForTilesets? p0)
+		public unsafe global::Com.Mapbox.Common.TilesetDescriptor? CreateTilesetDescriptor (global::Com.Mapbox.Maps.TilesetDescriptorOptionsForTilesets? p0)
 		{
-			if (id_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_ == IntPtr.Zero)
-				id_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_ = JNIEnv.GetMethodID (class_ref, "createTilesetDescriptor", "(Lcom/mapbox/maps/TilesetDescriptorOptionsForTilesets;)Lcom/mapbox/common/TilesetDescriptor;");
+			if (id_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_ == IntPtr.Zero)
+				id_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_ = JNIEnv.GetMethodID (class_ref, "createTilesetDescriptor", "(Lcom/mapbox/maps/TilesetDescriptorOptionsForTilesets;)Lcom/mapbox/common/TilesetDescriptor;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			global::Com.Mapbox.Common.TilesetDescriptor? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Common.TilesetDescriptor> (JNIEnv.CallObjectMethod (Handle, id_createTilesetDescriptor_Lcom_quavavo_TilesetDescriptorOptionsForTilesets_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Common.TilesetDescriptor? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Common.TilesetDescriptor> (JNIEnv.CallObjectMethod (Handle, id_createTilesetDescriptor_Lcom_mapbox_maps_TilesetDescriptorOptionsForTilesets_, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
-		static Delegate? cb_getAllStylePacks_Lcom_quavavo_StylePacksCallback_;
+		static Delegate? cb_getAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_;
 #pragma warning disable 0169
-		static Delegate GetGetAllStylePacks_Lcom_quavavo_StylePacksCallback_Handler ()
+		static Delegate GetGetAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_Handler ()
 		{
-			if (cb_getAllStylePacks_Lcom_quavavo_StylePacksCallback_ == null)
-				cb_getAllStylePacks_Lcom_quavavo_StylePacksCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_GetAllStylePacks_Lcom_quavavo_StylePacksCallback_);
-			return cb_getAllStylePacks_Lcom_quavavo_StylePacksCallback_;
+			if (cb_getAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_ == null)
+				cb_getAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_GetAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_);
+			return cb_getAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_;
 		}
 
-		static void n_GetAllStylePacks_Lcom_quavavo_StylePacksCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		static void n_GetAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.IStylePacksCallback? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IStylePacksCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IStylePacksCallback? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IStylePacksCallback> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			__this.GetAllStylePacks (p0);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getAllStylePacks_Lcom_quavavo_StylePacksCallback_;
+		IntPtr id_getAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_;
 		/// <summary>
 		/// Returns nothing directly. Results arrive through p0, which may be null and is passed to
 		/// Java as such.
 		/// </summary>
-		public unsafe void GetAllStylePacks (global::Com.QuavaVo.IStylePacksCallback? p0)
+		public unsafe void GetAllStylePacks (global::Com.Mapbox.Maps.IStylePacksCallback? p0)
 		{
-			if (id_getAllStylePacks_Lcom_quavavo_StylePacksCallback_ == IntPtr.Zero)
-				id_getAllStylePacks_Lcom_quavavo_StylePacksCallback_ = JNIEnv.GetMethodID (class_ref, "getAllStylePacks", "(Lcom/mapbox/maps/StylePacksCallback;)V");
+			if (id_getAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_ == IntPtr.Zero)
+				id_getAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_ = JNIEnv.GetMethodID (class_ref, "getAllStylePacks", "(Lcom/mapbox/maps/StylePacksCallback;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_getAllStylePacks_Lcom_quavavo_StylePacksCallback_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_getAllStylePacks_Lcom_mapbox_maps_StylePacksCallback_, __args);
 		}
 
-		static Delegate? cb_getStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_;
+		static Delegate? cb_getStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_;
 #pragma warning disable 0169
-		static Delegate GetGetStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_Handler ()
+		static Delegate GetGetStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_Handler ()
 		{
-			if (cb_getStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_ == null)
-				cb_getStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_GetStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_);
-			return cb_getStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_;
+			if (cb_getStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_ == null)
+				cb_getStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_GetStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_);
+			return cb_getStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_;
 		}
 
-		static void n_GetStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_GetStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java string converts to null. The ! then passes it on to a parameter declared
 			// non-null without any check.
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.IStylePackCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IStylePackCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IStylePackCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IStylePackCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.GetStylePack (p0!, p1);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_;
+		IntPtr id_getStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_;
 		/// <summary>
 		/// The identifier in p0 is marshalled as a Java string. The result arrives through p1.
 		/// </summary>
-		public unsafe void GetStylePack (string p0, global::Com.QuavaVo.IStylePackCallback? p1)
+		public unsafe void GetStylePack (string p0, global::Com.Mapbox.Maps.IStylePackCallback? p1)
 		{
-			if (id_getStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_ == IntPtr.Zero)
-				id_getStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_ = JNIEnv.GetMethodID (class_ref, "getStylePack", "(Ljava/lang/String;Lcom/mapbox/maps/StylePackCallback;)V");
+			if (id_getStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_ == IntPtr.Zero)
+				id_getStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_ = JNIEnv.GetMethodID (class_ref, "getStylePack", "(Ljava/lang/String;Lcom/mapbox/maps/StylePackCallback;)V");
 			// NewString creates a local reference that this method owns. It is deleted only after
 			// the call returns, because Java reads the string during the call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_getStylePack_Ljava_lang_String_Lcom_quavavo_StylePackCallback_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_getStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackCallback_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate? cb_getStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_;
+		static Delegate? cb_getStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_;
 #pragma warning disable 0169
-		static Delegate GetGetStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_Handler ()
+		static Delegate GetGetStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_Handler ()
 		{
-			if (cb_getStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_ == null)
-				cb_getStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_GetStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_);
-			return cb_getStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_;
+			if (cb_getStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_ == null)
+				cb_getStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_GetStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_);
+			return cb_getStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_;
 		}
 
-		static void n_GetStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		static void n_GetStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.IStylePackMetadataCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IStylePackMetadataCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IStylePackMetadataCallback? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IStylePackMetadataCallback> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			__this.GetStylePackMetadata (p0!, p1);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_;
+		IntPtr id_getStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_;
 		/// <summary>
 		/// Same marshalling as GetStylePack, but the result arrives through a metadata callback.
 		/// </summary>
-		public unsafe void GetStylePackMetadata (string p0, global::Com.QuavaVo.IStylePackMetadataCallback? p1)
+		public unsafe void GetStylePackMetadata (string p0, global::Com.Mapbox.Maps.IStylePackMetadataCallback? p1)
 		{
-			if (id_getStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_ == IntPtr.Zero)
-				id_getStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_ = JNIEnv.GetMethodID (class_ref, "getStylePackMetadata", "(Ljava/lang/String;Lcom/mapbox/maps/StylePackMetadataCallback;)V");
+			if (id_getStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_ == IntPtr.Zero)
+				id_getStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_ = JNIEnv.GetMethodID (class_ref, "getStylePackMetadata", "(Ljava/lang/String;Lcom/mapbox/maps/StylePackMetadataCallback;)V");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			JNIEnv.CallVoidMethod (Handle, id_getStylePackMetadata_Ljava_lang_String_Lcom_quavavo_StylePackMetadataCallback_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_getStylePackMetadata_Ljava_lang_String_Lcom_mapbox_maps_StylePackMetadataCallback_, __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
-		static Delegate? cb_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_;
+		static Delegate? cb_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_;
 #pragma warning disable 0169
-		static Delegate GetLoadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_Handler ()
+		static Delegate GetLoadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_Handler ()
 		{
-			if (cb_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_ == null)
-				cb_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_LoadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_);
-			return cb_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_;
+			if (cb_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_ == null)
+				cb_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_LoadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_);
+			return cb_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_;
 		}
 
-		static IntPtr n_LoadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		static IntPtr n_LoadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.QuavaVo.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.StylePackLoadOptions? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePackLoadOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.IStylePackCallback? p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IStylePackCallback> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.StylePackLoadOptions? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePackLoadOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IStylePackCallback? p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IStylePackCallback> (native_p2, JniHandleOwnership.DoNotTransfer)!;
 			// p1! hides a possible null options object from the nullable checker. It does not
 			// reject null.
 			return JNIEnv.ToLocalJniHandle (__this.LoadStylePack (p0!, p1!, p2));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_;
+		IntPtr id_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_;
 		/// <summary>
 		/// Arguments go in the order the JNI signature lists them. The Java Cancelable it returns
 		/// is wrapped, or null if Java returns null.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Common.Cancelable? LoadStylePack (string p0, global::Com.QuavaVo.StylePackLoadOptions? p1, global::Com.QuavaVo.IStylePackCallback? p2)
+		public unsafe global::Com.Mapbox.Common.Cancelable? LoadStylePack (string p0, global::Com.Mapbox.Maps.StylePackLoadOptions? p1, global::Com.Mapbox.Maps.IStylePackCallback? p2)
 		{
-			if (id_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_ == IntPtr.Zero)
-				id_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_ = JNIEnv.GetMethodID (class_ref, "loadStylePack", "(Ljava/lang/String;Lcom/mapbox/maps/StylePackLoadOptions;Lcom/mapbox/maps/StylePackCallback;)Lcom/mapbox/common/Cancelable;");
+			if (id_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_ == IntPtr.Zero)
+				id_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_ = JNIEnv.GetMethodID (class_ref, "loadStylePack", "(Ljava/lang/String;Lcom/mapbox/maps/StylePackLoadOptions;Lcom/mapbox/maps/StylePackCallback;)Lcom/mapbox/common/Cancelable;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [3];
 			__args [0] = new JValue (native_p0);
@@ -296,49 +296,49 @@ namespace Com.QuavaVo {
 			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 			// The returned local reference is taken over by the wrapper first. Only after that is
 			// the string argument's reference deleted, and then the wrapper is returned.
-			global::Com.Mapbox.Common.Cancelable? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Common.Cancelable> (JNIEnv.CallObjectMethod (Handle, id_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Common.Cancelable? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Common.Cancelable> (JNIEnv.CallObjectMethod (Handle, id_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			// Only the string reference created here is deleted. The handles in __args[1] and
 			// __args[2] belong to their managed peers and are left alone.
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
 
-		static Delegate? cb_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_;
+		static Delegate? cb_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_;
 #pragma warning disable 0169
-		static Delegate GetLoadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_Handler ()
+		static Delegate GetLoadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_Handler ()
 		{
-			if (cb_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_ == null)
-				cb_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_LoadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_);
-			return cb_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_;
+			if (cb_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_ == null)
+				cb_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_LoadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_);
+			return cb_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_;
 		}
 
-		static IntPtr n_LoadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		static IntPtr n_LoadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.QuavaVo.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.StylePackLoadOptions? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePackLoadOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.IStylePackLoadProgressCallback? p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IStylePackLoadProgressCallback> (native_p2, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.IStylePackCallback? p3 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IStylePackCallback> (native_p3, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.StylePackLoadOptions? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePackLoadOptions> (native_p1, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IStylePackLoadProgressCallback? p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IStylePackLoadProgressCallback> (native_p2, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IStylePackCallback? p3 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IStylePackCallback> (native_p3, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.LoadStylePack (p0!, p1!, p2, p3));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_;
+		IntPtr id_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_;
 		/// <summary>
 		/// Same as the three-argument overload with an extra progress callback placed before the
 		/// completion callback. Swapping p2 and p3 would not match the signature.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Common.Cancelable? LoadStylePack (string p0, global::Com.QuavaVo.StylePackLoadOptions? p1, global::Com.QuavaVo.IStylePackLoadProgressCallback? p2, global::Com.QuavaVo.IStylePackCallback? p3)
+		public unsafe global::Com.Mapbox.Common.Cancelable? LoadStylePack (string p0, global::Com.Mapbox.Maps.StylePackLoadOptions? p1, global::Com.Mapbox.Maps.IStylePackLoadProgressCallback? p2, global::Com.Mapbox.Maps.IStylePackCallback? p3)
 		{
-			if (id_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_ == IntPtr.Zero)
-				id_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_ = JNIEnv.GetMethodID (class_ref, "loadStylePack", "(Ljava/lang/String;Lcom/mapbox/maps/StylePackLoadOptions;Lcom/mapbox/maps/StylePackLoadProgressCallback;Lcom/mapbox/maps/StylePackCallback;)Lcom/mapbox/common/Cancelable;");
+			if (id_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_ == IntPtr.Zero)
+				id_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_ = JNIEnv.GetMethodID (class_ref, "loadStylePack", "(Ljava/lang/String;Lcom/mapbox/maps/StylePackLoadOptions;Lcom/mapbox/maps/StylePackLoadProgressCallback;Lcom/mapbox/maps/StylePackCallback;)Lcom/mapbox/common/Cancelable;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__args [2] = new JValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
 			__args [3] = new JValue (p3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p3).Handle);
-			global::Com.Mapbox.Common.Cancelable? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Common.Cancelable> (JNIEnv.CallObjectMethod (Handle, id_loadStylePack_Ljava_lang_String_Lcom_quavavo_StylePackLoadOptions_Lcom_quavavo_StylePackLoadProgressCallback_Lcom_quavavo_StylePackCallback_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Com.Mapbox.Common.Cancelable? __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Common.Cancelable> (JNIEnv.CallObjectMethod (Handle, id_loadStylePack_Ljava_lang_String_Lcom_mapbox_maps_StylePackLoadOptions_Lcom_mapbox_maps_StylePackLoadProgressCallback_Lcom_mapbox_maps_StylePackCallback_, __args), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			return __ret;
 		}
@@ -354,7 +354,7 @@ namespace Com.QuavaVo {
 
 		static void n_RemoveStylePack_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IOfflineManagerInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineManagerInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveStylePack (p0!);
 		}

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='ViewAnnotationPositionsUpdateListener']"
-	[Register ("com/mapbox/maps/ViewAnnotationPositionsUpdateListener", "", "Com.QuavaVo.IViewAnnotationPositionsUpdateListenerInvoker")]
+	[Register ("com/mapbox/maps/ViewAnnotationPositionsUpdateListener", "", "Com.Mapbox.Maps.IViewAnnotationPositionsUpdateListenerInvoker")]
 	public partial interface IViewAnnotationPositionsUpdateListener : IJavaObject, IDisposable, IJavaPeerable {
 	}
 

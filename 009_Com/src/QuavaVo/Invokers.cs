@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/OfflineRegionCallback", DoNotGenerateAcw=true)]
 	[global::System.Obsolete ("This class is obsoleted in this android platform")]
-	internal class IOfflineRegionCallbackInvoker : global::Java.Lang.Object, global::Com.QuavaVo.IOfflineRegionCallback {
+	internal class IOfflineRegionCallbackInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.IOfflineRegionCallback {
 		nint class_ref;
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/OfflineRegionCallback", typeof (IOfflineRegionCallbackInvoker));
@@ -32,9 +32,9 @@ namespace Com.QuavaVo
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.IOfflineRegionCallback? GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.IOfflineRegionCallback? GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineRegionCallback> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineRegionCallback> (handle, transfer);
 		}
 
 		static nint Validate (nint handle)
@@ -88,7 +88,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		static void n_Run_Lcom_mapbox_bindgen_Expected_ (nint jnienv, nint native__this, nint native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineRegionCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineRegionCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.Run (p0);
 		}
@@ -118,7 +118,7 @@ namespace Com.QuavaVo
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/OfflineRegionCreateCallback", DoNotGenerateAcw=true)]
 	[global::System.Obsolete ("This class is obsoleted in this android platform")]
-	internal class IOfflineRegionCreateCallbackInvoker : global::Java.Lang.Object, global::Com.QuavaVo.IOfflineRegionCreateCallback {
+	internal class IOfflineRegionCreateCallbackInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.IOfflineRegionCreateCallback {
 		nint class_ref;
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/OfflineRegionCreateCallback", typeof (IOfflineRegionCreateCallbackInvoker));
@@ -145,9 +145,9 @@ namespace Com.QuavaVo
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.IOfflineRegionCreateCallback? GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.IOfflineRegionCreateCallback? GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineRegionCreateCallback> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineRegionCreateCallback> (handle, transfer);
 		}
 
 		static nint Validate (nint handle)
@@ -187,7 +187,7 @@ namespace Com.QuavaVo
 
 		static void n_Run_Lcom_mapbox_bindgen_Expected_ (nint jnienv, nint native__this, nint native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IOfflineRegionCreateCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IOfflineRegionCreateCallback> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.Run (p0);
 		}

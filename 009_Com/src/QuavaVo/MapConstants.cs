@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo;
+namespace Com.Mapbox.Maps;
 
 /// <java-name>
 /// com/mapbox/maps/MapConstants

@@ -1,6 +1,6 @@
 using Android.Runtime;
 
-namespace Com.QuavaVo;
+namespace Com.Mapbox.Maps;
 
 /// <summary>
 /// Enum representing debug option for Map.
@@ -15,7 +15,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// TILE_BORDERS
 	/// </java-name>
 	[Register ("TILE_BORDERS")]
-	public static global::Com.QuavaVo.MapDebugOptions TileBorders => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("TILE_BORDERS.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions TileBorders => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("TILE_BORDERS.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// PARSE_STATUS.
@@ -24,7 +24,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// PARSE_STATUS
 	/// </java-name>
 	[Register ("PARSE_STATUS")]
-	public static global::Com.QuavaVo.MapDebugOptions ParseStatus => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("PARSE_STATUS.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions ParseStatus => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("PARSE_STATUS.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// TIMESTAMPS.
@@ -33,7 +33,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// TIMESTAMPS
 	/// </java-name>
 	[Register ("TIMESTAMPS")]
-	public static global::Com.QuavaVo.MapDebugOptions Timestamps => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("TIMESTAMPS.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions Timestamps => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("TIMESTAMPS.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// COLLISION.
@@ -42,7 +42,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// COLLISION
 	/// </java-name>
 	[Register ("COLLISION")]
-	public static global::Com.QuavaVo.MapDebugOptions Collision => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("COLLISION.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions Collision => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("COLLISION.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// OVERDRAW.
@@ -51,7 +51,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// OVERDRAW
 	/// </java-name>
 	[Register ("OVERDRAW")]
-	public static global::Com.QuavaVo.MapDebugOptions Overdraw => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("OVERDRAW.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions Overdraw => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("OVERDRAW.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// STENCIL_CLIP.
@@ -60,7 +60,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// STENCIL_CLIP
 	/// </java-name>
 	[Register ("STENCIL_CLIP")]
-	public static global::Com.QuavaVo.MapDebugOptions StencilClip => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("STENCIL_CLIP.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions StencilClip => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("STENCIL_CLIP.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// DEPTH_BUFFER.
@@ -69,7 +69,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// DEPTH_BUFFER
 	/// </java-name>
 	[Register ("DEPTH_BUFFER")]
-	public static global::Com.QuavaVo.MapDebugOptions DepthBuffer => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("DEPTH_BUFFER.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions DepthBuffer => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("DEPTH_BUFFER.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// MODEL_BOUNDS.
@@ -78,7 +78,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// MODEL_BOUNDS
 	/// </java-name>
 	[Register ("MODEL_BOUNDS")]
-	public static global::Com.QuavaVo.MapDebugOptions ModelBounds => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("MODEL_BOUNDS.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions ModelBounds => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("MODEL_BOUNDS.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// RENDER_CACHE.
@@ -87,7 +87,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// RENDER_CACHE
 	/// </java-name>
 	[Register ("RENDER_CACHE")]
-	public static global::Com.QuavaVo.MapDebugOptions RenderCache => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("RENDER_CACHE.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions RenderCache => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("RENDER_CACHE.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// TERRAIN_WIREFRAME.
@@ -96,7 +96,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// TERRAIN_WIREFRAME
 	/// </java-name>
 	[Register ("TERRAIN_WIREFRAME")]
-	public static global::Com.QuavaVo.MapDebugOptions TerrainWireframe => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions>(_members.StaticFields.GetObjectValue("TERRAIN_WIREFRAME.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
+	public static global::Com.Mapbox.Maps.MapDebugOptions TerrainWireframe => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions>(_members.StaticFields.GetObjectValue("TERRAIN_WIREFRAME.Lcom/mapbox/maps/MapDebugOptions;").Handle, JniHandleOwnership.TransferLocalRef)!;
 
 	/// <summary>
 	/// Handle of the Java enum class, resolved through the peer-member table.
@@ -144,7 +144,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// including case.
 	/// </summary>
 	[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/MapDebugOptions;", "")]
-	public static unsafe global::Com.QuavaVo.MapDebugOptions? ValueOf (string? name)
+	public static unsafe global::Com.Mapbox.Maps.MapDebugOptions? ValueOf (string? name)
 	{
 		// The Java string is a local reference, released in finally whether the lookup succeeds or
 		// throws.
@@ -157,7 +157,7 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/MapDebugOptions;", __args);
 			// TransferLocalRef gives the returned reference to the wrapper, so it is not deleted
 			// here.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapDebugOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapDebugOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		} finally {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_name);
 		}
@@ -167,11 +167,11 @@ public sealed partial class MapDebugOptions : global::Java.Lang.Enum {
 	/// Returns every constant in the Java declaration order.
 	/// </summary>
 	[global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/MapDebugOptions;", "")]
-	public static unsafe global::Com.QuavaVo.MapDebugOptions?[]? Values ()
+	public static unsafe global::Com.Mapbox.Maps.MapDebugOptions?[]? Values ()
 	{
 		// The Java array reference is handed over and converted into a managed array of wrappers,
 		// one per constant.
-		return (Com.QuavaVo.MapDebugOptions?[]?) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/MapDebugOptions;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.MapDebugOptions));
+		return (Com.Mapbox.Maps.MapDebugOptions?[]?) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/MapDebugOptions;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.MapDebugOptions));
 	}
 
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapInitOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/MapInitOptions", DoNotGenerateAcw=true)]
@@ -35,7 +35,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapInitOptions']/constructor[@name='MapInitOptions' and count(parameter)=3]"
 		[Register (".ctor", "(Landroid/content/Context;Lcom/mapbox/maps/ResourceOptions;Lcom/mapbox/maps/MapOptions;)V", "")]
-		public unsafe MapInitOptions (global::Android.Content.Context context, global::Com.QuavaVo.ResourceOptions resourceOptions, global::Com.QuavaVo.MapOptions mapOptions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MapInitOptions (global::Android.Content.Context context, global::Com.Mapbox.Maps.ResourceOptions resourceOptions, global::Com.Mapbox.Maps.MapOptions mapOptions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;

@@ -3,7 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 using IOException = Java.IO.IOException;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapInterface']"
 	//[Register ("com/mapbox/maps/MapInterface", DoNotGenerateAcw=true)]
@@ -13,19 +13,19 @@ namespace Com.QuavaVo
 		/// implements IMapInterface. It unwraps the arguments, runs the managed method, and returns
 		/// the result as a JNI handle.
 		/// </summary>
-		unsafe static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		unsafe static IntPtr n_SetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
 			// DoNotTransfer is used because the Java caller still owns the handles it passed in.
 			// Taking ownership here would delete references that Java is still using. The
 			// null-forgiving operator assumes Java never calls in with a null receiver.
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Each string argument is copied into a managed string. A null Java string becomes a
 			// null p0 and is passed on unchanged.
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			// The GeoJSONSourceData handle is wrapped without taking ownership. A null handle
 			// gives a null p2, which the managed implementation must accept.
-			global::Com.QuavaVo.GeoJSONSourceData? p2 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GeoJSONSourceData> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.GeoJSONSourceData? p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GeoJSONSourceData> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// This dispatches to whichever managed class implements the interface, so any
 			// exception it throws surfaces inside a Java-to-managed callback.
 			global::Com.Mapbox.Bindgen.Expected? __ret = __this.SetStyleGeoJSONSourceData (p0, p1, p2);
@@ -35,14 +35,14 @@ namespace Com.QuavaVo
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapInterface']/method[@name='setStyleGeoJSONSourceData' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.mapbox.maps.GeoJSONSourceData']]"
-		[global::Android.Runtime.Register ("setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;", "GetSetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_Handler")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string? p0, string? p1, global::Com.QuavaVo.GeoJSONSourceData? p2)
+		[global::Android.Runtime.Register ("setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;", "GetSetStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_Handler")]
+		public unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string? p0, string? p1, global::Com.Mapbox.Maps.GeoJSONSourceData? p2)
 		{
 			// The method ID is looked up on first use and cached in a field. Every later call
 			// reuses it instead of repeating the lookup. The name and signature string must match
 			// the Java method exactly, or the lookup fails.
-			if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ == IntPtr.Zero)
-				id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
+			if (id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ == IntPtr.Zero)
+				id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_ = JNIEnv.GetMethodID (class_ref, "setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;");
 			// NewString creates a local reference that this method owns. It has to stay alive
 			// until CallObjectMethod returns, because Java reads it during the call.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
@@ -57,7 +57,7 @@ namespace Com.QuavaVo
 			__args [2] = new JValue (p2);
 			// TransferLocalRef gives the wrapper ownership of the local reference Java returned.
 			// That wrapper releases the reference itself, so it must not be deleted here too.
-			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_quavavo_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Mapbox.Bindgen.Expected __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setStyleGeoJSONSourceData_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_maps_GeoJSONSourceData_, __args), JniHandleOwnership.TransferLocalRef)!;
 			// The string references are freed only after the call, because deleting them earlier
 			// would hand Java dangling references. If the call throws, these deletes are skipped.
 			JNIEnv.DeleteLocalRef (native_p0);
@@ -85,7 +85,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleLayerProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The Value wrapper borrows the caller's handle, so the managed implementation should
 			// not dispose it expecting to free the Java object.
@@ -133,7 +133,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleLayerProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value? p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -183,7 +183,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleLight_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Mapbox.Bindgen.Value? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// A null Value from Java is forwarded as null.
 			global::Com.Mapbox.Bindgen.Expected? __ret = __this.SetStyleLight (p0);
@@ -223,7 +223,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleLightProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// This calls the two-argument overload, so Java overloads stay distinct from each
@@ -269,7 +269,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleLightProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value? p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer);
@@ -314,7 +314,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleLights_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Mapbox.Bindgen.Value? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected? __ret = __this.SetStyleLights (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
@@ -351,7 +351,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleProjection_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Mapbox.Bindgen.Value? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected? __ret = __this.SetStyleProjection (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
@@ -390,7 +390,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleProjectionProperty_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected? __ret = __this.SetStyleProjectionProperty (p0, p1);
@@ -431,7 +431,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleSourceProperties_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Expected? __ret = __this.SetStyleSourceProperties (p0, p1);
@@ -473,7 +473,7 @@ namespace Com.QuavaVo
 		/// </summary>
 		unsafe static IntPtr n_SetStyleSourceProperty_Ljava_lang_String_Ljava_lang_String_Lcom_mapbox_bindgen_Value_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
 		{
-			global::Com.QuavaVo.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.IMapInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.IMapInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Mapbox.Bindgen.Value? p2 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Value> (native_p2, JniHandleOwnership.DoNotTransfer);

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Observable.Eventdata {
+namespace Com.Mapbox.Maps.Extension.Observable.Eventdata {
 
 	public sealed partial class MapLoadingErrorEventData {
 

@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapView']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/MapView", DoNotGenerateAcw=true)]
-	public partial class MapView : global::Android.Widget.FrameLayout, global::Com.QuavaVo.Plugin.Delegates.IMapPluginProviderDelegate {
+	public partial class MapView : global::Android.Widget.FrameLayout, global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginProviderDelegate {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/MapView", typeof (MapView));
 
 		internal static new IntPtr class_ref {
@@ -53,7 +53,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapView']/constructor[@name='MapView' and count(parameter)=2]"
 		[Register (".ctor", "(Landroid/content/Context;Lcom/mapbox/maps/MapInitOptions;)V", "")]
-		public unsafe MapView (global::Android.Content.Context context, global::Com.QuavaVo.MapInitOptions mapInitOptions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MapView (global::Android.Content.Context context, global::Com.Mapbox.Maps.MapInitOptions mapInitOptions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -72,13 +72,13 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapView']/method[@name='getMapboxMap' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.MapboxMap MapboxMap {
+		public unsafe global::Com.Mapbox.Maps.MapboxMap MapboxMap {
 			[Register ("getMapboxMap", "()Lcom/mapbox/maps/MapboxMap;", "")]
 			get {
 				const string __id = "getMapboxMap.()Lcom/mapbox/maps/MapboxMap;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.MapboxMap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.MapboxMap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

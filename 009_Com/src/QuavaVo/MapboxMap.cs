@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/MapboxMap", DoNotGenerateAcw=true)]
@@ -34,39 +34,39 @@ namespace Com.QuavaVo {
 		internal MapboxMap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='getStyle' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Style? Style {
+		public unsafe global::Com.Mapbox.Maps.Style? Style {
 			[Register ("getStyle", "()Lcom/mapbox/maps/Style;", "")]
 			get {
 				const string __id = "getStyle.()Lcom/mapbox/maps/Style;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Style> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Style> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='getCameraState' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.CameraState CameraState {
+		public unsafe global::Com.Mapbox.Maps.CameraState CameraState {
 			[Register ("getCameraState", "()Lcom/mapbox/maps/CameraState;", "")]
 			get {
 				const string __id = "getCameraState.()Lcom/mapbox/maps/CameraState;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraState> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='getBounds' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.CameraBounds Bounds {
+		public unsafe global::Com.Mapbox.Maps.CameraBounds Bounds {
 			[Register ("getBounds", "()Lcom/mapbox/maps/CameraBounds;", "")]
 			get {
 				const string __id = "getBounds.()Lcom/mapbox/maps/CameraBounds;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -74,7 +74,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='addOnStyleLoadedListener' and count(parameter)=1]"
 		[Register ("addOnStyleLoadedListener", "(Lcom/mapbox/maps/plugin/delegates/listeners/OnStyleLoadedListener;)V", "")]
-		public unsafe void AddOnStyleLoadedListener (global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnStyleLoadedListener onStyleLoadedListener)
+		public unsafe void AddOnStyleLoadedListener (global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleLoadedListener onStyleLoadedListener)
 		{
 			const string __id = "addOnStyleLoadedListener.(Lcom/mapbox/maps/plugin/delegates/listeners/OnStyleLoadedListener;)V";
 			IntPtr native_onStyleLoadedListener = JNIEnv.ToLocalJniHandle (onStyleLoadedListener);
@@ -90,7 +90,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='addOnCameraChangeListener' and count(parameter)=1]"
 		[Register ("addOnCameraChangeListener", "(Lcom/mapbox/maps/plugin/delegates/listeners/OnCameraChangeListener;)V", "")]
-		public unsafe void AddOnCameraChangeListener (global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnCameraChangeListener onCameraChangeListener)
+		public unsafe void AddOnCameraChangeListener (global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnCameraChangeListener onCameraChangeListener)
 		{
 			const string __id = "addOnCameraChangeListener.(Lcom/mapbox/maps/plugin/delegates/listeners/OnCameraChangeListener;)V";
 			IntPtr native_onCameraChangeListener = JNIEnv.ToLocalJniHandle (onCameraChangeListener);
@@ -106,7 +106,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='loadStyleUri' and count(parameter)=3]"
 		[Register ("loadStyleUri", "(Ljava/lang/String;Lcom/mapbox/maps/plugin/delegates/listeners/OnStyleLoadedListener;Lcom/mapbox/maps/plugin/delegates/listeners/OnMapLoadErrorListener;)V", "")]
-		public unsafe void LoadStyleUri (string styleUri, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnStyleLoadedListener? onStyleLoaded, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadErrorListener? onMapLoadErrorListener)
+		public unsafe void LoadStyleUri (string styleUri, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleLoadedListener? onStyleLoaded, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadErrorListener? onMapLoadErrorListener)
 		{
 			const string __id = "loadStyleUri.(Ljava/lang/String;Lcom/mapbox/maps/plugin/delegates/listeners/OnStyleLoadedListener;Lcom/mapbox/maps/plugin/delegates/listeners/OnMapLoadErrorListener;)V";
 			IntPtr native_styleUri = JNIEnv.NewString ((string?)styleUri);
@@ -129,14 +129,14 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='coordinateBoundsForCamera' and count(parameter)=1]"
 		[Register ("coordinateBoundsForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;", "")]
-		public unsafe global::Com.QuavaVo.CoordinateBounds CoordinateBoundsForCamera (global::Com.QuavaVo.CameraOptions camera)
+		public unsafe global::Com.Mapbox.Maps.CoordinateBounds CoordinateBoundsForCamera (global::Com.Mapbox.Maps.CameraOptions camera)
 		{
 			const string __id = "coordinateBoundsForCamera.(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((camera == null) ? IntPtr.Zero : ((global::Java.Lang.Object) camera).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (camera);
 			}
@@ -144,7 +144,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='cameraForCoordinateBounds' and count(parameter)=4]"
 		[Register ("cameraForCoordinateBounds", "(Lcom/mapbox/maps/CoordinateBounds;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "")]
-		public unsafe global::Com.QuavaVo.CameraOptions CameraForCoordinateBounds (global::Com.QuavaVo.CoordinateBounds bounds, global::Com.QuavaVo.EdgeInsets? padding, global::Java.Lang.Double? bearing, global::Java.Lang.Double? pitch)
+		public unsafe global::Com.Mapbox.Maps.CameraOptions CameraForCoordinateBounds (global::Com.Mapbox.Maps.CoordinateBounds bounds, global::Com.Mapbox.Maps.EdgeInsets? padding, global::Java.Lang.Double? bearing, global::Java.Lang.Double? pitch)
 		{
 			const string __id = "cameraForCoordinateBounds.(Lcom/mapbox/maps/CoordinateBounds;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;";
 			try {
@@ -154,7 +154,7 @@ namespace Com.QuavaVo {
 				__args [2] = new JniArgumentValue ((bearing == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bearing).Handle);
 				__args [3] = new JniArgumentValue ((pitch == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pitch).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (bounds);
 				global::System.GC.KeepAlive (padding);
@@ -165,7 +165,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='cameraForCoordinates' and count(parameter)=4]"
 		[Register ("cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "")]
-		public unsafe global::Com.QuavaVo.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates, global::Com.QuavaVo.EdgeInsets? padding, global::Java.Lang.Double? bearing, global::Java.Lang.Double? pitch)
+		public unsafe global::Com.Mapbox.Maps.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates, global::Com.Mapbox.Maps.EdgeInsets? padding, global::Java.Lang.Double? bearing, global::Java.Lang.Double? pitch)
 		{
 			const string __id = "cameraForCoordinates.(Ljava/util/List;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;";
 			IntPtr native_coordinates = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle (coordinates);
@@ -176,7 +176,7 @@ namespace Com.QuavaVo {
 				__args [2] = new JniArgumentValue ((bearing == null) ? IntPtr.Zero : ((global::Java.Lang.Object) bearing).Handle);
 				__args [3] = new JniArgumentValue ((pitch == null) ? IntPtr.Zero : ((global::Java.Lang.Object) pitch).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_coordinates);
 				global::System.GC.KeepAlive (padding);
@@ -187,7 +187,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='setCamera' and count(parameter)=1]"
 		[Register ("setCamera", "(Lcom/mapbox/maps/CameraOptions;)V", "")]
-		public unsafe void SetCamera (global::Com.QuavaVo.CameraOptions cameraOptions)
+		public unsafe void SetCamera (global::Com.Mapbox.Maps.CameraOptions cameraOptions)
 		{
 			const string __id = "setCamera.(Lcom/mapbox/maps/CameraOptions;)V";
 			try {
@@ -201,7 +201,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='setBounds' and count(parameter)=1]"
 		[Register ("setBounds", "(Lcom/mapbox/maps/CameraBoundsOptions;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected SetBounds (global::Com.QuavaVo.CameraBoundsOptions options)
+		public unsafe global::Com.Mapbox.Bindgen.Expected SetBounds (global::Com.Mapbox.Maps.CameraBoundsOptions options)
 		{
 			const string __id = "setBounds.(Lcom/mapbox/maps/CameraBoundsOptions;)Lcom/mapbox/bindgen/Expected;";
 			try {
@@ -216,10 +216,10 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='coordinatesForPixels' and count(parameter)=1]"
 		[Register ("coordinatesForPixels", "(Ljava/util/List;)Ljava/util/List;", "")]
-		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> CoordinatesForPixels (global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> pixels)
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> CoordinatesForPixels (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> pixels)
 		{
 			const string __id = "coordinatesForPixels.(Ljava/util/List;)Ljava/util/List;";
-			IntPtr native_pixels = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (pixels);
+			IntPtr native_pixels = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (pixels);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_pixels);
@@ -232,7 +232,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='pixelsForCoordinates' and count(parameter)=1]"
 		[Register ("pixelsForCoordinates", "(Ljava/util/List;)Ljava/util/List;", "")]
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> PixelsForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates)
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> PixelsForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates)
 		{
 			const string __id = "pixelsForCoordinates.(Ljava/util/List;)Ljava/util/List;";
 			IntPtr native_coordinates = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle (coordinates);
@@ -240,7 +240,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_coordinates);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_coordinates);
 			}
@@ -248,7 +248,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='MapboxMap']/method[@name='queryRenderedFeatures' and count(parameter)=3]"
 		[Register ("queryRenderedFeatures", "(Lcom/mapbox/maps/RenderedQueryGeometry;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)Lcom/mapbox/common/Cancelable;", "")]
-		public unsafe global::Com.Mapbox.Common.Cancelable QueryRenderedFeatures (global::Com.QuavaVo.RenderedQueryGeometry geometry, global::Com.QuavaVo.RenderedQueryOptions? options, global::Com.QuavaVo.IQueryFeaturesCallback callback)
+		public unsafe global::Com.Mapbox.Common.Cancelable QueryRenderedFeatures (global::Com.Mapbox.Maps.RenderedQueryGeometry geometry, global::Com.Mapbox.Maps.RenderedQueryOptions? options, global::Com.Mapbox.Maps.IQueryFeaturesCallback callback)
 		{
 			const string __id = "queryRenderedFeatures.(Lcom/mapbox/maps/RenderedQueryGeometry;Lcom/mapbox/maps/RenderedQueryOptions;Lcom/mapbox/maps/QueryFeaturesCallback;)Lcom/mapbox/common/Cancelable;";
 			IntPtr native_callback = JNIEnv.ToLocalJniHandle (callback);

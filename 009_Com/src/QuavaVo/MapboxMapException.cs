@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo;
+namespace Com.Mapbox.Maps;
 
 [global::Android.Runtime.Register("com/mapbox/maps/MapboxMapException", DoNotGenerateAcw=true)]
 public sealed partial class MapboxMapException : global::Java.Lang.RuntimeException {

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo;
+namespace Com.Mapbox.Maps;
 
 [global::Android.Runtime.Register("com/mapbox/maps/MapboxStyleException", DoNotGenerateAcw=true)]
 public sealed partial class MapboxStyleException : global::Java.Lang.RuntimeException {

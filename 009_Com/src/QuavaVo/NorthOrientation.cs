@@ -2,40 +2,40 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='NorthOrientation']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/NorthOrientation", DoNotGenerateAcw=true)]
 	public sealed partial class NorthOrientation : global::Java.Lang.Enum {
 		[global::Android.Runtime.Register ("UPWARDS")]
-		public static unsafe global::Com.QuavaVo.NorthOrientation Upwards {
+		public static unsafe global::Com.Mapbox.Maps.NorthOrientation Upwards {
 			get {
 				const string __id = "UPWARDS.Lcom/mapbox/maps/NorthOrientation;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.NorthOrientation> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.NorthOrientation> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("RIGHTWARDS")]
-		public static unsafe global::Com.QuavaVo.NorthOrientation Rightwards {
+		public static unsafe global::Com.Mapbox.Maps.NorthOrientation Rightwards {
 			get {
 				const string __id = "RIGHTWARDS.Lcom/mapbox/maps/NorthOrientation;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.NorthOrientation> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.NorthOrientation> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("DOWNWARDS")]
-		public static unsafe global::Com.QuavaVo.NorthOrientation Downwards {
+		public static unsafe global::Com.Mapbox.Maps.NorthOrientation Downwards {
 			get {
 				const string __id = "DOWNWARDS.Lcom/mapbox/maps/NorthOrientation;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.NorthOrientation> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.NorthOrientation> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("LEFTWARDS")]
-		public static unsafe global::Com.QuavaVo.NorthOrientation Leftwards {
+		public static unsafe global::Com.Mapbox.Maps.NorthOrientation Leftwards {
 			get {
 				const string __id = "LEFTWARDS.Lcom/mapbox/maps/NorthOrientation;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.NorthOrientation> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.NorthOrientation> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	/// <summary>
 	/// Binds the Java class of the same name; the attribute tells the build not to emit a Java
 	/// callable wrapper, so this type only wraps Java instances and cannot be subclassed from Java.
@@ -63,7 +63,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register (".ctor", "(Lcom/mapbox/maps/ResourceOptions;)V", "")]
-		public unsafe OfflineRegionManager (global::Com.QuavaVo.ResourceOptions resourceOptions)
+		public unsafe OfflineRegionManager (global::Com.Mapbox.Maps.ResourceOptions resourceOptions)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle here means the runtime is already binding this wrapper to a Java
@@ -98,7 +98,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='OfflineRegionManager']/method[@name='createOfflineRegion' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.OfflineRegionGeometryDefinition'] and parameter[2][@type='com.mapbox.maps.OfflineRegionCreateCallback']]"
 		[Register ("createOfflineRegion", "(Lcom/mapbox/maps/OfflineRegionGeometryDefinition;Lcom/mapbox/maps/OfflineRegionCreateCallback;)V", "")]
-		public unsafe void CreateOfflineRegion (global::Com.QuavaVo.OfflineRegionGeometryDefinition p0, global::Com.QuavaVo.IOfflineRegionCreateCallback p1)
+		public unsafe void CreateOfflineRegion (global::Com.Mapbox.Maps.OfflineRegionGeometryDefinition p0, global::Com.Mapbox.Maps.IOfflineRegionCreateCallback p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -118,7 +118,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='OfflineRegionManager']/method[@name='createOfflineRegion' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.OfflineRegionTilePyramidDefinition'] and parameter[2][@type='com.mapbox.maps.OfflineRegionCreateCallback']]"
 		[Register ("createOfflineRegion", "(Lcom/mapbox/maps/OfflineRegionTilePyramidDefinition;Lcom/mapbox/maps/OfflineRegionCreateCallback;)V", "")]
-		public unsafe void CreateOfflineRegion (global::Com.QuavaVo.OfflineRegionTilePyramidDefinition p0, global::Com.QuavaVo.IOfflineRegionCreateCallback p1)
+		public unsafe void CreateOfflineRegion (global::Com.Mapbox.Maps.OfflineRegionTilePyramidDefinition p0, global::Com.Mapbox.Maps.IOfflineRegionCreateCallback p1)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -135,7 +135,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='OfflineRegionManager']/method[@name='getOfflineRegions' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.OfflineRegionCallback']]"
 		[Register ("getOfflineRegions", "(Lcom/mapbox/maps/OfflineRegionCallback;)V", "")]
-		public unsafe void GetOfflineRegions (global::Com.QuavaVo.IOfflineRegionCallback p0)
+		public unsafe void GetOfflineRegions (global::Com.Mapbox.Maps.IOfflineRegionCallback p0)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -149,7 +149,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='OfflineRegionManager']/method[@name='mergeOfflineDatabase' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.OfflineDatabaseMergeCallback']]"
 		[Register ("mergeOfflineDatabase", "(Ljava/lang/String;Lcom/mapbox/maps/OfflineDatabaseMergeCallback;)V", "")]
-		public unsafe void MergeOfflineDatabase (string p0, global::Com.QuavaVo.IOfflineDatabaseMergeCallback p1)
+		public unsafe void MergeOfflineDatabase (string p0, global::Com.Mapbox.Maps.IOfflineDatabaseMergeCallback p1)
 		{
 			// Makes a Java string holding a JNI local reference; a null path becomes a null Java
 			// reference.

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	/// <summary>
 	/// Wraps a Java status object holding download progress counters; read-only from .NET apart
 	/// from the constructor.
@@ -46,7 +46,7 @@ namespace Com.QuavaVo {
 		/// this signature.
 		/// </summary>
 		[Register (".ctor", "(Lcom/mapbox/maps/OfflineRegionDownloadState;JJJJJJZ)V", "")]
-		public unsafe OfflineRegionStatus (global::Com.QuavaVo.OfflineRegionDownloadState downloadState, long completedResourceCount, long completedResourceSize, long completedTileCount, long requiredTileCount, long completedTileSize, long requiredResourceCount, bool requiredResourceCountIsPrecise)
+		public unsafe OfflineRegionStatus (global::Com.Mapbox.Maps.OfflineRegionDownloadState downloadState, long completedResourceCount, long completedResourceSize, long completedTileCount, long requiredTileCount, long completedTileSize, long requiredResourceCount, bool requiredResourceCountIsPrecise)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -113,13 +113,13 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='OfflineRegionStatus']/method[@name='getDownloadState' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.OfflineRegionDownloadState DownloadState {
+		public unsafe global::Com.Mapbox.Maps.OfflineRegionDownloadState DownloadState {
 			[Register ("getDownloadState", "()Lcom/mapbox/maps/OfflineRegionDownloadState;", "")]
 			get {
 				const string __id = "getDownloadState.()Lcom/mapbox/maps/OfflineRegionDownloadState;";
 				// The returned local reference is handed over to the wrapper, which then owns it
 				// and frees it; a null Java result gives a null wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.OfflineRegionDownloadState> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.OfflineRegionDownloadState> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

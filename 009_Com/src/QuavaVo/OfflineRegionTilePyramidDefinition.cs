@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	[Register ("com/mapbox/maps/OfflineRegionTilePyramidDefinition", DoNotGenerateAcw=true)]
 	[System.Obsolete ("This class is obsoleted in this android platform")]
 	public sealed partial class OfflineRegionTilePyramidDefinition : Java.Lang.Object, global::Java.IO.ISerializable {
@@ -41,22 +41,22 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='OfflineRegionTilePyramidDefinition']/method[@name='getBounds' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.CoordinateBounds? Bounds {
+		public unsafe global::Com.Mapbox.Maps.CoordinateBounds? Bounds {
 			[Register ("getBounds", "()Lcom/mapbox/maps/CoordinateBounds;", "")]
 			get {
 				const string __id = "getBounds.()Lcom/mapbox/maps/CoordinateBounds;";
 				// Declared nullable because Java may return no bounds, in which case the wrapper
 				// lookup yields null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='OfflineRegionTilePyramidDefinition']/method[@name='getGlyphsRasterizationMode' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.GlyphsRasterizationMode GlyphsRasterizationMode {
+		public unsafe global::Com.Mapbox.Maps.GlyphsRasterizationMode GlyphsRasterizationMode {
 			[Register ("getGlyphsRasterizationMode", "()Lcom/mapbox/maps/GlyphsRasterizationMode;", "")]
 			get {
 				const string __id = "getGlyphsRasterizationMode.()Lcom/mapbox/maps/GlyphsRasterizationMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GlyphsRasterizationMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GlyphsRasterizationMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -102,12 +102,12 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='OfflineRegionTilePyramidDefinition']/method[@name='toBuilder' and count(parameter)=0]"
 		[Register ("toBuilder", "()Lcom/mapbox/maps/OfflineRegionTilePyramidDefinition$Builder;", "")]
-		public unsafe global::Com.QuavaVo.OfflineRegionTilePyramidDefinition.Builder ToBuilder ()
+		public unsafe global::Com.Mapbox.Maps.OfflineRegionTilePyramidDefinition.Builder ToBuilder ()
 		{
 			const string __id = "toBuilder.()Lcom/mapbox/maps/OfflineRegionTilePyramidDefinition$Builder;";
 			// Returns a builder seeded from this definition, so changing it leaves this instance
 			// unchanged.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.OfflineRegionTilePyramidDefinition.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.OfflineRegionTilePyramidDefinition.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/RenderedQueryGeometry", DoNotGenerateAcw=true)]
 	public class RenderedQueryGeometry : global::Java.Lang.Object {
@@ -10,27 +10,27 @@ namespace Com.QuavaVo {
 		public sealed class Type : global::Java.Lang.Enum {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/nested-type[@name='Type']/field[@name='LIST']"
 			[Register ("LIST")]
-			public static global::Com.QuavaVo.RenderedQueryGeometry.Type List {
+			public static global::Com.Mapbox.Maps.RenderedQueryGeometry.Type List {
 				get {
 					// Each read fetches the static field again and wraps it. The wrapper takes
 					// over the local reference returned by the field read.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry.Type> (_members.StaticFields.GetObjectValue ("LIST.Lcom/mapbox/maps/RenderedQueryGeometry$Type;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry.Type> (_members.StaticFields.GetObjectValue ("LIST.Lcom/mapbox/maps/RenderedQueryGeometry$Type;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/nested-type[@name='Type']/field[@name='SCREEN_BOX']"
 			[Register ("SCREEN_BOX")]
-			public static global::Com.QuavaVo.RenderedQueryGeometry.Type ScreenBox {
+			public static global::Com.Mapbox.Maps.RenderedQueryGeometry.Type ScreenBox {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry.Type> (_members.StaticFields.GetObjectValue ("SCREEN_BOX.Lcom/mapbox/maps/RenderedQueryGeometry$Type;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry.Type> (_members.StaticFields.GetObjectValue ("SCREEN_BOX.Lcom/mapbox/maps/RenderedQueryGeometry$Type;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/nested-type[@name='Type']/field[@name='SCREEN_COORDINATE']"
 			[Register ("SCREEN_COORDINATE")]
-			public static global::Com.QuavaVo.RenderedQueryGeometry.Type ScreenCoordinate {
+			public static global::Com.Mapbox.Maps.RenderedQueryGeometry.Type ScreenCoordinate {
 				get {
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry.Type> (_members.StaticFields.GetObjectValue ("SCREEN_COORDINATE.Lcom/mapbox/maps/RenderedQueryGeometry$Type;").Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry.Type> (_members.StaticFields.GetObjectValue ("SCREEN_COORDINATE.Lcom/mapbox/maps/RenderedQueryGeometry$Type;").Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -72,7 +72,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/nested-type[@name='Type']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/RenderedQueryGeometry$Type;", "")]
-			public static unsafe global::Com.QuavaVo.RenderedQueryGeometry.Type ValueOf (string? name)
+			public static unsafe global::Com.Mapbox.Maps.RenderedQueryGeometry.Type ValueOf (string? name)
 			{
 				// Creates a Java string local reference. It is deleted in finally even when
 				// valueOf throws for a name that matches no constant.
@@ -81,7 +81,7 @@ namespace Com.QuavaVo {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_name);
 					var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/RenderedQueryGeometry$Type;", __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry.Type> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry.Type> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_name);
 				}
@@ -89,12 +89,12 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/nested-type[@name='Type']/method[@name='values' and count(parameter)=0]"
 			[Register ("values", "()[Lcom/mapbox/maps/RenderedQueryGeometry$Type;", "")]
-			public static unsafe global::Com.QuavaVo.RenderedQueryGeometry.Type[] Values ()
+			public static unsafe global::Com.Mapbox.Maps.RenderedQueryGeometry.Type[] Values ()
 			{
 					// Each call returns a fresh Java array. GetArray copies its elements into a
 					// new managed array and takes over the local reference, so changing the result
 					// does not affect the enum.
-					return (global::Com.QuavaVo.RenderedQueryGeometry.Type[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/RenderedQueryGeometry$Type;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.RenderedQueryGeometry.Type));
+					return (global::Com.Mapbox.Maps.RenderedQueryGeometry.Type[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/RenderedQueryGeometry$Type;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.RenderedQueryGeometry.Type));
 			}
 
 		}
@@ -159,7 +159,7 @@ namespace Com.QuavaVo {
 		{
 			// The JNI caller owns native__this, so DoNotTransfer leaves that reference alone. The
 			// ! asserts that a managed peer exists for any object reaching this callback.
-			global::Com.QuavaVo.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsList;
 		}
 #pragma warning restore 0169
@@ -175,7 +175,7 @@ namespace Com.QuavaVo {
 
 		static bool n_IsScreenBox (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsScreenBox;
 		}
 #pragma warning restore 0169
@@ -191,7 +191,7 @@ namespace Com.QuavaVo {
 
 		static bool n_IsScreenCoordinate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IsScreenCoordinate;
 		}
 #pragma warning restore 0169
@@ -207,10 +207,10 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetList (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns a new local reference to a Java copy of the managed list, handed back to the
 			// Java caller as the method result.
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (__this.List);
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (__this.List);
 		}
 #pragma warning restore 0169
 
@@ -225,7 +225,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetScreenBox (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns a new local reference for the Java caller, not the wrapper's own reference.
 			return JNIEnv.ToLocalJniHandle (__this.ScreenBox);
 		}
@@ -242,7 +242,7 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetScreenCoordinate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.ScreenCoordinate);
 		}
 #pragma warning restore 0169
@@ -258,14 +258,14 @@ namespace Com.QuavaVo {
 
 		static IntPtr n_GetTypeInfo (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.RenderedQueryGeometry __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.TypeInfo);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/constructor[@name='RenderedQueryGeometry' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ScreenBox']]"
 		[Register (".ctor", "(Lcom/mapbox/maps/ScreenBox;)V", "")]
-		public unsafe RenderedQueryGeometry (global::Com.QuavaVo.ScreenBox? value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RenderedQueryGeometry (global::Com.Mapbox.Maps.ScreenBox? value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The base call passes a null handle, so a handle is already set here only when the
 			// runtime is activating this wrapper for an existing Java object. Returning then
@@ -295,7 +295,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/constructor[@name='RenderedQueryGeometry' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate']]"
 		[Register (".ctor", "(Lcom/mapbox/maps/ScreenCoordinate;)V", "")]
-		public unsafe RenderedQueryGeometry (global::Com.QuavaVo.ScreenCoordinate? value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RenderedQueryGeometry (global::Com.Mapbox.Maps.ScreenCoordinate? value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -313,14 +313,14 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/constructor[@name='RenderedQueryGeometry' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.mapbox.maps.ScreenCoordinate&gt;']]"
 		[Register (".ctor", "(Ljava/util/List;)V", "")]
-		public unsafe RenderedQueryGeometry (global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate>? value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RenderedQueryGeometry (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate>? value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			// The managed list is copied into a new Java list. This method owns that local
 			// reference and deletes it in finally, whether or not construction throws.
-			IntPtr native_value = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (value);
+			IntPtr native_value = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (value);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
@@ -358,7 +358,7 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate>? List {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate>? List {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/method[@name='getList' and count(parameter)=0]"
 			[Register ("getList", "()Ljava/util/List;", "GetGetListHandler")]
 			get {
@@ -368,43 +368,43 @@ namespace Com.QuavaVo {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef makes the returned list wrapper take over the local reference
 				// from the call.
-				return global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public virtual unsafe global::Com.QuavaVo.ScreenBox? ScreenBox {
+		public virtual unsafe global::Com.Mapbox.Maps.ScreenBox? ScreenBox {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/method[@name='getScreenBox' and count(parameter)=0]"
 			[Register ("getScreenBox", "()Lcom/mapbox/maps/ScreenBox;", "GetGetScreenBoxHandler")]
 			get {
 				const string __id = "getScreenBox.()Lcom/mapbox/maps/ScreenBox;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenBox> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenBox> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public virtual unsafe global::Com.QuavaVo.ScreenCoordinate? ScreenCoordinate {
+		public virtual unsafe global::Com.Mapbox.Maps.ScreenCoordinate? ScreenCoordinate {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/method[@name='getScreenCoordinate' and count(parameter)=0]"
 			[Register ("getScreenCoordinate", "()Lcom/mapbox/maps/ScreenCoordinate;", "GetGetScreenCoordinateHandler")]
 			get {
 				const string __id = "getScreenCoordinate.()Lcom/mapbox/maps/ScreenCoordinate;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public virtual unsafe global::Com.QuavaVo.RenderedQueryGeometry.Type? TypeInfo {
+		public virtual unsafe global::Com.Mapbox.Maps.RenderedQueryGeometry.Type? TypeInfo {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/method[@name='getTypeInfo' and count(parameter)=0]"
 			[Register ("getTypeInfo", "()Lcom/mapbox/maps/RenderedQueryGeometry$Type;", "GetGetTypeInfoHandler")]
 			get {
 				const string __id = "getTypeInfo.()Lcom/mapbox/maps/RenderedQueryGeometry$Type;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry.Type> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry.Type> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ScreenBox']]"
 		[Register ("valueOf", "(Lcom/mapbox/maps/ScreenBox;)Lcom/mapbox/maps/RenderedQueryGeometry;", "")]
-		public static unsafe global::Com.QuavaVo.RenderedQueryGeometry ValueOf (global::Com.QuavaVo.ScreenBox? value)
+		public static unsafe global::Com.Mapbox.Maps.RenderedQueryGeometry ValueOf (global::Com.Mapbox.Maps.ScreenBox? value)
 		{
 			// A null value is passed as a null Java reference, and the Java method decides the
 			// outcome. GC.KeepAlive keeps value reachable until the call returns, because only its
@@ -413,7 +413,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((value is null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Lcom/mapbox/maps/ScreenBox;)Lcom/mapbox/maps/RenderedQueryGeometry;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (value);
 			}
@@ -421,13 +421,13 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate']]"
 		[Register ("valueOf", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/RenderedQueryGeometry;", "")]
-		public static unsafe global::Com.QuavaVo.RenderedQueryGeometry ValueOf (global::Com.QuavaVo.ScreenCoordinate? value)
+		public static unsafe global::Com.Mapbox.Maps.RenderedQueryGeometry ValueOf (global::Com.Mapbox.Maps.ScreenCoordinate? value)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((value is null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/RenderedQueryGeometry;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (value);
 			}
@@ -435,16 +435,16 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='RenderedQueryGeometry']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;com.mapbox.maps.ScreenCoordinate&gt;']]"
 		[Register ("valueOf", "(Ljava/util/List;)Lcom/mapbox/maps/RenderedQueryGeometry;", "")]
-		public static unsafe global::Com.QuavaVo.RenderedQueryGeometry ValueOf (global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate>? value)
+		public static unsafe global::Com.Mapbox.Maps.RenderedQueryGeometry ValueOf (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate>? value)
 		{
 			// The list is copied into a new Java list for the call. Its local reference is deleted
 			// in finally after valueOf returns or throws.
-			IntPtr native_value = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (value);
+			IntPtr native_value = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (value);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/util/List;)Lcom/mapbox/maps/RenderedQueryGeometry;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.RenderedQueryGeometry> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.RenderedQueryGeometry> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				GC.KeepAlive (value);

@@ -7,7 +7,7 @@ using Java.IO;
 using Java.Lang;
 using Java.Util;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
     /// <summary>
     /// DoNotGenerateAcw means no Java callable wrapper is generated; the existing Java class is

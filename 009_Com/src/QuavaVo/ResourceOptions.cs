@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ResourceOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/ResourceOptions", DoNotGenerateAcw=true)]
@@ -92,7 +92,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ResourceOptions.Builder']/method[@name='accessToken' and count(parameter)=1]"
 			[Register ("accessToken", "(Ljava/lang/String;)Lcom/mapbox/maps/ResourceOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ResourceOptions.Builder AccessToken (string accessToken)
+			public unsafe global::Com.Mapbox.Maps.ResourceOptions.Builder AccessToken (string accessToken)
 			{
 				const string __id = "accessToken.(Ljava/lang/String;)Lcom/mapbox/maps/ResourceOptions$Builder;";
 				IntPtr native_accessToken = JNIEnv.NewString ((string?)accessToken);
@@ -100,7 +100,7 @@ namespace Com.QuavaVo {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_accessToken);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_accessToken);
 				}
@@ -108,7 +108,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ResourceOptions.Builder']/method[@name='baseURL' and count(parameter)=1]"
 			[Register ("baseURL", "(Ljava/lang/String;)Lcom/mapbox/maps/ResourceOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ResourceOptions.Builder BaseURL (string? baseURL)
+			public unsafe global::Com.Mapbox.Maps.ResourceOptions.Builder BaseURL (string? baseURL)
 			{
 				const string __id = "baseURL.(Ljava/lang/String;)Lcom/mapbox/maps/ResourceOptions$Builder;";
 				IntPtr native_baseURL = JNIEnv.NewString ((string?)baseURL);
@@ -116,7 +116,7 @@ namespace Com.QuavaVo {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_baseURL);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_baseURL);
 				}
@@ -124,7 +124,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ResourceOptions.Builder']/method[@name='dataPath' and count(parameter)=1]"
 			[Register ("dataPath", "(Ljava/lang/String;)Lcom/mapbox/maps/ResourceOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ResourceOptions.Builder DataPath (string? dataPath)
+			public unsafe global::Com.Mapbox.Maps.ResourceOptions.Builder DataPath (string? dataPath)
 			{
 				const string __id = "dataPath.(Ljava/lang/String;)Lcom/mapbox/maps/ResourceOptions$Builder;";
 				IntPtr native_dataPath = JNIEnv.NewString ((string?)dataPath);
@@ -132,7 +132,7 @@ namespace Com.QuavaVo {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_dataPath);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_dataPath);
 				}
@@ -140,7 +140,7 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ResourceOptions.Builder']/method[@name='assetPath' and count(parameter)=1]"
 			[Register ("assetPath", "(Ljava/lang/String;)Lcom/mapbox/maps/ResourceOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ResourceOptions.Builder AssetPath (string? assetPath)
+			public unsafe global::Com.Mapbox.Maps.ResourceOptions.Builder AssetPath (string? assetPath)
 			{
 				const string __id = "assetPath.(Ljava/lang/String;)Lcom/mapbox/maps/ResourceOptions$Builder;";
 				IntPtr native_assetPath = JNIEnv.NewString ((string?)assetPath);
@@ -148,7 +148,7 @@ namespace Com.QuavaVo {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_assetPath);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_assetPath);
 				}
@@ -156,14 +156,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ResourceOptions.Builder']/method[@name='tileStore' and count(parameter)=1]"
 			[Register ("tileStore", "(Lcom/mapbox/common/TileStore;)Lcom/mapbox/maps/ResourceOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ResourceOptions.Builder TileStore (global::Com.Mapbox.Common.TileStore? tileStore)
+			public unsafe global::Com.Mapbox.Maps.ResourceOptions.Builder TileStore (global::Com.Mapbox.Common.TileStore? tileStore)
 			{
 				const string __id = "tileStore.(Lcom/mapbox/common/TileStore;)Lcom/mapbox/maps/ResourceOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((tileStore == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tileStore).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (tileStore);
 				}
@@ -171,14 +171,14 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ResourceOptions.Builder']/method[@name='tileStoreUsageMode' and count(parameter)=1]"
 			[Register ("tileStoreUsageMode", "(Lcom/mapbox/maps/TileStoreUsageMode;)Lcom/mapbox/maps/ResourceOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ResourceOptions.Builder TileStoreUsageMode (global::Com.QuavaVo.TileStoreUsageMode tileStoreUsageMode)
+			public unsafe global::Com.Mapbox.Maps.ResourceOptions.Builder TileStoreUsageMode (global::Com.Mapbox.Maps.TileStoreUsageMode tileStoreUsageMode)
 			{
 				const string __id = "tileStoreUsageMode.(Lcom/mapbox/maps/TileStoreUsageMode;)Lcom/mapbox/maps/ResourceOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((tileStoreUsageMode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tileStoreUsageMode).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (tileStoreUsageMode);
 				}
@@ -186,12 +186,12 @@ namespace Com.QuavaVo {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ResourceOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/ResourceOptions;", "")]
-			public unsafe global::Com.QuavaVo.ResourceOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.ResourceOptions Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/ResourceOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ResourceOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ResourceOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ScreenBox']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/ScreenBox", DoNotGenerateAcw=true)]
@@ -35,7 +35,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ScreenBox']/constructor[@name='ScreenBox' and count(parameter)=2]"
 		[Register (".ctor", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)V", "")]
-		public unsafe ScreenBox (global::Com.QuavaVo.ScreenCoordinate min, global::Com.QuavaVo.ScreenCoordinate max) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ScreenBox (global::Com.Mapbox.Maps.ScreenCoordinate min, global::Com.Mapbox.Maps.ScreenCoordinate max) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
@@ -54,26 +54,26 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ScreenBox']/method[@name='getMin' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.ScreenCoordinate Min {
+		public unsafe global::Com.Mapbox.Maps.ScreenCoordinate Min {
 			[Register ("getMin", "()Lcom/mapbox/maps/ScreenCoordinate;", "")]
 			get {
 				const string __id = "getMin.()Lcom/mapbox/maps/ScreenCoordinate;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ScreenBox']/method[@name='getMax' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.ScreenCoordinate Max {
+		public unsafe global::Com.Mapbox.Maps.ScreenCoordinate Max {
 			[Register ("getMax", "()Lcom/mapbox/maps/ScreenCoordinate;", "")]
 			get {
 				const string __id = "getMax.()Lcom/mapbox/maps/ScreenCoordinate;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
     public class SnapshotCreatedEventArgs : EventArgs {
         IMapSnapshotInterface snapshot;
 
@@ -15,7 +15,7 @@ namespace Com.QuavaVo {
     }
 
     [global::Android.Runtime.RegisterAttribute("mono/com/mapbox/maps/SnapshotCreatedListenerImplementor")]
-    internal sealed unsafe class ISnapshotCreatedListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.ISnapshotCreatedListener {
+    internal sealed unsafe class ISnapshotCreatedListenerImplementor : global::Java.Lang.Object, global::Com.Mapbox.Maps.ISnapshotCreatedListener {
         
         object sender;
 
@@ -37,7 +37,7 @@ namespace Com.QuavaVo {
 
         public EventHandler<SnapshotCreatedEventArgs> Handler;
 
-        public void OnSnapshotResult (global::Com.QuavaVo.IMapSnapshotInterface snapshot)
+        public void OnSnapshotResult (global::Com.Mapbox.Maps.IMapSnapshotInterface snapshot)
 		{
 			// Copies the delegate so a concurrent unsubscribe between the check and the call
 			// cannot cause a null invoke.

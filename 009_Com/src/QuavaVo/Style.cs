@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath type reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/Style", DoNotGenerateAcw=true)]
-	public sealed class Style : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleInterface, global::Com.QuavaVo.IStyleManagerInterface, global::Com.QuavaVo.IObservableInterface {
+	public sealed class Style : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleInterface, global::Com.Mapbox.Maps.IStyleManagerInterface, global::Com.Mapbox.Maps.IObservableInterface {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/field[@name='DARK']"
 		[Register ("DARK")]
 		public const string Dark = (string) "mapbox://styles/mapbox/dark-v10";
@@ -41,7 +41,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/field[@name='Companion.Lcom/mapbox/maps/Style$Companion;']"
 		[Register ("Companion")]
-		public static global::Com.QuavaVo.Style.StyleCompanion Companion {
+		public static global::Com.Mapbox.Maps.Style.StyleCompanion Companion {
 			get {
 				// The field name and signature string must match the Java static field exactly. A
 				// mismatch fails when the getter runs, not at build time.
@@ -51,7 +51,7 @@ namespace Com.QuavaVo {
 				// The field read returns a local reference that this wrapper now owns.
 				// TransferLocalRef hands it to the managed wrapper, so nothing else must delete
 				// it.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Style.StyleCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Style.StyleCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleDefaultCamera' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.CameraOptions StyleDefaultCamera {
+		public unsafe global::Com.Mapbox.Maps.CameraOptions StyleDefaultCamera {
 			[Register ("getStyleDefaultCamera", "()Lcom/mapbox/maps/CameraOptions;", "")]
 			get {
 				const string __id = "getStyleDefaultCamera.()Lcom/mapbox/maps/CameraOptions;";
@@ -146,7 +146,7 @@ namespace Com.QuavaVo {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 					// Both getter forms take ownership of the returned local reference with
 					// TransferLocalRef. A null Java result comes back as null.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -187,7 +187,7 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleLayers' and count(parameter)=0]"
-		public unsafe System.Collections.Generic.IList<global::Com.QuavaVo.StyleObjectInfo> StyleLayers {
+		public unsafe System.Collections.Generic.IList<global::Com.Mapbox.Maps.StyleObjectInfo> StyleLayers {
 			[Register ("getStyleLayers", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getStyleLayers.()Ljava/util/List;";
@@ -195,33 +195,33 @@ namespace Com.QuavaVo {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 					// Wraps the returned java.util.List without copying its items. Later reads go
 					// through JNI, and the wrapper owns the list reference.
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleLights' and count(parameter)=0]"
-		public unsafe System.Collections.Generic.IList<global::Com.QuavaVo.StyleObjectInfo> StyleLights {
+		public unsafe System.Collections.Generic.IList<global::Com.Mapbox.Maps.StyleObjectInfo> StyleLights {
 			[Register ("getStyleLights", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getStyleLights.()Ljava/util/List;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleSources' and count(parameter)=0]"
-		public unsafe System.Collections.Generic.IList<global::Com.QuavaVo.StyleObjectInfo> StyleSources {
+		public unsafe System.Collections.Generic.IList<global::Com.Mapbox.Maps.StyleObjectInfo> StyleSources {
 			[Register ("getStyleSources", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getStyleSources.()Ljava/util/List;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -244,13 +244,13 @@ namespace Com.QuavaVo {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleTransition' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.TransitionOptions StyleTransition {
+		public unsafe global::Com.Mapbox.Maps.TransitionOptions StyleTransition {
 			[Register ("getStyleTransition", "()Lcom/mapbox/maps/TransitionOptions;", "")]
 			get {
 				const string __id = "getStyleTransition.()Lcom/mapbox/maps/TransitionOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TransitionOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TransitionOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -350,7 +350,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='addImage' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.Image']]"
 		[Register ("addImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddImage (string imageId, global::Com.QuavaVo.Image image)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddImage (string imageId, global::Com.Mapbox.Maps.Image image)
 		{
 			const string __id = "addImage.(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_imageId = JNIEnv.NewString (imageId);
@@ -370,7 +370,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='addImage' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.Image'] and parameter[3][@type='boolean']]"
 		[Register ("addImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;Z)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddImage (string imageId, global::Com.QuavaVo.Image image, bool sdf)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddImage (string imageId, global::Com.Mapbox.Maps.Image image, bool sdf)
 		{
 			const string __id = "addImage.(Ljava/lang/String;Lcom/mapbox/maps/Image;Z)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_imageId = JNIEnv.NewString (imageId);
@@ -389,7 +389,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='addPersistentStyleCustomLayer' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.CustomLayerHost'] and parameter[3][@type='com.mapbox.maps.LayerPosition']]"
 		[Register ("addPersistentStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleCustomLayer (string layerId, global::Com.QuavaVo.ICustomLayerHost? layerHost, global::Com.QuavaVo.LayerPosition? layerPosition)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleCustomLayer (string layerId, global::Com.Mapbox.Maps.ICustomLayerHost? layerHost, global::Com.Mapbox.Maps.LayerPosition? layerPosition)
 		{
 			const string __id = "addPersistentStyleCustomLayer.(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_layerId = JNIEnv.NewString (layerId);
@@ -413,7 +413,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='addPersistentStyleLayer' and count(parameter)=2 and parameter[1][@type='com.mapbox.bindgen.Value'] and parameter[2][@type='com.mapbox.maps.LayerPosition']]"
 		[Register ("addPersistentStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleLayer (global::Com.Mapbox.Bindgen.Value properties, global::Com.QuavaVo.LayerPosition? layerPosition)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddPersistentStyleLayer (global::Com.Mapbox.Bindgen.Value properties, global::Com.Mapbox.Maps.LayerPosition? layerPosition)
 		{
 			const string __id = "addPersistentStyleLayer.(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			try {
@@ -432,7 +432,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='addStyleCustomGeometrySource' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.CustomGeometrySourceOptions']]"
 		[Register ("addStyleCustomGeometrySource", "(Ljava/lang/String;Lcom/mapbox/maps/CustomGeometrySourceOptions;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomGeometrySource (string sourceId, global::Com.QuavaVo.CustomGeometrySourceOptions? options)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomGeometrySource (string sourceId, global::Com.Mapbox.Maps.CustomGeometrySourceOptions? options)
 		{
 			const string __id = "addStyleCustomGeometrySource.(Ljava/lang/String;Lcom/mapbox/maps/CustomGeometrySourceOptions;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -452,7 +452,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='addStyleCustomLayer' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.CustomLayerHost'] and parameter[3][@type='com.mapbox.maps.LayerPosition']]"
 		[Register ("addStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomLayer (string layerId, global::Com.QuavaVo.ICustomLayerHost? layerHost, global::Com.QuavaVo.LayerPosition? layerPosition)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleCustomLayer (string layerId, global::Com.Mapbox.Maps.ICustomLayerHost? layerHost, global::Com.Mapbox.Maps.LayerPosition? layerPosition)
 		{
 			const string __id = "addStyleCustomLayer.(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_layerId = JNIEnv.NewString (layerId);
@@ -472,16 +472,16 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='addStyleImage' and count(parameter)=7 and parameter[1][@type='java.lang.String'] and parameter[2][@type='float'] and parameter[3][@type='com.mapbox.maps.Image'] and parameter[4][@type='boolean'] and parameter[5][@type='java.util.List&lt;com.mapbox.maps.ImageStretches&gt;'] and parameter[6][@type='java.util.List&lt;com.mapbox.maps.ImageStretches&gt;'] and parameter[7][@type='com.mapbox.maps.ImageContent']]"
 		[Register ("addStyleImage", "(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleImage (string imageId, float scale, global::Com.QuavaVo.Image image, bool sdf, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches> stretchX, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches> stretchY, global::Com.QuavaVo.ImageContent? content)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleImage (string imageId, float scale, global::Com.Mapbox.Maps.Image image, bool sdf, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches> stretchX, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches> stretchY, global::Com.Mapbox.Maps.ImageContent? content)
 		{
 			const string __id = "addStyleImage.(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_imageId = JNIEnv.NewString (imageId);
 			// Each managed list is marshalled to a new local java.util.List before the try block.
 			// Both must be deleted in the finally block, along with the id string: three local
 			// references in all.
-			IntPtr native_stretchX = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (stretchX);
+			IntPtr native_stretchX = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (stretchX);
 			// A null list yields a zero handle, which JNI passes on as a Java null.
-			IntPtr native_stretchY = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (stretchY);
+			IntPtr native_stretchY = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (stretchY);
 			try {
 				// Seven slots, in the exact order of the signature: id, scale, image, sdf,
 				// stretchX, stretchY, content.
@@ -514,7 +514,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='addStyleLayer' and count(parameter)=2 and parameter[1][@type='com.mapbox.bindgen.Value'] and parameter[2][@type='com.mapbox.maps.LayerPosition']]"
 		[Register ("addStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleLayer (global::Com.Mapbox.Bindgen.Value parameters, global::Com.QuavaVo.LayerPosition? position)
+		public unsafe global::Com.Mapbox.Bindgen.Expected AddStyleLayer (global::Com.Mapbox.Bindgen.Value parameters, global::Com.Mapbox.Maps.LayerPosition? position)
 		{
 			const string __id = "addStyleLayer.(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			try {
@@ -571,7 +571,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleAtmosphereProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getStyleAtmosphereProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleAtmosphereProperty (string property)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleAtmosphereProperty (string property)
 		{
 			const string __id = "getStyleAtmosphereProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_property = JNIEnv.NewString (property);
@@ -579,7 +579,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_property);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_property);
 			}
@@ -587,7 +587,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleImage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getStyleImage", "(Ljava/lang/String;)Lcom/mapbox/maps/Image;", "")]
-		public unsafe global::Com.QuavaVo.Image GetStyleImage (string imageId)
+		public unsafe global::Com.Mapbox.Maps.Image GetStyleImage (string imageId)
 		{
 			const string __id = "getStyleImage.(Ljava/lang/String;)Lcom/mapbox/maps/Image;";
 			IntPtr native_imageId = JNIEnv.NewString (imageId);
@@ -595,7 +595,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_imageId);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_imageId);
 			}
@@ -619,7 +619,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleLayerProperty' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[Register ("getStyleLayerProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleLayerProperty (string layerId, string property)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleLayerProperty (string layerId, string property)
 		{
 			const string __id = "getStyleLayerProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			// Two string arguments mean two local references. The finally block deletes them in
@@ -631,7 +631,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_layerId);
 				__args [1] = new JniArgumentValue (native_property);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_layerId);
 				JNIEnv.DeleteLocalRef (native_property);
@@ -640,7 +640,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleLightProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getStyleLightProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleLightProperty (string property)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleLightProperty (string property)
 		{
 			const string __id = "getStyleLightProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_property = JNIEnv.NewString (property);
@@ -648,7 +648,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_property);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_property);
 			}
@@ -656,7 +656,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleLightProperty' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[Register ("getStyleLightProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleLightProperty (string id, string property)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleLightProperty (string id, string property)
 		{
 			const string __id = "getStyleLightProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			// The id overload targets one light by id; the single-argument overload above has no
@@ -668,7 +668,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_id);
 				__args [1] = new JniArgumentValue (native_property);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_id);
 				JNIEnv.DeleteLocalRef (native_property);
@@ -677,7 +677,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleProjectionProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getStyleProjectionProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleProjectionProperty (string property)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleProjectionProperty (string property)
 		{
 			const string __id = "getStyleProjectionProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_property = JNIEnv.NewString (property);
@@ -685,7 +685,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_property);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_property);
 			}
@@ -709,7 +709,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleSourceProperty' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
 		[Register ("getStyleSourceProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleSourceProperty (string sourceId, string property)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleSourceProperty (string sourceId, string property)
 		{
 			const string __id = "getStyleSourceProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -719,7 +719,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_sourceId);
 				__args [1] = new JniArgumentValue (native_property);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_sourceId);
 				JNIEnv.DeleteLocalRef (native_property);
@@ -728,7 +728,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='getStyleTerrainProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getStyleTerrainProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public unsafe global::Com.QuavaVo.StylePropertyValue GetStyleTerrainProperty (string property)
+		public unsafe global::Com.Mapbox.Maps.StylePropertyValue GetStyleTerrainProperty (string property)
 		{
 			const string __id = "getStyleTerrainProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_property = JNIEnv.NewString (property);
@@ -736,7 +736,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_property);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_property);
 			}
@@ -778,7 +778,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='invalidateStyleCustomGeometrySourceRegion' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.CoordinateBounds']]"
 		[Register ("invalidateStyleCustomGeometrySourceRegion", "(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected InvalidateStyleCustomGeometrySourceRegion (string sourceId, global::Com.QuavaVo.CoordinateBounds coordinateBounds)
+		public unsafe global::Com.Mapbox.Bindgen.Expected InvalidateStyleCustomGeometrySourceRegion (string sourceId, global::Com.Mapbox.Maps.CoordinateBounds coordinateBounds)
 		{
 			const string __id = "invalidateStyleCustomGeometrySourceRegion.(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -798,7 +798,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='invalidateStyleCustomGeometrySourceTile' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.CanonicalTileID']]"
 		[Register ("invalidateStyleCustomGeometrySourceTile", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected InvalidateStyleCustomGeometrySourceTile (string sourceId, global::Com.QuavaVo.CanonicalTileID tileId)
+		public unsafe global::Com.Mapbox.Bindgen.Expected InvalidateStyleCustomGeometrySourceTile (string sourceId, global::Com.Mapbox.Maps.CanonicalTileID tileId)
 		{
 			const string __id = "invalidateStyleCustomGeometrySourceTile.(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -834,7 +834,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='moveStyleLayer' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.LayerPosition']]"
 		[Register ("moveStyleLayer", "(Ljava/lang/String;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected MoveStyleLayer (string layerId, global::Com.QuavaVo.LayerPosition? layerPosition)
+		public unsafe global::Com.Mapbox.Bindgen.Expected MoveStyleLayer (string layerId, global::Com.Mapbox.Maps.LayerPosition? layerPosition)
 		{
 			const string __id = "moveStyleLayer.(Ljava/lang/String;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_layerId = JNIEnv.NewString (layerId);
@@ -949,7 +949,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='setStyleCustomGeometrySourceTileData' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.CanonicalTileID'] and parameter[3][@type='java.util.List&lt;com.mapbox.geojson.Feature&gt;']]"
 		[Register ("setStyleCustomGeometrySourceTileData", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;Ljava/util/List;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleCustomGeometrySourceTileData (string sourceId, global::Com.QuavaVo.CanonicalTileID tileId, global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Feature> featureCollection)
+		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleCustomGeometrySourceTileData (string sourceId, global::Com.Mapbox.Maps.CanonicalTileID tileId, global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Feature> featureCollection)
 		{
 			const string __id = "setStyleCustomGeometrySourceTileData.(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;Ljava/util/List;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -976,7 +976,7 @@ namespace Com.QuavaVo {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='setStyleGeoJSONSourceData' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.GeoJSONSourceData']]"
 		[Obsolete ("deprecated")]
 		[Register ("setStyleGeoJSONSourceData", "(Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleGeoJSONSourceData (string sourceId, global::Com.QuavaVo.GeoJSONSourceData data)
+		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleGeoJSONSourceData (string sourceId, global::Com.Mapbox.Maps.GeoJSONSourceData data)
 		{
 			const string __id = "setStyleGeoJSONSourceData.(Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -994,7 +994,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='setStyleGeoJSONSourceData' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.mapbox.maps.GeoJSONSourceData']]"
 		[Register ("setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleGeoJSONSourceData (string sourceId, string dataId, global::Com.QuavaVo.GeoJSONSourceData data)
+		public unsafe global::Com.Mapbox.Bindgen.Expected SetStyleGeoJSONSourceData (string sourceId, string dataId, global::Com.Mapbox.Maps.GeoJSONSourceData data)
 		{
 			const string __id = "setStyleGeoJSONSourceData.(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -1263,7 +1263,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='subscribe' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.Observer'] and parameter[2][@type='java.util.List&lt;java.lang.String&gt;']]"
 		[Register ("subscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "")]
-		public unsafe void Subscribe (global::Com.QuavaVo.IObserver? observer, global::System.Collections.Generic.IList<string?>? events)
+		public unsafe void Subscribe (global::Com.Mapbox.Maps.IObserver? observer, global::System.Collections.Generic.IList<string?>? events)
 		{
 			const string __id = "subscribe.(Lcom/mapbox/maps/Observer;Ljava/util/List;)V";
 			// A null events list becomes a zero handle and is passed through as a Java null. How
@@ -1290,7 +1290,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='unsubscribe' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.Observer']]"
 		[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;)V", "")]
-		public unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? observer)
+		public unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? observer)
 		{
 			const string __id = "unsubscribe.(Lcom/mapbox/maps/Observer;)V";
 			try {
@@ -1306,7 +1306,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='unsubscribe' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.Observer'] and parameter[2][@type='java.util.List&lt;java.lang.String&gt;']]"
 		[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "")]
-		public unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? observer, global::System.Collections.Generic.IList<string?>? events)
+		public unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? observer, global::System.Collections.Generic.IList<string?>? events)
 		{
 			const string __id = "unsubscribe.(Lcom/mapbox/maps/Observer;Ljava/util/List;)V";
 			// The events list is copied to a local Java list, and that copy is deleted after the
@@ -1326,7 +1326,7 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/method[@name='updateStyleImageSourceImage' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.Image']]"
 		[Register ("updateStyleImageSourceImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;", "")]
-		public unsafe global::Com.Mapbox.Bindgen.Expected UpdateStyleImageSourceImage (string sourceId, global::Com.QuavaVo.Image image)
+		public unsafe global::Com.Mapbox.Bindgen.Expected UpdateStyleImageSourceImage (string sourceId, global::Com.Mapbox.Maps.Image image)
 		{
 			const string __id = "updateStyleImageSourceImage.(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -1346,13 +1346,13 @@ namespace Com.QuavaVo {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/interface[@name='OnStyleLoaded']"
 		[Register ("com/mapbox/maps/Style$OnStyleLoaded", DoNotGenerateAcw=true)]
-		internal class IOnStyleLoadedInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Style.IOnStyleLoaded {
+		internal class IOnStyleLoadedInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Style.IOnStyleLoaded {
 
 			/// <summary>
 			/// The invoker has its own peer members for the nested Java interface, separate from
 			/// those of the outer Style class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/Style$OnStyleLoaded", typeof (global::Com.QuavaVo.Style.IOnStyleLoadedInvoker));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/Style$OnStyleLoaded", typeof (global::Com.Mapbox.Maps.Style.IOnStyleLoadedInvoker));
 
 			/// <summary>
 			/// Holds a global reference owned by this invoker and released in Dispose.
@@ -1393,9 +1393,9 @@ namespace Com.QuavaVo {
 			/// Hides the base GetObject so that casting a raw handle to IOnStyleLoaded goes through
 			/// the typed lookup.
 			/// </summary>
-			public static new global::Com.QuavaVo.Style.IOnStyleLoaded GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static new global::Com.Mapbox.Maps.Style.IOnStyleLoaded GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Style.IOnStyleLoaded> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Style.IOnStyleLoaded> (handle, transfer);
 			}
 
 			/// <summary>
@@ -1441,20 +1441,20 @@ namespace Com.QuavaVo {
 			/// keeps the delegate reachable, so the garbage collector cannot collect it while Java
 			/// still holds the native function pointer.
 			/// </summary>
-			static Delegate? cb_onStyleLoaded_Lcom_quavavo_Style_;
+			static Delegate? cb_onStyleLoaded_Lcom_mapbox_maps_Style_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Named in the Register attribute on IOnStyleLoaded.OnStyleLoaded; the runtime calls
 			/// it by that name to bind the Java callback. Renaming it would break the binding.
 			/// </summary>
-			static Delegate GetOnStyleLoaded_Lcom_quavavo_Style_Handler ()
+			static Delegate GetOnStyleLoaded_Lcom_mapbox_maps_Style_Handler ()
 			{
 				// Creates the delegate only on first request. JNINativeWrapper.CreateDelegate
 				// wraps the target so that managed exceptions are handled at the native boundary
 				// rather than unwinding through Java frames.
-				if (cb_onStyleLoaded_Lcom_quavavo_Style_ == null)
-					cb_onStyleLoaded_Lcom_quavavo_Style_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnStyleLoaded_Lcom_quavavo_Style_);
-				return cb_onStyleLoaded_Lcom_quavavo_Style_;
+				if (cb_onStyleLoaded_Lcom_mapbox_maps_Style_ == null)
+					cb_onStyleLoaded_Lcom_mapbox_maps_Style_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnStyleLoaded_Lcom_mapbox_maps_Style_);
+				return cb_onStyleLoaded_Lcom_mapbox_maps_Style_;
 			}
 
 			/// <summary>
@@ -1462,15 +1462,15 @@ namespace Com.QuavaVo {
 			/// borrowed from the Java caller, so DoNotTransfer is used and neither reference is
 			/// freed here.
 			/// </summary>
-			static void n_OnStyleLoaded_Lcom_quavavo_Style_ (IntPtr jnienv, IntPtr native__this, IntPtr native_style)
+			static void n_OnStyleLoaded_Lcom_mapbox_maps_Style_ (IntPtr jnienv, IntPtr native__this, IntPtr native_style)
 			{
 				// Looks up or creates the managed object behind the Java receiver. The
 				// null-forgiving operator assumes Java never calls an instance method on a null
 				// receiver.
-				global::Com.QuavaVo.Style.IOnStyleLoaded __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Style.IOnStyleLoaded> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Style.IOnStyleLoaded __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Style.IOnStyleLoaded> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// Style is resolved from a borrowed handle. A wrapper that already exists for that
 				// Java object is reused rather than duplicated.
-				global::Com.QuavaVo.Style? style = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Style> (native_style, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Style? style = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Style> (native_style, JniHandleOwnership.DoNotTransfer);
 				// The style may be null if Java passed null, yet the interface parameter is
 				// non-nullable. Implementations receive whatever Java supplied.
 				__this.OnStyleLoaded (style!);
@@ -1481,13 +1481,13 @@ namespace Com.QuavaVo {
 			/// Caches the JNI method ID on first use. The ID stays valid for as long as class_ref
 			/// holds the class, so it only needs looking up once per invoker.
 			/// </summary>
-			IntPtr id_onStyleLoaded_Lcom_quavavo_Style_;
-			public unsafe void OnStyleLoaded (global::Com.QuavaVo.Style? style)
+			IntPtr id_onStyleLoaded_Lcom_mapbox_maps_Style_;
+			public unsafe void OnStyleLoaded (global::Com.Mapbox.Maps.Style? style)
 			{
 				// Resolves the method ID lazily, on the first callback, so no lookup cost is paid
 				// for invokers that are never called.
-				if (id_onStyleLoaded_Lcom_quavavo_Style_ == IntPtr.Zero)
-					id_onStyleLoaded_Lcom_quavavo_Style_ = JNIEnv.GetMethodID (class_ref, "onStyleLoaded", "(Lcom/mapbox/maps/Style;)V");
+				if (id_onStyleLoaded_Lcom_mapbox_maps_Style_ == IntPtr.Zero)
+					id_onStyleLoaded_Lcom_mapbox_maps_Style_ = JNIEnv.GetMethodID (class_ref, "onStyleLoaded", "(Lcom/mapbox/maps/Style;)V");
 				// JValue rather than JniArgumentValue, because this path goes through
 				// JNIEnv.CallVoidMethod directly instead of through _members.
 				JValue* __args = stackalloc JValue [1];
@@ -1496,18 +1496,18 @@ namespace Com.QuavaVo {
 				__args [0] = new JValue (((object) style) == null ? IntPtr.Zero : ((global::Java.Lang.Object) style).Handle);
 				// Makes a virtual call through the Java object. Java-side overrides run, and Java
 				// exceptions surface through the binding's exception handling.
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStyleLoaded_Lcom_quavavo_Style_, __args);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStyleLoaded_Lcom_mapbox_maps_Style_, __args);
 			}
 
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/interface[@name='OnStyleLoaded']"
-		[Register ("com/mapbox/maps/Style$OnStyleLoaded", "", "Com.QuavaVo.Style/IOnStyleLoadedInvoker")]
+		[Register ("com/mapbox/maps/Style$OnStyleLoaded", "", "Com.Mapbox.Maps.Style/IOnStyleLoadedInvoker")]
 		public interface IOnStyleLoaded : IJavaObject, IDisposable, IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/interface[@name='OnStyleLoaded']/method[@name='onStyleLoaded' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.Style']]"
-			[global::Android.Runtime.Register ("onStyleLoaded", "(Lcom/mapbox/maps/Style;)V", "GetOnStyleLoaded_Lcom_quavavo_Style_Handler:Com.QuavaVo.Style/IOnStyleLoadedInvoker, QuavaVo.Binding.Android")]
-			void OnStyleLoaded (global::Com.QuavaVo.Style style);
+			[global::Android.Runtime.Register ("onStyleLoaded", "(Lcom/mapbox/maps/Style;)V", "GetOnStyleLoaded_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.Style/IOnStyleLoadedInvoker, QuavaVo.Binding.Android")]
+			void OnStyleLoaded (global::Com.Mapbox.Maps.Style style);
 
 		}
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/class[@name='Companion']"
@@ -1518,7 +1518,7 @@ namespace Com.QuavaVo {
 			/// Peer members for the nested Companion class, distinct from those of the outer Style
 			/// class.
 			/// </summary>
-			static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/Style$Companion", typeof (global::Com.QuavaVo.Style.StyleCompanion));
+			static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/Style$Companion", typeof (global::Com.Mapbox.Maps.Style.StyleCompanion));
 
 			internal static new IntPtr class_ref {
 				get {

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StyleManager']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/StyleManager", DoNotGenerateAcw=true)]
@@ -34,7 +34,7 @@ namespace Com.QuavaVo {
 		protected StyleManager (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[Register ("subscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "")]
-		public virtual unsafe void Subscribe (global::Com.QuavaVo.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
+		public virtual unsafe void Subscribe (global::Com.Mapbox.Maps.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
 		{
 			const string __id = "subscribe.(Lcom/mapbox/maps/Observer;Ljava/util/List;)V";
 			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
@@ -50,7 +50,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;)V", "")]
-		public virtual unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? p0)
+		public virtual unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0)
 		{
 			const string __id = "unsubscribe.(Lcom/mapbox/maps/Observer;)V";
 			try {
@@ -63,7 +63,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "")]
-		public virtual unsafe void Unsubscribe (global::Com.QuavaVo.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
+		public virtual unsafe void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0, global::System.Collections.Generic.IList<string>? p1)
 		{
 			const string __id = "unsubscribe.(Lcom/mapbox/maps/Observer;Ljava/util/List;)V";
 			IntPtr native_p1 = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (p1);
@@ -79,7 +79,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("addPersistentStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddPersistentStyleCustomLayer (string? p0, global::Com.QuavaVo.ICustomLayerHost? p1, global::Com.QuavaVo.LayerPosition? p2)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddPersistentStyleCustomLayer (string? p0, global::Com.Mapbox.Maps.ICustomLayerHost? p1, global::Com.Mapbox.Maps.LayerPosition? p2)
 		{
 			const string __id = "addPersistentStyleCustomLayer.(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -98,7 +98,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("addPersistentStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddPersistentStyleLayer (global::Com.Mapbox.Bindgen.Value? p0, global::Com.QuavaVo.LayerPosition? p1)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddPersistentStyleLayer (global::Com.Mapbox.Bindgen.Value? p0, global::Com.Mapbox.Maps.LayerPosition? p1)
 		{
 			const string __id = "addPersistentStyleLayer.(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			try {
@@ -114,7 +114,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("addStyleCustomGeometrySource", "(Ljava/lang/String;Lcom/mapbox/maps/CustomGeometrySourceOptions;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddStyleCustomGeometrySource (string? p0, global::Com.QuavaVo.CustomGeometrySourceOptions? p1)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddStyleCustomGeometrySource (string? p0, global::Com.Mapbox.Maps.CustomGeometrySourceOptions? p1)
 		{
 			const string __id = "addStyleCustomGeometrySource.(Ljava/lang/String;Lcom/mapbox/maps/CustomGeometrySourceOptions;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -131,7 +131,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("addStyleCustomLayer", "(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddStyleCustomLayer (string? p0, global::Com.QuavaVo.ICustomLayerHost? p1, global::Com.QuavaVo.LayerPosition? p2)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddStyleCustomLayer (string? p0, global::Com.Mapbox.Maps.ICustomLayerHost? p1, global::Com.Mapbox.Maps.LayerPosition? p2)
 		{
 			const string __id = "addStyleCustomLayer.(Ljava/lang/String;Lcom/mapbox/maps/CustomLayerHost;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -150,12 +150,12 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("addStyleImage", "(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddStyleImage (string? p0, float p1, global::Com.QuavaVo.Image? p2, bool p3, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches>? p4, global::System.Collections.Generic.IList<global::Com.QuavaVo.ImageStretches>? p5, global::Com.QuavaVo.ImageContent? p6)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddStyleImage (string? p0, float p1, global::Com.Mapbox.Maps.Image? p2, bool p3, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches>? p4, global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ImageStretches>? p5, global::Com.Mapbox.Maps.ImageContent? p6)
 		{
 			const string __id = "addStyleImage.(Ljava/lang/String;FLcom/mapbox/maps/Image;ZLjava/util/List;Ljava/util/List;Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
-			IntPtr native_p4 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (p4);
-			IntPtr native_p5 = global::Android.Runtime.JavaList<global::Com.QuavaVo.ImageStretches>.ToLocalJniHandle (p5);
+			IntPtr native_p4 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (p4);
+			IntPtr native_p5 = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ImageStretches>.ToLocalJniHandle (p5);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [7];
 				__args [0] = new JniArgumentValue (native_p0);
@@ -177,7 +177,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("addStyleLayer", "(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddStyleLayer (global::Com.Mapbox.Bindgen.Value? p0, global::Com.QuavaVo.LayerPosition? p1)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? AddStyleLayer (global::Com.Mapbox.Bindgen.Value? p0, global::Com.Mapbox.Maps.LayerPosition? p1)
 		{
 			const string __id = "addStyleLayer.(Lcom/mapbox/bindgen/Value;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			try {
@@ -228,7 +228,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleAtmosphereProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public virtual unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleAtmosphereProperty (string? p0)
+		public virtual unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleAtmosphereProperty (string? p0)
 		{
 			const string __id = "getStyleAtmosphereProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -236,14 +236,14 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
 		[Register ("getStyleImage", "(Ljava/lang/String;)Lcom/mapbox/maps/Image;", "")]
-		public virtual unsafe global::Com.QuavaVo.Image? GetStyleImage (string? p0)
+		public virtual unsafe global::Com.Mapbox.Maps.Image? GetStyleImage (string? p0)
 		{
 			const string __id = "getStyleImage.(Ljava/lang/String;)Lcom/mapbox/maps/Image;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -251,7 +251,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Image> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Image> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -273,7 +273,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleLayerProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public virtual unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLayerProperty (string? p0, string? p1)
+		public virtual unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLayerProperty (string? p0, string? p1)
 		{
 			const string __id = "getStyleLayerProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -283,7 +283,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -291,7 +291,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleLightProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public virtual unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLightProperty (string? p0)
+		public virtual unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLightProperty (string? p0)
 		{
 			const string __id = "getStyleLightProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -299,14 +299,14 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 
 		[Register ("getStyleLightProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public virtual unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleLightProperty (string? p0, string? p1)
+		public virtual unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleLightProperty (string? p0, string? p1)
 		{
 			const string __id = "getStyleLightProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -316,7 +316,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -324,7 +324,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleProjectionProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public virtual unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleProjectionProperty (string? p0)
+		public virtual unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleProjectionProperty (string? p0)
 		{
 			const string __id = "getStyleProjectionProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -332,7 +332,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -354,7 +354,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleSourceProperty", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public virtual unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleSourceProperty (string? p0, string? p1)
+		public virtual unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleSourceProperty (string? p0, string? p1)
 		{
 			const string __id = "getStyleSourceProperty.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -364,7 +364,7 @@ namespace Com.QuavaVo {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 				JNIEnv.DeleteLocalRef (native_p1);
@@ -372,7 +372,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("getStyleTerrainProperty", "(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;", "")]
-		public virtual unsafe global::Com.QuavaVo.StylePropertyValue? GetStyleTerrainProperty (string? p0)
+		public virtual unsafe global::Com.Mapbox.Maps.StylePropertyValue? GetStyleTerrainProperty (string? p0)
 		{
 			const string __id = "getStyleTerrainProperty.(Ljava/lang/String;)Lcom/mapbox/maps/StylePropertyValue;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -380,7 +380,7 @@ namespace Com.QuavaVo {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePropertyValue> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -417,7 +417,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("invalidateStyleCustomGeometrySourceRegion", "(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? InvalidateStyleCustomGeometrySourceRegion (string? p0, global::Com.QuavaVo.CoordinateBounds? p1)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? InvalidateStyleCustomGeometrySourceRegion (string? p0, global::Com.Mapbox.Maps.CoordinateBounds? p1)
 		{
 			const string __id = "invalidateStyleCustomGeometrySourceRegion.(Ljava/lang/String;Lcom/mapbox/maps/CoordinateBounds;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -434,7 +434,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("invalidateStyleCustomGeometrySourceTile", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? InvalidateStyleCustomGeometrySourceTile (string? p0, global::Com.QuavaVo.CanonicalTileID? p1)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? InvalidateStyleCustomGeometrySourceTile (string? p0, global::Com.Mapbox.Maps.CanonicalTileID? p1)
 		{
 			const string __id = "invalidateStyleCustomGeometrySourceTile.(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -478,7 +478,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("moveStyleLayer", "(Ljava/lang/String;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? MoveStyleLayer (string? p0, global::Com.QuavaVo.LayerPosition? p1)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? MoveStyleLayer (string? p0, global::Com.Mapbox.Maps.LayerPosition? p1)
 		{
 			const string __id = "moveStyleLayer.(Ljava/lang/String;Lcom/mapbox/maps/LayerPosition;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -586,7 +586,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("setStyleCustomGeometrySourceTileData", "(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;Ljava/util/List;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleCustomGeometrySourceTileData (string? p0, global::Com.QuavaVo.CanonicalTileID? p1, global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Feature>? p2)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleCustomGeometrySourceTileData (string? p0, global::Com.Mapbox.Maps.CanonicalTileID? p1, global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Feature>? p2)
 		{
 			const string __id = "setStyleCustomGeometrySourceTileData.(Ljava/lang/String;Lcom/mapbox/maps/CanonicalTileID;Ljava/util/List;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -606,7 +606,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("setStyleGeoJSONSourceData", "(Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string? p0, global::Com.QuavaVo.GeoJSONSourceData? p1)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string? p0, global::Com.Mapbox.Maps.GeoJSONSourceData? p1)
 		{
 			const string __id = "setStyleGeoJSONSourceData.(Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -623,7 +623,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("setStyleGeoJSONSourceData", "(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string? p0, string? p1, global::Com.QuavaVo.GeoJSONSourceData? p2)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? SetStyleGeoJSONSourceData (string? p0, string? p1, global::Com.Mapbox.Maps.GeoJSONSourceData? p2)
 		{
 			const string __id = "setStyleGeoJSONSourceData.(Ljava/lang/String;Ljava/lang/String;Lcom/mapbox/maps/GeoJSONSourceData;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);
@@ -843,13 +843,13 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public virtual unsafe global::Com.QuavaVo.CameraOptions? StyleDefaultCamera {
+		public virtual unsafe global::Com.Mapbox.Maps.CameraOptions? StyleDefaultCamera {
 			[Register ("getStyleDefaultCamera", "()Lcom/mapbox/maps/CameraOptions;", "")]
 			get {
 				const string __id = "getStyleDefaultCamera.()Lcom/mapbox/maps/CameraOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -894,25 +894,25 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.StyleObjectInfo>? StyleLayers {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.StyleObjectInfo>? StyleLayers {
 			[Register ("getStyleLayers", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getStyleLayers.()Ljava/util/List;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.StyleObjectInfo>? StyleLights {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.StyleObjectInfo>? StyleLights {
 			[Register ("getStyleLights", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getStyleLights.()Ljava/util/List;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -933,25 +933,25 @@ namespace Com.QuavaVo {
 			}
 		}
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.StyleObjectInfo>? StyleSources {
+		public virtual unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.StyleObjectInfo>? StyleSources {
 			[Register ("getStyleSources", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getStyleSources.()Ljava/util/List;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.StyleObjectInfo>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
-		public virtual unsafe global::Com.QuavaVo.TransitionOptions? StyleTransition {
+		public virtual unsafe global::Com.Mapbox.Maps.TransitionOptions? StyleTransition {
 			[Register ("getStyleTransition", "()Lcom/mapbox/maps/TransitionOptions;", "")]
 			get {
 				const string __id = "getStyleTransition.()Lcom/mapbox/maps/TransitionOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TransitionOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TransitionOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -993,7 +993,7 @@ namespace Com.QuavaVo {
 		}
 
 		[Register ("updateStyleImageSourceImage", "(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;", "")]
-		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? UpdateStyleImageSourceImage (string? p0, global::Com.QuavaVo.Image? p1)
+		public virtual unsafe global::Com.Mapbox.Bindgen.Expected? UpdateStyleImageSourceImage (string? p0, global::Com.Mapbox.Maps.Image? p1)
 		{
 			const string __id = "updateStyleImageSourceImage.(Ljava/lang/String;Lcom/mapbox/maps/Image;)Lcom/mapbox/bindgen/Expected;";
 			IntPtr native_p0 = JNIEnv.NewString ((string?)p0);

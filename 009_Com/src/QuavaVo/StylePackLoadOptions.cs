@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StylePackLoadOptions']"
 	[global::Android.Runtime.Register("com/mapbox/maps/StylePackLoadOptions", DoNotGenerateAcw=true)]
@@ -63,13 +63,13 @@ namespace Com.QuavaVo
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StylePackLoadOptions']/method[@name='getGlyphsRasterizationMode' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.GlyphsRasterizationMode GlyphsRasterizationMode {
+		public unsafe global::Com.Mapbox.Maps.GlyphsRasterizationMode GlyphsRasterizationMode {
 			[Register ("getGlyphsRasterizationMode", "()Lcom/mapbox/maps/GlyphsRasterizationMode;", "")] get
 			{
 				const string __id = "getGlyphsRasterizationMode.()Lcom/mapbox/maps/GlyphsRasterizationMode;";
 				// The returned local reference is owned by the wrapper after this call; a null
 				// Java result yields a null managed value.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.GlyphsRasterizationMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.GlyphsRasterizationMode> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 		}
@@ -88,12 +88,12 @@ namespace Com.QuavaVo
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StylePackLoadOptions']/method[@name='toBuilder' and count(parameter)=0]"
 		[Register ("toBuilder", "()Lcom/mapbox/maps/StylePackLoadOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.StylePackLoadOptions.Builder ToBuilder ()
+		public unsafe global::Com.Mapbox.Maps.StylePackLoadOptions.Builder ToBuilder ()
 		{
 			const string __id = "toBuilder.()Lcom/mapbox/maps/StylePackLoadOptions$Builder;";
 			// The returned builder is a separate Java object; changing it and calling Build gives
 			// new options and leaves this instance as it was.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePackLoadOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePackLoadOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StylePackLoadOptions.Builder']"
@@ -163,7 +163,7 @@ namespace Com.QuavaVo
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StylePackLoadOptions.Builder']/method[@name='acceptExpired' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[Register ("acceptExpired", "(Z)Lcom/mapbox/maps/StylePackLoadOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.StylePackLoadOptions.Builder AcceptExpired (bool acceptExpired)
+			public unsafe global::Com.Mapbox.Maps.StylePackLoadOptions.Builder AcceptExpired (bool acceptExpired)
 			{
 				const string __id = "acceptExpired.(Z)Lcom/mapbox/maps/StylePackLoadOptions$Builder;";
 
@@ -174,22 +174,22 @@ namespace Com.QuavaVo
 				// The Java builder returns a builder, usually itself; GetObject maps that
 				// reference back to the existing managed wrapper when one is registered, and
 				// TransferLocalRef frees the local reference the call produced.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePackLoadOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePackLoadOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StylePackLoadOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/StylePackLoadOptions;", "")]
-			public unsafe global::Com.QuavaVo.StylePackLoadOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.StylePackLoadOptions Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/StylePackLoadOptions;";
 				// Each call produces a fresh local reference that GetObject takes ownership of, so
 				// the returned options wrapper must not release it again.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePackLoadOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePackLoadOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StylePackLoadOptions.Builder']/method[@name='glyphsRasterizationMode' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.GlyphsRasterizationMode']]"
 			[Register ("glyphsRasterizationMode", "(Lcom/mapbox/maps/GlyphsRasterizationMode;)Lcom/mapbox/maps/StylePackLoadOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.StylePackLoadOptions.Builder GlyphsRasterizationMode (global::Com.QuavaVo.GlyphsRasterizationMode? glyphsRasterizationMode)
+			public unsafe global::Com.Mapbox.Maps.StylePackLoadOptions.Builder GlyphsRasterizationMode (global::Com.Mapbox.Maps.GlyphsRasterizationMode? glyphsRasterizationMode)
 			{
 				const string __id = "glyphsRasterizationMode.(Lcom/mapbox/maps/GlyphsRasterizationMode;)Lcom/mapbox/maps/StylePackLoadOptions$Builder;";
 
@@ -198,7 +198,7 @@ namespace Com.QuavaVo
 				// accepts it is decided on the Java side, not here.
 				__args [0] = new JniArgumentValue ((glyphsRasterizationMode == null) ? IntPtr.Zero : ((global::Java.Lang.Object) glyphsRasterizationMode).Handle);
 				try {
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePackLoadOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePackLoadOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Only the raw handle was passed to Java, so without KeepAlive the managed
 					// wrapper could be collected and its Java reference released while the call is
@@ -209,7 +209,7 @@ namespace Com.QuavaVo
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='StylePackLoadOptions.Builder']/method[@name='metadata' and count(parameter)=1 and parameter[1][@type='com.mapbox.bindgen.Value']]"
 			[Register ("metadata", "(Lcom/mapbox/bindgen/Value;)Lcom/mapbox/maps/StylePackLoadOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.StylePackLoadOptions.Builder Metadata (global::Com.Mapbox.Bindgen.Value? metadata)
+			public unsafe global::Com.Mapbox.Maps.StylePackLoadOptions.Builder Metadata (global::Com.Mapbox.Bindgen.Value? metadata)
 			{
 				const string __id = "metadata.(Lcom/mapbox/bindgen/Value;)Lcom/mapbox/maps/StylePackLoadOptions$Builder;";
 
@@ -218,7 +218,7 @@ namespace Com.QuavaVo
 				// the managed side.
 				__args [0] = new JniArgumentValue ((metadata == null) ? IntPtr.Zero : ((global::Java.Lang.Object) metadata).Handle);
 				try {
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.StylePackLoadOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.StylePackLoadOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps the metadata wrapper reachable until the Java call returns, for the
 					// same reason as the rasterization mode argument.

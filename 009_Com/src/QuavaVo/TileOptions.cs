@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='TileOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/TileOptions", DoNotGenerateAcw=true)]

@@ -2,32 +2,32 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo {
+namespace Com.Mapbox.Maps {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='TileStoreUsageMode']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/TileStoreUsageMode", DoNotGenerateAcw=true)]
 	public sealed partial class TileStoreUsageMode : global::Java.Lang.Enum {
 		[global::Android.Runtime.Register ("DISABLED")]
-		public static unsafe global::Com.QuavaVo.TileStoreUsageMode Disabled {
+		public static unsafe global::Com.Mapbox.Maps.TileStoreUsageMode Disabled {
 			get {
 				const string __id = "DISABLED.Lcom/mapbox/maps/TileStoreUsageMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TileStoreUsageMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TileStoreUsageMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("READ_ONLY")]
-		public static unsafe global::Com.QuavaVo.TileStoreUsageMode ReadOnly {
+		public static unsafe global::Com.Mapbox.Maps.TileStoreUsageMode ReadOnly {
 			get {
 				const string __id = "READ_ONLY.Lcom/mapbox/maps/TileStoreUsageMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TileStoreUsageMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TileStoreUsageMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("READ_AND_UPDATE")]
-		public static unsafe global::Com.QuavaVo.TileStoreUsageMode ReadAndUpdate {
+		public static unsafe global::Com.Mapbox.Maps.TileStoreUsageMode ReadAndUpdate {
 			get {
 				const string __id = "READ_AND_UPDATE.Lcom/mapbox/maps/TileStoreUsageMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.TileStoreUsageMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.TileStoreUsageMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

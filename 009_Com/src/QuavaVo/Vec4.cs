@@ -1,7 +1,7 @@
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
     /// <summary>
     /// Binds this type to the Java class of the same JNI name; the string must match the Java class
@@ -73,7 +73,7 @@ namespace Com.QuavaVo
                 var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), __args);
                 // The local reference from creation is handed to this wrapper, so it must not be
                 // deleted separately after this call.
-                SetHandle(__r.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                SetHandle(__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
                 // Finishing creation after the handle is set lets the runtime run the Java
                 // constructor against this peer.
                 _members.InstanceMethods.FinishCreateInstance(__id, this, __args);

@@ -1,7 +1,7 @@
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
     /// <summary>
     /// Wraps a Java enum, so equality and identity follow the Java constants rather than managed

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	/// <summary>
 	/// <para>Represents all the options that can be used to create a view annotation. Note: Not all the options will have an impact once the annotation has been added. Which options are updatable can be observed by taking a look at each options’ property description. </para>
@@ -211,12 +211,12 @@ namespace Com.QuavaVo
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ViewAnnotationOptions']/method[@name='toBuilder' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("toBuilder", "()Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? ToBuilder ()
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? ToBuilder ()
 			{
 				// The options type exposes only getters, so deriving a changed copy goes through
 				// this builder and its Build.
 				const string __id = "toBuilder.()Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 	
 		[global::Android.Runtime.Register ("com/mapbox/maps/ViewAnnotationOptions$Builder", DoNotGenerateAcw=true)]
@@ -278,7 +278,7 @@ namespace Com.QuavaVo
 			/// allowOverlap
 			/// </java-name>
 				[global::Android.Runtime.Register ("allowOverlap", "(Ljava/lang/Boolean;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? AllowOverlap (global::Java.Lang.Boolean? allowOverlap)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? AllowOverlap (global::Java.Lang.Boolean? allowOverlap)
 			{
 				const string __id = "allowOverlap.(Ljava/lang/Boolean;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
@@ -290,7 +290,7 @@ namespace Com.QuavaVo
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 					// Setters return the builder so calls can be chained; the returned local
 					// reference is released once it is wrapped.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps the argument wrapper reachable until the call returns; otherwise it
 					// could be collected and its handle released while Java still reads it.
@@ -305,14 +305,14 @@ namespace Com.QuavaVo
 			/// </java-name>
 			
 				[global::Android.Runtime.Register ("anchor", "(Lcom/mapbox/maps/ViewAnnotationAnchor;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? Anchor (global::Com.QuavaVo.ViewAnnotationAnchor? anchor)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? Anchor (global::Com.Mapbox.Maps.ViewAnnotationAnchor? anchor)
 			{
 				const string __id = "anchor.(Lcom/mapbox/maps/ViewAnnotationAnchor;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (anchor == null ? IntPtr.Zero : ((global::Java.Lang.Object) anchor).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (anchor);
 				}
@@ -325,7 +325,7 @@ namespace Com.QuavaVo
 			/// </java-name>
 			
 				[global::Android.Runtime.Register ("associatedFeatureId", "(Ljava/lang/String;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? AssociatedFeatureId (string? associatedFeatureId)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? AssociatedFeatureId (string? associatedFeatureId)
 			{
 				const string __id = "associatedFeatureId.(Ljava/lang/String;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				// NewString creates a local reference that the finally block frees on success and
@@ -335,7 +335,7 @@ namespace Com.QuavaVo
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_associatedFeatureId);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_associatedFeatureId);
 				}
@@ -347,12 +347,12 @@ namespace Com.QuavaVo
 			/// </java-name>
 			
 				[global::Android.Runtime.Register ("build", "()Lcom/mapbox/maps/ViewAnnotationOptions;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions? Build ()
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions? Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/ViewAnnotationOptions;";
 				// Each call asks Java for an options object built from the builder's current
 				// values.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions> (_members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			
 
@@ -360,7 +360,7 @@ namespace Com.QuavaVo
 			/// geometry
 			/// </java-name>
 				[global::Android.Runtime.Register ("geometry", "(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? Geometry (global::Com.Mapbox.Geojson.IGeometry? geometry)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? Geometry (global::Com.Mapbox.Geojson.IGeometry? geometry)
 			{
 				const string __id = "geometry.(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
@@ -370,7 +370,7 @@ namespace Com.QuavaVo
 					// InvalidCastException here.
 					__args [0] = new JniArgumentValue (geometry == null ? IntPtr.Zero : ((global::Java.Lang.Object) geometry).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (geometry);
 				}
@@ -383,14 +383,14 @@ namespace Com.QuavaVo
 			/// </java-name>
 			
 				[global::Android.Runtime.Register ("height", "(Ljava/lang/Integer;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? Height (global::Java.Lang.Integer? height)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? Height (global::Java.Lang.Integer? height)
 			{
 				const string __id = "height.(Ljava/lang/Integer;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (height == null ? IntPtr.Zero : ((global::Java.Lang.Object) height).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (height);
 				}
@@ -403,14 +403,14 @@ namespace Com.QuavaVo
 			/// </java-name>
 			
 				[global::Android.Runtime.Register ("offsetX", "(Ljava/lang/Integer;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? OffsetX (global::Java.Lang.Integer? offsetX)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? OffsetX (global::Java.Lang.Integer? offsetX)
 			{
 				const string __id = "offsetX.(Ljava/lang/Integer;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (offsetX == null ? IntPtr.Zero : ((global::Java.Lang.Object) offsetX).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (offsetX);
 				}
@@ -423,14 +423,14 @@ namespace Com.QuavaVo
 			/// </java-name>
 			
 				[global::Android.Runtime.Register ("offsetY", "(Ljava/lang/Integer;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? OffsetY (global::Java.Lang.Integer? offsetY)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? OffsetY (global::Java.Lang.Integer? offsetY)
 			{
 				const string __id = "offsetY.(Ljava/lang/Integer;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (offsetY == null ? IntPtr.Zero : ((global::Java.Lang.Object) offsetY).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (offsetY);
 				}
@@ -443,14 +443,14 @@ namespace Com.QuavaVo
 			/// </java-name>
 			
 				[global::Android.Runtime.Register ("selected", "(Ljava/lang/Boolean;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? Selected (global::Java.Lang.Boolean? selected)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? Selected (global::Java.Lang.Boolean? selected)
 			{
 				const string __id = "selected.(Ljava/lang/Boolean;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (selected == null ? IntPtr.Zero : ((global::Java.Lang.Object) selected).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (selected);
 				}
@@ -464,14 +464,14 @@ namespace Com.QuavaVo
 			
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ViewAnnotationOptions.Builder']/method[@name='visible' and count(parameter)=1 and parameter[1][@type='java.lang.Boolean']]"
 				[global::Android.Runtime.Register ("visible", "(Ljava/lang/Boolean;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? Visible (global::Java.Lang.Boolean? visible)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? Visible (global::Java.Lang.Boolean? visible)
 			{
 				const string __id = "visible.(Ljava/lang/Boolean;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (visible == null ? IntPtr.Zero : ((global::Java.Lang.Object) visible).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (visible);
 				}
@@ -484,14 +484,14 @@ namespace Com.QuavaVo
 			/// </java-name>
 			
 				[global::Android.Runtime.Register ("width", "(Ljava/lang/Integer;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.ViewAnnotationOptions.Builder? Width (global::Java.Lang.Integer width)
+			public unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder? Width (global::Java.Lang.Integer width)
 			{
 				const string __id = "width.(Ljava/lang/Integer;)Lcom/mapbox/maps/ViewAnnotationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (width == null ? IntPtr.Zero : ((global::Java.Lang.Object) width).Handle);
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (width);
 				}

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	/// <summary>
 	/// Opaque wrapper with no members of its own; with no public constructor, instances are only

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo
+namespace Com.Mapbox.Maps
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps']/class[@name='ViewportMode']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/ViewportMode", DoNotGenerateAcw=true)]
@@ -14,12 +14,12 @@ namespace Com.QuavaVo
 		/// DEFAULT
 		/// </java-name>
 		[global::Android.Runtime.Register ("DEFAULT")]
-		public static unsafe global::Com.QuavaVo.ViewportMode Default {
+		public static unsafe global::Com.Mapbox.Maps.ViewportMode Default {
 			get {
 				// Each read fetches the Java static field through JNI, so cache the result when it
 				// is read often.
 				const string __id = "DEFAULT.Lcom/mapbox/maps/ViewportMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewportMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewportMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -30,10 +30,10 @@ namespace Com.QuavaVo
 		/// FLIPPED_Y
 		/// </java-name>
 		[global::Android.Runtime.Register ("FLIPPED_Y")]
-		public static unsafe global::Com.QuavaVo.ViewportMode FlippedY {
+		public static unsafe global::Com.Mapbox.Maps.ViewportMode FlippedY {
 			get {
 				const string __id = "FLIPPED_Y.Lcom/mapbox/maps/ViewportMode;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewportMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewportMode> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -74,7 +74,7 @@ namespace Com.QuavaVo
 	internal ViewportMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/ViewportMode;", "")]
-		public static unsafe global::Com.QuavaVo.ViewportMode? ValueOf (string? name)
+		public static unsafe global::Com.Mapbox.Maps.ViewportMode? ValueOf (string? name)
 		{
 			const string __id = "valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/ViewportMode;";
 			// A null name is sent as a null Java string, and Java's valueOf then throws, as it
@@ -85,7 +85,7 @@ namespace Com.QuavaVo
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_name);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewportMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewportMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Frees the name's local reference even when valueOf throws.
 				JNIEnv.DeleteLocalRef (native_name);
@@ -93,12 +93,12 @@ namespace Com.QuavaVo
 		}
 
 		[global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/ViewportMode;", "")]
-		public static unsafe global::Com.QuavaVo.ViewportMode[]? Values ()
+		public static unsafe global::Com.Mapbox.Maps.ViewportMode[]? Values ()
 		{
 			const string __id = "values.()[Lcom/mapbox/maps/ViewportMode;";
 			// GetArray copies the Java array into a new managed ViewportMode array, so changing
 			// that array has no effect on the enum.
-			return (global::Com.QuavaVo.ViewportMode[]?) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.ViewportMode));
+			return (global::Com.Mapbox.Maps.ViewportMode[]?) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.ViewportMode));
 		}
 	}
 }

@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Passes every operand through in the given order. A null element throws when NativeObject is
@@ -10,7 +10,7 @@ namespace QuavaVo.Expressions
     {
         public AllExpression(params Expression[] expressions) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.All(expressions.Select(i => i.NativeObject).ToArray());
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.All(expressions.Select(i => i.NativeObject).ToArray());
         }
     }
 }

@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Operands keep their order, and that order decides the order of the resulting string.
@@ -9,7 +9,7 @@ namespace QuavaVo.Expressions
     {
         public ConcatExpression(params Expression[] expressions) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Concat(expressions.Select(i => i.NativeObject).ToArray());
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Concat(expressions.Select(i => i.NativeObject).ToArray());
         }
     }
 }

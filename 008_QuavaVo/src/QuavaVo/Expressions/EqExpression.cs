@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Forwards any number of operands. No count check is made on this side.
@@ -9,7 +9,7 @@ namespace QuavaVo.Expressions
     {
         public EqExpression(params Expression[] expressions) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Eq(expressions.Select(i => i.NativeObject).ToArray());
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Eq(expressions.Select(i => i.NativeObject).ToArray());
         }
     }
 }

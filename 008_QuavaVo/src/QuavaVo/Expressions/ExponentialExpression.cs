@@ -1,4 +1,4 @@
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Native exponential curve whose single argument is the base, wrapped as a number literal.
@@ -7,7 +7,7 @@ namespace QuavaVo.Expressions
     {
         public ExponentialExpression(double baseValue) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Exponential(Expression.Literal(baseValue).NativeObject);
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Exponential(Expression.Literal(baseValue).NativeObject);
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Base class for a style/layout expression. An expression is defined using array syntax such as
@@ -20,7 +20,7 @@ namespace QuavaVo.Expressions
         /// <summary>
         /// Wraps a native expression that already exists, such as one read back from a layer.
         /// </summary>
-        internal Expression(Com.QuavaVo.Extension.Style.Expressions.Generated.Expression nativeObject)
+        internal Expression(Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression nativeObject)
         {
             NativeObject = nativeObject;
         }
@@ -29,7 +29,7 @@ namespace QuavaVo.Expressions
         /// The native object that every builder method passes on. Only this class and its
         /// subclasses in this assembly can set it.
         /// </summary>
-        internal Com.QuavaVo.Extension.Style.Expressions.Generated.Expression NativeObject { get; private protected set; }
+        internal Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression NativeObject { get; private protected set; }
 
         /// <summary>
         /// Returns the string representation of the underlying expression.

@@ -1,4 +1,4 @@
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     internal class GetExpression : Expression
     {
@@ -9,11 +9,11 @@ namespace QuavaVo.Expressions
         {
             if (expression != null)
             {
-                NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Get(key, expression.NativeObject);
+                NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Get(key, expression.NativeObject);
             }
             else
             {
-                NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Get(key);
+                NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Get(key);
             }
         }
     }

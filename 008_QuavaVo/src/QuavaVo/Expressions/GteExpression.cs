@@ -1,4 +1,4 @@
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Builds a two-argument native "&gt;=" comparison. The order of first and second decides the
@@ -8,7 +8,7 @@ namespace QuavaVo.Expressions
     {
         public GteExpression(Expression first, Expression second) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Gte(new Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] { first.NativeObject, second.NativeObject });
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Gte(new Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] { first.NativeObject, second.NativeObject });
         }
     }
 }

@@ -1,7 +1,7 @@
 using System.Linq;
 using System.Collections.Generic;
 
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// The argument order is fixed as curve, input, then input and output for each stop. The native
@@ -21,7 +21,7 @@ namespace QuavaVo.Expressions
                 expressions.Add(stop.OutputValue);
             }
             // A stop whose OutputValue is null throws here when NativeObject is read.
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Interpolate(expressions.Select(i => i.NativeObject).ToArray());
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Interpolate(expressions.Select(i => i.NativeObject).ToArray());
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Three overloads keep strings, numbers and booleans as distinct native literal types.
@@ -8,18 +8,18 @@ namespace QuavaVo.Expressions
 
         public LiteralExpression(string value) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Literal(value);
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Literal(value);
         }
 
         public LiteralExpression(double value) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Literal(value);
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Literal(value);
         }
 
         public LiteralExpression(bool value) : base()
         {
             // A boolean literal has no implicit conversion and must be built explicitly.
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Literal(value);
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Literal(value);
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Builds a two-argument native "&lt;" comparison. Swapping the arguments inverts the meaning.
@@ -7,7 +7,7 @@ namespace QuavaVo.Expressions
     {
         public LtExpression(Expression first, Expression second) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Lt(new Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] { first.NativeObject, second.NativeObject });
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Lt(new Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] { first.NativeObject, second.NativeObject });
         }
     }
 }

@@ -1,13 +1,13 @@
 using System.Linq;
 
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     internal class NeqExpression : Expression
     {
         public NeqExpression(params Expression[] expressions) : base()
         {
             // Mirrors EqExpression. Operands are forwarded without a count check.
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Neq(expressions.Select(i => i.NativeObject).ToArray());
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Neq(expressions.Select(i => i.NativeObject).ToArray());
         }
     }
 }

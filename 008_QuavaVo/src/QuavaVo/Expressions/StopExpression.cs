@@ -1,4 +1,4 @@
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Data class defining an input value and its output expression.

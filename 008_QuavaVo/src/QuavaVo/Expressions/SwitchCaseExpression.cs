@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     internal class SwitchCaseExpression : Expression
     {
@@ -8,7 +8,7 @@ namespace QuavaVo.Expressions
         {
             // The arguments must alternate condition and output and end with a fallback. They are
             // forwarded in the order given.
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.SwitchCase(cases.Select(i => i.NativeObject).ToArray());
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.SwitchCase(cases.Select(i => i.NativeObject).ToArray());
         }
     }
 }

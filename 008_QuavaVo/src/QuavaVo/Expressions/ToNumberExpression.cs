@@ -1,4 +1,4 @@
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     /// <summary>
     /// Wraps the native to-number call, passing the single operand as a one-element array.
@@ -7,7 +7,7 @@ namespace QuavaVo.Expressions
     {
         public ToNumberExpression(Expression value) : base()
         {
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.ToNumber(new Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] { value.NativeObject });
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.ToNumber(new Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] { value.NativeObject });
         }
     }
 }

@@ -1,11 +1,11 @@
-namespace QuavaVo.Expressions
+namespace MapboxMaps.Expressions
 {
     internal class ZoomExpression : Expression
     {
         public ZoomExpression() : base()
         {
             // The native zoom expression takes no arguments.
-            NativeObject = Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Companion.Zoom();
+            NativeObject = Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Companion.Zoom();
         }
     }
 }

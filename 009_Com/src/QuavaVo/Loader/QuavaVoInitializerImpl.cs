@@ -7,12 +7,12 @@ using Android.Runtime;
 using AndroidX.Startup;
 using Java.Interop;
 
-namespace Com.QuavaVo.Loader
+namespace Com.Mapbox.Maps.Loader
 {
-	[Register("com/mapbox/maps/loader/QuavaVoInitializerImpl", DoNotGenerateAcw = true)]
-	public class QuavaVoInitializerImpl : Java.Lang.Object, IInitializer
+	[Register("com/mapbox/maps/loader/MapboxMapsInitializerImpl", DoNotGenerateAcw = true)]
+	public class MapboxMapsInitializerImpl : Java.Lang.Object, IInitializer
 	{
-		static readonly JniPeerMembers _members = new XAPeerMembers("com/mapbox/maps/loader/QuavaVoInitializerImpl", typeof(QuavaVoInitializerImpl));
+		static readonly JniPeerMembers _members = new XAPeerMembers("com/mapbox/maps/loader/MapboxMapsInitializerImpl", typeof(MapboxMapsInitializerImpl));
 
 		/// <summary>
 		/// Cached so each JNI callback builds its marshalling delegate only once.
@@ -49,12 +49,12 @@ namespace Com.QuavaVo.Loader
 		/// <summary>
 		/// Used by the runtime to wrap an existing Java instance without creating a new one.
 		/// </summary>
-		protected QuavaVoInitializerImpl(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+		protected MapboxMapsInitializerImpl(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
 		{
 		}
 
 		[Register(".ctor", "()V", "")]
-		public unsafe QuavaVoInitializerImpl() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MapboxMapsInitializerImpl() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -79,23 +79,23 @@ namespace Com.QuavaVo.Loader
 		/// </summary>
 		static IntPtr n_Create_Landroid_content_Context_(IntPtr jnienv, IntPtr native__this, IntPtr native_context)
 		{
-			var initializer = GetObject<QuavaVoInitializerImpl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var initializer = GetObject<MapboxMapsInitializerImpl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var context = GetObject<Context>(native_context, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle(initializer.Create(context));
 		}
 
 		/// <summary>
-		/// Returns Java.Lang.Object rather than a typed wrapper for the QuavaVo result; a null
+		/// Returns Java.Lang.Object rather than a typed wrapper for the MapboxMaps result; a null
 		/// context is passed to Java as a null reference.
 		/// </summary>
-		[Register("create", "(Landroid/content/Context;)Lcom/mapbox/maps/loader/QuavaVo;", "GetCreate_Landroid_content_Context_Handler")]
+		[Register("create", "(Landroid/content/Context;)Lcom/mapbox/maps/loader/MapboxMaps;", "GetCreate_Landroid_content_Context_Handler")]
 		public virtual unsafe Java.Lang.Object Create(Context context)
 		{
 			try
 			{
 				JniArgumentValue* args = stackalloc JniArgumentValue[1];
 				args[0] = new JniArgumentValue(context == null ? IntPtr.Zero : context.Handle);
-				var result = _members.InstanceMethods.InvokeVirtualObjectMethod("create.(Landroid/content/Context;)Lcom/mapbox/maps/loader/QuavaVo;", this, args);
+				var result = _members.InstanceMethods.InvokeVirtualObjectMethod("create.(Landroid/content/Context;)Lcom/mapbox/maps/loader/MapboxMaps;", this, args);
 				return GetObject<Java.Lang.Object>(result.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			finally
@@ -119,7 +119,7 @@ namespace Com.QuavaVo.Loader
 		/// </summary>
 		static IntPtr n_Dependencies(IntPtr jnienv, IntPtr native__this)
 		{
-			var initializer = GetObject<QuavaVoInitializerImpl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var initializer = GetObject<MapboxMapsInitializerImpl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JavaList<Java.Lang.Class>.ToLocalJniHandle(initializer.Dependencies());
 		}
 

@@ -2,20 +2,20 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin
+namespace Com.Mapbox.Maps.Plugin
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='LifecyclePlugin']"
-	[Register ("com/mapbox/maps/plugin/LifecyclePlugin", "", "Com.QuavaVo.Plugin.ILifecyclePluginInvoker")]
+	[Register ("com/mapbox/maps/plugin/LifecyclePlugin", "", "Com.Mapbox.Maps.Plugin.ILifecyclePluginInvoker")]
 	public interface ILifecyclePlugin : global::Android.Runtime.IJavaObject
 	{
 		/// <summary>
 		/// onStart and onStop take no arguments, so a managed implementation gets no information
 		/// about which map or owner raised them.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onStart", "()V", "GetOnStartHandler:Com.QuavaVo.Plugin.ILifecyclePluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onStart", "()V", "GetOnStartHandler:Com.Mapbox.Maps.Plugin.ILifecyclePluginInvoker, QuavaVo.Binding.Android")]
 		void OnStart ();
 
-		[global::Android.Runtime.RegisterAttribute ("onStop", "()V", "GetOnStopHandler:Com.QuavaVo.Plugin.ILifecyclePluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onStop", "()V", "GetOnStopHandler:Com.Mapbox.Maps.Plugin.ILifecyclePluginInvoker, QuavaVo.Binding.Android")]
 		void OnStop ();
 
 		/// <summary>
@@ -57,7 +57,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='LifecyclePlugin']/method[@name='onStart' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.LifecyclePlugin']]"
 			[Register ("onStart", "(Lcom/mapbox/maps/plugin/LifecyclePlugin;)V", "")]
-			public static unsafe void OnStart (global::Com.QuavaVo.Plugin.ILifecyclePlugin this_)
+			public static unsafe void OnStart (global::Com.Mapbox.Maps.Plugin.ILifecyclePlugin this_)
 			{
 				try {
 					// The only argument is the plugin itself, taking the place of Java's this in
@@ -74,7 +74,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='LifecyclePlugin']/method[@name='onStop' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.LifecyclePlugin']]"
 			[Register ("onStop", "(Lcom/mapbox/maps/plugin/LifecyclePlugin;)V", "")]
-			public static unsafe void OnStop (global::Com.QuavaVo.Plugin.ILifecyclePlugin this_)
+			public static unsafe void OnStop (global::Com.Mapbox.Maps.Plugin.ILifecyclePlugin this_)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];

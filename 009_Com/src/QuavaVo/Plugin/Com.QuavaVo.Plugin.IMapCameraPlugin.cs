@@ -2,17 +2,17 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin
+namespace Com.Mapbox.Maps.Plugin
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapCameraPlugin']"
-	[Register ("com/mapbox/maps/plugin/MapCameraPlugin", "", "Com.QuavaVo.Plugin.IMapCameraPluginInvoker")]
-	public interface IMapCameraPlugin : global::Com.QuavaVo.Plugin.IMapPlugin
+	[Register ("com/mapbox/maps/plugin/MapCameraPlugin", "", "Com.Mapbox.Maps.Plugin.IMapCameraPluginInvoker")]
+	public interface IMapCameraPlugin : global::Com.Mapbox.Maps.Plugin.IMapPlugin
 	{
 		/// <summary>
 		/// The first five doubles are passed by value. The last parameter is an array of boxed Java
 		/// Double values whose meaning the binding does not name, so its elements may be null.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onCameraMove", "(DDDDD[Ljava/lang/Double;)V", "GetOnCameraMove_DDDDDarrayLjava_lang_Double_Handler:Com.QuavaVo.Plugin.IMapCameraPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onCameraMove", "(DDDDD[Ljava/lang/Double;)V", "GetOnCameraMove_DDDDDarrayLjava_lang_Double_Handler:Com.Mapbox.Maps.Plugin.IMapCameraPluginInvoker, QuavaVo.Binding.Android")]
 		void OnCameraMove (double lat, double lon, double zoom, double pitch, double bearing, global::Java.Lang.Double[] p5);
 
 		/// <summary>
@@ -56,7 +56,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapCameraPlugin']/method[@name='cleanup' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.MapCameraPlugin']]"
 			[Register ("cleanup", "(Lcom/mapbox/maps/plugin/MapCameraPlugin;)V", "")]
-			public static unsafe void Cleanup (global::Com.QuavaVo.Plugin.IMapCameraPlugin this_)
+			public static unsafe void Cleanup (global::Com.Mapbox.Maps.Plugin.IMapCameraPlugin this_)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -72,7 +72,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapCameraPlugin']/method[@name='initialize' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.MapCameraPlugin']]"
 			[Register ("initialize", "(Lcom/mapbox/maps/plugin/MapCameraPlugin;)V", "")]
-			public static unsafe void Initialize (global::Com.QuavaVo.Plugin.IMapCameraPlugin this_)
+			public static unsafe void Initialize (global::Com.Mapbox.Maps.Plugin.IMapCameraPlugin this_)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -85,7 +85,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapCameraPlugin']/method[@name='onDelegateProvider' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.MapCameraPlugin'] and parameter[2][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider']]"
 			[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/MapCameraPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-			public static unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.IMapCameraPlugin this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+			public static unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.IMapCameraPlugin this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];

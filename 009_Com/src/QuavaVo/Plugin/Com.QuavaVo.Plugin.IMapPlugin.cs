@@ -2,28 +2,28 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin
+namespace Com.Mapbox.Maps.Plugin
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapPlugin']"
-	[Register ("com/mapbox/maps/plugin/MapPlugin", "", "Com.QuavaVo.Plugin.IMapPluginInvoker")]
+	[Register ("com/mapbox/maps/plugin/MapPlugin", "", "Com.Mapbox.Maps.Plugin.IMapPluginInvoker")]
 	public interface IMapPlugin : global::Android.Runtime.IJavaObject
 	{
 		/// <summary>
 		/// cleanup and initialize are the plugin's setup and teardown hooks, and the shown code
 		/// imposes no call order on them.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("cleanup", "()V", "GetCleanupHandler:Com.QuavaVo.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("cleanup", "()V", "GetCleanupHandler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
 		void Cleanup ();
 
-		[global::Android.Runtime.RegisterAttribute ("initialize", "()V", "GetInitializeHandler:Com.QuavaVo.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("initialize", "()V", "GetInitializeHandler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
 		void Initialize ();
 
 		/// <summary>
 		/// The delegate provider is handed over as an interface peer, and any implementation must
 		/// wrap a Java object for the handle to be valid.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler:Com.QuavaVo.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
-		void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider);
+		[global::Android.Runtime.RegisterAttribute ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
+		void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider);
 
 		/// <summary>
 		/// This class holds static forwarders to MapPlugin's Java default methods, so a managed
@@ -65,7 +65,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapPlugin']/method[@name='cleanup' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.MapPlugin']]"
 			[Register ("cleanup", "(Lcom/mapbox/maps/plugin/MapPlugin;)V", "")]
-			public static unsafe void Cleanup (global::Com.QuavaVo.Plugin.IMapPlugin this_)
+			public static unsafe void Cleanup (global::Com.Mapbox.Maps.Plugin.IMapPlugin this_)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -80,7 +80,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapPlugin']/method[@name='initialize' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.MapPlugin']]"
 			[Register ("initialize", "(Lcom/mapbox/maps/plugin/MapPlugin;)V", "")]
-			public static unsafe void Initialize (global::Com.QuavaVo.Plugin.IMapPlugin this_)
+			public static unsafe void Initialize (global::Com.Mapbox.Maps.Plugin.IMapPlugin this_)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -93,7 +93,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapPlugin']/method[@name='onDelegateProvider' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.MapPlugin'] and parameter[2][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider']]"
 			[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/MapPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-			public static unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.IMapPlugin this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+			public static unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.IMapPlugin this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [2];

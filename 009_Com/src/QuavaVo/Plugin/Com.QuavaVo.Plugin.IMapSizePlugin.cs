@@ -2,17 +2,17 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin
+namespace Com.Mapbox.Maps.Plugin
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapSizePlugin']"
-	[Register ("com/mapbox/maps/plugin/MapSizePlugin", "", "Com.QuavaVo.Plugin.IMapSizePluginInvoker")]
+	[Register ("com/mapbox/maps/plugin/MapSizePlugin", "", "Com.Mapbox.Maps.Plugin.IMapSizePluginInvoker")]
 	public interface IMapSizePlugin : global::Android.Runtime.IJavaObject
 	{
 		/// <summary>
 		/// Width and height are Java ints passed straight through, and the shown code puts no check
 		/// or range on them, so zero or negative sizes reach the implementation unchanged.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onSizeChanged", "(II)V", "GetOnSizeChanged_IIHandler:Com.QuavaVo.Plugin.IMapSizePluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onSizeChanged", "(II)V", "GetOnSizeChanged_IIHandler:Com.Mapbox.Maps.Plugin.IMapSizePluginInvoker, QuavaVo.Binding.Android")]
 		void OnSizeChanged (int width, int height);
 
 		/// <summary>
@@ -51,7 +51,7 @@ namespace Com.QuavaVo.Plugin
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapSizePlugin']/method[@name='onSizeChanged' and count(parameter)=3 and parameter[1][@type='com.mapbox.maps.plugin.MapSizePlugin'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
 			[Register ("onSizeChanged", "(Lcom/mapbox/maps/plugin/MapSizePlugin;II)V", "")]
-			public static unsafe void OnSizeChanged (global::Com.QuavaVo.Plugin.IMapSizePlugin this_, int width, int height)
+			public static unsafe void OnSizeChanged (global::Com.Mapbox.Maps.Plugin.IMapSizePlugin this_, int width, int height)
 			{
 				try {
 					// Three slots hold the plugin handle, then width, then height, which is the

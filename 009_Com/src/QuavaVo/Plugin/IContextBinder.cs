@@ -2,13 +2,13 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin {
+namespace Com.Mapbox.Maps.Plugin {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='ContextBinder']"
-	[Register ("com/mapbox/maps/plugin/ContextBinder", "", "Com.QuavaVo.Plugin.IContextBinderInvoker")]
+	[Register ("com/mapbox/maps/plugin/ContextBinder", "", "Com.Mapbox.Maps.Plugin.IContextBinderInvoker")]
 	public partial interface IContextBinder : IJavaObject, IDisposable, IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='ContextBinder']/method[@name='bind' and count(parameter)=3]"
-		[Register ("bind", "(Landroid/content/Context;Landroid/util/AttributeSet;F)V", "GetBind_Landroid_content_Context_Landroid_util_AttributeSet_FHandler:Com.QuavaVo.Plugin.IContextBinderInvoker, QuavaVo.Binding.Android")]
+		[Register ("bind", "(Landroid/content/Context;Landroid/util/AttributeSet;F)V", "GetBind_Landroid_content_Context_Landroid_util_AttributeSet_FHandler:Com.Mapbox.Maps.Plugin.IContextBinderInvoker, QuavaVo.Binding.Android")]
 		void Bind (global::Android.Content.Context context, global::Android.Util.IAttributeSet? attrs, float pixelRatio);
 
 	}
@@ -79,7 +79,7 @@ namespace Com.QuavaVo.Plugin {
 
 		static void n_Bind_Landroid_content_Context_Landroid_util_AttributeSet_F (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_attrs, float native_pixelRatio)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.IContextBinder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.IContextBinder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			var attrs = global::Java.Lang.Object.GetObject<global::Android.Util.IAttributeSet> (native_attrs, JniHandleOwnership.DoNotTransfer);
 			var pixelRatio = native_pixelRatio;

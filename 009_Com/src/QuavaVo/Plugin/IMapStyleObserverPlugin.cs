@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin {
+namespace Com.Mapbox.Maps.Plugin {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapStyleObserverPlugin']"
-	[Register ("com/mapbox/maps/plugin/MapStyleObserverPlugin", "", "Com.QuavaVo.Plugin.IMapStyleObserverPluginInvoker")]
+	[Register ("com/mapbox/maps/plugin/MapStyleObserverPlugin", "", "Com.Mapbox.Maps.Plugin.IMapStyleObserverPluginInvoker")]
 	public partial interface IMapStyleObserverPlugin : IJavaObject, IDisposable, IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapStyleObserverPlugin']/method[@name='onStyleChanged' and count(parameter)=1]"
-		[Register ("onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetOnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.QuavaVo.Plugin.IMapStyleObserverPluginInvoker, QuavaVo.Binding.Android")]
-		void OnStyleChanged (global::Com.QuavaVo.Extension.Style.IStyleInterface styleDelegate);
+		[Register ("onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetOnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Plugin.IMapStyleObserverPluginInvoker, QuavaVo.Binding.Android")]
+		void OnStyleChanged (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface styleDelegate);
 
 	}
 
@@ -79,15 +79,15 @@ namespace Com.QuavaVo.Plugin {
 
 		static void n_OnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_styleDelegate)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.IMapStyleObserverPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var styleDelegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native_styleDelegate, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.IMapStyleObserverPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var styleDelegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native_styleDelegate, JniHandleOwnership.DoNotTransfer);
 			__this.OnStyleChanged (styleDelegate);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/class[@name='MapStyleObserverPlugin']/method[@name='onStyleChanged' and count(parameter)=1]"
 		[Register ("onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-		public unsafe void OnStyleChanged (global::Com.QuavaVo.Extension.Style.IStyleInterface styleDelegate)
+		public unsafe void OnStyleChanged (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface styleDelegate)
 		{
 			const string __id = "onStyleChanged.(Lcom/mapbox/maps/extension/style/StyleInterface;)V";
 			IntPtr native_styleDelegate = JNIEnv.ToLocalJniHandle (styleDelegate);

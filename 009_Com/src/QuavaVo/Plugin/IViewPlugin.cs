@@ -1,18 +1,18 @@
 using Android.Views;
-using Com.QuavaVo.Plugin.Delegates;
+using Com.Mapbox.Maps.Plugin.Delegates;
 using Java.Interop;
 using System;
 using Android.Runtime;
 using Android.Widget;
 using Android.Util;
 
-namespace Com.QuavaVo.Plugin
+namespace Com.Mapbox.Maps.Plugin
 {
     /// <summary>
     /// Binds the Java interface to .NET; the third Register argument names the invoker type that
     /// wraps Java objects implementing it, so renaming that type breaks marshalling.
     /// </summary>
-    [Register("com/mapbox/maps/plugin/ViewPlugin", "", "Com.QuavaVo.Plugin.IViewPluginInvoker")]
+    [Register("com/mapbox/maps/plugin/ViewPlugin", "", "Com.Mapbox.Maps.Plugin.IViewPluginInvoker")]
     public interface IViewPlugin : IMapPlugin
     {
         /// <summary>
@@ -20,14 +20,14 @@ namespace Com.QuavaVo.Plugin
         /// invoker's connector, so changing either the name or the parameter list detaches .NET
         /// overrides from Java calls.
         /// </summary>
-        [Register("bind", "(Landroid/widget/FrameLayout;Landroid/util/AttributeSet;F)Landroid/view/View;", "GetBind_Landroid_widget_FrameLayout_Landroid_util_AttributeSet_FHandler:Com.QuavaVo.Plugin.IViewPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("bind", "(Landroid/widget/FrameLayout;Landroid/util/AttributeSet;F)Landroid/view/View;", "GetBind_Landroid_widget_FrameLayout_Landroid_util_AttributeSet_FHandler:Com.Mapbox.Maps.Plugin.IViewPluginInvoker, QuavaVo.Binding.Android")]
         View? Bind(FrameLayout mapView, IAttributeSet attrs, float pixelRatio);
 
         /// <summary>
         /// Receives the view returned by Bind; takes a non-null View here, while the static helper
         /// below accepts null.
         /// </summary>
-        [Register("onPluginView", "(Landroid/view/View;)V", "GetOnPluginView_Landroid_view_View_Handler:Com.QuavaVo.Plugin.IViewPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("onPluginView", "(Landroid/view/View;)V", "GetOnPluginView_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.IViewPluginInvoker, QuavaVo.Binding.Android")]
         void OnPluginView(View view);
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Com.QuavaVo.Plugin
             private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/mapbox/maps/plugin/ViewPlugin$DefaultImpls", typeof(DefaultImpls));
 
             [Register("cleanup", "(Lcom/mapbox/maps/plugin/ViewPlugin;)V", "")]
-            public static unsafe void Cleanup(global::Com.QuavaVo.Plugin.IViewPlugin? this_)
+            public static unsafe void Cleanup(global::Com.Mapbox.Maps.Plugin.IViewPlugin? this_)
             {
                 // Lookup key is "name.signature"; a mismatch with the Java method fails only at
                 // call time, not at compile time.
@@ -92,7 +92,7 @@ namespace Com.QuavaVo.Plugin
             }
 
             [Register("initialize", "(Lcom/mapbox/maps/plugin/ViewPlugin;)V", "")]
-            public static unsafe void Initialize(global::Com.QuavaVo.Plugin.IViewPlugin? this_)
+            public static unsafe void Initialize(global::Com.Mapbox.Maps.Plugin.IViewPlugin? this_)
             {
                 const string __id = "initialize.(Lcom/mapbox/maps/plugin/ViewPlugin;)V";
                 try
@@ -112,7 +112,7 @@ namespace Com.QuavaVo.Plugin
             /// above.
             /// </summary>
             [Register("onDelegateProvider", "(Lcom/mapbox/maps/plugin/ViewPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-            public static unsafe void OnDelegateProvider(global::Com.QuavaVo.Plugin.IViewPlugin? this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
+            public static unsafe void OnDelegateProvider(global::Com.Mapbox.Maps.Plugin.IViewPlugin? this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
             {
                 const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/ViewPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
                 try
@@ -130,7 +130,7 @@ namespace Com.QuavaVo.Plugin
             }
 
             [Register("onPluginView", "(Lcom/mapbox/maps/plugin/ViewPlugin;Landroid/view/View;)V", "")]
-            public static unsafe void OnPluginView(global::Com.QuavaVo.Plugin.IViewPlugin? this_, global::Android.Views.View? view)
+            public static unsafe void OnPluginView(global::Com.Mapbox.Maps.Plugin.IViewPlugin? this_, global::Android.Views.View? view)
             {
                 const string __id = "onPluginView.(Lcom/mapbox/maps/plugin/ViewPlugin;Landroid/view/View;)V";
                 try
@@ -278,7 +278,7 @@ namespace Com.QuavaVo.Plugin
             /// unchanged.
             /// </summary>
             [Register("copy", "(Ljava/lang/ref/WeakReference;Landroid/content/res/TypedArray;F)Lcom/mapbox/maps/plugin/ViewPlugin$Initializer;", "")]
-            public unsafe global::Com.QuavaVo.Plugin.IViewPlugin.Initializer? Copy(global::Java.Lang.Ref.WeakReference? context, global::Android.Content.Res.TypedArray? attributes, float pixelRatio)
+            public unsafe global::Com.Mapbox.Maps.Plugin.IViewPlugin.Initializer? Copy(global::Java.Lang.Ref.WeakReference? context, global::Android.Content.Res.TypedArray? attributes, float pixelRatio)
             {
                 const string __id = "copy.(Ljava/lang/ref/WeakReference;Landroid/content/res/TypedArray;F)Lcom/mapbox/maps/plugin/ViewPlugin$Initializer;";
                 try
@@ -288,7 +288,7 @@ namespace Com.QuavaVo.Plugin
                     __args[1] = new JniArgumentValue(((object?)attributes) == null ? IntPtr.Zero : ((global::Java.Lang.Object)attributes).Handle);
                     __args[2] = new JniArgumentValue(pixelRatio);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.IViewPlugin.Initializer>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.IViewPlugin.Initializer>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {

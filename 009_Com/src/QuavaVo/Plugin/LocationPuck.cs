@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin {
+namespace Com.Mapbox.Maps.Plugin {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin']/class[@name='LocationPuck']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/LocationPuck", DoNotGenerateAcw=true)]

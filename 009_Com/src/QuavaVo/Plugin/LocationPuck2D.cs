@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin {
+namespace Com.Mapbox.Maps.Plugin {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin']/class[@name='LocationPuck2D']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/LocationPuck2D", DoNotGenerateAcw=true)]
-	public sealed partial class LocationPuck2D : global::Com.QuavaVo.Plugin.LocationPuck {
+	public sealed partial class LocationPuck2D : global::Com.Mapbox.Maps.Plugin.LocationPuck {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/LocationPuck2D", typeof (LocationPuck2D));
 
 		internal static new IntPtr class_ref {

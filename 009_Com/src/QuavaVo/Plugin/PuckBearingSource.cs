@@ -2,24 +2,24 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin {
+namespace Com.Mapbox.Maps.Plugin {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin']/class[@name='PuckBearingSource']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/PuckBearingSource", DoNotGenerateAcw=true)]
 	public sealed partial class PuckBearingSource : global::Java.Lang.Enum {
 		[global::Android.Runtime.Register ("HEADING")]
-		public static unsafe global::Com.QuavaVo.Plugin.PuckBearingSource Heading {
+		public static unsafe global::Com.Mapbox.Maps.Plugin.PuckBearingSource Heading {
 			get {
 				const string __id = "HEADING.Lcom/mapbox/maps/plugin/PuckBearingSource;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.PuckBearingSource> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.PuckBearingSource> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("COURSE")]
-		public static unsafe global::Com.QuavaVo.Plugin.PuckBearingSource Course {
+		public static unsafe global::Com.Mapbox.Maps.Plugin.PuckBearingSource Course {
 			get {
 				const string __id = "COURSE.Lcom/mapbox/maps/plugin/PuckBearingSource;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.PuckBearingSource> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.PuckBearingSource> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

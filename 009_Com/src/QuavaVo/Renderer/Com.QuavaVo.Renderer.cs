@@ -1,10 +1,10 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Renderer {
+namespace Com.Mapbox.Maps.Renderer {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.renderer']/interface[@name='OnFpsChangedListener']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/renderer/OnFpsChangedListener", DoNotGenerateAcw=true)]
-	internal class IOnFpsChangedListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Renderer.IOnFpsChangedListener {
+	internal class IOnFpsChangedListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Renderer.IOnFpsChangedListener {
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/renderer/OnFpsChangedListener", typeof (IOnFpsChangedListenerInvoker));
 
 		/// <summary>
@@ -37,9 +37,9 @@ namespace Com.QuavaVo.Renderer {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static new global::Com.QuavaVo.Renderer.IOnFpsChangedListener GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Renderer.IOnFpsChangedListener GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Renderer.IOnFpsChangedListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Renderer.IOnFpsChangedListener> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -88,7 +88,7 @@ namespace Com.QuavaVo.Renderer {
 		/// </summary>
 		static void n_OnFpsChanged_D (IntPtr jnienv, IntPtr native__this, double fps)
 		{
-			global::Com.QuavaVo.Renderer.IOnFpsChangedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Renderer.IOnFpsChangedListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Renderer.IOnFpsChangedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Renderer.IOnFpsChangedListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnFpsChanged (fps);
 		}
 #pragma warning restore 0169
@@ -128,11 +128,11 @@ namespace Com.QuavaVo.Renderer {
 	/// sender as the event source.
 	/// </summary>
 	[global::Android.Runtime.Register ("mono/com/mapbox/maps/renderer/OnFpsChangedListenerImplementor")]
-	sealed class IOnFpsChangedListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Renderer.IOnFpsChangedListener {
+	sealed class IOnFpsChangedListenerImplementor : global::Java.Lang.Object, global::Com.Mapbox.Maps.Renderer.IOnFpsChangedListener {
 
 		object sender;
 
-		public EventHandler<global::Com.QuavaVo.Renderer.FpsChangedEventArgs>? Handler;
+		public EventHandler<global::Com.Mapbox.Maps.Renderer.FpsChangedEventArgs>? Handler;
 
 		public unsafe IOnFpsChangedListenerImplementor (object sender)
 			: base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
@@ -152,9 +152,9 @@ namespace Com.QuavaVo.Renderer {
 		{
 			// Copies the handler first so a concurrent unsubscribe cannot null it between the
 			// check and the call.
-			EventHandler<global::Com.QuavaVo.Renderer.FpsChangedEventArgs>? __h = Handler;
+			EventHandler<global::Com.Mapbox.Maps.Renderer.FpsChangedEventArgs>? __h = Handler;
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Renderer.FpsChangedEventArgs (fps));
+				__h (sender, new global::Com.Mapbox.Maps.Renderer.FpsChangedEventArgs (fps));
 		}
 
 		/// <summary>

@@ -1,12 +1,12 @@
 using System;
 
-namespace Com.QuavaVo.Renderer;
+namespace Com.Mapbox.Maps.Renderer;
 
 /// <summary>
 /// Binds the Java RendererSetupErrorListener; OnError receives a RendererError and returns void, as
 /// the JNI descriptor requires.
 /// </summary>
-[global::Android.Runtime.Register ("com/mapbox/maps/renderer/RendererSetupErrorListener", "", "Com.QuavaVo.Renderer.IRendererSetupErrorListenerInvoker")]
+[global::Android.Runtime.Register ("com/mapbox/maps/renderer/RendererSetupErrorListener", "", "Com.Mapbox.Maps.Renderer.IRendererSetupErrorListenerInvoker")]
 public interface IRendererSetupErrorListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 	/// <summary>
 	/// Called if setup finished with error.
@@ -15,6 +15,6 @@ public interface IRendererSetupErrorListener : global::Android.Runtime.IJavaObje
 	/// <para>Called if setup finished with error.</para>
 	/// <para tool="javadoc-to-mdoc">Called if setup finished with error.</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("onError", "(Lcom/mapbox/maps/renderer/RendererError;)V", "GetOnError_Lcom_quavavo_renderer_RendererError_Handler:Com.QuavaVo.Renderer.IRendererSetupErrorListenerInvoker, QuavaVo.Binding.Android")]
-	void OnError (global::Com.QuavaVo.Renderer.RendererError error);
+	[global::Android.Runtime.Register ("onError", "(Lcom/mapbox/maps/renderer/RendererError;)V", "GetOnError_Lcom_mapbox_maps_renderer_RendererError_Handler:Com.Mapbox.Maps.Renderer.IRendererSetupErrorListenerInvoker, QuavaVo.Binding.Android")]
+	void OnError (global::Com.Mapbox.Maps.Renderer.RendererError error);
 }

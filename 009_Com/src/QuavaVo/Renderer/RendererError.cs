@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Renderer {
+namespace Com.Mapbox.Maps.Renderer {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.renderer']/class[@name='RendererError']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/renderer/RendererError", DoNotGenerateAcw=true)]

@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Threading {
+namespace Com.Mapbox.Maps.Threading {
 	/// <summary>
 	/// Single-instance controller that decides which thread runs map animations; reach it only
 	/// through Instance.
@@ -7,11 +7,11 @@ namespace Com.QuavaVo.Threading {
 	public sealed class AnimationThreadController : Java.Lang.Object {
 
 		[global::Android.Runtime.Register ("INSTANCE")]
-		public static global::Com.QuavaVo.Threading.AnimationThreadController? Instance {
+		public static global::Com.Mapbox.Maps.Threading.AnimationThreadController? Instance {
 			get {
 				const string __id = "INSTANCE.Lcom/mapbox/maps/threading/AnimationThreadController;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Threading.AnimationThreadController> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Threading.AnimationThreadController> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

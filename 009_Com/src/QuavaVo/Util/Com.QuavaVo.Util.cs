@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Util {
+namespace Com.Mapbox.Maps.Util {
 	/// <summary>
 	/// Kotlin object with a single instance; reach it only through Instance.
 	/// </summary>
@@ -6,11 +6,11 @@ namespace Com.QuavaVo.Util {
 	public sealed class MathUtils : Java.Lang.Object {
 
 		[global::Android.Runtime.Register ("INSTANCE")]
-		public static global::Com.QuavaVo.Util.MathUtils? Instance {
+		public static global::Com.Mapbox.Maps.Util.MathUtils? Instance {
 			get {
 				const string __id = "INSTANCE.Lcom/mapbox/maps/util/MathUtils;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Util.MathUtils> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Util.MathUtils> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Viewannotation {
+namespace Com.Mapbox.Maps.Viewannotation {
 	/// <summary>
 	/// Static helpers only: a managed wrapper over the Java class, which is never created from
 	/// managed code except by the runtime through the handle constructor.
@@ -56,7 +56,7 @@ namespace Com.QuavaVo.Viewannotation {
 		/// side; a null block is passed as a null reference and not checked here.
 		/// </summary>
 		[global::Android.Runtime.Register ("viewAnnotationOptions", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/ViewAnnotationOptions;", "")]
-		public static unsafe global::Com.QuavaVo.ViewAnnotationOptions? ViewAnnotationOptions (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public static unsafe global::Com.Mapbox.Maps.ViewAnnotationOptions? ViewAnnotationOptions (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
@@ -64,7 +64,7 @@ namespace Com.QuavaVo.Viewannotation {
 				// The result is a new local reference; TransferLocalRef hands it to the wrapper,
 				// so it must not also be deleted here.
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("viewAnnotationOptions.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/ViewAnnotationOptions;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ViewAnnotationOptions> (__result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ViewAnnotationOptions> (__result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the block wrapper alive until the Java call returns, so its handle stays
 				// valid for the whole call.
@@ -82,33 +82,33 @@ namespace Com.QuavaVo.Viewannotation {
 	public sealed class ViewAnnotationUpdateMode : Java.Lang.Object {
 
 		[global::Android.Runtime.Register ("Companion")]
-		public static global::Com.QuavaVo.Viewannotation.ViewAnnotationUpdateMode.ViewAnnotationUpdateModeCompanion? Companion {
+		public static global::Com.Mapbox.Maps.Viewannotation.ViewAnnotationUpdateMode.ViewAnnotationUpdateModeCompanion? Companion {
 			get {
 				// The field id joins the field name and its JNI type; both must match the Java
 				// class exactly or the lookup throws at run time.
 				const string __id = "Companion.Lcom/mapbox/maps/viewannotation/ViewAnnotationUpdateMode$Companion;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Viewannotation.ViewAnnotationUpdateMode.ViewAnnotationUpdateModeCompanion> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Viewannotation.ViewAnnotationUpdateMode.ViewAnnotationUpdateModeCompanion> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("MAP_FIXED_DELAY")]
-		public static global::Com.QuavaVo.Viewannotation.ViewAnnotationUpdateMode? MapFixedDelay {
+		public static global::Com.Mapbox.Maps.Viewannotation.ViewAnnotationUpdateMode? MapFixedDelay {
 			get {
 				const string __id = "MAP_FIXED_DELAY.Lcom/mapbox/maps/viewannotation/ViewAnnotationUpdateMode;";
 				// Each read fetches the static field again and returns whatever wrapper the
 				// runtime maps to that Java object.
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Viewannotation.ViewAnnotationUpdateMode> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Viewannotation.ViewAnnotationUpdateMode> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("MAP_SYNCHRONIZED")]
-		public static global::Com.QuavaVo.Viewannotation.ViewAnnotationUpdateMode? MapSynchronized {
+		public static global::Com.Mapbox.Maps.Viewannotation.ViewAnnotationUpdateMode? MapSynchronized {
 			get {
 				const string __id = "MAP_SYNCHRONIZED.Lcom/mapbox/maps/viewannotation/ViewAnnotationUpdateMode;";
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Viewannotation.ViewAnnotationUpdateMode> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Viewannotation.ViewAnnotationUpdateMode> (__v.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

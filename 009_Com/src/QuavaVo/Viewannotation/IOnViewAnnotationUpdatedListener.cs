@@ -1,12 +1,12 @@
 using System;
 using Android.Views;
 
-namespace Com.QuavaVo.Viewannotation;
+namespace Com.Mapbox.Maps.Viewannotation;
 
 /// <summary>
 /// Interface definition for a callback to be invoked when a view annotation is updated
 /// </summary>
-[global::Android.Runtime.Register ("com/mapbox/maps/viewannotation/OnViewAnnotationUpdatedListener", "", "Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListenerInvoker")]
+[global::Android.Runtime.Register ("com/mapbox/maps/viewannotation/OnViewAnnotationUpdatedListener", "", "Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListenerInvoker")]
 public interface IOnViewAnnotationUpdatedListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 	/// <summary>
 	/// Called on view annotation position changed.
@@ -15,8 +15,8 @@ public interface IOnViewAnnotationUpdatedListener : global::Android.Runtime.IJav
 	/// <para>Called on view annotation position changed.</para>
 	/// <para tool="javadoc-to-mdoc">Called on view annotation position changed.</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("onViewAnnotationPositionUpdated", "(Landroid/view/View;Lcom/mapbox/maps/ScreenCoordinate;II)V", "GetOnViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_IIHandler:Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListenerInvoker, QuavaVo.Binding.Android")]
-	void OnViewAnnotationPositionUpdated (global::Android.Views.View view, global::Com.QuavaVo.ScreenCoordinate leftTopCoordinate, int width, int height);
+	[global::Android.Runtime.Register ("onViewAnnotationPositionUpdated", "(Landroid/view/View;Lcom/mapbox/maps/ScreenCoordinate;II)V", "GetOnViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_IIHandler:Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListenerInvoker, QuavaVo.Binding.Android")]
+	void OnViewAnnotationPositionUpdated (global::Android.Views.View view, global::Com.Mapbox.Maps.ScreenCoordinate leftTopCoordinate, int width, int height);
 
 	/// <summary>
 	/// Called on view annotation visibility changed.
@@ -25,6 +25,6 @@ public interface IOnViewAnnotationUpdatedListener : global::Android.Runtime.IJav
 	/// <para>Called on view annotation visibility changed.</para>
 	/// <para tool="javadoc-to-mdoc">Called on view annotation visibility changed.</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("onViewAnnotationVisibilityUpdated", "(Landroid/view/View;Z)V", "GetOnViewAnnotationVisibilityUpdated_Landroid_view_View_ZHandler:Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListenerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("onViewAnnotationVisibilityUpdated", "(Landroid/view/View;Z)V", "GetOnViewAnnotationVisibilityUpdated_Landroid_view_View_ZHandler:Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListenerInvoker, QuavaVo.Binding.Android")]
 	void OnViewAnnotationVisibilityUpdated (global::Android.Views.View view, bool visible);
 }

@@ -2,11 +2,11 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Viewannotation;
+namespace Com.Mapbox.Maps.Viewannotation;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.viewannotation']/interface[@name='OnViewAnnotationUpdatedListener']"
 [global::Android.Runtime.Register ("mono/com/mapbox/maps/viewannotation/OnViewAnnotationUpdatedListenerImplementor")]
-internal sealed class IOnViewAnnotationUpdatedListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener {
+internal sealed class IOnViewAnnotationUpdatedListenerImplementor : global::Java.Lang.Object, global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener {
 
 	object sender;
 
@@ -38,7 +38,7 @@ internal sealed class IOnViewAnnotationUpdatedListenerImplementor : global::Java
 	public System.EventHandler<ViewAnnotationPositionUpdatedEventArgs> OnViewAnnotationPositionUpdatedHandler;
 #pragma warning restore 0169
 
-	public void OnViewAnnotationPositionUpdated (global::Android.Views.View view, global::Com.QuavaVo.ScreenCoordinate leftTopCoordinate, int width, int height)
+	public void OnViewAnnotationPositionUpdated (global::Android.Views.View view, global::Com.Mapbox.Maps.ScreenCoordinate leftTopCoordinate, int width, int height)
 	{
 		// The delegate is copied to a local first. This way a handler removed on another thread
 		// between the null check and the call cannot cause a NullReferenceException.
@@ -69,7 +69,7 @@ internal sealed class IOnViewAnnotationUpdatedListenerImplementor : global::Java
 }
 
 /// <summary>
-/// Provides data for the <see cref="Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener.OnViewAnnotationPositionUpdated(Android.Views.View, ScreenCoordinate, int, int)"/> event.
+/// Provides data for the <see cref="Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener.OnViewAnnotationPositionUpdated(Android.Views.View, ScreenCoordinate, int, int)"/> event.
 /// </summary>
 public class ViewAnnotationPositionUpdatedEventArgs : global::System.EventArgs
 {
@@ -77,7 +77,7 @@ public class ViewAnnotationPositionUpdatedEventArgs : global::System.EventArgs
 	/// The event arguments store the references as they are passed in. The view and coordinate are
 	/// the same managed peers that the callback received.
 	/// </summary>
-	public ViewAnnotationPositionUpdatedEventArgs (global::Android.Views.View view, global::Com.QuavaVo.ScreenCoordinate leftTopCoordinate, int width, int height)
+	public ViewAnnotationPositionUpdatedEventArgs (global::Android.Views.View view, global::Com.Mapbox.Maps.ScreenCoordinate leftTopCoordinate, int width, int height)
 	{
 		this.view = view;
 		this.leftTopCoordinate = leftTopCoordinate;
@@ -90,10 +90,10 @@ public class ViewAnnotationPositionUpdatedEventArgs : global::System.EventArgs
 	}
 	global::Android.Views.View view;
 
-	public global::Com.QuavaVo.ScreenCoordinate LeftTopCoordinate {
+	public global::Com.Mapbox.Maps.ScreenCoordinate LeftTopCoordinate {
 		get { return leftTopCoordinate; }
 	}
-	global::Com.QuavaVo.ScreenCoordinate leftTopCoordinate;
+	global::Com.Mapbox.Maps.ScreenCoordinate leftTopCoordinate;
 
 	public int Width {
 		get { return width; }
@@ -107,7 +107,7 @@ public class ViewAnnotationPositionUpdatedEventArgs : global::System.EventArgs
 }
 
 /// <summary>
-/// Provides data for the <see cref="Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener.OnViewAnnotationVisibilityUpdated(Android.Views.View, bool)"/> event.
+/// Provides data for the <see cref="Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener.OnViewAnnotationVisibilityUpdated(Android.Views.View, bool)"/> event.
 /// </summary>
 public class ViewAnnotationVisibilityUpdatedEventArgs : global::System.EventArgs
 {

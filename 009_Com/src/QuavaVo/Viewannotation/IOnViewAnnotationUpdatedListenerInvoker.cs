@@ -2,11 +2,11 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Viewannotation;
+namespace Com.Mapbox.Maps.Viewannotation;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.viewannotation']/interface[@name='OnViewAnnotationUpdatedListener']"
 [global::Android.Runtime.Register ("com/mapbox/maps/viewannotation/OnViewAnnotationUpdatedListener", DoNotGenerateAcw=true)]
-internal class IOnViewAnnotationUpdatedListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener {
+internal class IOnViewAnnotationUpdatedListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener {
 	/// <summary>
 	/// Peer members are keyed by the Java interface name, so the invoker resolves members against
 	/// the interface's JNI class and not against any concrete Java class.
@@ -53,9 +53,9 @@ internal class IOnViewAnnotationUpdatedListenerInvoker : global::Java.Lang.Objec
 	}
 
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:Members annotated with 'RequiresUnreferencedCodeAttribute' require dynamic access otherwise can break the application.", Justification = "It is expected that the ManagedPeerType conforms to the Requirements of its base type.")]
-	public static global::Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+	public static global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 	{
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener> (handle, transfer);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener> (handle, transfer);
 	}
 
 	/// <summary>
@@ -99,17 +99,17 @@ internal class IOnViewAnnotationUpdatedListenerInvoker : global::Java.Lang.Objec
 		JNIEnv.DeleteLocalRef (local_ref);
 	}
 
-	static Delegate? cb_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II;
+	static Delegate? cb_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II;
 #pragma warning disable 0169
 	/// <summary>
 	/// This delegate is created lazily and cached in a static field. The cached delegate stays
 	/// alive, so the native side can call it back without the delegate being garbage-collected.
 	/// </summary>
-	static Delegate GetOnViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_IIHandler ()
+	static Delegate GetOnViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_IIHandler ()
 	{
-		if (cb_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II == null)
-			cb_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLII_V) n_OnViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II);
-		return cb_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II;
+		if (cb_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II == null)
+			cb_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLII_V) n_OnViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II);
+		return cb_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II;
 	}
 
 	/// <summary>
@@ -117,24 +117,24 @@ internal class IOnViewAnnotationUpdatedListenerInvoker : global::Java.Lang.Objec
 	/// the Java caller still owns these references. Taking ownership here would delete references
 	/// the caller still uses.
 	/// </summary>
-	static void n_OnViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II (IntPtr jnienv, IntPtr native__this, IntPtr native_view, IntPtr native_leftTopCoordinate, int width, int height)
+	static void n_OnViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II (IntPtr jnienv, IntPtr native__this, IntPtr native_view, IntPtr native_leftTopCoordinate, int width, int height)
 	{
-		global::Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
-		global::Com.QuavaVo.ScreenCoordinate? leftTopCoordinate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_leftTopCoordinate, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.ScreenCoordinate? leftTopCoordinate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_leftTopCoordinate, JniHandleOwnership.DoNotTransfer);
 		// The null-forgiving operators only silence the compiler. A null Java view or coordinate
 		// reaches the managed method as null.
 		__this.OnViewAnnotationPositionUpdated (view!, leftTopCoordinate!, width, height);
 	}
 #pragma warning restore 0169
 
-	IntPtr id_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II;
-	public unsafe void OnViewAnnotationPositionUpdated (global::Android.Views.View? view, global::Com.QuavaVo.ScreenCoordinate? leftTopCoordinate, int width, int height)
+	IntPtr id_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II;
+	public unsafe void OnViewAnnotationPositionUpdated (global::Android.Views.View? view, global::Com.Mapbox.Maps.ScreenCoordinate? leftTopCoordinate, int width, int height)
 	{
 		// The method ID is resolved once per instance and cached. It stays valid as long as
 		// class_ref is alive, which is until Dispose.
-		if (id_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II == IntPtr.Zero)
-			id_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II = JNIEnv.GetMethodID (class_ref, "onViewAnnotationPositionUpdated", "(Landroid/view/View;Lcom/mapbox/maps/ScreenCoordinate;II)V");
+		if (id_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II == IntPtr.Zero)
+			id_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II = JNIEnv.GetMethodID (class_ref, "onViewAnnotationPositionUpdated", "(Landroid/view/View;Lcom/mapbox/maps/ScreenCoordinate;II)V");
 		// The stack buffer holds exactly four JNI arguments, in the order of the Java signature:
 		// the view, the coordinate, width and height. Changing the signature means changing the
 		// count and the order here as well.
@@ -145,7 +145,7 @@ internal class IOnViewAnnotationUpdatedListenerInvoker : global::Java.Lang.Objec
 		__args [1] = new JValue (leftTopCoordinate == null ? IntPtr.Zero : ((global::Java.Lang.Object) leftTopCoordinate).Handle);
 		__args [2] = new JValue (width);
 		__args [3] = new JValue (height);
-		JNIEnv.CallVoidMethod (Handle, id_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_quavavo_ScreenCoordinate_II, __args);
+		JNIEnv.CallVoidMethod (Handle, id_onViewAnnotationPositionUpdated_Landroid_view_View_Lcom_mapbox_maps_ScreenCoordinate_II, __args);
 	}
 
 	static Delegate? cb_onViewAnnotationVisibilityUpdated_Landroid_view_View_Z;
@@ -163,7 +163,7 @@ internal class IOnViewAnnotationUpdatedListenerInvoker : global::Java.Lang.Objec
 	/// </summary>
 	static void n_OnViewAnnotationVisibilityUpdated_Landroid_view_View_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_view, bool visible)
 	{
-		global::Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Viewannotation.IOnViewAnnotationUpdatedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
 		__this.OnViewAnnotationVisibilityUpdated (view!, visible);
 	}

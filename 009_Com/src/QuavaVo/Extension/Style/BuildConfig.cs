@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style
+namespace Com.Mapbox.Maps.Extension.Style
 {
 	/// <summary>
 	/// DoNotGenerateAcw means no Java callable wrapper is generated; the Java class already exists

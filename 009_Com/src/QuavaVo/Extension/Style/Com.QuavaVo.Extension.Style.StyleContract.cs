@@ -5,19 +5,19 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style {
+namespace Com.Mapbox.Maps.Extension.Style {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract']"
-	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract", "", "Com.QuavaVo.Extension.Style.IStyleContractInvoker")]
+	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract", "", "Com.Mapbox.Maps.Extension.Style.IStyleContractInvoker")]
 	public interface IStyleContract : global::Android.Runtime.IJavaObject, IDisposable {
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleLayerExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleLayerExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleLayerExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleLayerExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleLayerExtensionInvoker")]
 		public interface IStyleLayerExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleLayerExtension']/method[@name='bindTo' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface'] and parameter[2][@type='com.mapbox.maps.LayerPosition']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/LayerPosition;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_Handler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleLayerExtensionInvoker, QuavaVo.Binding.Android")]
-			void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate, global::Com.QuavaVo.LayerPosition? position);
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/LayerPosition;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleLayerExtensionInvoker, QuavaVo.Binding.Android")]
+			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate, global::Com.Mapbox.Maps.LayerPosition? position);
 
 			/// <summary>
 			/// DoNotGenerateAcw means no Java callable wrapper is built for this type. The Java
@@ -75,16 +75,16 @@ namespace Com.QuavaVo.Extension.Style {
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleAtmosphereExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleAtmosphereExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleAtmosphereExtensionInvoker")]
 		public interface IStyleAtmosphereExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleAtmosphereExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleAtmosphereExtensionInvoker, QuavaVo.Binding.Android")]
-			void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate);
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleAtmosphereExtensionInvoker, QuavaVo.Binding.Android")]
+			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension", DoNotGenerateAcw=true)]
-		internal class IStyleAtmosphereExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension {
+		internal class IStyleAtmosphereExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension {
 			/// <summary>
 			/// class_ref is a JNI global reference to the runtime class of the wrapped object, not
 			/// to the interface. It is set in the constructor and freed in Dispose, and it must
@@ -130,9 +130,9 @@ namespace Com.QuavaVo.Extension.Style {
 			/// GetObject reuses an existing managed peer for the handle when one is registered, and
 			/// otherwise builds a new invoker. transfer says who frees the incoming reference.
 			/// </summary>
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension> (handle, transfer);
 			}
 
 			/// <summary>
@@ -181,19 +181,19 @@ namespace Com.QuavaVo.Extension.Style {
 			/// while the Java side still holds the native entry point made from it. Losing it would
 			/// make later calls from Java jump into freed memory.
 			/// </summary>
-			static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+			static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 #pragma warning disable CS0169
 			/// <summary>
 			/// This handler is looked up by name through the Register attribute, not called
 			/// directly. That is why the unused-member warning is turned off around it.
 			/// </summary>
-			static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+			static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
 			{
 				// The delegate is made lazily on first registration. If two threads race here,
 				// each makes an equivalent wrapper and one of them is kept.
-				if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == null)
-					cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_);
-				return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+				if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+					cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_);
+				return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 			}
 
 			/// <summary>
@@ -201,15 +201,15 @@ namespace Com.QuavaVo.Extension.Style {
 			/// implements this interface. The arguments are JNI local references owned by the
 			/// calling Java frame, so they are wrapped with DoNotTransfer and never freed here.
 			/// </summary>
-			static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+			static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 			{
 				// The null-forgiving operator assumes Java only calls through a live managed peer.
 				// If the peer is gone, GetObject yields null and the next line throws
 				// NullReferenceException.
-				global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 				// A null Java argument becomes a null managed delegate. The implementation
 				// receives it as is, with no check.
-				global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
 				__this.BindTo (@delegate);
 			}
 #pragma warning restore CS0169
@@ -219,14 +219,14 @@ namespace Com.QuavaVo.Extension.Style {
 			/// happens on the first call. Method IDs stay valid while class_ref is held, which is
 			/// why Dispose clears both together.
 			/// </summary>
-			IntPtr id_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
-			public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+			IntPtr id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
+			public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 			{
 				// The lookup is against class_ref, the object's runtime class, using the exact JNI
 				// signature. If the signature string ever differs from the Java method,
 				// GetMethodID fails and no call is made.
-				if (id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-					id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+				if (id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+					id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
 				// stackalloc sizes the argument block to the exact parameter count. It lives only
 				// for this call, and the callee must not keep the pointer.
 				JValue* __args = stackalloc JValue [1];
@@ -236,13 +236,13 @@ namespace Com.QuavaVo.Extension.Style {
 				__args [0] = new JValue (@delegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
 				// The call runs on the caller's thread. A Java exception thrown inside bindTo
 				// comes back as a managed exception from CallVoidMethod.
-				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_quavavo_extension_style_StyleInterface_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
 			}
 
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker")]
 		public interface IStyleExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			/// <summary>
@@ -250,9 +250,9 @@ namespace Com.QuavaVo.Extension.Style {
 			/// and a null result means the style has no such part. Callers must check it before
 			/// calling BindTo.
 			/// </summary>
-			Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension? Atmosphere {
+			Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension? Atmosphere {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getAtmosphere' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getAtmosphere", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension;", "GetGetAtmosphereHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getAtmosphere", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension;", "GetGetAtmosphereHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
@@ -261,9 +261,9 @@ namespace Com.QuavaVo.Extension.Style {
 			/// makes a new Java call and a new wrapper, so keep the result if you read it more than
 			/// once.
 			/// </summary>
-			System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension>? Images {
+			System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension>? Images {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getImages' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getImages", "()Ljava/util/List;", "GetGetImagesHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getImages", "()Ljava/util/List;", "GetGetImagesHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
@@ -273,31 +273,31 @@ namespace Com.QuavaVo.Extension.Style {
 			/// </summary>
 			System.Collections.Generic.IList<global::Kotlin.Pair>? Layers {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getLayers' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getLayers", "()Ljava/util/List;", "GetGetLayersHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getLayers", "()Ljava/util/List;", "GetGetLayersHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
-			Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension? Light {
+			Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension? Light {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getLight' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getLight", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleLightExtension;", "GetGetLightHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getLight", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleLightExtension;", "GetGetLightHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
-			System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension>? Models {
+			System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension>? Models {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getModels' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getModels", "()Ljava/util/List;", "GetGetModelsHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getModels", "()Ljava/util/List;", "GetGetModelsHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
-			Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension? Projection {
+			Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension? Projection {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getProjection' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getProjection", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleProjectionExtension;", "GetGetProjectionHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getProjection", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleProjectionExtension;", "GetGetProjectionHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
-			System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension>? Sources {
+			System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension>? Sources {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getSources' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getSources", "()Ljava/util/List;", "GetGetSourcesHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getSources", "()Ljava/util/List;", "GetGetSourcesHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
@@ -307,13 +307,13 @@ namespace Com.QuavaVo.Extension.Style {
 			/// </summary>
 			string? StyleUri {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getStyleUri' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getStyleUri", "()Ljava/lang/String;", "GetGetStyleUriHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getStyleUri", "()Ljava/lang/String;", "GetGetStyleUriHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
-			Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension? Terrain {
+			Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension? Terrain {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getTerrain' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getTerrain", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension;", "GetGetTerrainHandler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getTerrain", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension;", "GetGetTerrainHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
 				get;
 			}
 
@@ -325,7 +325,7 @@ namespace Com.QuavaVo.Extension.Style {
 		/// calling into Java.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleExtension", DoNotGenerateAcw=true)]
-		internal class IStyleExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension {
+		internal class IStyleExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension {
 			/// <summary>
 			/// As in the other invokers, this is a global reference to the wrapped object's runtime
 			/// class. It is created in the constructor, released in Dispose, and required by every
@@ -360,9 +360,9 @@ namespace Com.QuavaVo.Extension.Style {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (handle, transfer);
 			}
 
 			static IntPtr Validate (IntPtr handle)
@@ -419,7 +419,7 @@ namespace Com.QuavaVo.Extension.Style {
 			/// </summary>
 			static IntPtr n_GetAtmosphere (IntPtr jnienv, IntPtr native__this)
 			{
-				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Atmosphere);
+				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Atmosphere);
 			}
 #pragma warning restore CS0169
 
@@ -430,14 +430,14 @@ namespace Com.QuavaVo.Extension.Style {
 			/// </summary>
 			IntPtr id_getAtmosphere;
 #pragma warning restore CS0649
-			public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension? Atmosphere {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension? Atmosphere {
 				get {
 					if (id_getAtmosphere == IntPtr.Zero)
 						id_getAtmosphere = JNIEnv.GetMethodID (class_ref, "getAtmosphere", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension;");
 					// The Java result is a fresh local reference, and TransferLocalRef passes it
 					// to the wrapper, which frees it. Using DoNotTransfer here would leak one
 					// local reference per access.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension> (JNIEnv.CallObjectMethod (Handle, id_getAtmosphere), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension> (JNIEnv.CallObjectMethod (Handle, id_getAtmosphere), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -456,20 +456,20 @@ namespace Com.QuavaVo.Extension.Style {
 			/// </summary>
 			static IntPtr n_GetImages (IntPtr jnienv, IntPtr native__this)
 			{
-				return JavaList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Images);
+				return JavaList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Images);
 			}
 #pragma warning restore CS0169
 
 #pragma warning disable CS0649
 			IntPtr id_getImages;
 #pragma warning restore CS0649
-			public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension>? Images {
+			public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension>? Images {
 				get {
 					if (id_getImages == IntPtr.Zero)
 						id_getImages = JNIEnv.GetMethodID (class_ref, "getImages", "()Ljava/util/List;");
 					// FromJniHandle wraps the returned Java list and takes over its local
 					// reference. A null Java list gives null, not an empty list.
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getImages), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getImages), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -488,7 +488,7 @@ namespace Com.QuavaVo.Extension.Style {
 			/// </summary>
 			static IntPtr n_GetLayers (IntPtr jnienv, IntPtr native__this)
 			{
-				return JavaList<global::Kotlin.Pair>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Layers);
+				return JavaList<global::Kotlin.Pair>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Layers);
 			}
 #pragma warning restore CS0169
 
@@ -516,20 +516,20 @@ namespace Com.QuavaVo.Extension.Style {
 
 			static IntPtr n_GetLight (IntPtr jnienv, IntPtr native__this)
 			{
-				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Light);
+				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Light);
 			}
 #pragma warning restore CS0169
 
 #pragma warning disable CS0649
 			IntPtr id_getLight;
 #pragma warning restore CS0649
-			public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension? Light {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension? Light {
 				get {
 					if (id_getLight == IntPtr.Zero)
 						id_getLight = JNIEnv.GetMethodID (class_ref, "getLight", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleLightExtension;");
 					// A null Light from Java gives a null managed reference, and no invoker is
 					// built for it.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension> (JNIEnv.CallObjectMethod (Handle, id_getLight), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension> (JNIEnv.CallObjectMethod (Handle, id_getLight), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -544,20 +544,20 @@ namespace Com.QuavaVo.Extension.Style {
 
 			static IntPtr n_GetModels (IntPtr jnienv, IntPtr native__this)
 			{
-				return JavaList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Models);
+				return JavaList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Models);
 			}
 #pragma warning restore CS0169
 
 #pragma warning disable CS0649
 			IntPtr id_getModels;
 #pragma warning restore CS0649
-			public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension>? Models {
+			public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension>? Models {
 				get {
 					if (id_getModels == IntPtr.Zero)
 						id_getModels = JNIEnv.GetMethodID (class_ref, "getModels", "()Ljava/util/List;");
 					// The same ownership rule as Images applies: the local list reference is owned
 					// and freed by the wrapper.
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getModels), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getModels), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -572,20 +572,20 @@ namespace Com.QuavaVo.Extension.Style {
 
 			static IntPtr n_GetProjection (IntPtr jnienv, IntPtr native__this)
 			{
-				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Projection);
+				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Projection);
 			}
 #pragma warning restore CS0169
 
 #pragma warning disable CS0649
 			IntPtr id_getProjection;
 #pragma warning restore CS0649
-			public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension? Projection {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension? Projection {
 				get {
 					if (id_getProjection == IntPtr.Zero)
 						id_getProjection = JNIEnv.GetMethodID (class_ref, "getProjection", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleProjectionExtension;");
 					// The projection part is wrapped through GetObject. An existing managed peer
 					// is reused when the Java object already has one.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension> (JNIEnv.CallObjectMethod (Handle, id_getProjection), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension> (JNIEnv.CallObjectMethod (Handle, id_getProjection), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -600,20 +600,20 @@ namespace Com.QuavaVo.Extension.Style {
 
 			static IntPtr n_GetSources (IntPtr jnienv, IntPtr native__this)
 			{
-				return JavaList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Sources);
+				return JavaList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension>.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Sources);
 			}
 #pragma warning restore CS0169
 
 #pragma warning disable CS0649
 			IntPtr id_getSources;
 #pragma warning restore CS0649
-			public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension>? Sources {
+			public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension>? Sources {
 				get {
 					if (id_getSources == IntPtr.Zero)
 						id_getSources = JNIEnv.GetMethodID (class_ref, "getSources", "()Ljava/util/List;");
 					// Sources keep the order the Java list returns, and nothing here sorts them or
 					// removes duplicates.
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getSources), JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getSources), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -632,7 +632,7 @@ namespace Com.QuavaVo.Extension.Style {
 			/// </summary>
 			static IntPtr n_GetStyleUri (IntPtr jnienv, IntPtr native__this)
 			{
-				return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.StyleUri);
+				return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.StyleUri);
 			}
 #pragma warning restore CS0169
 
@@ -660,30 +660,30 @@ namespace Com.QuavaVo.Extension.Style {
 
 			static IntPtr n_GetTerrain (IntPtr jnienv, IntPtr native__this)
 			{
-				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Terrain);
+				return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Terrain);
 			}
 #pragma warning restore CS0169
 
 #pragma warning disable CS0649
 			IntPtr id_getTerrain;
 #pragma warning restore CS0649
-			public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension? Terrain {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension? Terrain {
 				get {
 					if (id_getTerrain == IntPtr.Zero)
 						id_getTerrain = JNIEnv.GetMethodID (class_ref, "getTerrain", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension;");
 					// The terrain part is wrapped the same way as Atmosphere, and null stays null.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension> (JNIEnv.CallObjectMethod (Handle, id_getTerrain), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension> (JNIEnv.CallObjectMethod (Handle, id_getTerrain), JniHandleOwnership.TransferLocalRef);
 				}
 			}
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleImageExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleImageExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleImageExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleImageExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleImageExtensionInvoker")]
 		public interface IStyleImageExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleImageExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleImageExtensionInvoker, QuavaVo.Binding.Android")]
-			void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate);
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleImageExtensionInvoker, QuavaVo.Binding.Android")]
+			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
 		/// <summary>
@@ -692,7 +692,7 @@ namespace Com.QuavaVo.Extension.Style {
 		/// direction.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleImageExtension", DoNotGenerateAcw=true)]
-		internal class IStyleImageExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension {
+		internal class IStyleImageExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension {
 			IntPtr class_ref;
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CQ1014:Class is marked as [Preserve] and all its members should be marked as [Preserve]", Justification="Class is not actually generated using Reflection.Emit.")]
@@ -722,9 +722,9 @@ namespace Com.QuavaVo.Extension.Style {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension> (handle, transfer);
 			}
 
 			static IntPtr Validate (IntPtr handle)
@@ -759,37 +759,37 @@ namespace Com.QuavaVo.Extension.Style {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
-			static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+			static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 #pragma warning disable CS0169
-			static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+			static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
 			{
-				if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == null)
-					cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_);
-				return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+				if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+					cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_);
+				return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 			}
 
 			/// <summary>
 			/// The arguments come from Java as borrowed local references. DoNotTransfer keeps this
 			/// bridge from freeing them.
 			/// </summary>
-			static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+			static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 			{
-				global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
 				__this.BindTo (@delegate);
 			}
 #pragma warning restore CS0169
 
-			IntPtr id_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
-			public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+			IntPtr id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
+			public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 			{
-				if (id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-					id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+				if (id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+					id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
 				// One slot for the single style argument. A null argument is sent as a zero
 				// handle.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (@delegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_quavavo_extension_style_StyleInterface_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
 			}
 
 		}
@@ -799,7 +799,7 @@ namespace Com.QuavaVo.Extension.Style {
 		/// so its JNI signature and marshal delegate have two object parameters.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleLayerExtension", DoNotGenerateAcw=true)]
-		internal class IStyleLayerExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLayerExtension {
+		internal class IStyleLayerExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLayerExtension {
 			IntPtr class_ref;
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CQ1014:Class is marked as [Preserve] and all its members should be marked as [Preserve]", Justification="Class is not actually generated using Reflection.Emit.")]
@@ -829,9 +829,9 @@ namespace Com.QuavaVo.Extension.Style {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLayerExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLayerExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLayerExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLayerExtension> (handle, transfer);
 			}
 
 			static IntPtr Validate (IntPtr handle)
@@ -866,13 +866,13 @@ namespace Com.QuavaVo.Extension.Style {
 			/// This delegate is a different one from the single-argument bindTo delegates, because
 			/// the native signature has one more object argument.
 			/// </summary>
-			static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_;
+			static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_;
 #pragma warning disable CS0169
-			static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_Handler ()
+			static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_Handler ()
 			{
-				if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_ == null)
-					cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_);
-				return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_;
+				if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_ == null)
+					cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_);
+				return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_;
 			}
 
 			/// <summary>
@@ -880,22 +880,22 @@ namespace Com.QuavaVo.Extension.Style {
 			/// implementation as null, and deciding where to place the layer is left to that
 			/// implementation.
 			/// </summary>
-			static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate, IntPtr native_position)
+			static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate, IntPtr native_position)
 			{
-				global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLayerExtension __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLayerExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLayerExtension __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLayerExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
 				// The position is wrapped without taking ownership, so it stays valid only for the
 				// length of this call unless the implementation keeps its own reference.
-				global::Com.QuavaVo.LayerPosition? position = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_position, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.LayerPosition? position = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_position, JniHandleOwnership.DoNotTransfer);
 				__this.BindTo (@delegate, position);
 			}
 #pragma warning restore CS0169
 
-			IntPtr id_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_;
-			public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate, global::Com.QuavaVo.LayerPosition? position)
+			IntPtr id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_;
+			public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate, global::Com.Mapbox.Maps.LayerPosition? position)
 			{
-				if (id_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_ == IntPtr.Zero)
-					id_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/LayerPosition;)V");
+				if (id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_ == IntPtr.Zero)
+					id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/LayerPosition;)V");
 				// Two slots in the same order as the Java parameters: the style first, then the
 				// position.
 				JValue* __args = stackalloc JValue [2];
@@ -903,18 +903,18 @@ namespace Com.QuavaVo.Extension.Style {
 				// A null position is sent to Java as null. What bindTo does with that is decided
 				// on the Java side.
 				__args [1] = new JValue (position == null ? IntPtr.Zero : ((global::Java.Lang.Object) position).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_, __args);
 			}
 
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleLightExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleLightExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleLightExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleLightExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleLightExtensionInvoker")]
 		public interface IStyleLightExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleLightExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleLightExtensionInvoker, QuavaVo.Binding.Android")]
-			void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate);
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleLightExtensionInvoker, QuavaVo.Binding.Android")]
+			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
 		/// <summary>
@@ -922,7 +922,7 @@ namespace Com.QuavaVo.Extension.Style {
 		/// Java type it checks and wraps.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleLightExtension", DoNotGenerateAcw=true)]
-		internal class IStyleLightExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension {
+		internal class IStyleLightExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension {
 			IntPtr class_ref;
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CQ1014:Class is marked as [Preserve] and all its members should be marked as [Preserve]", Justification="Class is not actually generated using Reflection.Emit.")]
@@ -952,9 +952,9 @@ namespace Com.QuavaVo.Extension.Style {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension> (handle, transfer);
 			}
 
 			static IntPtr Validate (IntPtr handle)
@@ -987,46 +987,46 @@ namespace Com.QuavaVo.Extension.Style {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
-			static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+			static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 #pragma warning disable CS0169
-			static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+			static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
 			{
-				if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == null)
-					cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_);
-				return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+				if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+					cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_);
+				return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 			}
 
 			/// <summary>
 			/// This is the Java-to-.NET bridge for bindTo on a light part. Its arguments are
 			/// borrowed and not freed.
 			/// </summary>
-			static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+			static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 			{
-				global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
 				__this.BindTo (@delegate);
 			}
 #pragma warning restore CS0169
 
-			IntPtr id_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
-			public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+			IntPtr id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
+			public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 			{
-				if (id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-					id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+				if (id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+					id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (@delegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_quavavo_extension_style_StyleInterface_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
 			}
 
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleModelExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleModelExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleModelExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleModelExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleModelExtensionInvoker")]
 		public interface IStyleModelExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleModelExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleModelExtensionInvoker, QuavaVo.Binding.Android")]
-			void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate);
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleModelExtensionInvoker, QuavaVo.Binding.Android")]
+			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
 		/// <summary>
@@ -1034,7 +1034,7 @@ namespace Com.QuavaVo.Extension.Style {
 		/// StyleModelExtension.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleModelExtension", DoNotGenerateAcw=true)]
-		internal class IStyleModelExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension {
+		internal class IStyleModelExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension {
 			IntPtr class_ref;
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CQ1014:Class is marked as [Preserve] and all its members should be marked as [Preserve]", Justification="Class is not actually generated using Reflection.Emit.")]
@@ -1064,9 +1064,9 @@ namespace Com.QuavaVo.Extension.Style {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension> (handle, transfer);
 			}
 
 			static IntPtr Validate (IntPtr handle)
@@ -1094,45 +1094,45 @@ namespace Com.QuavaVo.Extension.Style {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
-			static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+			static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 #pragma warning disable CS0169
-			static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+			static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
 			{
-				if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == null)
-					cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_);
-				return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+				if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+					cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_);
+				return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 			}
 
 			/// <summary>
 			/// A null style argument from Java is passed on as null without a check.
 			/// </summary>
-			static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+			static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 			{
-				global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
 				__this.BindTo (@delegate);
 			}
 #pragma warning restore CS0169
 
-			IntPtr id_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
-			public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+			IntPtr id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
+			public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 			{
-				if (id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-					id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+				if (id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+					id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (@delegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_quavavo_extension_style_StyleInterface_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
 			}
 
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleProjectionExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleProjectionExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleProjectionExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleProjectionExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleProjectionExtensionInvoker")]
 		public interface IStyleProjectionExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleProjectionExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleProjectionExtensionInvoker, QuavaVo.Binding.Android")]
-			void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate);
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleProjectionExtensionInvoker, QuavaVo.Binding.Android")]
+			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
 		/// <summary>
@@ -1140,7 +1140,7 @@ namespace Com.QuavaVo.Extension.Style {
 		/// wrapping StyleProjectionExtension.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleProjectionExtension", DoNotGenerateAcw=true)]
-		internal class IStyleProjectionExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension {
+		internal class IStyleProjectionExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension {
 			IntPtr class_ref;
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CQ1014:Class is marked as [Preserve] and all its members should be marked as [Preserve]", Justification="Class is not actually generated using Reflection.Emit.")]
@@ -1170,9 +1170,9 @@ namespace Com.QuavaVo.Extension.Style {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension> (handle, transfer);
 			}
 
 			static IntPtr Validate (IntPtr handle)
@@ -1201,46 +1201,46 @@ namespace Com.QuavaVo.Extension.Style {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
-			static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+			static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 #pragma warning disable CS0169
-			static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+			static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
 			{
-				if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == null)
-					cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_);
-				return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+				if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+					cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_);
+				return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 			}
 
 			/// <summary>
 			/// The this-object is found through the registered peer. If no peer is registered, the
 			/// call throws NullReferenceException.
 			/// </summary>
-			static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+			static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 			{
-				global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
 				__this.BindTo (@delegate);
 			}
 #pragma warning restore CS0169
 
-			IntPtr id_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
-			public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+			IntPtr id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
+			public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 			{
-				if (id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-					id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+				if (id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+					id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (@delegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_quavavo_extension_style_StyleInterface_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
 			}
 
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleSourceExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleSourceExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleSourceExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleSourceExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleSourceExtensionInvoker")]
 		public interface IStyleSourceExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleSourceExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleSourceExtensionInvoker, QuavaVo.Binding.Android")]
-			void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate);
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleSourceExtensionInvoker, QuavaVo.Binding.Android")]
+			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
 		/// <summary>
@@ -1248,7 +1248,7 @@ namespace Com.QuavaVo.Extension.Style {
 		/// StyleSourceExtension.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleSourceExtension", DoNotGenerateAcw=true)]
-		internal class IStyleSourceExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension {
+		internal class IStyleSourceExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension {
 			IntPtr class_ref;
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CQ1014:Class is marked as [Preserve] and all its members should be marked as [Preserve]", Justification="Class is not actually generated using Reflection.Emit.")]
@@ -1278,9 +1278,9 @@ namespace Com.QuavaVo.Extension.Style {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension> (handle, transfer);
 			}
 
 			static IntPtr Validate (IntPtr handle)
@@ -1308,46 +1308,46 @@ namespace Com.QuavaVo.Extension.Style {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
-			static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+			static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 #pragma warning disable CS0169
-			static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+			static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
 			{
-				if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == null)
-					cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_);
-				return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+				if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+					cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_);
+				return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 			}
 
 			/// <summary>
 			/// This bridge borrows both references from the calling Java frame for the length of
 			/// the call.
 			/// </summary>
-			static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+			static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 			{
-				global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleSourceExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
 				__this.BindTo (@delegate);
 			}
 #pragma warning restore CS0169
 
-			IntPtr id_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
-			public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+			IntPtr id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
+			public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 			{
-				if (id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-					id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+				if (id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+					id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (@delegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_quavavo_extension_style_StyleInterface_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
 			}
 
 		}
 
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleTerrainExtension']"
-		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension", "", "Com.QuavaVo.Extension.Style.IStyleContract/IStyleTerrainExtensionInvoker")]
+		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension", "", "Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleTerrainExtensionInvoker")]
 		public interface IStyleTerrainExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleTerrainExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler:Com.QuavaVo.Extension.Style.IStyleContract/IStyleTerrainExtensionInvoker, QuavaVo.Binding.Android")]
-			void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate);
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleTerrainExtensionInvoker, QuavaVo.Binding.Android")]
+			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
 		/// <summary>
@@ -1355,7 +1355,7 @@ namespace Com.QuavaVo.Extension.Style {
 		/// StyleTerrainExtension.
 		/// </summary>
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension", DoNotGenerateAcw=true)]
-		internal class IStyleTerrainExtensionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension {
+		internal class IStyleTerrainExtensionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension {
 			IntPtr class_ref;
 
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "CQ1014:Class is marked as [Preserve] and all its members should be marked as [Preserve]", Justification="Class is not actually generated using Reflection.Emit.")]
@@ -1385,9 +1385,9 @@ namespace Com.QuavaVo.Extension.Style {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public static global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
+			public static global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension? GetObject (IntPtr handle, JniHandleOwnership transfer)
 			{
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension> (handle, transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension> (handle, transfer);
 			}
 
 			static IntPtr Validate (IntPtr handle)
@@ -1416,37 +1416,37 @@ namespace Com.QuavaVo.Extension.Style {
 				JNIEnv.DeleteLocalRef (local_ref);
 			}
 
-			static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+			static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 #pragma warning disable CS0169
-			static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+			static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
 			{
-				if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == null)
-					cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_);
-				return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
+				if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+					cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_);
+				return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
 			}
 
 			/// <summary>
 			/// This is the Java-to-.NET bindTo for terrain. A null style argument becomes a null
 			/// managed reference.
 			/// </summary>
-			static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
+			static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate)
 			{
-				global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-				global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+				global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+				global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
 				__this.BindTo (@delegate);
 			}
 #pragma warning restore CS0169
 
-			IntPtr id_bindTo_Lcom_quavavo_extension_style_StyleInterface_;
-			public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+			IntPtr id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_;
+			public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 			{
-				if (id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-					id_bindTo_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+				if (id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+					id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
 				// One argument slot. A null style is sent as a zero handle, which Java reads as
 				// null.
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (@delegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) @delegate).Handle);
-				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_quavavo_extension_style_StyleInterface_, __args);
+				JNIEnv.CallVoidMethod  (Handle, id_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
 			}
 
 		}

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style {
+namespace Com.Mapbox.Maps.Extension.Style {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleInterface']"
-	[Register ("com/mapbox/maps/extension/style/StyleInterface", "", "Com.QuavaVo.Extension.Style.IStyleInterfaceInvoker")]
+	[Register ("com/mapbox/maps/extension/style/StyleInterface", "", "Com.Mapbox.Maps.Extension.Style.IStyleInterfaceInvoker")]
 	public partial interface IStyleInterface : IJavaObject, IDisposable, IJavaPeerable {
 	}
 

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style
+namespace Com.Mapbox.Maps.Extension.Style
 {
 	/// <summary>
 	/// Marker interface with no members; it only lets Java objects typed as StyleContract cross

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style
+namespace Com.Mapbox.Maps.Extension.Style
 {
 	/// <summary>
 	/// <para>Top-level representation of a <a href="https://docs.mapbox.com/mapbox-gl-js/style-spec/">Mapbox style</a>.<para> Use the <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/StyleExtensionImplKt.html#style(java.lang.String,kotlin.jvm.functions.Function1)><code>style(String, Function1)</code></a> top-level function to create the style extension.<para> This style has method access to the following:<ul><li> <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/sources/SourceDslKt.html#addSource(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,com.mapbox.maps.extension.style.sources.Source)"><code>StyleExtensionImpl.Builder.addSource(Source)</code></a> and <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/sources/SourceDslKt.html#vectorSource(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,kotlin.jvm.functions.Function1)><code>StyleExtensionImpl.Builder.vectorSource(Function1)</code></a></li><li> <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/StyleDslKt.html#image(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,java.lang.String,kotlin.jvm.functions.Function1)><code>StyleExtensionImpl.Builder.image(String, Function1)</code></a></li><li> <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/StyleDslKt.html#layer(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,java.lang.String,kotlin.jvm.functions.Function1)><code>StyleExtensionImpl.Builder.layer(String, Function1)</code></a></li><li> <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/StyleDslKt.html#addLayer(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,com.mapbox.maps.extension.style.layers.Layer)"><code>StyleExtensionImpl.Builder.addLayer(Layer)</code></a> and <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/StyleDslKt.html#layerAtPosition(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,com.mapbox.maps.extension.style.layers.Layer)"><code>StyleExtensionImpl.Builder.layerAtPosition(Layer)</code></a></li><li> <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/atmosphere/generated/AtmosphereKt.html#setAtmosphere(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,com.mapbox.maps.extension.style.atmosphere.generated.Atmosphere)"><code>StyleExtensionImpl.Builder.setAtmosphere(Atmosphere)</code></a></li><li> <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/terrain/generated/TerrainKt.html#setTerrain(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,com.mapbox.maps.extension.style.terrain.generated.Terrain)"><code>StyleExtensionImpl.Builder.setTerrain(Terrain)</code></a></li><li> <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/projection/generated/ProjectionKt.html#setProjection(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,com.mapbox.maps.extension.style.projection.generated.Projection)"><code>StyleExtensionImpl.Builder.setProjection(Projection)</code></a></li><li> <a href="/android/maps/api/11.3.1/com/mapbox/maps/extension/style/light/generated/LightKt.html#setLight(com.mapbox.maps.extension.style.layers.StyleExtensionImpl.Builder,com.mapbox.maps.extension.style.light.generated.Light)"><code>StyleExtensionImpl.Builder.setLight(Light)</code></a></li></ul><para> After a style has been created, members can be accessed directly on a <code>StyleExtension</code> and inside DSL functions such as <code>ComponentExtensionImpl.Builder.styleExtension(StyleContract.StyleExtension)</code>.</para></para></summary>
@@ -45,7 +45,7 @@ namespace Com.QuavaVo.Extension.Style
 		/// style holds.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/extension/style/StyleExtensionImpl$Builder;Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
-		public unsafe StyleExtensionImpl (global::Com.QuavaVo.Extension.Style.StyleExtensionImpl.Builder? builder, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe StyleExtensionImpl (global::Com.Mapbox.Maps.Extension.Style.StyleExtensionImpl.Builder? builder, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle means the runtime already attached a Java peer, for example when
 			// Java created the object first, so creating a second instance here would orphan that
@@ -86,7 +86,7 @@ namespace Com.QuavaVo.Extension.Style
 			get { return _members; }
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension? Atmosphere {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension? Atmosphere {
 			[global::Android.Runtime.Register ("getAtmosphere", "()Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
 			get {
 				const string __id = "getAtmosphere.()Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
@@ -94,7 +94,7 @@ namespace Com.QuavaVo.Extension.Style
 					// Invoked as a virtual ("abstract") call, so a Java override of the getter is
 					// honoured; the result may be null when the style sets no atmosphere.
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -104,13 +104,13 @@ namespace Com.QuavaVo.Extension.Style
 		/// The returned list wraps the Java list rather than copying it, so reads go through JNI on
 		/// each access.
 		/// </summary>
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension>? Images {
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension>? Images {
 			[global::Android.Runtime.Register ("getImages", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getImages.()Ljava/util/List;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -132,49 +132,49 @@ namespace Com.QuavaVo.Extension.Style
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension? Light {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension? Light {
 			[global::Android.Runtime.Register ("getLight", "()Lcom/mapbox/maps/extension/style/light/generated/Light;", "")]
 			get {
 				const string __id = "getLight.()Lcom/mapbox/maps/extension/style/light/generated/Light;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension>? Models {
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension>? Models {
 			[global::Android.Runtime.Register ("getModels", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getModels.()Ljava/util/List;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleModelExtension>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension? Projection {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension? Projection {
 			[global::Android.Runtime.Register ("getProjection", "()Lcom/mapbox/maps/extension/style/projection/generated/Projection;", "")]
 			get {
 				const string __id = "getProjection.()Lcom/mapbox/maps/extension/style/projection/generated/Projection;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleProjectionExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.Sources.Source>? Sources {
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.Sources.Source>? Sources {
 			[global::Android.Runtime.Register ("getSources", "()Ljava/util/List;", "")]
 			get {
 				const string __id = "getSources.()Ljava/util/List;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Android.Runtime.JavaList<global::Com.QuavaVo.Extension.Style.Sources.Source>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Extension.Style.Sources.Source>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -197,13 +197,13 @@ namespace Com.QuavaVo.Extension.Style
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension? Terrain {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension? Terrain {
 			[global::Android.Runtime.Register ("getTerrain", "()Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "")]
 			get {
 				const string __id = "getTerrain.()Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -283,7 +283,7 @@ namespace Com.QuavaVo.Extension.Style
 			}
 
 			[global::Android.Runtime.Register ("addImage", "(Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl;)V", "")]
-			public unsafe void AddImage (global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl? _this_unaryPlus)
+			public unsafe void AddImage (global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl? _this_unaryPlus)
 			{
 				const string __id = "addImage.(Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl;)V";
 				try {
@@ -298,7 +298,7 @@ namespace Com.QuavaVo.Extension.Style
 			}
 
 			[global::Android.Runtime.Register ("addImage9Patch", "(Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl;)V", "")]
-			public unsafe void AddImage9Patch (global::Com.QuavaVo.Extension.Style.Image.ImageNinePatchExtensionImpl? _this_unaryPlus)
+			public unsafe void AddImage9Patch (global::Com.Mapbox.Maps.Extension.Style.Image.ImageNinePatchExtensionImpl? _this_unaryPlus)
 			{
 				const string __id = "addImage9Patch.(Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl;)V";
 				try {
@@ -311,7 +311,7 @@ namespace Com.QuavaVo.Extension.Style
 			}
 
 			[global::Android.Runtime.Register ("addLayer", "(Lcom/mapbox/maps/extension/style/layers/Layer;)V", "")]
-			public unsafe void AddLayer (global::Com.QuavaVo.Extension.Style.Layers.Layer? _this_unaryPlus)
+			public unsafe void AddLayer (global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? _this_unaryPlus)
 			{
 				const string __id = "addLayer.(Lcom/mapbox/maps/extension/style/layers/Layer;)V";
 				try {
@@ -341,7 +341,7 @@ namespace Com.QuavaVo.Extension.Style
 			}
 
 			[global::Android.Runtime.Register ("addModel", "(Lcom/mapbox/maps/extension/style/model/ModelExtensionImpl;)V", "")]
-			public unsafe void AddModel (global::Com.QuavaVo.Extension.Style.Model.ModelExtensionImpl? _this_unaryPlus)
+			public unsafe void AddModel (global::Com.Mapbox.Maps.Extension.Style.Model.ModelExtensionImpl? _this_unaryPlus)
 			{
 				const string __id = "addModel.(Lcom/mapbox/maps/extension/style/model/ModelExtensionImpl;)V";
 				try {
@@ -354,7 +354,7 @@ namespace Com.QuavaVo.Extension.Style
 			}
 
 			[global::Android.Runtime.Register ("addSource", "(Lcom/mapbox/maps/extension/style/sources/Source;)V", "")]
-			public unsafe void AddSource (global::Com.QuavaVo.Extension.Style.Sources.Source? _this_unaryPlus)
+			public unsafe void AddSource (global::Com.Mapbox.Maps.Extension.Style.Sources.Source? _this_unaryPlus)
 			{
 				const string __id = "addSource.(Lcom/mapbox/maps/extension/style/sources/Source;)V";
 				try {
@@ -371,12 +371,12 @@ namespace Com.QuavaVo.Extension.Style
 			/// the builder are not reflected in a style that was already built.
 			/// </summary>
 			[global::Android.Runtime.Register ("build", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleExtension;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension? Build ()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension? Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/extension/style/StyleContract$StyleExtension;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -386,7 +386,7 @@ namespace Com.QuavaVo.Extension.Style
 			/// add it.
 			/// </summary>
 			[global::Android.Runtime.Register ("layerAtPosition", "(Lcom/mapbox/maps/extension/style/layers/Layer;)Lkotlin/Pair;", "")]
-			public unsafe global::Kotlin.Pair? LayerAtPosition (global::Com.QuavaVo.Extension.Style.Layers.Layer? layer)
+			public unsafe global::Kotlin.Pair? LayerAtPosition (global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? layer)
 			{
 				const string __id = "layerAtPosition.(Lcom/mapbox/maps/extension/style/layers/Layer;)Lkotlin/Pair;";
 				try {
@@ -404,7 +404,7 @@ namespace Com.QuavaVo.Extension.Style
 			/// string.
 			/// </summary>
 			[global::Android.Runtime.Register ("layerAtPosition", "(Lcom/mapbox/maps/extension/style/layers/Layer;Ljava/lang/String;)Lkotlin/Pair;", "")]
-			public unsafe global::Kotlin.Pair? LayerAtPosition (global::Com.QuavaVo.Extension.Style.Layers.Layer? layer, string? above)
+			public unsafe global::Kotlin.Pair? LayerAtPosition (global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? layer, string? above)
 			{
 				const string __id = "layerAtPosition.(Lcom/mapbox/maps/extension/style/layers/Layer;Ljava/lang/String;)Lkotlin/Pair;";
 				IntPtr native_above = JNIEnv.NewString (above);
@@ -425,7 +425,7 @@ namespace Com.QuavaVo.Extension.Style
 			/// in the finally block even when the call throws.
 			/// </summary>
 			[global::Android.Runtime.Register ("layerAtPosition", "(Lcom/mapbox/maps/extension/style/layers/Layer;Ljava/lang/String;Ljava/lang/String;)Lkotlin/Pair;", "")]
-			public unsafe global::Kotlin.Pair? LayerAtPosition (global::Com.QuavaVo.Extension.Style.Layers.Layer? layer, string? above, string? below)
+			public unsafe global::Kotlin.Pair? LayerAtPosition (global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? layer, string? above, string? below)
 			{
 				const string __id = "layerAtPosition.(Lcom/mapbox/maps/extension/style/layers/Layer;Ljava/lang/String;Ljava/lang/String;)Lkotlin/Pair;";
 				IntPtr native_above = JNIEnv.NewString (above);
@@ -449,7 +449,7 @@ namespace Com.QuavaVo.Extension.Style
 			/// the above and below ids are passed alongside it unchanged.
 			/// </summary>
 			[global::Android.Runtime.Register ("layerAtPosition", "(Lcom/mapbox/maps/extension/style/layers/Layer;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Integer;)Lkotlin/Pair;", "")]
-			public unsafe global::Kotlin.Pair? LayerAtPosition (global::Com.QuavaVo.Extension.Style.Layers.Layer? layer, string? above, string? below, global::Java.Lang.Integer? at)
+			public unsafe global::Kotlin.Pair? LayerAtPosition (global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? layer, string? above, string? below, global::Java.Lang.Integer? at)
 			{
 				const string __id = "layerAtPosition.(Lcom/mapbox/maps/extension/style/layers/Layer;Ljava/lang/String;Ljava/lang/String;Ljava/lang/Integer;)Lkotlin/Pair;";
 				IntPtr native_above = JNIEnv.NewString (above);
@@ -475,7 +475,7 @@ namespace Com.QuavaVo.Extension.Style
 			/// earlier one.
 			/// </summary>
 			[global::Android.Runtime.Register ("setAtmosphere", "(Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;)V", "")]
-			public unsafe void SetAtmosphere (global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? _this_unaryPlus)
+			public unsafe void SetAtmosphere (global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? _this_unaryPlus)
 			{
 				const string __id = "setAtmosphere.(Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;)V";
 				try {
@@ -488,7 +488,7 @@ namespace Com.QuavaVo.Extension.Style
 			}
 
 			[global::Android.Runtime.Register ("setLight", "(Lcom/mapbox/maps/extension/style/light/generated/Light;)V", "")]
-			public unsafe void SetLight (global::Com.QuavaVo.Extension.Style.Light.Generated.Light? _this_unaryPlus)
+			public unsafe void SetLight (global::Com.Mapbox.Maps.Extension.Style.Light.Generated.Light? _this_unaryPlus)
 			{
 				const string __id = "setLight.(Lcom/mapbox/maps/extension/style/light/generated/Light;)V";
 				try {
@@ -501,7 +501,7 @@ namespace Com.QuavaVo.Extension.Style
 			}
 
 			[global::Android.Runtime.Register ("setProjection", "(Lcom/mapbox/maps/extension/style/projection/generated/Projection;)V", "")]
-			public unsafe void SetProjection (global::Com.QuavaVo.Extension.Style.Projection.Generated.Projection? _this_unaryPlus)
+			public unsafe void SetProjection (global::Com.Mapbox.Maps.Extension.Style.Projection.Generated.Projection? _this_unaryPlus)
 			{
 				const string __id = "setProjection.(Lcom/mapbox/maps/extension/style/projection/generated/Projection;)V";
 				try {
@@ -514,7 +514,7 @@ namespace Com.QuavaVo.Extension.Style
 			}
 
 			[global::Android.Runtime.Register ("setTerrain", "(Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;)V", "")]
-			public unsafe void SetTerrain (global::Com.QuavaVo.Extension.Style.Terrain.Generated.Terrain? _this_unaryPlus)
+			public unsafe void SetTerrain (global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain? _this_unaryPlus)
 			{
 				const string __id = "setTerrain.(Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;)V";
 				try {

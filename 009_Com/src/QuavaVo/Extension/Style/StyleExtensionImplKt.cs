@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style
+namespace Com.Mapbox.Maps.Extension.Style
 {
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/StyleExtensionImplKt", DoNotGenerateAcw=true)]
 	public sealed class StyleExtensionImplKt : global::Java.Lang.Object {
@@ -37,7 +37,7 @@ namespace Com.QuavaVo.Extension.Style
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/StyleExtensionImplKt", typeof (StyleExtensionImplKt));
 
 		[global::Android.Runtime.Register ("style", "(Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/StyleContract$StyleExtension;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension? Style (string? styleUri, global::Kotlin.Jvm.Functions.IFunction1? block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension? Style (string? styleUri, global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// The URI string is created before the try block so the finally block can always
 			// delete it; if creation throws, nothing is left to delete.
@@ -49,7 +49,7 @@ namespace Com.QuavaVo.Extension.Style
 				// Static call on the Kotlin file class: block receives the builder, and the built
 				// style extension is returned, so no StyleExtensionImplKt instance is ever needed.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("style.(Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/StyleContract$StyleExtension;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleExtension> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_styleUri);
 				// The block is kept alive until Java has finished running it, since only its

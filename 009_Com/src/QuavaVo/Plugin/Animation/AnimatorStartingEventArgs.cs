@@ -1,8 +1,8 @@
 using System;
 using Android.Animation;
-using Com.QuavaVo.Plugin.Animation;
+using Com.Mapbox.Maps.Plugin.Animation;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
     /// <summary>
     /// EventArgs that holds the value passed through ICameraAnimationsLifecycleListener.OnAnimatorStarting
     /// </summary>

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
 
   /// <summary>
   /// Static-only binding over the Java class of the same JNI name; every call goes through the
@@ -58,7 +58,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// that can cancel the animation.
     /// </summary>
     [global::Android.Runtime.Register ("easeTo", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable EaseTo (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.CameraOptions? cameraOptions)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable EaseTo (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.CameraOptions? cameraOptions)
     {
       try {
         // The argument block lives on the stack, so it is valid only for this call; its length
@@ -75,7 +75,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         // TransferLocalRef hands the returned local reference to the wrapper, which takes it over;
         // reading the handle again after this would use a reference the wrapper now owns. The
         // null-forgiving operator hides that a null Java result becomes null here.
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         // Keeps the managed wrappers reachable until the Java call has returned; without this the
         // collector could finalize a wrapper whose raw handle is still in use inside the call,
@@ -90,7 +90,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// passed to Java as null.
     /// </summary>
     [global::Android.Runtime.Register ("easeTo", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable EaseTo (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.CameraOptions? cameraOptions, global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions? animationOptions)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable EaseTo (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.CameraOptions? cameraOptions, global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions? animationOptions)
     {
       try {
         var __args = stackalloc JniArgumentValue [3];
@@ -98,7 +98,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         __args [1] = new JniArgumentValue ((cameraOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cameraOptions).Handle);
         __args [2] = new JniArgumentValue ((animationOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) animationOptions).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("easeTo.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (cameraOptions);
@@ -110,14 +110,14 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// Flies the camera to the given options and returns a cancel handle.
     /// </summary>
     [global::Android.Runtime.Register ("flyTo", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable FlyTo (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.CameraOptions? cameraOptions)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable FlyTo (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.CameraOptions? cameraOptions)
     {
       try {
         var __args = stackalloc JniArgumentValue [2];
         __args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
         __args [1] = new JniArgumentValue ((cameraOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cameraOptions).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("flyTo.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (cameraOptions);
@@ -128,7 +128,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// Fly with explicit animation options, passed as null when omitted.
     /// </summary>
     [global::Android.Runtime.Register ("flyTo", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable FlyTo (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.CameraOptions? cameraOptions, global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions? animationOptions)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable FlyTo (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.CameraOptions? cameraOptions, global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions? animationOptions)
     {
       try {
         var __args = stackalloc JniArgumentValue [3];
@@ -136,7 +136,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         __args [1] = new JniArgumentValue ((cameraOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cameraOptions).Handle);
         __args [2] = new JniArgumentValue ((animationOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) animationOptions).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("flyTo.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (cameraOptions);
@@ -149,13 +149,13 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// animation, so the result is a plugin wrapper, not a cancel handle.
     /// </summary>
     [global::Android.Runtime.Register ("getCamera", "(Lcom/mapbox/maps/plugin/delegates/MapPluginProviderDelegate;)Lcom/mapbox/maps/plugin/animation/CameraAnimationsPlugin;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICameraAnimationsPlugin GetCamera (global::Com.QuavaVo.Plugin.Delegates.IMapPluginProviderDelegate? obj)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPlugin GetCamera (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginProviderDelegate? obj)
     {
       try {
         var __args = stackalloc JniArgumentValue [1];
         __args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("getCamera.(Lcom/mapbox/maps/plugin/delegates/MapPluginProviderDelegate;)Lcom/mapbox/maps/plugin/animation/CameraAnimationsPlugin;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICameraAnimationsPlugin> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPlugin> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         // Only the provider needs keeping alive; the returned plugin wrapper owns its own
         // reference.
@@ -167,14 +167,14 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// Moves the view by a screen offset and returns a cancel handle.
     /// </summary>
     [global::Android.Runtime.Register ("moveBy", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable MoveBy (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.ScreenCoordinate? screenCoordinate)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable MoveBy (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.ScreenCoordinate? screenCoordinate)
     {
       try {
         var __args = stackalloc JniArgumentValue [2];
         __args [0] = new JniArgumentValue (obj == null ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
         __args [1] = new JniArgumentValue ((screenCoordinate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) screenCoordinate).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("moveBy.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (screenCoordinate);
@@ -182,7 +182,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     }
 
     [global::Android.Runtime.Register ("moveBy", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable MoveBy (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.ScreenCoordinate? screenCoordinate, global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions? animationOptions)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable MoveBy (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.ScreenCoordinate? screenCoordinate, global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions? animationOptions)
     {
       try {
         var __args = stackalloc JniArgumentValue [3];
@@ -190,7 +190,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         __args [1] = new JniArgumentValue ((screenCoordinate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) screenCoordinate).Handle);
         __args [2] = new JniArgumentValue ((animationOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) animationOptions).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("moveBy.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (screenCoordinate);
@@ -203,7 +203,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// null mapping and no KeepAlive below.
     /// </summary>
     [global::Android.Runtime.Register ("pitchBy", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;D)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable PitchBy (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, double pitch)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable PitchBy (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, double pitch)
     {
       try {
         var __args = stackalloc JniArgumentValue [2];
@@ -212,7 +212,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         // order makes the signature lookup fail.
         __args [1] = new JniArgumentValue (pitch);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("pitchBy.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;D)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
       }
@@ -222,7 +222,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// Pitch change with explicit animation options; only the reference arguments are kept alive.
     /// </summary>
     [global::Android.Runtime.Register ("pitchBy", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;DLcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable PitchBy (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, double pitch, global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions? animationOptions)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable PitchBy (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, double pitch, global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions? animationOptions)
     {
       try {
         var __args = stackalloc JniArgumentValue [3];
@@ -230,7 +230,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         __args [1] = new JniArgumentValue (pitch);
         __args [2] = new JniArgumentValue ((animationOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) animationOptions).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("pitchBy.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;DLcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (animationOptions);
@@ -242,7 +242,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// and second changes the call.
     /// </summary>
     [global::Android.Runtime.Register ("rotateBy", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable RotateBy (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.ScreenCoordinate? first, global::Com.QuavaVo.ScreenCoordinate? second)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable RotateBy (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.ScreenCoordinate? first, global::Com.Mapbox.Maps.ScreenCoordinate? second)
     {
       try {
         var __args = stackalloc JniArgumentValue [3];
@@ -250,7 +250,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         __args [1] = new JniArgumentValue ((first == null) ? IntPtr.Zero : ((global::Java.Lang.Object) first).Handle);
         __args [2] = new JniArgumentValue ((second == null) ? IntPtr.Zero : ((global::Java.Lang.Object) second).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("rotateBy.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (first);
@@ -262,7 +262,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// Rotation with explicit animation options as the fourth argument.
     /// </summary>
     [global::Android.Runtime.Register ("rotateBy", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable RotateBy (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.ScreenCoordinate? first, global::Com.QuavaVo.ScreenCoordinate? second, global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions? animationOptions)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable RotateBy (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.ScreenCoordinate? first, global::Com.Mapbox.Maps.ScreenCoordinate? second, global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions? animationOptions)
     {
       try {
         var __args = stackalloc JniArgumentValue [4];
@@ -271,7 +271,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         __args [2] = new JniArgumentValue ((second == null) ? IntPtr.Zero : ((global::Java.Lang.Object) second).Handle);
         __args [3] = new JniArgumentValue ((animationOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) animationOptions).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("rotateBy.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (first);
@@ -285,7 +285,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// between the two references.
     /// </summary>
     [global::Android.Runtime.Register ("scaleBy", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;DLcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable ScaleBy (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, double amount, global::Com.QuavaVo.ScreenCoordinate? screenCoordinate)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable ScaleBy (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, double amount, global::Com.Mapbox.Maps.ScreenCoordinate? screenCoordinate)
     {
       try {
         var __args = stackalloc JniArgumentValue [3];
@@ -293,7 +293,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         __args [1] = new JniArgumentValue (amount);
         __args [2] = new JniArgumentValue ((screenCoordinate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) screenCoordinate).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("scaleBy.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;DLcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (screenCoordinate);
@@ -305,7 +305,7 @@ namespace Com.QuavaVo.Plugin.Animation {
     /// four parameters.
     /// </summary>
     [global::Android.Runtime.Register ("scaleBy", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;DLcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "")]
-    public static unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable ScaleBy (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, double amount, global::Com.QuavaVo.ScreenCoordinate? screenCoordinate, global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions? animationOptions)
+    public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable ScaleBy (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, double amount, global::Com.Mapbox.Maps.ScreenCoordinate? screenCoordinate, global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions? animationOptions)
     {
       try {
         var __args = stackalloc JniArgumentValue [4];
@@ -314,7 +314,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         __args [2] = new JniArgumentValue ((screenCoordinate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) screenCoordinate).Handle);
         __args [3] = new JniArgumentValue ((animationOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) animationOptions).Handle);
         var __rm = _members.StaticMethods.InvokeObjectMethod ("scaleBy.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;DLcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (obj);
         GC.KeepAlive (screenCoordinate);

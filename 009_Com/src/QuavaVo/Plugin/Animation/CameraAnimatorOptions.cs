@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation;
+namespace Com.Mapbox.Maps.Plugin.Animation;
 
 /// <summary>
 /// Managed peer of the Kotlin options class; DoNotGenerateAcw means no Java callable wrapper is
@@ -14,12 +14,12 @@ public sealed class CameraAnimatorOptions : global::Java.Lang.Object {
 	static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/animation/CameraAnimatorOptions", typeof (CameraAnimatorOptions));
 
 	[global::Android.Runtime.Register ("Companion")]
-	public static global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions.CameraAnimatorOptionsCompanion? Companion {
+	public static global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions.CameraAnimatorOptionsCompanion? Companion {
 		get {
 			// The Kotlin companion is a static field on the class; the returned local reference is
 			// handed to the wrapper, which takes ownership.
 			var __v = _members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions$Companion;");
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions.CameraAnimatorOptionsCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions.CameraAnimatorOptionsCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -178,11 +178,11 @@ public sealed class CameraAnimatorOptions : global::Java.Lang.Object {
 		}
 
 		[global::Android.Runtime.Register ("build", "()Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions? Build ()
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions? Build ()
 		{
 			// Each call asks Java to build a new options object; the wrapper takes ownership of
 			// the returned local reference.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("getTargets", "()[Ljava/lang/Object;", "")]
@@ -193,14 +193,14 @@ public sealed class CameraAnimatorOptions : global::Java.Lang.Object {
 		}
 
 		[global::Android.Runtime.Register ("owner", "(Ljava/lang/String;)Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions.Builder? Owner (string? owner)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions.Builder? Owner (string? owner)
 		{
 			IntPtr native_owner = JNIEnv.NewString (owner);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_owner);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("owner.(Ljava/lang/String;)Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions$Builder;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Released even if the call throws, so repeated calls do not fill the local
 				// reference table.
@@ -209,7 +209,7 @@ public sealed class CameraAnimatorOptions : global::Java.Lang.Object {
 		}
 
 		[global::Android.Runtime.Register ("startValue", "(Ljava/lang/Object;)Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions.Builder? StartValue (global::Java.Lang.Object? startValue)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions.Builder? StartValue (global::Java.Lang.Object? startValue)
 		{
 			// ToLocalJniHandle makes a new local reference, which must be deleted after the call;
 			// the finally block does this.
@@ -218,7 +218,7 @@ public sealed class CameraAnimatorOptions : global::Java.Lang.Object {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_startValue);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("startValue.(Ljava/lang/Object;)Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions$Builder;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_startValue);
 				GC.KeepAlive (startValue);
@@ -280,7 +280,7 @@ public sealed class CameraAnimatorOptions : global::Java.Lang.Object {
 		{
 			"T",
 		})]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions? CameraAnimatorOptions (global::Java.Lang.Object[] targets, global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions? CameraAnimatorOptions (global::Java.Lang.Object[] targets, global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			IntPtr native_targets = JNIEnv.NewArray (targets);
 			try {
@@ -290,7 +290,7 @@ public sealed class CameraAnimatorOptions : global::Java.Lang.Object {
 				// the Java side.
 				__args [1] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("cameraAnimatorOptions.([Ljava/lang/Object;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (targets != null) {
 					// Targets are copied back and released only when a real array was created.

@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Plugin.Animation
+namespace Com.Mapbox.Maps.Plugin.Animation
 {
 	/// <summary>
 	/// Event data for a cancelled camera animator, giving its type, the animator and its owner
@@ -34,7 +34,7 @@ namespace Com.QuavaVo.Plugin.Animation
 	}
 }
 
-namespace Com.QuavaVo.Plugin.Animation
+namespace Com.Mapbox.Maps.Plugin.Animation
 {
 	/// <summary>
 	/// Event data for an ended camera animator, holding the same three values as the cancelling
@@ -67,7 +67,7 @@ namespace Com.QuavaVo.Plugin.Animation
 	}
 }
 
-namespace Com.QuavaVo.Plugin.Animation
+namespace Com.Mapbox.Maps.Plugin.Animation
 {
 	/// <summary>
 	/// Event data for an animator of one type being interrupted by a new one, with each animator

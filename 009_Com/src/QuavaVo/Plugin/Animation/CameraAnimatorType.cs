@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
     /// <summary>
     /// <para>Types of camera animators.
     ///  Animators of each type controls a specific camera property.</para>
@@ -12,58 +12,58 @@ namespace Com.QuavaVo.Plugin.Animation {
     public sealed class CameraAnimatorType : global::Java.Lang.Enum {
     // Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorType']/field[@name='ANCHOR']"
     [Register("ANCHOR")]
-    public static global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType Anchor {
+    public static global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType Anchor {
         // Each read fetches the static Java field again and wraps the returned local reference;
         // TransferLocalRef hands that reference to the wrapper, so it must not be deleted here.
         get {
             // The lookup key is the field name joined to its JNI type signature; both halves must
             // match the Java class exactly or the field is not found at run time.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("ANCHOR.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("ANCHOR.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
     // Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorType']/field[@name='BEARING']"
     [Register("BEARING")]
-    public static global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType Bearing {
+    public static global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType Bearing {
         get {
             // Same pattern as Anchor: the key pairs the field name with the enum's JNI signature.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("BEARING.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("BEARING.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
     // Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorType']/field[@name='CENTER']"
     [Register("CENTER")]
-    public static global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType Center {
+    public static global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType Center {
         get {
             // Same pattern as Anchor: the key pairs the field name with the enum's JNI signature.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("CENTER.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("CENTER.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
     // Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorType']/field[@name='PADDING']"
     [Register("PADDING")]
-    public static global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType Padding {
+    public static global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType Padding {
         get {
             // Same pattern as Anchor: the key pairs the field name with the enum's JNI signature.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("PADDING.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("PADDING.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
     // Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorType']/field[@name='PITCH']"
     [Register("PITCH")]
-    public static global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType Pitch {
+    public static global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType Pitch {
         get {
             // Same pattern as Anchor: the key pairs the field name with the enum's JNI signature.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("PITCH.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("PITCH.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
     // Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorType']/field[@name='ZOOM']"
     [Register("ZOOM")]
-    public static global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType Zoom {
+    public static global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType Zoom {
         get {
             // Same pattern as Anchor: the key pairs the field name with the enum's JNI signature.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("ZOOM.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType>(_members.StaticFields.GetObjectValue("ZOOM.Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;").Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -107,7 +107,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;", "")]
-        public static unsafe global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType ValueOf (string value)
+        public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType ValueOf (string value)
         {
             // Creates a Java string as a local reference that this method owns and must release.
             var native_value = global::Android.Runtime.JNIEnv.NewString (value);
@@ -121,7 +121,7 @@ namespace Com.QuavaVo.Plugin.Animation {
                 var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;", __args);
                 // Ownership of the returned local reference passes to the wrapper, so it is not
                 // deleted here.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             } finally {
                 // Released in finally so the local reference is freed even when valueOf throws for
                 // an unknown name.
@@ -131,14 +131,14 @@ namespace Com.QuavaVo.Plugin.Animation {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorType']/method[@name='values' and count(parameter)=0]"
         [Register ("values", "()[Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;", "")]
-        public static unsafe global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType[] Values ()
+        public static unsafe global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType[] Values ()
         {
             // Calls the static values() method with no arguments; the result is a local reference
             // to a Java array.
             var __rm = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;", null);
             // The array is converted into managed wrappers and its local reference is handed over
             // by TransferLocalRef.
-            return (global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType))!;
+            return (global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType))!;
         }
 
         /// <summary>

@@ -1,13 +1,13 @@
 using System;
 using Android.Runtime;
-using Com.QuavaVo.Plugin.Animation.Animator;
-using Com.QuavaVo;
+using Com.Mapbox.Maps.Plugin.Animation.Animator;
+using Com.Mapbox.Maps;
 using Kotlin.Jvm.Functions;
 using Android.Views.Animations;
 using Java.Interop;
 using Java.Lang;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/animation/CameraAnimatorsFactory", DoNotGenerateAcw=true)]
@@ -19,7 +19,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/field[@name='Companion']"
 		[Register ("Companion")]
-		public static global::Com.QuavaVo.Plugin.Animation.CameraAnimatorsFactory.CameraAnimatorsFactoryCompanion? Companion {
+		public static global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorsFactory.CameraAnimatorsFactoryCompanion? Companion {
 			get {
 				const string __id = "Companion.Lcom/mapbox/maps/plugin/animation/CameraAnimatorsFactory$Companion;";
 
@@ -28,7 +28,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				// TransferLocalRef makes the wrapper take over the local reference returned by the
 				// field read, so it is not deleted separately.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorsFactory.CameraAnimatorsFactoryCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorsFactory.CameraAnimatorsFactoryCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -83,7 +83,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getEaseTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CameraOptions']]"
 		[global::Android.Runtime.Register ("getEaseTo", "(Lcom/mapbox/maps/CameraOptions;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetEaseTo (global::Com.QuavaVo.CameraOptions? cameraOptions)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetEaseTo (global::Com.Mapbox.Maps.CameraOptions? cameraOptions)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -96,7 +96,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getEaseTo.(Lcom/mapbox/maps/CameraOptions;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
 				// The returned array reference is handed over with TransferLocalRef, so GetArray
 				// owns and releases it; a null Java array comes back as null.
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				// Keeps the managed peer reachable until the Java call returns; without it the GC
 				// could collect cameraOptions after its handle was read, leaving Java with a dead
@@ -107,7 +107,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getEaseTo' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.CameraOptions'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getEaseTo", "(Lcom/mapbox/maps/CameraOptions;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetEaseTo (global::Com.QuavaVo.CameraOptions? cameraOptions, string? owner)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetEaseTo (global::Com.Mapbox.Maps.CameraOptions? cameraOptions, string? owner)
 		{
 			// The Java string is created before the try so the finally block only ever deletes a
 			// reference that exists; a null owner passes as a null reference.
@@ -117,7 +117,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				__args [0] = new JniArgumentValue ((cameraOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cameraOptions).Handle);
 				__args [1] = new JniArgumentValue (native_owner);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getEaseTo.(Lcom/mapbox/maps/CameraOptions;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				// Local references are limited per JNI frame, so the string made for owner is
 				// freed here on every exit, including when the Java call throws.
@@ -128,13 +128,13 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getFlyTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CameraOptions']]"
 		[global::Android.Runtime.Register ("getFlyTo", "(Lcom/mapbox/maps/CameraOptions;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetFlyTo (global::Com.QuavaVo.CameraOptions? cameraOptions)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetFlyTo (global::Com.Mapbox.Maps.CameraOptions? cameraOptions)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((cameraOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cameraOptions).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getFlyTo.(Lcom/mapbox/maps/CameraOptions;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				global::System.GC.KeepAlive (cameraOptions);
 			}
@@ -142,7 +142,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getFlyTo' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.CameraOptions'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getFlyTo", "(Lcom/mapbox/maps/CameraOptions;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetFlyTo (global::Com.QuavaVo.CameraOptions? cameraOptions, string? owner)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetFlyTo (global::Com.Mapbox.Maps.CameraOptions? cameraOptions, string? owner)
 		{
 			IntPtr native_owner = JNIEnv.NewString (owner);
 			try {
@@ -150,7 +150,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				__args [0] = new JniArgumentValue ((cameraOptions == null) ? IntPtr.Zero : ((global::Java.Lang.Object) cameraOptions).Handle);
 				__args [1] = new JniArgumentValue (native_owner);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getFlyTo.(Lcom/mapbox/maps/CameraOptions;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				JNIEnv.DeleteLocalRef (native_owner);
 				global::System.GC.KeepAlive (cameraOptions);
@@ -159,13 +159,13 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getMoveBy' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate']]"
 		[global::Android.Runtime.Register ("getMoveBy", "(Lcom/mapbox/maps/ScreenCoordinate;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetMoveBy (global::Com.QuavaVo.ScreenCoordinate? offset)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetMoveBy (global::Com.Mapbox.Maps.ScreenCoordinate? offset)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((offset == null) ? IntPtr.Zero : ((global::Java.Lang.Object) offset).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getMoveBy.(Lcom/mapbox/maps/ScreenCoordinate;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				global::System.GC.KeepAlive (offset);
 			}
@@ -173,7 +173,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getMoveBy' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getMoveBy", "(Lcom/mapbox/maps/ScreenCoordinate;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetMoveBy (global::Com.QuavaVo.ScreenCoordinate? offset, string? owner)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetMoveBy (global::Com.Mapbox.Maps.ScreenCoordinate? offset, string? owner)
 		{
 			IntPtr native_owner = JNIEnv.NewString (owner);
 			try {
@@ -181,7 +181,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				__args [0] = new JniArgumentValue ((offset == null) ? IntPtr.Zero : ((global::Java.Lang.Object) offset).Handle);
 				__args [1] = new JniArgumentValue (native_owner);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getMoveBy.(Lcom/mapbox/maps/ScreenCoordinate;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				JNIEnv.DeleteLocalRef (native_owner);
 				global::System.GC.KeepAlive (offset);
@@ -190,19 +190,19 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getPitchBy' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("getPitchBy", "(D)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetPitchBy (double pitch)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetPitchBy (double pitch)
 		{
 			// No try/finally is needed here because a double is passed by value and nothing
 			// managed has to stay alive or be released.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (pitch);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getPitchBy.(D)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-			return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+			return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getPitchBy' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getPitchBy", "(DLjava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetPitchBy (double pitch, string? owner)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetPitchBy (double pitch, string? owner)
 		{
 			// As with the other owner overloads, the string reference is created first and freed
 			// in finally, whatever the call does.
@@ -212,7 +212,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				__args [0] = new JniArgumentValue (pitch);
 				__args [1] = new JniArgumentValue (native_owner);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getPitchBy.(DLjava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				JNIEnv.DeleteLocalRef (native_owner);
 			}
@@ -220,7 +220,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getRotateBy' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate'] and parameter[2][@type='com.mapbox.maps.ScreenCoordinate']]"
 		[global::Android.Runtime.Register ("getRotateBy", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetRotateBy (global::Com.QuavaVo.ScreenCoordinate? first, global::Com.QuavaVo.ScreenCoordinate? second)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetRotateBy (global::Com.Mapbox.Maps.ScreenCoordinate? first, global::Com.Mapbox.Maps.ScreenCoordinate? second)
 		{
 			// Both screen coordinates are kept alive until the call ends, since each handle is
 			// read before Java uses it.
@@ -229,7 +229,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				__args [0] = new JniArgumentValue ((first == null) ? IntPtr.Zero : ((global::Java.Lang.Object) first).Handle);
 				__args [1] = new JniArgumentValue ((second == null) ? IntPtr.Zero : ((global::Java.Lang.Object) second).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getRotateBy.(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				global::System.GC.KeepAlive (first);
 				global::System.GC.KeepAlive (second);
@@ -238,7 +238,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getRotateBy' and count(parameter)=3 and parameter[1][@type='com.mapbox.maps.ScreenCoordinate'] and parameter[2][@type='com.mapbox.maps.ScreenCoordinate'] and parameter[3][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getRotateBy", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetRotateBy (global::Com.QuavaVo.ScreenCoordinate? first, global::Com.QuavaVo.ScreenCoordinate? second, string? owner)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetRotateBy (global::Com.Mapbox.Maps.ScreenCoordinate? first, global::Com.Mapbox.Maps.ScreenCoordinate? second, string? owner)
 		{
 			IntPtr native_owner = JNIEnv.NewString (owner);
 			try {
@@ -247,7 +247,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				__args [1] = new JniArgumentValue ((second == null) ? IntPtr.Zero : ((global::Java.Lang.Object) second).Handle);
 				__args [2] = new JniArgumentValue (native_owner);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getRotateBy.(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				JNIEnv.DeleteLocalRef (native_owner);
 				global::System.GC.KeepAlive (first);
@@ -257,17 +257,17 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getScaleBy' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("getScaleBy", "(D)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetScaleBy (double amount)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetScaleBy (double amount)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (amount);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getScaleBy.(D)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-			return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+			return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getScaleBy' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.ScreenCoordinate']]"
 		[global::Android.Runtime.Register ("getScaleBy", "(DLcom/mapbox/maps/ScreenCoordinate;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetScaleBy (double amount, global::Com.QuavaVo.ScreenCoordinate? anchor)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetScaleBy (double amount, global::Com.Mapbox.Maps.ScreenCoordinate? anchor)
 		{
 			// Only the anchor needs KeepAlive; the amount is a value type copied into the argument
 			// buffer.
@@ -276,7 +276,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				__args [0] = new JniArgumentValue (amount);
 				__args [1] = new JniArgumentValue ((anchor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) anchor).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getScaleBy.(DLcom/mapbox/maps/ScreenCoordinate;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				global::System.GC.KeepAlive (anchor);
 			}
@@ -284,7 +284,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='getScaleBy' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.ScreenCoordinate'] and parameter[3][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("getScaleBy", "(DLcom/mapbox/maps/ScreenCoordinate;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]? GetScaleBy (double amount, global::Com.QuavaVo.ScreenCoordinate? anchor, string? owner)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]? GetScaleBy (double amount, global::Com.Mapbox.Maps.ScreenCoordinate? anchor, string? owner)
 		{
 			IntPtr native_owner = JNIEnv.NewString (owner);
 			try {
@@ -293,7 +293,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 				__args [1] = new JniArgumentValue ((anchor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) anchor).Handle);
 				__args [2] = new JniArgumentValue (native_owner);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getScaleBy.(DLcom/mapbox/maps/ScreenCoordinate;Ljava/lang/String;)[Lcom/mapbox/maps/plugin/animation/animator/CameraAnimator;", this, __args);
-				return (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator));
+				return (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator[]?) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator));
 			} finally {
 				JNIEnv.DeleteLocalRef (native_owner);
 				global::System.GC.KeepAlive (anchor);
@@ -302,7 +302,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='setDefaultAnimatorOptions' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.animation.CameraAnimatorType'] and parameter[2][@type='kotlin.jvm.functions.Function1<com.mapbox.maps.plugin.animation.animator.CameraAnimator, kotlin.Unit>']]"
 		[global::Android.Runtime.Register ("setDefaultAnimatorOptions", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Lkotlin/jvm/functions/Function1;)V", "")]
-		public static unsafe void SetDefaultAnimatorOptions (global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType? type, global::Kotlin.Jvm.Functions.IFunction1? block)
+		public static unsafe void SetDefaultAnimatorOptions (global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType? type, global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// Static overload: goes through StaticMethods, so no factory instance is needed to
 			// change the defaults.
@@ -403,7 +403,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='CameraAnimatorsFactory']/method[@name='setDefaultAnimatorOptions' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.animation.CameraAnimatorType'] and parameter[2][@type='kotlin.jvm.functions.Function1<com.mapbox.maps.plugin.animation.animator.CameraAnimator, kotlin.Unit>']]"
 			[Register ("setDefaultAnimatorOptions", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Lkotlin/jvm/functions/Function1;)V", "")]
-			public unsafe void SetDefaultAnimatorOptions (global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType? type, global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe void SetDefaultAnimatorOptions (global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType? type, global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				const string __id = "setDefaultAnimatorOptions.(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Lkotlin/jvm/functions/Function1;)V";
 				try {

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
     /// <summary>
     /// <para>An utility class providing CameraOptions related utility functions</para>
     /// </summary>
@@ -14,7 +14,7 @@ namespace Com.QuavaVo.Plugin.Animation {
         /// </summary>
         /// <java-name>isEmpty</java-name>
         [global::Android.Runtime.Register("isEmpty", "(Lcom/mapbox/maps/CameraOptions;)Z", "")]
-        public static unsafe bool IsEmpty(global::Com.QuavaVo.CameraOptions? obj) {
+        public static unsafe bool IsEmpty(global::Com.Mapbox.Maps.CameraOptions? obj) {
             // A null argument is passed on as a zero handle rather than being rejected here.
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue [1];

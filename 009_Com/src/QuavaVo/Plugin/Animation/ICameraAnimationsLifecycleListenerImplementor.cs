@@ -1,15 +1,15 @@
 using System;
 using Android.Animation;
-using Com.QuavaVo.Plugin.Animation;
+using Com.Mapbox.Maps.Plugin.Animation;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
     /// <summary>
     /// A Helper class offering implementation of the Java Interface ICameraAnimationsLifecycleListener
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("mono/com/mapbox/maps/plugin/animation/CameraAnimationsLifecycleListenerImplementor")]
-    sealed unsafe class ICameraAnimationsLifecycleListenerImplementor : Java.Lang.Object, Com.QuavaVo.Plugin.Animation.ICameraAnimationsLifecycleListener {
+    sealed unsafe class ICameraAnimationsLifecycleListenerImplementor : Java.Lang.Object, Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsLifecycleListener {
         object sender;
 
         public ICameraAnimationsLifecycleListenerImplementor (object sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTakeOwnership)

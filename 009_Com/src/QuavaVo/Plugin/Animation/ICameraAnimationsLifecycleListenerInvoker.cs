@@ -5,7 +5,7 @@ using Android.Animation;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation
+namespace Com.Mapbox.Maps.Plugin.Animation
 {
     /// <summary>
     /// Wraps a Java object that already implements the listener interface, so no Java-side wrapper
@@ -31,21 +31,21 @@ namespace Com.QuavaVo.Plugin.Animation
         /// The callback delegates are static and created once, then shared by every instance. The
         /// static field keeps each delegate reachable for as long as the type is loaded.
         /// </summary>
-        static Delegate cb_onAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+        static Delegate cb_onAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
         /// <summary>
         /// The method IDs are cached per instance and looked up against that instance's class_ref.
         /// IntPtr.Zero means the lookup has not run yet.
         /// </summary>
-        IntPtr id_onAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+        IntPtr id_onAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
 
-        static Delegate cb_onAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
-        IntPtr id_onAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+        static Delegate cb_onAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+        IntPtr id_onAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
 
-        static Delegate cb_onAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_;
-        IntPtr id_onAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+        static Delegate cb_onAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+        IntPtr id_onAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_;
 
-        static Delegate cb_onAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
-        IntPtr id_onAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+        static Delegate cb_onAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+        IntPtr id_onAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
 
         static IntPtr java_class_ref
         {
@@ -125,13 +125,13 @@ namespace Com.QuavaVo.Plugin.Animation
         /// the n_ handler: the JNI environment, the Java object, then one pointer per Java
         /// argument.
         /// </summary>
-        static Delegate GetOnAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Handler()
+        static Delegate GetOnAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Handler()
         {
-            if (cb_onAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == null)
+            if (cb_onAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == null)
             {
-                cb_onAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLLL_V(n_OnAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_));
+                cb_onAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLLL_V(n_OnAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_));
             }
-            return cb_onAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+            return cb_onAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace Com.QuavaVo.Plugin.Animation
         /// duration of the call, so every wrapper is made with DoNotTransfer and none of them
         /// deletes those references.
         /// </summary>
-        static void n_OnAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_animator, IntPtr native_owner)
+        static void n_OnAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_animator, IntPtr native_owner)
         {
             var listener = Java.Lang.Object.GetObject<ICameraAnimationsLifecycleListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var type = Java.Lang.Object.GetObject<CameraAnimatorType>(native_type, JniHandleOwnership.DoNotTransfer);
@@ -152,11 +152,11 @@ namespace Com.QuavaVo.Plugin.Animation
 
         public unsafe void OnAnimatorCancelling(CameraAnimatorType type, ValueAnimator animator, string owner)
         {
-            if (id_onAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == IntPtr.Zero)
+            if (id_onAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == IntPtr.Zero)
             {
                 // The lookup runs against class_ref, not the interface class. This signature
                 // string must match the Java method exactly, or GetMethodID finds nothing.
-                id_onAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onAnimatorCancelling", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Landroid/animation/ValueAnimator;Ljava/lang/String;)V");
+                id_onAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onAnimatorCancelling", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Landroid/animation/ValueAnimator;Ljava/lang/String;)V");
             }
             // NewString creates a JNI local reference, which is freed after the call.
             IntPtr native_owner = JNIEnv.NewString(owner);
@@ -168,22 +168,22 @@ namespace Com.QuavaVo.Plugin.Animation
             args[2] = new JValue(native_owner);
             // The call is synchronous, so the stackalloc buffer and the local string reference
             // remain valid until Java returns.
-            JNIEnv.CallVoidMethod(Handle, id_onAnimatorCancelling_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_, args);
+            JNIEnv.CallVoidMethod(Handle, id_onAnimatorCancelling_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_, args);
             // Frees the local reference to the string. Without this, repeated calls on a thread
             // that stays in managed code would exhaust the JNI local reference table.
             JNIEnv.DeleteLocalRef(native_owner);
         }
 
-        static Delegate GetOnAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Handler()
+        static Delegate GetOnAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Handler()
         {
-            if (cb_onAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == null)
+            if (cb_onAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == null)
             {
-                cb_onAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLLL_V(n_OnAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_));
+                cb_onAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLLL_V(n_OnAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_));
             }
-            return cb_onAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+            return cb_onAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
         }
 
-        static void n_OnAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_animator, IntPtr native_owner)
+        static void n_OnAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_animator, IntPtr native_owner)
         {
             var listener = Java.Lang.Object.GetObject<ICameraAnimationsLifecycleListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var type = Java.Lang.Object.GetObject<CameraAnimatorType>(native_type, JniHandleOwnership.DoNotTransfer);
@@ -194,33 +194,33 @@ namespace Com.QuavaVo.Plugin.Animation
 
         public unsafe void OnAnimatorEnding(CameraAnimatorType type, ValueAnimator animator, string owner)
         {
-            if (id_onAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == IntPtr.Zero)
+            if (id_onAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == IntPtr.Zero)
             {
-                id_onAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onAnimatorEnding", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Landroid/animation/ValueAnimator;Ljava/lang/String;)V");
+                id_onAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onAnimatorEnding", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Landroid/animation/ValueAnimator;Ljava/lang/String;)V");
             }
             IntPtr native_owner = JNIEnv.NewString(owner);
             JValue* args = stackalloc JValue[3];
             args[0] = new JValue(type == null ? IntPtr.Zero : type.Handle);
             args[1] = new JValue(animator == null ? IntPtr.Zero : animator.Handle);
             args[2] = new JValue(native_owner);
-            JNIEnv.CallVoidMethod(Handle, id_onAnimatorEnding_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_, args);
+            JNIEnv.CallVoidMethod(Handle, id_onAnimatorEnding_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_, args);
             JNIEnv.DeleteLocalRef(native_owner);
         }
 
-        static Delegate GetOnAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_Handler()
+        static Delegate GetOnAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_Handler()
         {
-            if (cb_onAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_ == null)
+            if (cb_onAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_ == null)
             {
-                cb_onAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLLLLL_V(n_OnAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_));
+                cb_onAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLLLLL_V(n_OnAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_));
             }
-            return cb_onAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+            return cb_onAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_;
         }
 
         /// <summary>
         /// Same pattern as the three-argument handlers, but with two animator-and-owner pairs. The
         /// order is running, then new, and it must line up with the Java signature.
         /// </summary>
-        static void n_OnAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_runningAnimator, IntPtr native_runningAnimatorOwner, IntPtr native_newAnimator, IntPtr native_newAnimatorOwner)
+        static void n_OnAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_runningAnimator, IntPtr native_runningAnimatorOwner, IntPtr native_newAnimator, IntPtr native_newAnimatorOwner)
         {
             var listener = Java.Lang.Object.GetObject<ICameraAnimationsLifecycleListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var type = Java.Lang.Object.GetObject<CameraAnimatorType>(native_type, JniHandleOwnership.DoNotTransfer);
@@ -233,9 +233,9 @@ namespace Com.QuavaVo.Plugin.Animation
 
         public unsafe void OnAnimatorInterrupting(CameraAnimatorType type, ValueAnimator runningAnimator, string runningAnimatorOwner, ValueAnimator newAnimator, string newAnimatorOwner)
         {
-            if (id_onAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_ == IntPtr.Zero)
+            if (id_onAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_ == IntPtr.Zero)
             {
-                id_onAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onAnimatorInterrupting", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Landroid/animation/ValueAnimator;Ljava/lang/String;Landroid/animation/ValueAnimator;Ljava/lang/String;)V");
+                id_onAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onAnimatorInterrupting", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Landroid/animation/ValueAnimator;Ljava/lang/String;Landroid/animation/ValueAnimator;Ljava/lang/String;)V");
             }
             // Each owner string gets its own local reference. Both are deleted after the call, in
             // the same order they were created.
@@ -249,21 +249,21 @@ namespace Com.QuavaVo.Plugin.Animation
             args[2] = new JValue(native_runningAnimatorOwner);
             args[3] = new JValue(newAnimator == null ? IntPtr.Zero : newAnimator.Handle);
             args[4] = new JValue(native_newAnimatorOwner);
-            JNIEnv.CallVoidMethod(Handle, id_onAnimatorInterrupting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_, args);
+            JNIEnv.CallVoidMethod(Handle, id_onAnimatorInterrupting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Landroid_animation_ValueAnimator_Ljava_lang_String_, args);
             JNIEnv.DeleteLocalRef(native_runningAnimatorOwner);
             JNIEnv.DeleteLocalRef(native_newAnimatorOwner);
         }
 
-        static Delegate GetOnAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Handler()
+        static Delegate GetOnAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_Handler()
         {
-            if (cb_onAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == null)
+            if (cb_onAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == null)
             {
-                cb_onAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLLL_V(n_OnAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_));
+                cb_onAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new _JniMarshal_PPLLL_V(n_OnAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_));
             }
-            return cb_onAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
+            return cb_onAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_;
         }
 
-        static void n_OnAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_animator, IntPtr native_owner)
+        static void n_OnAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_animator, IntPtr native_owner)
         {
             var listener = Java.Lang.Object.GetObject<ICameraAnimationsLifecycleListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var type = Java.Lang.Object.GetObject<CameraAnimatorType>(native_type, JniHandleOwnership.DoNotTransfer);
@@ -274,16 +274,16 @@ namespace Com.QuavaVo.Plugin.Animation
 
         public unsafe void OnAnimatorStarting(CameraAnimatorType type, ValueAnimator animator, string owner)
         {
-            if (id_onAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == IntPtr.Zero)
+            if (id_onAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ == IntPtr.Zero)
             {
-                id_onAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onAnimatorStarting", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Landroid/animation/ValueAnimator;Ljava/lang/String;)V");
+                id_onAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "onAnimatorStarting", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;Landroid/animation/ValueAnimator;Ljava/lang/String;)V");
             }
             IntPtr native_owner = JNIEnv.NewString(owner);
             JValue* args = stackalloc JValue[3];
             args[0] = new JValue(type == null ? IntPtr.Zero : type.Handle);
             args[1] = new JValue(animator == null ? IntPtr.Zero : animator.Handle);
             args[2] = new JValue(native_owner);
-            JNIEnv.CallVoidMethod(Handle, id_onAnimatorStarting_Lcom_quavavo_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_, args);
+            JNIEnv.CallVoidMethod(Handle, id_onAnimatorStarting_Lcom_mapbox_maps_plugin_animation_CameraAnimatorType_Landroid_animation_ValueAnimator_Ljava_lang_String_, args);
             JNIEnv.DeleteLocalRef(native_owner);
         }
     }

@@ -1,17 +1,17 @@
 using Android.Runtime;
-using Com.QuavaVo.Plugin;
-using Com.QuavaVo.Plugin.Animation;
+using Com.Mapbox.Maps.Plugin;
+using Com.Mapbox.Maps.Plugin.Animation;
 using Java.Interop;
 using System;
 using System.Collections.Generic;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
 
 	/// <summary>
 	/// Wraps a Java CameraAnimationsPlugin (the map view hands its plugins out as plain Java objects).
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/animation/CameraAnimationsPlugin", DoNotGenerateAcw=true)]
-	internal partial class ICameraAnimationsPluginInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Animation.ICameraAnimationsPlugin {
+	internal partial class ICameraAnimationsPluginInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPlugin {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/animation/CameraAnimationsPlugin", typeof (ICameraAnimationsPluginInvoker));
 
 		IntPtr class_ref;
@@ -38,9 +38,9 @@ namespace Com.QuavaVo.Plugin.Animation {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.Plugin.Animation.ICameraAnimationsPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICameraAnimationsPlugin> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPlugin> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -593,7 +593,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 		}
 
 		[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-		public unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+		public unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 		{
 			const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
 			try {

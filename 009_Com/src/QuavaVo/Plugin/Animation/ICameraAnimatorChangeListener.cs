@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/interface[@name='CameraAnimatorChangeListener']"
-	[Register ("com/mapbox/maps/plugin/animation/CameraAnimatorChangeListener", "", "Com.QuavaVo.Plugin.Animation.ICameraAnimatorChangeListenerInvoker")]
+	[Register ("com/mapbox/maps/plugin/animation/CameraAnimatorChangeListener", "", "Com.Mapbox.Maps.Plugin.Animation.ICameraAnimatorChangeListenerInvoker")]
 	public partial interface ICameraAnimatorChangeListener : IJavaObject, IDisposable, IJavaPeerable {
 	}
 

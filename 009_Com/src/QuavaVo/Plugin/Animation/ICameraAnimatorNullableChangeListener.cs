@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/interface[@name='CameraAnimatorNullableChangeListener']"
-	[Register ("com/mapbox/maps/plugin/animation/CameraAnimatorNullableChangeListener", "", "Com.QuavaVo.Plugin.Animation.ICameraAnimatorNullableChangeListenerInvoker")]
+	[Register ("com/mapbox/maps/plugin/animation/CameraAnimatorNullableChangeListener", "", "Com.Mapbox.Maps.Plugin.Animation.ICameraAnimatorNullableChangeListenerInvoker")]
 	public partial interface ICameraAnimatorNullableChangeListener : IJavaObject, IDisposable, IJavaPeerable {
 	}
 

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/interface[@name='Cancelable']"
-	[Register ("com/mapbox/maps/plugin/animation/Cancelable", "", "Com.QuavaVo.Plugin.Animation.ICancelableInvoker")]
+	[Register ("com/mapbox/maps/plugin/animation/Cancelable", "", "Com.Mapbox.Maps.Plugin.Animation.ICancelableInvoker")]
 	public partial interface ICancelable : IJavaObject, IDisposable, IJavaPeerable {
 	}
 

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation {
+namespace Com.Mapbox.Maps.Plugin.Animation {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='MapAnimationOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/animation/MapAnimationOptions", DoNotGenerateAcw=true)]
@@ -79,21 +79,21 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='MapAnimationOptions.Builder']/method[@name='duration' and count(parameter)=1]"
 			[Register ("duration", "(J)Lcom/mapbox/maps/plugin/animation/MapAnimationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions.Builder Duration (long duration)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions.Builder Duration (long duration)
 			{
 				const string __id = "duration.(J)Lcom/mapbox/maps/plugin/animation/MapAnimationOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (duration);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='MapAnimationOptions.Builder']/method[@name='interpolator' and count(parameter)=1]"
 			[Register ("interpolator", "(Landroid/animation/TimeInterpolator;)Lcom/mapbox/maps/plugin/animation/MapAnimationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions.Builder Interpolator (global::Android.Animation.ITimeInterpolator? interpolator)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions.Builder Interpolator (global::Android.Animation.ITimeInterpolator? interpolator)
 			{
 				const string __id = "interpolator.(Landroid/animation/TimeInterpolator;)Lcom/mapbox/maps/plugin/animation/MapAnimationOptions$Builder;";
 				IntPtr native_interpolator = JNIEnv.ToLocalJniHandle (interpolator);
@@ -101,7 +101,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_interpolator);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_interpolator);
 					global::System.GC.KeepAlive (interpolator);
@@ -110,7 +110,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='MapAnimationOptions.Builder']/method[@name='animatorListener' and count(parameter)=1]"
 			[Register ("animatorListener", "(Landroid/animation/Animator$AnimatorListener;)Lcom/mapbox/maps/plugin/animation/MapAnimationOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions.Builder AnimatorListener (global::Android.Animation.Animator.IAnimatorListener? animatorListener)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions.Builder AnimatorListener (global::Android.Animation.Animator.IAnimatorListener? animatorListener)
 			{
 				const string __id = "animatorListener.(Landroid/animation/Animator$AnimatorListener;)Lcom/mapbox/maps/plugin/animation/MapAnimationOptions$Builder;";
 				IntPtr native_animatorListener = JNIEnv.ToLocalJniHandle (animatorListener);
@@ -118,7 +118,7 @@ namespace Com.QuavaVo.Plugin.Animation {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_animatorListener);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					JNIEnv.DeleteLocalRef (native_animatorListener);
 					global::System.GC.KeepAlive (animatorListener);
@@ -127,12 +127,12 @@ namespace Com.QuavaVo.Plugin.Animation {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation']/class[@name='MapAnimationOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.MapAnimationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.MapAnimationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

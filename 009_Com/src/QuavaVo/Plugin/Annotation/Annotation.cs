@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/class[@name='Annotation']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/Annotation", DoNotGenerateAcw=true)]
-	internal class AnnotationInvoker : global::Com.QuavaVo.Plugin.Annotation.Annotation {
+	internal class AnnotationInvoker : global::Com.Mapbox.Maps.Plugin.Annotation.Annotation {
 
 		/// <summary>
 		/// Called by the runtime to wrap a Java object whose concrete class has no managed binding;
@@ -32,18 +32,18 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/Annotation", typeof (AnnotationInvoker));
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/class[@name='Annotation']/method[@name='getType' and count(parameter)=0]"
-		public override unsafe global::Com.QuavaVo.Plugin.Annotation.AnnotationType Type {
+		public override unsafe global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType Type {
 			[Register ("getType", "()Lcom/mapbox/maps/plugin/annotation/AnnotationType;", "GetGetTypeHandler")]
 			get {
 				// Same ownership rule as below: the local reference returned by getType passes to
 				// the managed AnnotationType wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.AnnotationType> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getType.()Lcom/mapbox/maps/plugin/annotation/AnnotationType;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getType.()Lcom/mapbox/maps/plugin/annotation/AnnotationType;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/class[@name='Annotation']/method[@name='getOffsetGeometry' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapCameraManagerDelegate'] and parameter[2][@type='com.mapbox.android.gestures.MoveDistancesObject']]"
-		[Register ("getOffsetGeometry", "(Lcom/mapbox/maps/plugin/delegates/MapCameraManagerDelegate;Lcom/mapbox/android/gestures/MoveDistancesObject;)Lcom/mapbox/geojson/Geometry;", "GetGetOffsetGeometry_Lcom_quavavo_plugin_delegates_MapCameraManagerDelegate_Lcom_mapbox_android_gestures_MoveDistancesObject_Handler")]
-		public override unsafe global::Java.Lang.Object GetOffsetGeometry (global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate? mapCameraManagerDelegate, global::Com.Mapbox.Android.Gestures.MoveDistancesObject? moveDistancesObject)
+		[Register ("getOffsetGeometry", "(Lcom/mapbox/maps/plugin/delegates/MapCameraManagerDelegate;Lcom/mapbox/android/gestures/MoveDistancesObject;)Lcom/mapbox/geojson/Geometry;", "GetGetOffsetGeometry_Lcom_mapbox_maps_plugin_delegates_MapCameraManagerDelegate_Lcom_mapbox_android_gestures_MoveDistancesObject_Handler")]
+		public override unsafe global::Java.Lang.Object GetOffsetGeometry (global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate? mapCameraManagerDelegate, global::Com.Mapbox.Android.Gestures.MoveDistancesObject? moveDistancesObject)
 		{
 			try {
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/class[@name='AnnotationConfig']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/AnnotationConfig", DoNotGenerateAcw=true)]

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/class[@name='AnnotationManagerImpl']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/AnnotationManagerImpl", DoNotGenerateAcw=true)]
@@ -53,9 +53,9 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			[Register ("getSourceId", "()Ljava/lang/String;", "GetGetSourceIdHandler")] get;
 		}
 
-		public abstract global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LayerFilter {
+		public abstract global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LayerFilter {
 			[Register ("getLayerFilter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "GetGetLayerFilterHandler")] get;
-			[Register ("setLayerFilter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "GetSetLayerFilter_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler")] set;
+			[Register ("setLayerFilter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "GetSetLayerFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")] set;
 		}
 
 		[Register ("createDragLayer", "()Lcom/mapbox/maps/extension/style/layers/Layer;", "GetCreateDragLayerHandler")]

@@ -4,10 +4,10 @@ using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation
+namespace Com.Mapbox.Maps.Plugin.Annotation
 {
     /// <summary>
-    /// An invoker for the abstract <see cref="Com.QuavaVo.Plugin.Annotation.AnnotationManagerImpl"/> class that forwards calls to the Java peer.
+    /// An invoker for the abstract <see cref="Com.Mapbox.Maps.Plugin.Annotation.AnnotationManagerImpl"/> class that forwards calls to the Java peer.
     /// </summary>
     [Register("com/mapbox/maps/plugin/annotation/AnnotationManagerImpl", DoNotGenerateAcw = true)]
     internal class AnnotationManagerImplInvoker : AnnotationManagerImpl
@@ -79,16 +79,16 @@ namespace Com.QuavaVo.Plugin.Annotation
             }
         }
 
-        public override unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression LayerFilter
+        public override unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression LayerFilter
         {
             [Register("getLayerFilter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "GetGetLayerFilterHandler")]
             get
             {
                 const string __id = "getLayerFilter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
-            [Register("setLayerFilter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "GetSetLayerFilter_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler")]
+            [Register("setLayerFilter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "GetSetLayerFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
             set
             {
                 const string __id = "setLayerFilter.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V";

@@ -4,16 +4,16 @@ using System.Diagnostics;
 using Android.Runtime;
 using Android.Views;
 using Java.Interop;
-using Com.QuavaVo.Plugin.Delegates;
-using Com.QuavaVo.Extension.Style;
+using Com.Mapbox.Maps.Plugin.Delegates;
+using Com.Mapbox.Maps.Extension.Style;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	/// <summary>
 	/// DoNotGenerateAcw means no Java wrapper class is generated; this type binds to the existing
 	/// Java class named here.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/AnnotationPluginImpl", DoNotGenerateAcw=true)]
-	public sealed class AnnotationPluginImpl : global::Java.Lang.Object, Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin, Com.QuavaVo.Plugin.IMapSizePlugin, Com.QuavaVo.Plugin.IMapStyleObserverPlugin, Com.QuavaVo.Plugin.IMapPlugin {
+	public sealed class AnnotationPluginImpl : global::Java.Lang.Object, Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin, Com.Mapbox.Maps.Plugin.IMapSizePlugin, Com.Mapbox.Maps.Plugin.IMapStyleObserverPlugin, Com.Mapbox.Maps.Plugin.IMapPlugin {
 
 		[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/AnnotationPluginImpl$WhenMappings", DoNotGenerateAcw=true)]
 		public sealed class WhenMappings : global::Java.Lang.Object {

@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Com.QuavaVo.Plugin.Delegates;
+using Com.Mapbox.Maps.Plugin.Delegates;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	/// <summary>
 	/// Only a static method and the internal handle constructor are bound here, so callers never
 	/// create instances.

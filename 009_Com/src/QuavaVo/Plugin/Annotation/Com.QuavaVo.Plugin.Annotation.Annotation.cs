@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/class[@name='Annotation']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/Annotation", DoNotGenerateAcw=true)]
@@ -33,12 +33,12 @@ namespace Com.QuavaVo.Plugin.Annotation {
 
 		protected Annotation (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		public abstract global::Com.QuavaVo.Plugin.Annotation.AnnotationType? Type {
+		public abstract global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? Type {
 			[Register ("getType", "()Lcom/mapbox/maps/plugin/annotation/AnnotationType;", "GetGetTypeHandler")] get;
 		}
 
-		[Register ("getOffsetGeometry", "(Lcom/mapbox/maps/plugin/delegates/MapCameraManagerDelegate;Lcom/mapbox/android/gestures/MoveDistancesObject;)Lcom/mapbox/geojson/Geometry;", "GetGetOffsetGeometry_Lcom_quavavo_plugin_delegates_MapCameraManagerDelegate_Lcom_mapbox_android_gestures_MoveDistancesObject_Handler")]
-		public abstract global::Java.Lang.Object? GetOffsetGeometry (global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate? mapCameraManagerDelegate, global::Com.Mapbox.Android.Gestures.MoveDistancesObject? moveDistancesObject);
+		[Register ("getOffsetGeometry", "(Lcom/mapbox/maps/plugin/delegates/MapCameraManagerDelegate;Lcom/mapbox/android/gestures/MoveDistancesObject;)Lcom/mapbox/geojson/Geometry;", "GetGetOffsetGeometry_Lcom_mapbox_maps_plugin_delegates_MapCameraManagerDelegate_Lcom_mapbox_android_gestures_MoveDistancesObject_Handler")]
+		public abstract global::Java.Lang.Object? GetOffsetGeometry (global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate? mapCameraManagerDelegate, global::Com.Mapbox.Android.Gestures.MoveDistancesObject? moveDistancesObject);
 
 		[Register ("setUsedDataDrivenProperties", "()V", "GetSetUsedDataDrivenPropertiesHandler")]
 		public abstract void SetUsedDataDrivenProperties ();

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 
 	[global::Android.Runtime.RegisterAttribute("com/mapbox/maps/plugin/annotation/AnnotationManager", DoNotGenerateAcw=true)]
 	internal class IAnnotationManagerInvoker : global::Java.Lang.Object, IAnnotationManager {
@@ -56,9 +56,9 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// Hides the base lookup so callers get the result typed as the interface. Ownership of the
 		/// handle follows transfer.
 		/// </summary>
-		public static new global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager? GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager>(handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager>(handle, transfer);
 		}
 
 		/// <summary>
@@ -136,7 +136,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// </summary>
 		static nint n_GetAnnotations (nint jnienv, nint native__this)
 		{
-			return global::Android.Runtime.JavaList.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Annotations);
+			return global::Android.Runtime.JavaList.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!.Annotations);
 		}
 
 		/// <summary>
@@ -195,13 +195,13 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		}
 
 		IntPtr id_getDelegateProvider;
-		public global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider DelegateProvider {
+		public global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider DelegateProvider {
 			get {
 				if (id_getDelegateProvider == IntPtr.Zero)
 					id_getDelegateProvider = JNIEnv.GetMethodID (class_ref, "getDelegateProvider", "()Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;");
 				// The returned reference is transferred to the provider wrapper, which then owns
 				// it.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (JNIEnv.CallObjectMethod (Handle, id_getDelegateProvider), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (JNIEnv.CallObjectMethod (Handle, id_getDelegateProvider), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -276,13 +276,13 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			}
 		}
 
-		static Delegate? cb_addClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_;
+		static Delegate? cb_addClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_;
 #pragma warning disable 0169
-		static Delegate GetAddClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_Handler ()
+		static Delegate GetAddClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_Handler ()
 		{
-			if (cb_addClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ is null)
-				cb_addClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_AddClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_);
-			return cb_addClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_;
+			if (cb_addClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ is null)
+				cb_addClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_AddClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_);
+			return cb_addClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_;
 		}
 
 		/// <summary>
@@ -290,9 +290,9 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// handles are borrowed from the caller and wrapped with DoNotTransfer. A null listener
 		/// handle is passed on as null, and the boolean result goes back to Java unchanged.
 		/// </summary>
-		static bool n_AddClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ (nint jnienv, nint native__this, nint native_u)
+		static bool n_AddClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ (nint jnienv, nint native__this, nint native_u)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The listener is wrapped as a plain Java.Lang.Object. Nothing on this side checks
 			// that it implements OnAnnotationClickListener.
 			global::Java.Lang.Object? u = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_u, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -301,7 +301,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_;
+		IntPtr id_addClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_;
 		/// <summary>
 		/// Registers a click listener on the Java manager and returns Java's boolean result. The
 		/// parameter is typed Java.Lang.Object, so the compiler does not enforce the
@@ -309,8 +309,8 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// </summary>
 		public unsafe bool AddClickListener (global::Java.Lang.Object u)
 		{
-			if (id_addClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ == IntPtr.Zero)
-				id_addClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ = JNIEnv.GetMethodID (class_ref, "addClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationClickListener;)Z");
+			if (id_addClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ == IntPtr.Zero)
+				id_addClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ = JNIEnv.GetMethodID (class_ref, "addClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationClickListener;)Z");
 			// JNI calls take raw handles, so the argument gets its own local reference for the
 			// duration of the call.
 			IntPtr native_u = JNIEnv.ToLocalJniHandle (u);
@@ -318,7 +318,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			// only until this method returns.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_u);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_addClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_, __args);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_addClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_, __args);
 			// The argument's local reference is deleted as soon as the call returns. References
 			// made from managed code are not freed by a returning Java frame, and the JNI local
 			// reference table is bounded, so repeated calls would otherwise pile references up.
@@ -326,106 +326,106 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			return __ret;
 		}
 
-		static Delegate? cb_addDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_;
+		static Delegate? cb_addDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_;
 #pragma warning disable 0169
-		static Delegate GetAddDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_Handler ()
+		static Delegate GetAddDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_Handler ()
 		{
-			if (cb_addDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ is null)
-				cb_addDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_AddDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_);
-			return cb_addDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_;
+			if (cb_addDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ is null)
+				cb_addDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_AddDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_);
+			return cb_addDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_;
 		}
 
-		static bool n_AddDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ (nint jnienv, nint native__this, nint native_d)
+		static bool n_AddDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ (nint jnienv, nint native__this, nint native_d)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? d = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_d, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.AddDragListener (d);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_;
+		IntPtr id_addDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_;
 		/// <summary>
 		/// Same pattern as AddClickListener, for drag listeners. It returns Java's boolean result.
 		/// </summary>
 		public unsafe bool AddDragListener (global::Java.Lang.Object d)
 		{
-			if (id_addDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ == IntPtr.Zero)
-				id_addDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ = JNIEnv.GetMethodID (class_ref, "addDragListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationDragListener;)Z");
+			if (id_addDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ == IntPtr.Zero)
+				id_addDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ = JNIEnv.GetMethodID (class_ref, "addDragListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationDragListener;)Z");
 			IntPtr native_d = JNIEnv.ToLocalJniHandle (d);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_d);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_addDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_, __args);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_addDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_, __args);
 			JNIEnv.DeleteLocalRef (native_d);
 			return __ret;
 		}
 
-		static Delegate? cb_addInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_;
+		static Delegate? cb_addInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_;
 #pragma warning disable 0169
-		static Delegate GetAddInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_Handler ()
+		static Delegate GetAddInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_Handler ()
 		{
-			if (cb_addInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ is null)
-				cb_addInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_AddInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_);
-			return cb_addInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_;
+			if (cb_addInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ is null)
+				cb_addInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_AddInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_);
+			return cb_addInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_;
 		}
 
-		static bool n_AddInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ (nint jnienv, nint native__this, nint native_i)
+		static bool n_AddInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ (nint jnienv, nint native__this, nint native_i)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? i = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_i, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.AddInteractionListener (i);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_;
+		IntPtr id_addInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_;
 		/// <summary>
 		/// Same pattern as AddClickListener, for interaction listeners. It returns Java's boolean
 		/// result.
 		/// </summary>
 		public unsafe bool AddInteractionListener (global::Java.Lang.Object i)
 		{
-			if (id_addInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ == IntPtr.Zero)
-				id_addInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ = JNIEnv.GetMethodID (class_ref, "addInteractionListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener;)Z");
+			if (id_addInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ == IntPtr.Zero)
+				id_addInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ = JNIEnv.GetMethodID (class_ref, "addInteractionListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener;)Z");
 			IntPtr native_i = JNIEnv.ToLocalJniHandle (i);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_i);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_addInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_, __args);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_addInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_, __args);
 			JNIEnv.DeleteLocalRef (native_i);
 			return __ret;
 		}
 
-		static Delegate? cb_addLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_;
+		static Delegate? cb_addLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_;
 #pragma warning disable 0169
-		static Delegate GetAddLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_Handler ()
+		static Delegate GetAddLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_Handler ()
 		{
-			if (cb_addLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ is null)
-				cb_addLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_AddLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_);
-			return cb_addLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_;
+			if (cb_addLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ is null)
+				cb_addLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_AddLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_);
+			return cb_addLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_;
 		}
 
-		static bool n_AddLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ (nint jnienv, nint native__this, nint native_v)
+		static bool n_AddLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ (nint jnienv, nint native__this, nint native_v)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? v = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_v, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.AddLongClickListener (v);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_addLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_;
+		IntPtr id_addLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_;
 		/// <summary>
 		/// Same pattern as AddClickListener, for long-click listeners. It returns Java's boolean
 		/// result.
 		/// </summary>
 		public unsafe bool AddLongClickListener (global::Java.Lang.Object v)
 		{
-			if (id_addLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ == IntPtr.Zero)
-				id_addLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ = JNIEnv.GetMethodID (class_ref, "addLongClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationLongClickListener;)Z");
+			if (id_addLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ == IntPtr.Zero)
+				id_addLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ = JNIEnv.GetMethodID (class_ref, "addLongClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationLongClickListener;)Z");
 			IntPtr native_v = JNIEnv.ToLocalJniHandle (v);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_v);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_addLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_, __args);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_addLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_, __args);
 			JNIEnv.DeleteLocalRef (native_v);
 			return __ret;
 		}
@@ -445,7 +445,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// </summary>
 		static nint n_Create_Ljava_util_List_ (nint jnienv, nint native__this, nint native_options)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.IList? options = global::Android.Runtime.JavaList.FromJniHandle (native_options, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return global::Android.Runtime.JavaList.ToLocalJniHandle (__this.Create (options));
 		}
@@ -469,24 +469,24 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			return __ret;
 		}
 
-		static Delegate? cb_create_Lcom_quavavo_plugin_annotation_AnnotationOptions_;
+		static Delegate? cb_create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_;
 #pragma warning disable 0169
-		static Delegate GetCreate_Lcom_quavavo_plugin_annotation_AnnotationOptions_Handler ()
+		static Delegate GetCreate_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_Handler ()
 		{
-			if (cb_create_Lcom_quavavo_plugin_annotation_AnnotationOptions_ is null)
-				cb_create_Lcom_quavavo_plugin_annotation_AnnotationOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Create_Lcom_quavavo_plugin_annotation_AnnotationOptions_);
-			return cb_create_Lcom_quavavo_plugin_annotation_AnnotationOptions_;
+			if (cb_create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_ is null)
+				cb_create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_);
+			return cb_create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_;
 		}
 
-		static nint n_Create_Lcom_quavavo_plugin_annotation_AnnotationOptions_ (nint jnienv, nint native__this, nint native_option)
+		static nint n_Create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_ (nint jnienv, nint native__this, nint native_option)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? option = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_option, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Create (option));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_create_Lcom_quavavo_plugin_annotation_AnnotationOptions_;
+		IntPtr id_create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_;
 		/// <summary>
 		/// Overload for a single AnnotationOptions. Only the JNI signature tells it apart from the
 		/// list overload, so each overload caches its own method ID under a name that encodes its
@@ -494,14 +494,14 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// </summary>
 		public unsafe global::Java.Lang.Object Create (global::Java.Lang.Object option)
 		{
-			if (id_create_Lcom_quavavo_plugin_annotation_AnnotationOptions_ == IntPtr.Zero)
-				id_create_Lcom_quavavo_plugin_annotation_AnnotationOptions_ = JNIEnv.GetMethodID (class_ref, "create", "(Lcom/mapbox/maps/plugin/annotation/AnnotationOptions;)Lcom/mapbox/maps/plugin/annotation/Annotation;");
+			if (id_create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_ == IntPtr.Zero)
+				id_create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_ = JNIEnv.GetMethodID (class_ref, "create", "(Lcom/mapbox/maps/plugin/annotation/AnnotationOptions;)Lcom/mapbox/maps/plugin/annotation/Annotation;");
 			IntPtr native_option = JNIEnv.ToLocalJniHandle (option);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_option);
 			// The result reference is transferred to the returned wrapper before the argument
 			// reference is deleted.
-			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_create_Lcom_quavavo_plugin_annotation_AnnotationOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (Handle, id_create_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_option);
 			return __ret;
 		}
@@ -517,7 +517,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 
 		static void n_Delete_Ljava_util_List_ (nint jnienv, nint native__this, nint native_annotations)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.IList? annotations = global::Android.Runtime.JavaList.FromJniHandle (native_annotations, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Delete (annotations);
 		}
@@ -539,35 +539,35 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			JNIEnv.DeleteLocalRef (native_annotations);
 		}
 
-		static Delegate? cb_delete_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_delete_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetDelete_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetDelete_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_delete_Lcom_quavavo_plugin_annotation_Annotation_ is null)
-				cb_delete_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Delete_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_delete_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_delete_Lcom_mapbox_maps_plugin_annotation_Annotation_ is null)
+				cb_delete_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Delete_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_delete_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
-		static void n_Delete_Lcom_quavavo_plugin_annotation_Annotation_ (nint jnienv, nint native__this, nint native_annotation)
+		static void n_Delete_Lcom_mapbox_maps_plugin_annotation_Annotation_ (nint jnienv, nint native__this, nint native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Delete (annotation);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_delete_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_delete_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		/// <summary>
 		/// Single-annotation overload of delete, looked up by its own JNI signature.
 		/// </summary>
 		public unsafe void Delete (global::Java.Lang.Object annotation)
 		{
-			if (id_delete_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_delete_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "delete", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_delete_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_delete_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "delete", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod  (Handle, id_delete_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_delete_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 		}
 
@@ -585,7 +585,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// </summary>
 		static void n_DeleteAll (nint jnienv, nint native__this)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.DeleteAll ();
 		}
 
@@ -611,7 +611,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 
 		static void n_EnableDataDrivenProperty_Ljava_lang_String_ (nint jnienv, nint native__this, nint native_property)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The Java string handle stays owned by the caller. Only a managed string is read from
 			// it.
 			string? property = global::Android.Runtime.JNIEnv.GetString (native_property, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
@@ -649,7 +649,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// </summary>
 		static void n_OnDestroy (nint jnienv, nint native__this)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDestroy ();
 		}
 
@@ -678,7 +678,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// </summary>
 		static void n_OnSizeChanged_II (nint jnienv, nint native__this, int width, int height)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSizeChanged (width, height);
 		}
 
@@ -697,177 +697,177 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			JNIEnv.CallVoidMethod  (Handle, id_onSizeChanged_II, __args);
 		}
 
-		static Delegate? cb_removeClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_;
+		static Delegate? cb_removeClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_;
 #pragma warning disable 0169
-		static Delegate GetRemoveClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_Handler ()
+		static Delegate GetRemoveClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_Handler ()
 		{
-			if (cb_removeClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ is null)
-				cb_removeClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_);
-			return cb_removeClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_;
+			if (cb_removeClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ is null)
+				cb_removeClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_);
+			return cb_removeClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_;
 		}
 
 		/// <summary>
 		/// Mirror of the add entry point. Borrowed handles are wrapped with DoNotTransfer, and the
 		/// boolean result goes back to Java unchanged.
 		/// </summary>
-		static bool n_RemoveClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ (nint jnienv, nint native__this, nint native_u)
+		static bool n_RemoveClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ (nint jnienv, nint native__this, nint native_u)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? u = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_u, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.RemoveClickListener (u);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_;
+		IntPtr id_removeClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_;
 		/// <summary>
 		/// Unregisters a click listener and returns Java's boolean result unchanged. The argument
 		/// reference is created and freed as in AddClickListener.
 		/// </summary>
 		public unsafe bool RemoveClickListener (global::Java.Lang.Object u)
 		{
-			if (id_removeClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ == IntPtr.Zero)
-				id_removeClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_ = JNIEnv.GetMethodID (class_ref, "removeClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationClickListener;)Z");
+			if (id_removeClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ == IntPtr.Zero)
+				id_removeClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_ = JNIEnv.GetMethodID (class_ref, "removeClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationClickListener;)Z");
 			IntPtr native_u = JNIEnv.ToLocalJniHandle (u);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_u);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_removeClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationClickListener_, __args);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_removeClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_, __args);
 			JNIEnv.DeleteLocalRef (native_u);
 			return __ret;
 		}
 
-		static Delegate? cb_removeDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_;
+		static Delegate? cb_removeDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_;
 #pragma warning disable 0169
-		static Delegate GetRemoveDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_Handler ()
+		static Delegate GetRemoveDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_Handler ()
 		{
-			if (cb_removeDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ is null)
-				cb_removeDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_);
-			return cb_removeDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_;
+			if (cb_removeDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ is null)
+				cb_removeDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_);
+			return cb_removeDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_;
 		}
 
-		static bool n_RemoveDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ (nint jnienv, nint native__this, nint native_d)
+		static bool n_RemoveDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ (nint jnienv, nint native__this, nint native_d)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? d = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_d, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.RemoveDragListener (d);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_;
+		IntPtr id_removeDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_;
 		/// <summary>
 		/// Same pattern as RemoveClickListener, for drag listeners.
 		/// </summary>
 		public unsafe bool RemoveDragListener (global::Java.Lang.Object d)
 		{
-			if (id_removeDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ == IntPtr.Zero)
-				id_removeDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_ = JNIEnv.GetMethodID (class_ref, "removeDragListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationDragListener;)Z");
+			if (id_removeDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ == IntPtr.Zero)
+				id_removeDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_ = JNIEnv.GetMethodID (class_ref, "removeDragListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationDragListener;)Z");
 			IntPtr native_d = JNIEnv.ToLocalJniHandle (d);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_d);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_removeDragListener_Lcom_quavavo_plugin_annotation_OnAnnotationDragListener_, __args);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_removeDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_, __args);
 			JNIEnv.DeleteLocalRef (native_d);
 			return __ret;
 		}
 
-		static Delegate? cb_removeInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_;
+		static Delegate? cb_removeInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_;
 #pragma warning disable 0169
-		static Delegate GetRemoveInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_Handler ()
+		static Delegate GetRemoveInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_Handler ()
 		{
-			if (cb_removeInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ is null)
-				cb_removeInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_);
-			return cb_removeInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_;
+			if (cb_removeInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ is null)
+				cb_removeInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_);
+			return cb_removeInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_;
 		}
 
-		static bool n_RemoveInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ (nint jnienv, nint native__this, nint native_i)
+		static bool n_RemoveInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ (nint jnienv, nint native__this, nint native_i)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? i = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_i, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.RemoveInteractionListener (i);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_;
+		IntPtr id_removeInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_;
 		/// <summary>
 		/// Same pattern as RemoveClickListener, for interaction listeners.
 		/// </summary>
 		public unsafe bool RemoveInteractionListener (global::Java.Lang.Object i)
 		{
-			if (id_removeInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ == IntPtr.Zero)
-				id_removeInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_ = JNIEnv.GetMethodID (class_ref, "removeInteractionListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener;)Z");
+			if (id_removeInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ == IntPtr.Zero)
+				id_removeInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_ = JNIEnv.GetMethodID (class_ref, "removeInteractionListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener;)Z");
 			IntPtr native_i = JNIEnv.ToLocalJniHandle (i);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_i);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_removeInteractionListener_Lcom_quavavo_plugin_annotation_OnAnnotationInteractionListener_, __args);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_removeInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_, __args);
 			JNIEnv.DeleteLocalRef (native_i);
 			return __ret;
 		}
 
-		static Delegate? cb_removeLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_;
+		static Delegate? cb_removeLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_;
 #pragma warning disable 0169
-		static Delegate GetRemoveLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_Handler ()
+		static Delegate GetRemoveLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_Handler ()
 		{
-			if (cb_removeLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ is null)
-				cb_removeLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_);
-			return cb_removeLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_;
+			if (cb_removeLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ is null)
+				cb_removeLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_RemoveLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_);
+			return cb_removeLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_;
 		}
 
-		static bool n_RemoveLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ (nint jnienv, nint native__this, nint native_v)
+		static bool n_RemoveLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ (nint jnienv, nint native__this, nint native_v)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? v = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_v, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.RemoveLongClickListener (v);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_;
+		IntPtr id_removeLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_;
 		/// <summary>
 		/// Same pattern as RemoveClickListener, for long-click listeners.
 		/// </summary>
 		public unsafe bool RemoveLongClickListener (global::Java.Lang.Object v)
 		{
-			if (id_removeLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ == IntPtr.Zero)
-				id_removeLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_ = JNIEnv.GetMethodID (class_ref, "removeLongClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationLongClickListener;)Z");
+			if (id_removeLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ == IntPtr.Zero)
+				id_removeLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_ = JNIEnv.GetMethodID (class_ref, "removeLongClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationLongClickListener;)Z");
 			IntPtr native_v = JNIEnv.ToLocalJniHandle (v);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_v);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_removeLongClickListener_Lcom_quavavo_plugin_annotation_OnAnnotationLongClickListener_, __args);
+			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_removeLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_, __args);
 			JNIEnv.DeleteLocalRef (native_v);
 			return __ret;
 		}
 
-		static Delegate? cb_selectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_selectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_selectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ is null)
-				cb_selectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_selectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_selectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ is null)
+				cb_selectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_selectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
-		static void n_SelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (nint jnienv, nint native__this, nint native_annotation)
+		static void n_SelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (nint jnienv, nint native__this, nint native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.SelectAnnotation (annotation);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_selectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_selectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		/// <summary>
 		/// Passes one annotation to Java selectAnnotation. The argument's local reference is
 		/// deleted once the call returns.
 		/// </summary>
 		public unsafe void SelectAnnotation (global::Java.Lang.Object annotation)
 		{
-			if (id_selectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_selectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "selectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_selectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_selectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "selectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod  (Handle, id_selectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_selectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 		}
 
@@ -882,7 +882,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 
 		static void n_Update_Ljava_util_List_ (nint jnienv, nint native__this, nint native_annotations)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.IList? annotations = global::Android.Runtime.JavaList.FromJniHandle (native_annotations, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Update (annotations);
 		}
@@ -904,36 +904,36 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			JNIEnv.DeleteLocalRef (native_annotations);
 		}
 
-		static Delegate? cb_update_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_update_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetUpdate_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetUpdate_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_update_Lcom_quavavo_plugin_annotation_Annotation_ is null)
-				cb_update_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Update_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_update_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_update_Lcom_mapbox_maps_plugin_annotation_Annotation_ is null)
+				cb_update_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Update_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_update_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
-		static void n_Update_Lcom_quavavo_plugin_annotation_Annotation_ (nint jnienv, nint native__this, nint native_annotation)
+		static void n_Update_Lcom_mapbox_maps_plugin_annotation_Annotation_ (nint jnienv, nint native__this, nint native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Update (annotation);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_update_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_update_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		/// <summary>
 		/// Single-annotation overload of update, looked up by its own JNI signature. It follows the
 		/// same create, call, delete order for the argument reference.
 		/// </summary>
 		public unsafe void Update (global::Java.Lang.Object annotation)
 		{
-			if (id_update_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_update_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "update", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_update_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_update_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "update", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod  (Handle, id_update_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_update_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 		}
 

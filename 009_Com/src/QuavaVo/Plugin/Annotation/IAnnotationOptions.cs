@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Annotation
+namespace Com.Mapbox.Maps.Plugin.Annotation
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationOptions']"
 	[Register ("com/mapbox/maps/plugin/annotation/AnnotationOptions", DoNotGenerateAcw=true)]
-	internal class IAnnotationOptionsInvoker : Java.Lang.Object, Com.QuavaVo.Plugin.Annotation.IAnnotationOptions {
+	internal class IAnnotationOptionsInvoker : Java.Lang.Object, Com.Mapbox.Maps.Plugin.Annotation.IAnnotationOptions {
 		nint class_ref;
 
 		static IntPtr java_class_ref {
@@ -30,9 +30,9 @@ namespace Com.QuavaVo.Plugin.Annotation
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static Com.QuavaVo.Plugin.Annotation.IAnnotationOptions? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static Com.Mapbox.Maps.Plugin.Annotation.IAnnotationOptions? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationOptions?> (handle, transfer);
+			return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationOptions?> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -68,13 +68,13 @@ namespace Com.QuavaVo.Plugin.Annotation
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_build_JLcom_quavavo_plugin_annotation_AnnotationManager_;
+		static Delegate? cb_build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_;
 #pragma warning disable 0169
-		static Delegate GetBuild_JLcom_quavavo_plugin_annotation_AnnotationManager_Handler ()
+		static Delegate GetBuild_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_Handler ()
 		{
-			if (cb_build_JLcom_quavavo_plugin_annotation_AnnotationManager_ == null)
-				cb_build_JLcom_quavavo_plugin_annotation_AnnotationManager_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPJL_L) n_Build_JLcom_quavavo_plugin_annotation_AnnotationManager_);
-			return cb_build_JLcom_quavavo_plugin_annotation_AnnotationManager_;
+			if (cb_build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_ == null)
+				cb_build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPJL_L) n_Build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_);
+			return cb_build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_;
 		}
 
 		/// <summary>
@@ -82,21 +82,21 @@ namespace Com.QuavaVo.Plugin.Annotation
 		/// are borrowed, so they are wrapped without taking ownership, and the result goes back as
 		/// a new local reference.
 		/// </summary>
-		static IntPtr n_Build_JLcom_quavavo_plugin_annotation_AnnotationManager_ (IntPtr jnienv, IntPtr native__this, long id, IntPtr native_annotationManager)
+		static IntPtr n_Build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_ (IntPtr jnienv, IntPtr native__this, long id, IntPtr native_annotationManager)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var annotationManager = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (native_annotationManager, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationOptions> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var annotationManager = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (native_annotationManager, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Build (id, annotationManager));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_build_JLcom_quavavo_plugin_annotation_AnnotationManager_;
-		public unsafe global::Java.Lang.Object? Build (long id, global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager? annotationManager)
+		IntPtr id_build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_;
+		public unsafe global::Java.Lang.Object? Build (long id, global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? annotationManager)
 		{
 			// The method ID is looked up on the first call and cached per instance. Zero means it
 			// is not yet resolved.
-			if (id_build_JLcom_quavavo_plugin_annotation_AnnotationManager_ == IntPtr.Zero)
-				id_build_JLcom_quavavo_plugin_annotation_AnnotationManager_ = JNIEnv.GetMethodID (class_ref, "build", "(JLcom/mapbox/maps/plugin/annotation/AnnotationManager;)Lcom/mapbox/maps/plugin/annotation/Annotation;");
+			if (id_build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_ == IntPtr.Zero)
+				id_build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_ = JNIEnv.GetMethodID (class_ref, "build", "(JLcom/mapbox/maps/plugin/annotation/AnnotationManager;)Lcom/mapbox/maps/plugin/annotation/Annotation;");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (id);
 			// A null manager is sent as a Java null. Arguments must follow the JNI signature
@@ -104,7 +104,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 			__args [1] = new JValue (annotationManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotationManager).Handle);
 			// The local reference Java returns is handed to the wrapper, which becomes responsible
 			// for releasing it.
-			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_build_JLcom_quavavo_plugin_annotation_AnnotationManager_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_build_JLcom_mapbox_maps_plugin_annotation_AnnotationManager_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/AnnotationOptions", typeof (IAnnotationOptionsInvoker));

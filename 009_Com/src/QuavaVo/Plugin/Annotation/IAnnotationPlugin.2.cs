@@ -1,7 +1,7 @@
 using System;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation
+namespace Com.Mapbox.Maps.Plugin.Annotation
 {
 	/// <summary>
 	/// <para>The <c>Annotation</c> plugin allows you to add annotations to the <c>MapView</c>. Annotations are graphic elements that represent points of interest on a map. Any label, icon, or other UI element that follows a map view’s geographical coordinates is an annotation. For more information about annotation, please refer to our guide ` &lt;https://docs.mapbox.com/android/maps/api/11.8.2/com.mapbox.maps.plugin.annotation/-annotation-plugin/&gt;`_.</para>
@@ -9,8 +9,8 @@ namespace Com.QuavaVo.Plugin.Annotation
 	/// <java-name>
 	/// com/mapbox/maps/plugin/annotation/AnnotationPlugin
 	/// </java-name>
-	[global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/AnnotationPlugin", "", "Com.QuavaVo.Plugin.Annotation.IAnnotationPluginInvoker")]
-	public interface IAnnotationPlugin : global::Com.QuavaVo.Plugin.IMapPlugin, global::Com.QuavaVo.Plugin.IMapSizePlugin, global::Com.QuavaVo.Plugin.Impl.IMapStyleObserverPlugin
+	[global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/AnnotationPlugin", "", "Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker")]
+	public interface IAnnotationPlugin : global::Com.Mapbox.Maps.Plugin.IMapPlugin, global::Com.Mapbox.Maps.Plugin.IMapSizePlugin, global::Com.Mapbox.Maps.Plugin.Impl.IMapStyleObserverPlugin
 	{
 		/// <summary>
 		/// <para>Creates the <c>AnnotationManager</c> corresponding to a certain <c>AnnotationType</c>.</para>
@@ -21,8 +21,8 @@ namespace Com.QuavaVo.Plugin.Annotation
 		[Obsolete("deprecated")]
 		[global::Android.Runtime.Register("createAnnotationManager", "(Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin" +
 			"/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManag" +
-			"er;", "GetCreateAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_Handler:Com.QuavaVo.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager? CreateAnnotationManager(global::Android.Views.View? mapView, global::Com.QuavaVo.Plugin.Annotation.AnnotationType? type, global::Com.QuavaVo.Plugin.Annotation.AnnotationConfig? annotationConfig);
+			"er;", "GetCreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? CreateAnnotationManager(global::Android.Views.View? mapView, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig);
 
 		/// <summary>
 		/// <para>Creates the <c>AnnotationManager</c> corresponding to a certain <c>AnnotationType</c>.</para>
@@ -31,8 +31,8 @@ namespace Com.QuavaVo.Plugin.Annotation
 		/// createAnnotationManager
 		/// </java-name>
 		[global::Android.Runtime.Register("createAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/anno" +
-			"tation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;", "GetCreateAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_Handler:Com.QuavaVo.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager CreateAnnotationManager(global::Com.QuavaVo.Plugin.Annotation.AnnotationType? type, global::Com.QuavaVo.Plugin.Annotation.AnnotationConfig? annotationConfig);
+			"tation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;", "GetCreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager CreateAnnotationManager(global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig);
 
 		/// <summary>
 		/// <para>Removes the <c>AnnotationManager</c> and all the annotations associated with it.</para>
@@ -40,8 +40,8 @@ namespace Com.QuavaVo.Plugin.Annotation
 		/// <java-name>
 		/// removeAnnotationManager
 		/// </java-name>
-		[global::Android.Runtime.Register("removeAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationManager;)V", "GetRemoveAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_Handler:Com.QuavaVo.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
-		void RemoveAnnotationManager(global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager annotationManager);
+		[global::Android.Runtime.Register("removeAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationManager;)V", "GetRemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
+		void RemoveAnnotationManager(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager annotationManager);
 
 		/// <summary>
 		/// Static helpers that run the Java interface's default bodies for a given plugin, so a
@@ -103,7 +103,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 			}
 
 			[global::Android.Runtime.Register("cleanup", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;)V", "")]
-			public static unsafe void Cleanup(global::Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin? this_)
+			public static unsafe void Cleanup(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? this_)
 			{
 				// The name and signature must match the Java method exactly. The AnnotationPlugin
 				// parameter type must stay in step with the Register attribute above.
@@ -127,7 +127,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 			}
 
 			[global::Android.Runtime.Register("initialize", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;)V", "")]
-			public static unsafe void Initialize(global::Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin? this_)
+			public static unsafe void Initialize(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? this_)
 			{
 				const string __id = "initialize.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;)V";
 				try
@@ -146,7 +146,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 
 			[global::Android.Runtime.Register("onDelegateProvider", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Lcom/mapbox/maps/plugin/del" +
 				"egates/MapDelegateProvider;)V", "")]
-			public static unsafe void OnDelegateProvider(global::Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin? this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
+			public static unsafe void OnDelegateProvider(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
 			{
 				const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Lcom/mapbox/maps/plugin/del" +
 					"egates/MapDelegateProvider;)V";
@@ -170,7 +170,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 			}
 
 			[global::Android.Runtime.Register("onSizeChanged", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;II)V", "")]
-			public static unsafe void OnSizeChanged(global::Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin? this_, int width, int height)
+			public static unsafe void OnSizeChanged(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? this_, int width, int height)
 			{
 				const string __id = "onSizeChanged.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;II)V";
 				try
@@ -196,7 +196,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 			/// name plus JNI signature strings. A typo in an __id string only fails at call time,
 			/// when the Java method cannot be found.
 			/// </summary>
-			private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/mapbox/maps/plugin/annotation/AnnotationPlugin$DefaultImpls", typeof(global::Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin.DefaultImpls));
+			private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/mapbox/maps/plugin/annotation/AnnotationPlugin$DefaultImpls", typeof(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin.DefaultImpls));
 		}
 	}
 }

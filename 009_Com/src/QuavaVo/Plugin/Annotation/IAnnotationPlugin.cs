@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Annotation
+namespace Com.Mapbox.Maps.Plugin.Annotation
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationPlugin']"
 	[Register ("com/mapbox/maps/plugin/annotation/AnnotationPlugin", DoNotGenerateAcw=true)]
-	internal class IAnnotationPluginInvoker : Java.Lang.Object, Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin {
+	internal class IAnnotationPluginInvoker : Java.Lang.Object, Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin {
 		/// <summary>
 		/// This is a global reference to the wrapped object's concrete class. Every method ID below
 		/// is resolved against it, so it must stay valid until Dispose deletes it.
@@ -40,9 +40,9 @@ namespace Com.QuavaVo.Plugin.Annotation
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin?> (handle, transfer);
+			return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin?> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -82,14 +82,14 @@ namespace Com.QuavaVo.Plugin.Annotation
 		/// Handler delegates are kept in static fields so each is created once and stays reachable
 		/// while Java may call through it.
 		/// </summary>
-		static Delegate? cb_createAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_;
+		static Delegate? cb_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
 #pragma warning disable 0169
 		[Obsolete]
-		static Delegate GetCreateAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_Handler ()
+		static Delegate GetCreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler ()
 		{
-			if (cb_createAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ == null)
-				cb_createAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CreateAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_);
-			return cb_createAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_;
+			if (cb_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ == null)
+				cb_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_);
+			return cb_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
 		}
 
 		/// <summary>
@@ -97,26 +97,26 @@ namespace Com.QuavaVo.Plugin.Annotation
 		/// handles are borrowed from the JNI call, so they are wrapped without taking ownership.
 		/// </summary>
 		[Obsolete]
-		static IntPtr n_CreateAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mapView, IntPtr native_type, IntPtr native_annotationConfig)
+		static IntPtr n_CreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mapView, IntPtr native_type, IntPtr native_annotationConfig)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var mapView = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_mapView, JniHandleOwnership.DoNotTransfer);
-			var type = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.AnnotationType> (native_type, JniHandleOwnership.DoNotTransfer);
-			var annotationConfig = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.AnnotationConfig> (native_annotationConfig, JniHandleOwnership.DoNotTransfer);
+			var type = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType> (native_type, JniHandleOwnership.DoNotTransfer);
+			var annotationConfig = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig> (native_annotationConfig, JniHandleOwnership.DoNotTransfer);
 			// The null-forgiving operator only silences the compiler. A null type coming from Java
 			// is still passed on as null.
 			return JNIEnv.ToLocalJniHandle (__this.CreateAnnotationManager (mapView, type!, annotationConfig));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_createAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_;
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager CreateAnnotationManager (global::Android.Views.View? mapView, global::Com.QuavaVo.Plugin.Annotation.AnnotationType? type, global::Com.QuavaVo.Plugin.Annotation.AnnotationConfig? annotationConfig)
+		IntPtr id_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager CreateAnnotationManager (global::Android.Views.View? mapView, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig)
 		{
 			// Both createAnnotationManager overloads share one Java name and differ only in their
 			// signature string. Each one therefore caches its own method ID, resolved on first
 			// use.
-			if (id_createAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ == IntPtr.Zero)
-				id_createAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ = JNIEnv.GetMethodID (class_ref, "createAnnotationManager", "(Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;");
+			if (id_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ == IntPtr.Zero)
+				id_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ = JNIEnv.GetMethodID (class_ref, "createAnnotationManager", "(Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;");
 			// There are three arguments in JNI signature order: view, type, config. Any null
 			// argument is sent as a Java null.
 			JValue* __args = stackalloc JValue [3];
@@ -124,72 +124,72 @@ namespace Com.QuavaVo.Plugin.Annotation
 			__args [1] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
 			__args [2] = new JValue (annotationConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotationConfig).Handle);
 			// The local reference to the returned manager is transferred to the wrapper.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAnnotationManager_Landroid_view_View_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_createAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_;
+		static Delegate? cb_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
 #pragma warning disable 0169
-		static Delegate GetCreateAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_Handler ()
+		static Delegate GetCreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler ()
 		{
-			if (cb_createAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ == null)
-				cb_createAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_CreateAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_);
-			return cb_createAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_;
+			if (cb_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ == null)
+				cb_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_CreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_);
+			return cb_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
 		}
 
 		/// <summary>
 		/// Java calls this for the overload without a view; it has the same borrowed-handle rules
 		/// as the view overload.
 		/// </summary>
-		static IntPtr n_CreateAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_annotationConfig)
+		static IntPtr n_CreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_annotationConfig)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var type = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.AnnotationType> (native_type, JniHandleOwnership.DoNotTransfer);
-			var annotationConfig = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.AnnotationConfig> (native_annotationConfig, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var type = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType> (native_type, JniHandleOwnership.DoNotTransfer);
+			var annotationConfig = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig> (native_annotationConfig, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CreateAnnotationManager (type!, annotationConfig));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_createAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_;
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager CreateAnnotationManager (global::Com.QuavaVo.Plugin.Annotation.AnnotationType? type, global::Com.QuavaVo.Plugin.Annotation.AnnotationConfig? annotationConfig)
+		IntPtr id_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager CreateAnnotationManager (global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig)
 		{
-			if (id_createAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ == IntPtr.Zero)
-				id_createAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_ = JNIEnv.GetMethodID (class_ref, "createAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;");
+			if (id_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ == IntPtr.Zero)
+				id_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ = JNIEnv.GetMethodID (class_ref, "createAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;");
 			// The type goes first and the config second, matching the signature string. A null
 			// argument is sent as a Java null.
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
 			__args [1] = new JValue (annotationConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotationConfig).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationType_Lcom_quavavo_plugin_annotation_AnnotationConfig_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_removeAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_;
+		static Delegate? cb_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_;
 #pragma warning disable 0169
-		static Delegate GetRemoveAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_Handler ()
+		static Delegate GetRemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_Handler ()
 		{
-			if (cb_removeAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_ == null)
-				cb_removeAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_);
-			return cb_removeAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_;
+			if (cb_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ == null)
+				cb_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_);
+			return cb_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_;
 		}
 
-		static void n_RemoveAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotationManager)
+		static void n_RemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotationManager)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var annotationManager = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (native_annotationManager, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var annotationManager = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (native_annotationManager, JniHandleOwnership.DoNotTransfer);
 			// A null manager from Java reaches the managed implementation unchanged; the operator
 			// only suppresses the warning.
 			__this.RemoveAnnotationManager (annotationManager!);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_removeAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_;
-		public unsafe void RemoveAnnotationManager (global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager? annotationManager)
+		IntPtr id_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_;
+		public unsafe void RemoveAnnotationManager (global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? annotationManager)
 		{
-			if (id_removeAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_ == IntPtr.Zero)
-				id_removeAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_ = JNIEnv.GetMethodID (class_ref, "removeAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationManager;)V");
+			if (id_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ == IntPtr.Zero)
+				id_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ = JNIEnv.GetMethodID (class_ref, "removeAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationManager;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null manager is sent to Java as null.
 			__args [0] = new JValue (annotationManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotationManager).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeAnnotationManager_Lcom_quavavo_plugin_annotation_AnnotationManager_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_, __args);
 		}
 
 		static Delegate? cb_cleanup;
@@ -207,7 +207,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 		/// </summary>
 		static void n_Cleanup (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Cleanup ();
 		}
 #pragma warning restore 0169
@@ -232,7 +232,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 
 		static void n_Initialize (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Initialize ();
 		}
 #pragma warning restore 0169
@@ -245,35 +245,35 @@ namespace Com.QuavaVo.Plugin.Annotation
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize);
 		}
 
-		static Delegate? cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+		static Delegate? cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
 #pragma warning disable 0169
-		static Delegate GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler ()
+		static Delegate GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler ()
 		{
-			if (cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == null)
-				cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_);
-			return cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+			if (cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == null)
+				cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_);
+			return cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
 		}
 
 		/// <summary>
 		/// The call is made through IMapPlugin, the interface that declares OnDelegateProvider, so
 		/// explicit interface implementations are reached too.
 		/// </summary>
-		static void n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
+		static void n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var delegateProvider = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer);
-			((global::Com.QuavaVo.Plugin.IMapPlugin) __this).OnDelegateProvider (delegateProvider!);
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var delegateProvider = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer);
+			((global::Com.Mapbox.Maps.Plugin.IMapPlugin) __this).OnDelegateProvider (delegateProvider!);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
-		public unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
+		IntPtr id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
+		public unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
 		{
-			if (id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
-				id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
+			if (id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
+				id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (delegateProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) delegateProvider).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_, __args);
 		}
 
 		static Delegate? cb_onSizeChanged_II;
@@ -290,8 +290,8 @@ namespace Com.QuavaVo.Plugin.Annotation
 		/// </summary>
 		static void n_OnSizeChanged_II (IntPtr jnienv, IntPtr native__this, int width, int height)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			((global::Com.QuavaVo.Plugin.IMapSizePlugin) __this).OnSizeChanged (width, height);
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			((global::Com.Mapbox.Maps.Plugin.IMapSizePlugin) __this).OnSizeChanged (width, height);
 		}
 #pragma warning restore 0169
 
@@ -307,36 +307,36 @@ namespace Com.QuavaVo.Plugin.Annotation
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSizeChanged_II, __args);
 		}
 
-		static Delegate? cb_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_;
+		static Delegate? cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
 #pragma warning disable 0169
-		static Delegate GetOnStyleChanged_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+		static Delegate GetOnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
 		{
-			if (cb_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ == null)
-				cb_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnStyleChanged_Lcom_quavavo_extension_style_StyleInterface_);
-			return cb_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_;
+			if (cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+				cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_);
+			return cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
 		}
 
 		/// <summary>
 		/// The call is made through IMapStyleObserverPlugin, the interface that declares
 		/// OnStyleChanged, so explicit interface implementations are reached too.
 		/// </summary>
-		static void n_OnStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_styleDelegate)
+		static void n_OnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_styleDelegate)
 		{
-			var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var styleDelegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native_styleDelegate, JniHandleOwnership.DoNotTransfer);
-			((global::Com.QuavaVo.Plugin.IMapStyleObserverPlugin) __this).OnStyleChanged (styleDelegate!);
+			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var styleDelegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native_styleDelegate, JniHandleOwnership.DoNotTransfer);
+			((global::Com.Mapbox.Maps.Plugin.IMapStyleObserverPlugin) __this).OnStyleChanged (styleDelegate!);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_;
-		public unsafe void OnStyleChanged (global::Com.QuavaVo.Extension.Style.IStyleInterface? styleDelegate)
+		IntPtr id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
+		public unsafe void OnStyleChanged (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? styleDelegate)
 		{
-			if (id_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-				id_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+			if (id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+				id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null style is sent to Java as null.
 			__args [0] = new JValue (styleDelegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) styleDelegate).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
 		}
 
 		/// <summary>

@@ -2,12 +2,12 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationClickListener']"
-	[Register ("com/mapbox/maps/plugin/annotation/OnAnnotationClickListener", "", "Com.QuavaVo.Plugin.Annotation.IOnAnnotationClickListenerInvoker")]
+	[Register ("com/mapbox/maps/plugin/annotation/OnAnnotationClickListener", "", "Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationClickListenerInvoker")]
 	public partial interface IOnAnnotationClickListener : IJavaObject, IDisposable, IJavaPeerable {
-		[Register ("onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z", "GetOnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_Handler:Com.QuavaVo.Plugin.Annotation.IOnAnnotationClickListenerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z", "GetOnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationClickListenerInvoker, QuavaVo.Binding.Android")]
 		bool OnAnnotationClick (global::Java.Lang.Object? annotation);
 
 	}

@@ -2,19 +2,19 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationDragListener']"
-	[Register ("com/mapbox/maps/plugin/annotation/OnAnnotationDragListener", "", "Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListenerInvoker")]
+	[Register ("com/mapbox/maps/plugin/annotation/OnAnnotationDragListener", "", "Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListenerInvoker")]
 	public partial interface IOnAnnotationDragListener : IJavaObject, IDisposable, IJavaPeerable {
-		[Register ("onAnnotationDrag", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetOnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_Handler:Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListenerInvoker, QuavaVo.Binding.Android")]
-		void OnAnnotationDrag (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation);
+		[Register ("onAnnotationDrag", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetOnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListenerInvoker, QuavaVo.Binding.Android")]
+		void OnAnnotationDrag (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation);
 
-		[Register ("onAnnotationDragFinished", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetOnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_Handler:Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListenerInvoker, QuavaVo.Binding.Android")]
-		void OnAnnotationDragFinished (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation);
+		[Register ("onAnnotationDragFinished", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetOnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListenerInvoker, QuavaVo.Binding.Android")]
+		void OnAnnotationDragFinished (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation);
 
-		[Register ("onAnnotationDragStarted", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetOnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_Handler:Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListenerInvoker, QuavaVo.Binding.Android")]
-		void OnAnnotationDragStarted (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation);
+		[Register ("onAnnotationDragStarted", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetOnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListenerInvoker, QuavaVo.Binding.Android")]
+		void OnAnnotationDragStarted (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation);
 
 	}
 }

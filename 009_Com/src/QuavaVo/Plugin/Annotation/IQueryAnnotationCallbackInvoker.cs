@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation
+namespace Com.Mapbox.Maps.Plugin.Annotation
 {
     /// <summary>
     /// Same invoker pattern as the long-click listener, for a callback that returns nothing.
@@ -107,7 +107,7 @@ namespace Com.QuavaVo.Plugin.Annotation
 
         private static void n_OnQueryAnnotation_Ljava_lang_Object_(IntPtr jnienv, IntPtr native__this, IntPtr native_annotations)
         {
-            Com.QuavaVo.Plugin.Annotation.IQueryAnnotationCallback __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IQueryAnnotationCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            Com.Mapbox.Maps.Plugin.Annotation.IQueryAnnotationCallback __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IQueryAnnotationCallback>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // annotations may be null, and its JNI ref is not taken over.
             global::Java.Lang.Object? annotations = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(native_annotations, JniHandleOwnership.DoNotTransfer);
             __this.OnQueryAnnotation(annotations);

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationClickListener']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/OnAnnotationClickListener", DoNotGenerateAcw=true)]
 	internal class IOnAnnotationClickListenerInvoker : global::Java.Lang.Object, IOnAnnotationClickListener {
@@ -80,26 +80,26 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetOnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
 			// The delegate is created once and kept in a static field, so the native side keeps a
 			// live reference that the garbage collector will not reclaim.
-			if (cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_Z (n_OnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_));
-			return cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_Z (n_OnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_));
+			return cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Entry point called from Java. Both handles are borrowed, as DoNotTransfer shows, so this
 		/// code must not delete them.
 		/// </summary>
-		static bool n_OnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static bool n_OnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
 			// Resolves the managed peer of the Java listener that received the call and forwards
 			// to its managed method.
-			global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationClickListener? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationClickListener? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The annotation is surfaced as a plain Java.Lang.Object rather than the Annotation
 			// type, so handlers must cast it themselves.
 			global::Java.Lang.Object? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
@@ -108,13 +108,13 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		public unsafe bool OnAnnotationClick (global::Java.Lang.Object? annotation)
 		{
 			// The method ID is resolved lazily on the first call and then cached per instance,
 			// keyed on this instance's runtime class.
-			if (id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
+			if (id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
 			// The managed object is converted to a local JNI reference for the call. A null
 			// annotation yields a zero handle.
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
@@ -122,7 +122,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			__args [0] = new JValue (native_annotation);
 			// The Java method returns a boolean. That value is passed straight back to the caller
 			// as the click's handled result.
-			var __rm = JNIEnv.CallBooleanMethod (Handle, id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			var __rm = JNIEnv.CallBooleanMethod (Handle, id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			// The local reference is deleted right after the call. This avoids filling the JNI
 			// local reference table when the callback is invoked many times in one native frame.
 			JNIEnv.DeleteLocalRef (native_annotation);
@@ -131,7 +131,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	/// <summary>
 	/// Carries a clicked annotation to .NET handlers, together with a Handled flag that is returned
 	/// to Java.
@@ -167,7 +167,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationClickListener']"
 	[global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/annotation/OnAnnotationClickListenerImplementor")]
 	internal sealed class IOnAnnotationClickListenerImplementor : global::Java.Lang.Object, IOnAnnotationClickListener {
@@ -199,7 +199,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// This is the single handler for clicks. Multicast delegates all see the same args object,
 		/// so later handlers observe changes to Handled made by earlier ones.
 		/// </summary>
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Annotation.AnnotationClickEventArgs>? Handler;
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationClickEventArgs>? Handler;
 		public bool OnAnnotationClick (global::Java.Lang.Object? annotation)
 		{
 			// Copying the delegate to a local first means a handler removed on another thread
@@ -208,7 +208,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			if (__h != null) {
 				// A new args object is built for each click, so a value of Handled from one click
 				// never carries over to the next.
-				var __args = new global::Com.QuavaVo.Plugin.Annotation.AnnotationClickEventArgs (true, annotation);
+				var __args = new global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationClickEventArgs (true, annotation);
 				__h (sender, __args);
 				// Handled starts as true, so a handler that never touches it still tells the Java
 				// caller the click was consumed. A handler must set it to false to let the click
@@ -227,7 +227,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationDragListener']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/OnAnnotationDragListener", DoNotGenerateAcw=true)]
 	internal class IOnAnnotationDragListenerInvoker : global::Java.Lang.Object, IOnAnnotationDragListener {
@@ -285,148 +285,148 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetOnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_));
-			return cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_));
+			return cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
-		static void n_OnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
 			// Forwards a drag-progress callback from Java. The annotation arrives typed as
 			// Annotation, unlike the click and selection callbacks.
-			global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListener? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Annotation.Annotation? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListener? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnAnnotationDrag (p0);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
-		public unsafe void OnAnnotationDrag (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		IntPtr id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
+		public unsafe void OnAnnotationDrag (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			// The method ID is cached per instance on its first use, the same way as for the other
 			// callbacks.
-			if (id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDrag", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDrag", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			JValue* __args = stackalloc JValue [1];
 			// Here the managed annotation object is placed in the argument slot directly, without
 			// a separate local reference that has to be deleted afterwards.
 			__args [0] = new JValue (annotation);
-			JNIEnv.CallVoidMethod (Handle, id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 		}
 
-		static Delegate? cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetOnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_));
-			return cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_));
+			return cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
-		static void n_OnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
 			// Forwards the end-of-drag callback from Java to the managed listener.
-			global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListener? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Annotation.Annotation? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListener? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnAnnotationDragFinished (p0);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
-		public unsafe void OnAnnotationDragFinished (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		IntPtr id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
+		public unsafe void OnAnnotationDragFinished (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
-			if (id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragFinished", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragFinished", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (annotation);
-			JNIEnv.CallVoidMethod (Handle, id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 		}
 
-		static Delegate? cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetOnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_));
-			return cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_));
+			return cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
-		static void n_OnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
 			// Forwards the start-of-drag callback from Java to the managed listener.
-			global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListener? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Annotation.Annotation? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListener? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnAnnotationDragStarted (p0);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
-		public unsafe void OnAnnotationDragStarted (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		IntPtr id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
+		public unsafe void OnAnnotationDragStarted (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
-			if (id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragStarted", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragStarted", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (annotation);
-			JNIEnv.CallVoidMethod (Handle, id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 		}
 
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	/// <summary>
 	/// Carries the annotation being dragged. It is created anew for each drag callback.
 	/// </summary>
 	public class AnnotationDragEventArgs : global::System.EventArgs
 	{
 
-		global::Com.QuavaVo.Plugin.Annotation.Annotation annotation;
-		public AnnotationDragEventArgs (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		global::Com.Mapbox.Maps.Plugin.Annotation.Annotation annotation;
+		public AnnotationDragEventArgs (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			// A null annotation passed in is kept as null. Handlers should check for it even
 			// though the property type is non-nullable.
 			this.annotation = annotation!;
 		}
 
-		public global::Com.QuavaVo.Plugin.Annotation.Annotation Annotation {
+		public global::Com.Mapbox.Maps.Plugin.Annotation.Annotation Annotation {
 			get { return annotation; }
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	public class AnnotationDragFinishedEventArgs : global::System.EventArgs
 	{
 
-		global::Com.QuavaVo.Plugin.Annotation.Annotation annotation;
-		public AnnotationDragFinishedEventArgs (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		global::Com.Mapbox.Maps.Plugin.Annotation.Annotation annotation;
+		public AnnotationDragFinishedEventArgs (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			this.annotation = annotation!;
 		}
 
-		public global::Com.QuavaVo.Plugin.Annotation.Annotation Annotation {
+		public global::Com.Mapbox.Maps.Plugin.Annotation.Annotation Annotation {
 			get { return annotation; }
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	public class AnnotationDragStartedEventArgs : global::System.EventArgs
 	{
 
-		global::Com.QuavaVo.Plugin.Annotation.Annotation annotation;
-		public AnnotationDragStartedEventArgs (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		global::Com.Mapbox.Maps.Plugin.Annotation.Annotation annotation;
+		public AnnotationDragStartedEventArgs (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			this.annotation = annotation!;
 		}
 
-		public global::Com.QuavaVo.Plugin.Annotation.Annotation Annotation {
+		public global::Com.Mapbox.Maps.Plugin.Annotation.Annotation Annotation {
 			get { return annotation; }
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationDragListener']"
 	[global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/annotation/OnAnnotationDragListenerImplementor")]
 	internal sealed class IOnAnnotationDragListenerImplementor : global::Java.Lang.Object, IOnAnnotationDragListener {
@@ -445,34 +445,34 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// <summary>
 		/// Raised for each drag-progress callback. A new args object is created per call.
 		/// </summary>
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Annotation.AnnotationDragEventArgs>? OnAnnotationDragHandler;
-		public void OnAnnotationDrag (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationDragEventArgs>? OnAnnotationDragHandler;
+		public void OnAnnotationDrag (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			var __h = OnAnnotationDragHandler;
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Annotation.AnnotationDragEventArgs (annotation));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationDragEventArgs (annotation));
 		}
 
 		/// <summary>
 		/// Raised once a drag ends.
 		/// </summary>
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Annotation.AnnotationDragFinishedEventArgs>? OnAnnotationDragFinishedHandler;
-		public void OnAnnotationDragFinished (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationDragFinishedEventArgs>? OnAnnotationDragFinishedHandler;
+		public void OnAnnotationDragFinished (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			var __h = OnAnnotationDragFinishedHandler;
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Annotation.AnnotationDragFinishedEventArgs (annotation));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationDragFinishedEventArgs (annotation));
 		}
 
 		/// <summary>
 		/// Raised when a drag begins.
 		/// </summary>
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Annotation.AnnotationDragStartedEventArgs>? OnAnnotationDragStartedHandler;
-		public void OnAnnotationDragStarted (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationDragStartedEventArgs>? OnAnnotationDragStartedHandler;
+		public void OnAnnotationDragStarted (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			var __h = OnAnnotationDragStartedHandler;
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Annotation.AnnotationDragStartedEventArgs (annotation));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationDragStartedEventArgs (annotation));
 		}
 
 		internal static bool __IsEmpty (IOnAnnotationDragListenerImplementor value)
@@ -483,7 +483,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationInteractionListener']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener", DoNotGenerateAcw=true)]
 	internal class IOnAnnotationInteractionListenerInvoker : global::Java.Lang.Object, IOnAnnotationInteractionListener {
@@ -541,69 +541,69 @@ namespace Com.QuavaVo.Plugin.Annotation {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetOnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_));
-			return cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_));
+			return cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
-		static void n_OnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
 			// Forwards a deselection from Java. The annotation is wrapped as a plain
 			// Java.Lang.Object.
-			global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationInteractionListener? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationInteractionListener? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDeselectAnnotation (p0);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		public unsafe void OnDeselectAnnotation (global::Java.Lang.Object? annotation)
 		{
-			if (id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onDeselectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onDeselectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			// Converts the annotation to a local reference, which must be deleted after the call.
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod (Handle, id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			// Releasing the local reference here keeps repeated deselect calls from filling the
 			// local reference table.
 			JNIEnv.DeleteLocalRef (native_annotation);
 		}
 
-		static Delegate? cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
-		static Delegate GetOnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_));
-			return cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_OnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_));
+			return cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
-		static void n_OnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
 			// Forwards a selection from Java. The annotation is wrapped as a plain
 			// Java.Lang.Object.
-			global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationInteractionListener? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.IOnAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationInteractionListener? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSelectAnnotation (p0);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		public unsafe void OnSelectAnnotation (global::Java.Lang.Object? annotation)
 		{
-			if (id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onSelectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onSelectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			// Converts the annotation to a local reference, which must be deleted after the call.
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod (Handle, id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			// Releasing the local reference here keeps repeated select calls from filling the
 			// local reference table.
 			JNIEnv.DeleteLocalRef (native_annotation);
@@ -611,7 +611,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	/// <summary>
 	/// Carries the deselected annotation, typed as a plain Java.Lang.Object.
 	/// </summary>
@@ -629,7 +629,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	/// <summary>
 	/// Carries the selected annotation, typed as a plain Java.Lang.Object.
 	/// </summary>
@@ -647,7 +647,7 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Annotation {
+namespace Com.Mapbox.Maps.Plugin.Annotation {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='OnAnnotationInteractionListener']"
 	[global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/annotation/OnAnnotationInteractionListenerImplementor")]
 	internal sealed class IOnAnnotationInteractionListenerImplementor : global::Java.Lang.Object, IOnAnnotationInteractionListener {
@@ -667,24 +667,24 @@ namespace Com.QuavaVo.Plugin.Annotation {
 		/// Raised when an annotation is deselected. The sender is the object given to the
 		/// constructor.
 		/// </summary>
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Annotation.DeselectAnnotationEventArgs>? OnDeselectAnnotationHandler;
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Annotation.DeselectAnnotationEventArgs>? OnDeselectAnnotationHandler;
 		public void OnDeselectAnnotation (global::Java.Lang.Object? annotation)
 		{
 			var __h = OnDeselectAnnotationHandler;
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Annotation.DeselectAnnotationEventArgs (annotation));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Annotation.DeselectAnnotationEventArgs (annotation));
 		}
 
 		/// <summary>
 		/// Raised when an annotation is selected. The sender is the object given to the
 		/// constructor.
 		/// </summary>
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Annotation.SelectAnnotationEventArgs>? OnSelectAnnotationHandler;
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Annotation.SelectAnnotationEventArgs>? OnSelectAnnotationHandler;
 		public void OnSelectAnnotation (global::Java.Lang.Object? annotation)
 		{
 			var __h = OnSelectAnnotationHandler;
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Annotation.SelectAnnotationEventArgs (annotation));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Annotation.SelectAnnotationEventArgs (annotation));
 		}
 
 		internal static bool __IsEmpty (IOnAnnotationInteractionListenerImplementor value)

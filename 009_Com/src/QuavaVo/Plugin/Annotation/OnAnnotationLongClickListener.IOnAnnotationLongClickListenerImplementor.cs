@@ -3,7 +3,7 @@ using Java.Interop;
 
 using System;
 
-namespace Com.QuavaVo.Plugin.Annotation
+namespace Com.Mapbox.Maps.Plugin.Annotation
 {
     [Register("mono/com/mapbox/maps/plugin/annotation/OnAnnotationLongClickListenerImplementor")]
     internal sealed class IOnAnnotationLongClickListenerImplementor : global::Java.Lang.Object, IOnAnnotationLongClickListener

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation
+namespace Com.Mapbox.Maps.Plugin.Annotation
 {
     /// <summary>
     /// Wraps a Java object that implements the listener so managed code can call it;
@@ -79,15 +79,15 @@ namespace Com.QuavaVo.Plugin.Annotation
             JNIEnv.DeleteLocalRef(local_ref);
         }
 
-        IntPtr id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+        IntPtr id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 
         public unsafe bool OnAnnotationLongClick(Java.Lang.Object annotation)
         {
             // The method ID is looked up on first use and cached per instance; it stays valid
             // while class_ref holds the class.
-            if (id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
+            if (id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
             {
-                id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID(class_ref, "onAnnotationLongClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
+                id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID(class_ref, "onAnnotationLongClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
             }
             IntPtr native_annotation;
             // A null annotation gives a zero handle, which JNI passes to Java as null.
@@ -96,25 +96,25 @@ namespace Com.QuavaVo.Plugin.Annotation
             __args[0] = new JValue(native_annotation);
             // The local ref is released only after the call returns, so Java sees a live reference
             // for the whole call.
-            bool __rm = JNIEnv.CallBooleanMethod(Handle, id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+            bool __rm = JNIEnv.CallBooleanMethod(Handle, id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
             JNIEnv.DeleteLocalRef(native_annotation);
             return __rm;
         }
 
-        private static Delegate cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+        private static Delegate cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 
-        private static Delegate GetOnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_Handler()
+        private static Delegate GetOnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler()
         {
             // Built once and shared by every instance; JNINativeWrapper routes managed exceptions
             // through the runtime's handler instead of letting them cross into Java.
-            if (cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-                cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPL_Z)n_OnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_);
-            return cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+            if (cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+                cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate((_JniMarshal_PPL_Z)n_OnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+            return cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         }
 
-        private static bool n_OnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_(IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+        private static bool n_OnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_(IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
         {
-            Com.QuavaVo.Plugin.Annotation.IOnAnnotationLongClickListener __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Annotation.IOnAnnotationLongClickListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationLongClickListener __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IOnAnnotationLongClickListener>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // DoNotTransfer leaves the caller's JNI reference with the caller; the annotation may
             // be null.
             global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object>(native_annotation, JniHandleOwnership.DoNotTransfer);

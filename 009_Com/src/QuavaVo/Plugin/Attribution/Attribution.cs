@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Attribution {
+namespace Com.Mapbox.Maps.Plugin.Attribution {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution']/class[@name='Attribution']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/attribution/Attribution", DoNotGenerateAcw=true)]

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Attribution {
+namespace Com.Mapbox.Maps.Plugin.Attribution {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution']/interface[@name='AttributionDialogManager']"
-	[Register ("com/mapbox/maps/plugin/attribution/AttributionDialogManager", "", "Com.QuavaVo.Plugin.Attribution.IAttributionDialogManagerInvoker")]
+	[Register ("com/mapbox/maps/plugin/attribution/AttributionDialogManager", "", "Com.Mapbox.Maps.Plugin.Attribution.IAttributionDialogManagerInvoker")]
 	public partial interface IAttributionDialogManager : IJavaObject, IDisposable, IJavaPeerable {
 	}
 

@@ -2,16 +2,16 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Attribution;
+namespace Com.Mapbox.Maps.Plugin.Attribution;
 
-[Register ("com/mapbox/maps/plugin/attribution/AttributionPlugin", "", "Com.QuavaVo.Plugin.Attribution.IAttributionPluginInvoker")]
-public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface, IViewPlugin, IMapPlugin, ILifecyclePlugin
+[Register ("com/mapbox/maps/plugin/attribution/AttributionPlugin", "", "Com.Mapbox.Maps.Plugin.Attribution.IAttributionPluginInvoker")]
+public partial interface IAttributionPlugin : Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface, IViewPlugin, IMapPlugin, ILifecyclePlugin
 {
 	/// <summary>
 	/// Non-nullable getter bound to "getMapAttributionDelegate". Each read goes through JNI.
 	/// </summary>
-	Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate MapAttributionDelegate {
-		[Register ("getMapAttributionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapAttributionDelegate;", "GetGetMapAttributionDelegateHandler:Com.QuavaVo.Plugin.Attribution.IAttributionPluginInvoker, QuavaVo.Binding.Android")]
+	Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate MapAttributionDelegate {
+		[Register ("getMapAttributionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapAttributionDelegate;", "GetGetMapAttributionDelegateHandler:Com.Mapbox.Maps.Plugin.Attribution.IAttributionPluginInvoker, QuavaVo.Binding.Android")]
 		get;
 	}
 
@@ -19,8 +19,8 @@ public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Gen
 	/// Replaces the dialog manager the plugin uses. The argument crosses as a Java
 	/// AttributionDialogManager reference.
 	/// </summary>
-	[Register ("setCustomAttributionDialogManager", "(Lcom/mapbox/maps/plugin/attribution/AttributionDialogManager;)V", "GetSetCustomAttributionDialogManager_Lcom_quavavo_plugin_attribution_AttributionDialogManager_Handler:Com.QuavaVo.Plugin.Attribution.IAttributionPluginInvoker, QuavaVo.Binding.Android")]
-	void SetCustomAttributionDialogManager (global::Com.QuavaVo.Plugin.Attribution.IAttributionDialogManager? dialogManager);
+	[Register ("setCustomAttributionDialogManager", "(Lcom/mapbox/maps/plugin/attribution/AttributionDialogManager;)V", "GetSetCustomAttributionDialogManager_Lcom_mapbox_maps_plugin_attribution_AttributionDialogManager_Handler:Com.Mapbox.Maps.Plugin.Attribution.IAttributionPluginInvoker, QuavaVo.Binding.Android")]
+	void SetCustomAttributionDialogManager (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionDialogManager? dialogManager);
 
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/attribution/AttributionPlugin$DefaultImpls", DoNotGenerateAcw=true)]
 	public sealed partial class DefaultImpls : global::Java.Lang.Object {
@@ -36,7 +36,7 @@ public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Gen
 		/// <summary>
 		/// Static calls below resolve against this Java class name, which must match exactly.
 		/// </summary>
-		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/mapbox/maps/plugin/attribution/AttributionPlugin$DefaultImpls", typeof (global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin.DefaultImpls));
+		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/mapbox/maps/plugin/attribution/AttributionPlugin$DefaultImpls", typeof (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin.DefaultImpls));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -69,7 +69,7 @@ public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Gen
 		/// Runs the Java default "cleanup" body with the plugin passed explicitly.
 		/// </summary>
 		[global::Android.Runtime.Register ("cleanup", "(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;)V", "")]
-		public static unsafe void Cleanup (global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin? this_)
+		public static unsafe void Cleanup (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin? this_)
 		{
 			try {
 				// The key is the Java name plus descriptor, and it must match exactly.
@@ -88,7 +88,7 @@ public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Gen
 		/// Runs the Java default "initialize" body for the given plugin.
 		/// </summary>
 		[global::Android.Runtime.Register ("initialize", "(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;)V", "")]
-		public static unsafe void Initialize (global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin? this_)
+		public static unsafe void Initialize (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin? this_)
 		{
 			try {
 				const string __id = "initialize.(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;)V";
@@ -105,7 +105,7 @@ public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Gen
 		/// second, as in the descriptor.
 		/// </summary>
 		[global::Android.Runtime.Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-		public static unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin? this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
+		public static unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin? this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
 		{
 			try {
 				const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
@@ -125,7 +125,7 @@ public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Gen
 		/// Runs the Java default "onPluginView" body with the plugin and an Android View.
 		/// </summary>
 		[global::Android.Runtime.Register ("onPluginView", "(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;Landroid/view/View;)V", "")]
-		public static unsafe void OnPluginView (global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin? this_, global::Android.Views.View? view)
+		public static unsafe void OnPluginView (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin? this_, global::Android.Views.View? view)
 		{
 			try {
 				const string __id = "onPluginView.(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;Landroid/view/View;)V";
@@ -144,7 +144,7 @@ public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Gen
 		/// Runs the Java default "onStart" body for the given plugin.
 		/// </summary>
 		[global::Android.Runtime.Register ("onStart", "(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;)V", "")]
-		public static unsafe void OnStart (global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin? this_)
+		public static unsafe void OnStart (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin? this_)
 		{
 			try {
 				const string __id = "onStart.(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;)V";
@@ -160,7 +160,7 @@ public partial interface IAttributionPlugin : Com.QuavaVo.Plugin.Attribution.Gen
 		/// Runs the Java default "onStop" body. It mirrors OnStart except for the method key.
 		/// </summary>
 		[global::Android.Runtime.Register ("onStop", "(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;)V", "")]
-		public static unsafe void OnStop (global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin? this_)
+		public static unsafe void OnStop (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin? this_)
 		{
 			try {
 				const string __id = "onStop.(Lcom/mapbox/maps/plugin/attribution/AttributionPlugin;)V";

@@ -2,20 +2,20 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Com.QuavaVo.Plugin;
-using Com.QuavaVo.Plugin.Attribution;
-using Com.QuavaVo.Plugin.Attribution.Generated;
-using Com.QuavaVo.Plugin.Delegates;
+using Com.Mapbox.Maps.Plugin;
+using Com.Mapbox.Maps.Plugin.Attribution;
+using Com.Mapbox.Maps.Plugin.Attribution.Generated;
+using Com.Mapbox.Maps.Plugin.Delegates;
 using Java.Interop;
 using System;
 
-namespace Com.QuavaVo.Plugin.Attribution {
+namespace Com.Mapbox.Maps.Plugin.Attribution {
 
 	/// <summary>
 	/// Wraps a Java AttributionPlugin (the map view hands its plugins out as plain Java objects).
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/attribution/AttributionPlugin", DoNotGenerateAcw=true)]
-	internal partial class IAttributionPluginInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin {
+	internal partial class IAttributionPluginInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/attribution/AttributionPlugin", typeof (IAttributionPluginInvoker));
 
 		IntPtr class_ref;
@@ -42,9 +42,9 @@ namespace Com.QuavaVo.Plugin.Attribution {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.IAttributionPlugin> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionPlugin> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -70,7 +70,7 @@ namespace Com.QuavaVo.Plugin.Attribution {
 		}
 
 		[Register ("setCustomAttributionDialogManager", "(Lcom/mapbox/maps/plugin/attribution/AttributionDialogManager;)V", "")]
-		public unsafe void SetCustomAttributionDialogManager (global::Com.QuavaVo.Plugin.Attribution.IAttributionDialogManager? dialogManager)
+		public unsafe void SetCustomAttributionDialogManager (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionDialogManager? dialogManager)
 		{
 			const string __id = "setCustomAttributionDialogManager.(Lcom/mapbox/maps/plugin/attribution/AttributionDialogManager;)V";
 			try {
@@ -82,13 +82,13 @@ namespace Com.QuavaVo.Plugin.Attribution {
 			}
 		}
 
-		public unsafe Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate MapAttributionDelegate {
+		public unsafe Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate MapAttributionDelegate {
 			[Register ("getMapAttributionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapAttributionDelegate;", "")]
 			get {
 				const string __id = "getMapAttributionDelegate.()Lcom/mapbox/maps/plugin/delegates/MapAttributionDelegate;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -277,7 +277,7 @@ namespace Com.QuavaVo.Plugin.Attribution {
 		}
 
 		[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-		public unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+		public unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 		{
 			const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
 			try {

@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Compass {
+namespace Com.Mapbox.Maps.Plugin.Compass {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/interface[@name='CompassView']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/compass/CompassView", DoNotGenerateAcw=true)]
-	internal class ICompassViewInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Compass.ICompassView {
+	internal class ICompassViewInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Compass.ICompassView {
 		/// <summary>
 		/// Binds this peer to the Java interface name. java_class_ref below comes from it, and
 		/// Validate uses it to check handles.
@@ -43,9 +43,9 @@ namespace Com.QuavaVo.Plugin.Compass {
 		/// </summary>
 		IntPtr class_ref;
 
-		public static Com.QuavaVo.Plugin.Compass.ICompassView? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static Com.Mapbox.Maps.Plugin.Compass.ICompassView? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Compass.ICompassView> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Compass.ICompassView> (handle, transfer);
 		}
 
 		/// <summary>
@@ -102,7 +102,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 		/// </summary>
 		static bool n_IsCompassEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.CompassEnabled;
 		}
 
@@ -116,7 +116,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_SetCompassEnabled_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.CompassEnabled = p0;
 		}
 
@@ -153,7 +153,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static int n_GetCompassGravity (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.CompassGravity;
 		}
 
@@ -167,7 +167,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_SetCompassGravity_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.CompassGravity = value;
 		}
 
@@ -202,7 +202,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static IntPtr n_GetCompassImage (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Java receives a new local reference to the image rather than the handle the managed
 			// peer keeps for itself.
 			return JNIEnv.ToLocalJniHandle (__this.CompassImage);
@@ -218,7 +218,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_SetCompassImage_Landroid_graphics_drawable_Drawable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument reference belongs to the Java caller, so it is wrapped without taking
 			// ownership.
 			global::Android.Graphics.Drawables.Drawable? value = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_value, JniHandleOwnership.DoNotTransfer)!;
@@ -233,7 +233,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 					id_getCompassImage = JNIEnv.GetMethodID (class_ref, "getCompassImage", "()Landroid/graphics/drawable/Drawable;");
 				// CallObjectMethod returns a local reference. TransferLocalRef hands it to the
 				// returned peer, which takes over releasing it.
-				return global::Java.Lang.Object.GetObject<Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod (Handle, id_getCompassImage), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod (Handle, id_getCompassImage), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
 				if (id_setCompassImage_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
@@ -256,7 +256,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static float n_GetCompassRotation (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.CompassRotation;
 		}
 
@@ -270,7 +270,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_SetCompassRotation_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.CompassRotation = value;
 		}
 
@@ -301,7 +301,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static bool n_IsCompassVisible (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.CompassVisible;
 		}
 
@@ -315,7 +315,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_SetCompassVisible_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.CompassVisible = p0;
 		}
 
@@ -346,7 +346,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_RequestLayout (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RequestLayout ();
 		}
 
@@ -370,7 +370,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_SetCompassAlpha_F (IntPtr jnienv, IntPtr native__this, float @float)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetCompassAlpha (@float);
 		}
 
@@ -396,7 +396,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_SetCompassMargins_IIII (IntPtr jnienv, IntPtr native__this, int left, int top, int right, int bottom)
 		{
-			global::Com.QuavaVo.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.ICompassView __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.ICompassView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SetCompassMargins (left, top, right, bottom);
 		}
 

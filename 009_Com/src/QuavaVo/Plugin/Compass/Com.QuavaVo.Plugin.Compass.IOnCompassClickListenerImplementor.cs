@@ -3,9 +3,9 @@ using System.Runtime.CompilerServices;
 
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Compass {
+namespace Com.Mapbox.Maps.Plugin.Compass {
 	[Register ("mono/com/mapbox/maps/plugin/compass/OnCompassClickListenerImplementor")]
-	internal sealed class IOnCompassClickListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener {
+	internal sealed class IOnCompassClickListenerImplementor : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener {
 		
 		object sender;
 		

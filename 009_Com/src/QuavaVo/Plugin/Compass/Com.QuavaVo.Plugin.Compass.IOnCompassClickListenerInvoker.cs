@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Compass {
+namespace Com.Mapbox.Maps.Plugin.Compass {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/interface[@name='OnCompassClickListener']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/compass/OnCompassClickListener", DoNotGenerateAcw=true)]
-	internal class IOnCompassClickListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener {
+	internal class IOnCompassClickListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener {
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/plugin/compass/OnCompassClickListener", typeof (IOnCompassClickListenerInvoker));
 
 		static IntPtr java_class_ref {
@@ -34,9 +34,9 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		IntPtr class_ref;
 
-		public static Com.QuavaVo.Plugin.Compass.IOnCompassClickListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Compass.IOnCompassClickListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener> (handle, transfer);
 		}
 
 		/// <summary>
@@ -85,7 +85,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 		/// </summary>
 		static void n_OnCompassClick (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnCompassClick ();
 		}
 

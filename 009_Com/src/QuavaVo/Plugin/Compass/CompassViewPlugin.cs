@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Compass {
+namespace Com.Mapbox.Maps.Plugin.Compass {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/class[@name='CompassViewPlugin']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/compass/CompassViewPlugin", DoNotGenerateAcw=true)]
-	public class CompassViewPlugin : global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase, ICompassPlugin, ILifecyclePlugin, IMapCameraPlugin, IMapPlugin, IViewPlugin {
+	public class CompassViewPlugin : global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase, ICompassPlugin, ILifecyclePlugin, IMapCameraPlugin, IMapPlugin, IViewPlugin {
 		/// <summary>
 		/// Every field, method and constructor lookup below goes through this instance. The JNI
 		/// class name here must match the Register attribute on the class, or the lookups resolve
@@ -123,53 +123,53 @@ namespace Com.QuavaVo.Plugin.Compass {
 		{
 			// DoNotTransfer: the reference belongs to the JNI caller. The wrapper looks up or
 			// creates the peer without taking ownership, and the caller's reference stays valid.
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The getter's result is returned to Java as a new local reference, which Java then
 			// owns.
 			return JNIEnv.ToLocalJniHandle (__this.InternalSettings);
 		}
 #pragma warning restore 0169
 
-		new static Delegate cb_setInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_;
+		new static Delegate cb_setInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_;
 #pragma warning disable 0169
-		static Delegate GetSetInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_Handler ()
+		static Delegate GetSetInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_Handler ()
 		{
-			if (cb_setInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_ == null)
-				cb_setInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_);
-			return cb_setInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_;
+			if (cb_setInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_ == null)
+				cb_setInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_);
+			return cb_setInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_;
 		}
 
 		/// <summary>
 		/// Java invokes this when setInternalSettings is dispatched to a managed override. Both the
 		/// plugin and the settings object are wrapped without taking ownership of their references.
 		/// </summary>
-		static void n_SetInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings> (native_value, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings> (native_value, JniHandleOwnership.DoNotTransfer);
 			__this.InternalSettings = value;
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/class[@name='CompassViewPlugin.Companion']/field[@name='Companion' and @type='CompassViewPlugin.Companion']"
 		[Register ("Companion")]
-		public static global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin.CompassViewPluginCompanion Companion {
+		public static global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin.CompassViewPluginCompanion Companion {
 			get {
 				// Each read fetches the Java static Companion field again. TransferLocalRef makes
 				// the returned wrapper own the local reference that the field read produced.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin.CompassViewPluginCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/plugin/compass/CompassViewPlugin$Companion;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin.CompassViewPluginCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/plugin/compass/CompassViewPlugin$Companion;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
-		protected override unsafe global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings InternalSettings {
+		protected override unsafe global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings InternalSettings {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/class[@name='CompassViewPlugin']/method[@name='getInternalSettings' and count(parameter)=0]"
 			[Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;", "GetGetInternalSettingsHandler")]
 			get {
 				// The returned object reference is a new local reference, and the wrapper takes
 				// ownership of it.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getInternalSettings.()Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings> (_members.InstanceMethods.InvokeVirtualObjectMethod ("getInternalSettings.()Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/class[@name='CompassViewPlugin']/method[@name='setInternalSettings' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.compass.generated.CompassSettings']]"
-			[Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_Handler")]
+			[Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_Handler")]
 			set {
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -192,7 +192,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 			add {
 				// The first subscription creates the implementor and registers it through
 				// AddCompassClickListener. Later subscriptions only add to its Handler.
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener, IOnCompassClickListenerImplementor> (
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener, IOnCompassClickListenerImplementor> (
 						ref weak_implementor_AddCompassClickListener,
 						__CreateIOnCompassClickListenerImplementor,
 						AddCompassClickListener,
@@ -202,9 +202,9 @@ namespace Com.QuavaVo.Plugin.Compass {
 			// RemoveCompassClickListener only once the implementor reports it has no handlers
 			// left.
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener, IOnCompassClickListenerImplementor> (
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener, IOnCompassClickListenerImplementor> (
 						ref weak_implementor_AddCompassClickListener,
-						global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListenerImplementor.__IsEmpty,
 						RemoveCompassClickListener,
 						__h => __h.Handler -= value);
 			}
@@ -217,26 +217,26 @@ namespace Com.QuavaVo.Plugin.Compass {
 			return new IOnCompassClickListenerImplementor (this);
 		}
 
-		new static Delegate cb_addCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_;
+		new static Delegate cb_addCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_;
 #pragma warning disable 0169
-		static Delegate GetAddCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_Handler ()
+		static Delegate GetAddCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler ()
 		{
-			if (cb_addCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_ == null)
-				cb_addCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_);
-			return cb_addCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_;
+			if (cb_addCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_ == null)
+				cb_addCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_);
+			return cb_addCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_;
 		}
 
-		static void n_AddCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_onClickListener)
+		static void n_AddCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_onClickListener)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener onClickListener = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener> (native_onClickListener, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener onClickListener = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener> (native_onClickListener, JniHandleOwnership.DoNotTransfer);
 			__this.AddCompassClickListener (onClickListener);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/class[@name='CompassViewPlugin']/method[@name='addCompassClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.compass.OnCompassClickListener']]"
-		[Register ("addCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetAddCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_Handler")]
-		public virtual unsafe void AddCompassClickListener (global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener onClickListener)
+		[Register ("addCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetAddCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler")]
+		public virtual unsafe void AddCompassClickListener (global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener onClickListener)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -259,7 +259,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_ApplySettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.ApplySettings ();
 		}
 #pragma warning restore 0169
@@ -284,7 +284,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static IntPtr n_Bind_Landroid_widget_FrameLayout_Landroid_util_AttributeSet_F (IntPtr jnienv, IntPtr native__this, IntPtr native_mapView, IntPtr native_attrs, float pixelRatio)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Widget.FrameLayout mapView = global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (native_mapView, JniHandleOwnership.DoNotTransfer);
 			global::Android.Util.IAttributeSet attrs = global::Java.Lang.Object.GetObject<global::Android.Util.IAttributeSet> (native_attrs, JniHandleOwnership.DoNotTransfer);
 			// The returned view goes back to Java as a new local reference, or as null when the
@@ -326,7 +326,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_Cleanup (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Cleanup ();
 		}
 #pragma warning restore 0169
@@ -351,7 +351,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_Initialize (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Initialize ();
 		}
 #pragma warning restore 0169
@@ -378,7 +378,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 		/// </summary>
 		static void n_OnCameraMove_DDDDDarrayLjava_lang_Double_ (IntPtr jnienv, IntPtr native__this, double lat, double lon, double zoom, double pitch, double bearing, IntPtr native_padding)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The padding array is wrapped as a copy, so the JNI reference stays owned by the
 			// caller and is not deleted here.
 			global::Java.Lang.Double[] padding = (global::Java.Lang.Double[]) JNIEnv.GetArray (native_padding, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Double));
@@ -431,7 +431,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_OnCompassClicked (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnCompassClicked ();
 		}
 #pragma warning restore 0169
@@ -445,26 +445,26 @@ namespace Com.QuavaVo.Plugin.Compass {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onCompassClicked.()V", this, null);
 		}
 
-		new static Delegate cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+		new static Delegate cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
 #pragma warning disable 0169
-		static Delegate GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler ()
+		static Delegate GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler ()
 		{
-			if (cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == null)
-				cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_);
-			return cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+			if (cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == null)
+				cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_);
+			return cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
 		}
 
-		static void n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
+		static void n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer);
 			__this.OnDelegateProvider (delegateProvider);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/class[@name='CompassViewPlugin']/method[@name='onDelegateProvider' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider']]"
-		[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler")]
-		public virtual unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+		[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler")]
+		public virtual unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -486,7 +486,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_OnPluginView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.View view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer);
 			__this.OnPluginView (view);
 		}
@@ -516,7 +516,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_OnStart (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnStart ();
 		}
 #pragma warning restore 0169
@@ -539,7 +539,7 @@ namespace Com.QuavaVo.Plugin.Compass {
 
 		static void n_OnStop (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.OnStop ();
 		}
 #pragma warning restore 0169
@@ -551,26 +551,26 @@ namespace Com.QuavaVo.Plugin.Compass {
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("onStop.()V", this, null);
 		}
 
-		new static Delegate cb_removeCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_;
+		new static Delegate cb_removeCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_;
 #pragma warning disable 0169
-		static Delegate GetRemoveCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_Handler ()
+		static Delegate GetRemoveCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler ()
 		{
-			if (cb_removeCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_ == null)
-				cb_removeCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_);
-			return cb_removeCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_;
+			if (cb_removeCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_ == null)
+				cb_removeCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_);
+			return cb_removeCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_;
 		}
 
-		static void n_RemoveCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_onClickListener)
+		static void n_RemoveCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_onClickListener)
 		{
-			global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener onClickListener = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener> (native_onClickListener, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.CompassViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener onClickListener = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener> (native_onClickListener, JniHandleOwnership.DoNotTransfer);
 			__this.RemoveCompassClickListener (onClickListener);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.compass']/class[@name='CompassViewPlugin']/method[@name='removeCompassClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.compass.OnCompassClickListener']]"
-		[Register ("removeCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetRemoveCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_Handler")]
-		public virtual unsafe void RemoveCompassClickListener (global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener onClickListener)
+		[Register ("removeCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetRemoveCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler")]
+		public virtual unsafe void RemoveCompassClickListener (global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener onClickListener)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];

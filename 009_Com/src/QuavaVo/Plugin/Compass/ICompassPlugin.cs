@@ -2,24 +2,24 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Compass;
+namespace Com.Mapbox.Maps.Plugin.Compass;
 
-[Register ("com/mapbox/maps/plugin/compass/CompassPlugin", "", "Com.QuavaVo.Plugin.Compass.ICompassPluginInvoker")]
-public partial interface ICompassPlugin : Com.QuavaVo.Plugin.Compass.Generated.ICompassSettingsInterface, IMapCameraPlugin, ILifecyclePlugin, IMapPlugin, IViewPlugin
+[Register ("com/mapbox/maps/plugin/compass/CompassPlugin", "", "Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker")]
+public partial interface ICompassPlugin : Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterface, IMapCameraPlugin, ILifecyclePlugin, IMapPlugin, IViewPlugin
 {
 	/// <summary>Adds a callback which is invoked when the compass is clicked.</summary>
 	/// <param name="onClickListener">listener to add for click events on compass view</param>
-	[global::Android.Runtime.Register ("addCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetAddCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_Handler:Com.QuavaVo.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
-	void AddCompassClickListener (global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener? onClickListener);
+	[global::Android.Runtime.Register ("addCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetAddCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
+	void AddCompassClickListener (global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener? onClickListener);
 
 	/// <summary>This method will be invoked when the compass view is clicked.</summary>
-	[global::Android.Runtime.Register ("onCompassClicked", "()V", "GetOnCompassClickedHandler:Com.QuavaVo.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("onCompassClicked", "()V", "GetOnCompassClickedHandler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
 	void OnCompassClicked ();
 
 	/// <summary>Removes the compass view click listener.</summary>
 	/// <param name="onClickListener">listener to remove</param>
-	[global::Android.Runtime.Register ("removeCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetRemoveCompassClickListener_Lcom_quavavo_plugin_compass_OnCompassClickListener_Handler:Com.QuavaVo.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
-	void RemoveCompassClickListener (global::Com.QuavaVo.Plugin.Compass.IOnCompassClickListener? onClickListener);
+	[global::Android.Runtime.Register ("removeCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetRemoveCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
+	void RemoveCompassClickListener (global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener? onClickListener);
 
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/compass/CompassPlugin$DefaultImpls", DoNotGenerateAcw=true)]
 	public sealed partial class DefaultImpls : global::Java.Lang.Object {
@@ -37,7 +37,7 @@ public partial interface ICompassPlugin : Com.QuavaVo.Plugin.Compass.Generated.I
 		/// Static methods below are looked up on this Java class. A wrong class name fails at the
 		/// first call, not when the type loads.
 		/// </summary>
-		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/mapbox/maps/plugin/compass/CompassPlugin$DefaultImpls", typeof (global::Com.QuavaVo.Plugin.Compass.ICompassPlugin.DefaultImpls));
+		static readonly JniPeerMembers _members =  new XAPeerMembers ("com/mapbox/maps/plugin/compass/CompassPlugin$DefaultImpls", typeof (global::Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin.DefaultImpls));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -71,7 +71,7 @@ public partial interface ICompassPlugin : Com.QuavaVo.Plugin.Compass.Generated.I
 		/// explicitly as the first argument.
 		/// </summary>
 		[global::Android.Runtime.Register ("cleanup", "(Lcom/mapbox/maps/plugin/compass/CompassPlugin;)V", "")]
-		public static unsafe void Cleanup (global::Com.QuavaVo.Plugin.Compass.ICompassPlugin? this_)
+		public static unsafe void Cleanup (global::Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin? this_)
 		{
 			try {
 				// The key joins the Java method name and its JNI descriptor with a dot. Both parts
@@ -95,7 +95,7 @@ public partial interface ICompassPlugin : Com.QuavaVo.Plugin.Compass.Generated.I
 		/// Runs the Java default "initialize" body for the given plugin.
 		/// </summary>
 		[global::Android.Runtime.Register ("initialize", "(Lcom/mapbox/maps/plugin/compass/CompassPlugin;)V", "")]
-		public static unsafe void Initialize (global::Com.QuavaVo.Plugin.Compass.ICompassPlugin? this_)
+		public static unsafe void Initialize (global::Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin? this_)
 		{
 			try {
 				// The key must match the Java "initialize" descriptor exactly.
@@ -113,7 +113,7 @@ public partial interface ICompassPlugin : Com.QuavaVo.Plugin.Compass.Generated.I
 		/// provider.
 		/// </summary>
 		[global::Android.Runtime.Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/compass/CompassPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-		public static unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Compass.ICompassPlugin? this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
+		public static unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin? this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
 		{
 			try {
 				const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/compass/CompassPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
@@ -136,7 +136,7 @@ public partial interface ICompassPlugin : Com.QuavaVo.Plugin.Compass.Generated.I
 		/// Runs the Java default "onPluginView" body with the plugin and an Android View.
 		/// </summary>
 		[global::Android.Runtime.Register ("onPluginView", "(Lcom/mapbox/maps/plugin/compass/CompassPlugin;Landroid/view/View;)V", "")]
-		public static unsafe void OnPluginView (global::Com.QuavaVo.Plugin.Compass.ICompassPlugin? this_, global::Android.Views.View? view)
+		public static unsafe void OnPluginView (global::Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin? this_, global::Android.Views.View? view)
 		{
 			try {
 				const string __id = "onPluginView.(Lcom/mapbox/maps/plugin/compass/CompassPlugin;Landroid/view/View;)V";
@@ -156,7 +156,7 @@ public partial interface ICompassPlugin : Com.QuavaVo.Plugin.Compass.Generated.I
 		/// Runs the Java default "onStart" body for the given plugin.
 		/// </summary>
 		[global::Android.Runtime.Register ("onStart", "(Lcom/mapbox/maps/plugin/compass/CompassPlugin;)V", "")]
-		public static unsafe void OnStart (global::Com.QuavaVo.Plugin.Compass.ICompassPlugin? this_)
+		public static unsafe void OnStart (global::Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin? this_)
 		{
 			try {
 				const string __id = "onStart.(Lcom/mapbox/maps/plugin/compass/CompassPlugin;)V";
@@ -173,7 +173,7 @@ public partial interface ICompassPlugin : Com.QuavaVo.Plugin.Compass.Generated.I
 		/// OnStart, differing only in the method key.
 		/// </summary>
 		[global::Android.Runtime.Register ("onStop", "(Lcom/mapbox/maps/plugin/compass/CompassPlugin;)V", "")]
-		public static unsafe void OnStop (global::Com.QuavaVo.Plugin.Compass.ICompassPlugin? this_)
+		public static unsafe void OnStop (global::Com.Mapbox.Maps.Plugin.Compass.ICompassPlugin? this_)
 		{
 			try {
 				const string __id = "onStop.(Lcom/mapbox/maps/plugin/compass/CompassPlugin;)V";

@@ -2,13 +2,13 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Delegates {
+namespace Com.Mapbox.Maps.Plugin.Delegates {
 	/// <summary>
 	/// DoNotGenerateAcw means no Java callable wrapper is generated for this type. It only wraps
 	/// Java objects that already exist and is never instantiated from Java.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/delegates/MapDelegateProvider", DoNotGenerateAcw=true)]
-	internal class IMapDelegateProviderInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider {
+	internal class IMapDelegateProviderInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider {
 		/// <summary>
 		/// The peer members are keyed by the interface's Java name. Every invoker instance shares
 		/// this one static table.
@@ -56,7 +56,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		/// </summary>
 		public static new IMapDelegateProvider? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -110,7 +110,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		{
 			// DoNotTransfer is used because native__this is borrowed from the Java caller for the
 			// duration of the callback. The wrapper must not delete it.
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// Java receives a new local reference that Java code owns. A null property value is
 			// passed back as a null handle.
 			return JNIEnv.ToLocalJniHandle (__this.MapAttributionDelegate);
@@ -118,7 +118,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 #pragma warning restore 0169
 
 		IntPtr id_getMapAttributionDelegate;
-		public unsafe global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate? MapAttributionDelegate {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate? MapAttributionDelegate {
 			get {
 				// Each method ID is looked up lazily on first use and cached per instance. The
 				// lookup uses this instance's class_ref, so the cache is never shared between
@@ -128,7 +128,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 				// TransferLocalRef hands the local reference returned by the call to the resulting
 				// wrapper, which then frees it. A null Java result comes back as null, which is
 				// why the property is nullable.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapAttributionDelegate), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapAttributionDelegate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -143,17 +143,17 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetMapCameraManagerDelegate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.MapCameraManagerDelegate);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getMapCameraManagerDelegate;
-		public unsafe global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate? MapCameraManagerDelegate {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate? MapCameraManagerDelegate {
 			get {
 				if (id_getMapCameraManagerDelegate == IntPtr.Zero)
 					id_getMapCameraManagerDelegate = JNIEnv.GetMethodID (class_ref, "getMapCameraManagerDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapCameraManagerDelegate;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapCameraManagerDelegate), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapCameraManagerDelegate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -168,17 +168,17 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetMapFeatureQueryDelegate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.MapFeatureQueryDelegate);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getMapFeatureQueryDelegate;
-		public unsafe global::Com.QuavaVo.Plugin.Delegates.IMapFeatureQueryDelegate? MapFeatureQueryDelegate {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Delegates.IMapFeatureQueryDelegate? MapFeatureQueryDelegate {
 			get {
 				if (id_getMapFeatureQueryDelegate == IntPtr.Zero)
 					id_getMapFeatureQueryDelegate = JNIEnv.GetMethodID (class_ref, "getMapFeatureQueryDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapFeatureQueryDelegate;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapFeatureQueryDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapFeatureQueryDelegate), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapFeatureQueryDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapFeatureQueryDelegate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -193,17 +193,17 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetMapListenerDelegate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.MapListenerDelegate);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getMapListenerDelegate;
-		public unsafe global::Com.QuavaVo.Plugin.Delegates.IMapListenerDelegate? MapListenerDelegate {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Delegates.IMapListenerDelegate? MapListenerDelegate {
 			get {
 				if (id_getMapListenerDelegate == IntPtr.Zero)
 					id_getMapListenerDelegate = JNIEnv.GetMethodID (class_ref, "getMapListenerDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapListenerDelegate;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapListenerDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapListenerDelegate), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapListenerDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapListenerDelegate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -218,17 +218,17 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetMapPluginProviderDelegate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.MapPluginProviderDelegate);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getMapPluginProviderDelegate;
-		public unsafe global::Com.QuavaVo.Plugin.Delegates.IMapPluginProviderDelegate? MapPluginProviderDelegate {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginProviderDelegate? MapPluginProviderDelegate {
 			get {
 				if (id_getMapPluginProviderDelegate == IntPtr.Zero)
 					id_getMapPluginProviderDelegate = JNIEnv.GetMethodID (class_ref, "getMapPluginProviderDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapPluginProviderDelegate;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapPluginProviderDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapPluginProviderDelegate), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginProviderDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapPluginProviderDelegate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -243,17 +243,17 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetMapProjectionDelegate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.MapProjectionDelegate);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getMapProjectionDelegate;
-		public unsafe global::Com.QuavaVo.Plugin.Delegates.IMapProjectionDelegate? MapProjectionDelegate {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Delegates.IMapProjectionDelegate? MapProjectionDelegate {
 			get {
 				if (id_getMapProjectionDelegate == IntPtr.Zero)
 					id_getMapProjectionDelegate = JNIEnv.GetMethodID (class_ref, "getMapProjectionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapProjectionDelegate;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapProjectionDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapProjectionDelegate), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapProjectionDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapProjectionDelegate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -268,17 +268,17 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetMapTransformDelegate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.MapTransformDelegate);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getMapTransformDelegate;
-		public unsafe global::Com.QuavaVo.Plugin.Delegates.IMapTransformDelegate? MapTransformDelegate {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegate? MapTransformDelegate {
 			get {
 				if (id_getMapTransformDelegate == IntPtr.Zero)
 					id_getMapTransformDelegate = JNIEnv.GetMethodID (class_ref, "getMapTransformDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapTransformDelegate;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapTransformDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapTransformDelegate), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegate> (JNIEnv.CallObjectMethod (Handle, id_getMapTransformDelegate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -293,17 +293,17 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetStyleStateDelegate (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.StyleStateDelegate);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getStyleStateDelegate;
-		public unsafe global::Com.QuavaVo.Plugin.Delegates.IMapStyleStateDelegate? StyleStateDelegate {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Delegates.IMapStyleStateDelegate? StyleStateDelegate {
 			get {
 				if (id_getStyleStateDelegate == IntPtr.Zero)
 					id_getStyleStateDelegate = JNIEnv.GetMethodID (class_ref, "getStyleStateDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapStyleStateDelegate;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapStyleStateDelegate> (JNIEnv.CallObjectMethod (Handle, id_getStyleStateDelegate), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapStyleStateDelegate> (JNIEnv.CallObjectMethod (Handle, id_getStyleStateDelegate), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		/// </summary>
 		static void n_GetStyle_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native__callback)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			// The callback handle is borrowed, and it may be null, so p0 is nullable even though
 			// GetStyle declares a non-null parameter.
 			global::Kotlin.Jvm.Functions.IFunction1? p0 = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native__callback, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);

@@ -3,14 +3,14 @@ using System.CodeDom.Compiler;
 
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Delegates {
+namespace Com.Mapbox.Maps.Plugin.Delegates {
 
 	/// <summary>
 	/// DoNotGenerateAcw means no Java callable wrapper is generated; this type only wraps Java
 	/// objects that already implement the interface.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/delegates/MapAttributionDelegate", DoNotGenerateAcw=true)]
-	internal class IMapAttributionDelegateInvoker : Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate {
+	internal class IMapAttributionDelegateInvoker : Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate {
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/delegates/MapAttributionDelegate", typeof (IMapAttributionDelegateInvoker));
 
@@ -43,9 +43,9 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		/// </summary>
 		IntPtr class_ref;
 
-		public static global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate> (handle, transfer);
 		}
 
 		/// <summary>
@@ -98,7 +98,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		{
 			// Callbacks from Java: DoNotTransfer because the handles belong to the calling native
 			// frame and must not be released here.
-			global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var native_context__ = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			// NewString creates a local reference that Java owns once this callback returns.
 			var __ret = JNIEnv.NewString (__this.BuildMapBoxFeedbackUrl (native_context__));
@@ -123,43 +123,43 @@ namespace Com.QuavaVo.Plugin.Delegates {
 			return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_buildMapBoxFeedbackUrl_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate cb_parseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_;
+		static Delegate cb_parseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_;
 #pragma warning disable 0169
-		static Delegate GetParseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_Handler ()
+		static Delegate GetParseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_Handler ()
 		{
-			if (cb_parseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_ == null)
-				cb_parseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_ParseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_);
-			return cb_parseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_;
+			if (cb_parseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_ == null)
+				cb_parseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_ParseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_);
+			return cb_parseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_;
 		}
 
-		static IntPtr n_ParseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_config)
+		static IntPtr n_ParseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_config)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var native_context__ = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			// config is marked non-null here, but GetObject returns null when Java passed null, so
 			// implementations receive that null unchecked.
-			var native_config__ = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.AttributionParserConfig> (native_config, JniHandleOwnership.DoNotTransfer);
+			var native_config__ = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.AttributionParserConfig> (native_config, JniHandleOwnership.DoNotTransfer);
 			// The managed list is converted to a new local Java reference, which Java takes over
 			// as the return value; a null list becomes a null reference.
-			var __ret = global::Android.Runtime.JavaList<global::Com.QuavaVo.Plugin.Attribution.Attribution>.ToLocalJniHandle (__this.ParseAttributions (native_context__, native_config__!));
+			var __ret = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Plugin.Attribution.Attribution>.ToLocalJniHandle (__this.ParseAttributions (native_context__, native_config__!));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_parseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_;
+		IntPtr id_parseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates']/interface[@name='MapAttributionDelegate']/method[@name='parseAttributions' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.mapbox.maps.plugin.attribution.AttributionParserConfig']]"
-		[global::Android.Runtime.Register ("parseAttributions", "(Landroid/content/Context;Lcom/mapbox/maps/plugin/attribution/AttributionParserConfig;)Ljava/util/List;", "GetParseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_Handler")]
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Plugin.Attribution.Attribution>? ParseAttributions (global::Android.Content.Context? context, global::Com.QuavaVo.Plugin.Attribution.AttributionParserConfig? config)
+		[global::Android.Runtime.Register ("parseAttributions", "(Landroid/content/Context;Lcom/mapbox/maps/plugin/attribution/AttributionParserConfig;)Ljava/util/List;", "GetParseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_Handler")]
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Plugin.Attribution.Attribution>? ParseAttributions (global::Android.Content.Context? context, global::Com.Mapbox.Maps.Plugin.Attribution.AttributionParserConfig? config)
 		{
-			if (id_parseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_ == IntPtr.Zero)
-				id_parseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_ = JNIEnv.GetMethodID (class_ref, "parseAttributions", "(Landroid/content/Context;Lcom/mapbox/maps/plugin/attribution/AttributionParserConfig;)Ljava/util/List;");
+			if (id_parseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_ == IntPtr.Zero)
+				id_parseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_ = JNIEnv.GetMethodID (class_ref, "parseAttributions", "(Landroid/content/Context;Lcom/mapbox/maps/plugin/attribution/AttributionParserConfig;)Ljava/util/List;");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (context == null ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			__args [1] = new JValue (config == null ? IntPtr.Zero : config.Handle);
 			// The returned List is wrapped as a JavaList over the Java object, taking ownership of
 			// its local reference; a null result from Java is passed through despite the non-null
 			// assertion.
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.Plugin.Attribution.Attribution>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_parseAttributions_Landroid_content_Context_Lcom_quavavo_plugin_attribution_AttributionParserConfig_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Plugin.Attribution.Attribution>.FromJniHandle (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_parseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_telemetry;
@@ -173,7 +173,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_Telemetry (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapAttributionDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Telemetry ());
 		}
 #pragma warning restore 0169
@@ -181,13 +181,13 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		IntPtr id_telemetry;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates']/interface[@name='MapAttributionDelegate']/method[@name='telemetry' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("telemetry", "()Lcom/mapbox/maps/module/MapTelemetry;", "GetTelemetryHandler")]
-		public global::Com.QuavaVo.Module.IMapTelemetry Telemetry ()
+		public global::Com.Mapbox.Maps.Module.IMapTelemetry Telemetry ()
 		{
 			if (id_telemetry == IntPtr.Zero)
 				id_telemetry = JNIEnv.GetMethodID (class_ref, "telemetry", "()Lcom/mapbox/maps/module/MapTelemetry;");
 			// The result is wrapped or matched to an existing peer, and the local reference is
 			// handed over to that wrapper.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Module.IMapTelemetry> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_telemetry), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Module.IMapTelemetry> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_telemetry), JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 }

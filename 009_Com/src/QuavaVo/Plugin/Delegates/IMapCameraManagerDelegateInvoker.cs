@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Delegates {
+namespace Com.Mapbox.Maps.Plugin.Delegates {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates']/interface[@name='MapCameraManagerDelegate']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/delegates/MapCameraManagerDelegate", DoNotGenerateAcw=true)]
-	internal class IMapCameraManagerDelegateInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate {
+	internal class IMapCameraManagerDelegateInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate {
 		/// <summary>
 		/// Resolves the Java interface type once per process; java_class_ref reads its handle, and
 		/// Validate uses that handle to check every incoming instance before the base constructor
@@ -123,7 +123,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		/// </summary>
 		static IntPtr n_GetBounds (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A new local reference is returned, and the JVM takes ownership of it when the native
 			// method returns. A null property comes back as a null handle.
 			return JNIEnv.ToLocalJniHandle (__this.Bounds);
@@ -135,14 +135,14 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		/// class_ref is alive, so the ID is looked up only once per instance.
 		/// </summary>
 		IntPtr id_getBounds;
-		public global::Com.QuavaVo.CameraBounds? Bounds {
+		public global::Com.Mapbox.Maps.CameraBounds? Bounds {
 			get {
 				if (id_getBounds == IntPtr.Zero)
 					id_getBounds = JNIEnv.GetMethodID (class_ref, "getBounds", "()Lcom/mapbox/maps/CameraBounds;");
 				// TransferLocalRef gives the returned local reference to the wrapper, so the
 				// caller does not delete it. A null Java result maps to null, which is why the
 				// property is nullable.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBounds> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getBounds), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBounds> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getBounds), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -157,17 +157,17 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetCameraState (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.CameraState);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getCameraState;
-		public global::Com.QuavaVo.CameraState? CameraState {
+		public global::Com.Mapbox.Maps.CameraState? CameraState {
 			get {
 				if (id_getCameraState == IntPtr.Zero)
 					id_getCameraState = JNIEnv.GetMethodID (class_ref, "getCameraState", "()Lcom/mapbox/maps/CameraState;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraState> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCameraState), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraState> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getCameraState), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -182,38 +182,38 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_GetFreeCameraOptions (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FreeCameraOptions);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getFreeCameraOptions;
-		public global::Com.QuavaVo.FreeCameraOptions? FreeCameraOptions {
+		public global::Com.Mapbox.Maps.FreeCameraOptions? FreeCameraOptions {
 			get {
 				if (id_getFreeCameraOptions == IntPtr.Zero)
 					id_getFreeCameraOptions = JNIEnv.GetMethodID (class_ref, "getFreeCameraOptions", "()Lcom/mapbox/maps/FreeCameraOptions;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.FreeCameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFreeCameraOptions), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.FreeCameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getFreeCameraOptions), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		static Delegate? cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 #pragma warning disable 0169
-		static Delegate GetCameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
+		static Delegate GetCameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
 		{
-			if (cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
-				cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
-			return cb_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+			if (cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
+				cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
+			return cb_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		}
 
 		/// <summary>
 		/// The four arguments are references borrowed from the Java caller and are wrapped with
 		/// DoNotTransfer. The Double arguments are boxed, so either one can arrive as null.
 		/// </summary>
-		static IntPtr n_CameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_bounds, IntPtr native_padding, IntPtr native_p2, IntPtr native_p3)
+		static IntPtr n_CameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_bounds, IntPtr native_padding, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CoordinateBounds? bounds = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (native_bounds, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.EdgeInsets? padding = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (native_padding, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CoordinateBounds? bounds = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (native_bounds, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.EdgeInsets? padding = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (native_padding, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p3, JniHandleOwnership.DoNotTransfer);
 			// The null-forgiving operators only silence nullability warnings. A null argument from
@@ -222,15 +222,15 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		}
 #pragma warning restore 0169
 
-		IntPtr id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		IntPtr id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		/// <summary>
 		/// p2 and p3 are boxed java.lang.Double values rather than primitives, so null is a valid
 		/// argument. The JNI signature must keep Ljava/lang/Double; or GetMethodID will fail.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.CameraOptions CameraForCoordinateBounds (global::Com.QuavaVo.CoordinateBounds? bounds, global::Com.QuavaVo.EdgeInsets? padding, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
+		public unsafe global::Com.Mapbox.Maps.CameraOptions CameraForCoordinateBounds (global::Com.Mapbox.Maps.CoordinateBounds? bounds, global::Com.Mapbox.Maps.EdgeInsets? padding, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
 		{
-			if (id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == IntPtr.Zero)
-				id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "cameraForCoordinateBounds", "(Lcom/mapbox/maps/CoordinateBounds;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;");
+			if (id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == IntPtr.Zero)
+				id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "cameraForCoordinateBounds", "(Lcom/mapbox/maps/CoordinateBounds;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;");
 			// stackalloc keeps the argument block off the managed heap. The slot order must match
 			// the parameter order in the JNI signature exactly, because JNI reads arguments by
 			// position.
@@ -241,39 +241,39 @@ namespace Com.QuavaVo.Plugin.Delegates {
 			__args [3] = new JValue (p3);
 			// The null-forgiving operator asserts a non-null result; a null return from Java would
 			// still reach the caller as null.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cameraForCoordinateBounds_Lcom_quavavo_CoordinateBounds_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cameraForCoordinateBounds_Lcom_mapbox_maps_CoordinateBounds_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
 #pragma warning disable 0169
-		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_Handler ()
+		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_Handler ()
 		{
-			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ == null)
-				cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_);
-			return cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ == null)
+				cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_);
+			return cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
 		}
 
-		static IntPtr n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ (IntPtr jnienv, IntPtr native__this, IntPtr native_coordinates, IntPtr native_camera, IntPtr native_box)
+		static IntPtr n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ (IntPtr jnienv, IntPtr native__this, IntPtr native_coordinates, IntPtr native_camera, IntPtr native_box)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Wraps the incoming java.util.List without taking ownership. Elements are converted
 			// to Point when they are accessed.
 			global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point>? coordinates = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.FromJniHandle (native_coordinates, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.ScreenBox? box = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenBox> (native_box, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ScreenBox? box = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenBox> (native_box, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CameraForCoordinates (coordinates!, camera!, box!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_;
+		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_;
 		/// <summary>
 		/// Overload that takes a base camera and a screen box. The JNI signature separates it from
 		/// the EdgeInsets/Double overload below, which shares the same Java name.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates, global::Com.QuavaVo.CameraOptions camera, global::Com.QuavaVo.ScreenBox box)
+		public unsafe global::Com.Mapbox.Maps.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates, global::Com.Mapbox.Maps.CameraOptions camera, global::Com.Mapbox.Maps.ScreenBox box)
 		{
-			if (id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ == IntPtr.Zero)
-				id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_ = JNIEnv.GetMethodID (class_ref, "cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/ScreenBox;)Lcom/mapbox/maps/CameraOptions;");
+			if (id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ == IntPtr.Zero)
+				id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_ = JNIEnv.GetMethodID (class_ref, "cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/ScreenBox;)Lcom/mapbox/maps/CameraOptions;");
 			// The managed list is turned into a fresh Java list local reference, which this method
 			// owns. It has to stay alive until CallObjectMethod returns.
 			IntPtr native_coordinates = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle (coordinates);
@@ -281,7 +281,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 			__args [0] = new JValue (native_coordinates);
 			__args [1] = new JValue (camera);
 			__args [2] = new JValue (box);
-			global::Com.QuavaVo.CameraOptions __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_CameraOptions_Lcom_quavavo_ScreenBox_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Mapbox.Maps.CameraOptions __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_ScreenBox_, __args), JniHandleOwnership.TransferLocalRef)!;
 			// Deleted only after the call and after the result is wrapped, because deleting
 			// earlier would hand Java a dangling reference. An exception thrown by the call skips
 			// this delete, and the JNI frame reclaims the reference later.
@@ -289,35 +289,35 @@ namespace Com.QuavaVo.Plugin.Delegates {
 			return __ret;
 		}
 
-		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 #pragma warning disable 0169
-		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
+		static Delegate GetCameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
 		{
-			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
-				cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
-			return cb_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+			if (cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
+				cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
+			return cb_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		}
 
-		static IntPtr n_CameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_coordinates, IntPtr native_padding, IntPtr native_p2, IntPtr native_p3)
+		static IntPtr n_CameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_coordinates, IntPtr native_padding, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point>? coordinates = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.FromJniHandle (native_coordinates, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.EdgeInsets? padding = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (native_padding, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.EdgeInsets? padding = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (native_padding, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p3, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CameraForCoordinates (coordinates!, padding!, p2!, p3!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		IntPtr id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		/// <summary>
 		/// Shares the Java name cameraForCoordinates with the overload above. The ID is cached in
 		/// its own field because the signatures differ.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates, global::Com.QuavaVo.EdgeInsets? padding, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
+		public unsafe global::Com.Mapbox.Maps.CameraOptions CameraForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates, global::Com.Mapbox.Maps.EdgeInsets? padding, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
 		{
-			if (id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == IntPtr.Zero)
-				id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;");
+			if (id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == IntPtr.Zero)
+				id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "cameraForCoordinates", "(Ljava/util/List;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;");
 			// Same ownership as the other list overload: this method creates the local reference
 			// and deletes it after the call returns.
 			IntPtr native_coordinates = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle (coordinates);
@@ -326,210 +326,210 @@ namespace Com.QuavaVo.Plugin.Delegates {
 			__args [1] = new JValue (padding);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			global::Com.QuavaVo.CameraOptions __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cameraForCoordinates_Ljava_util_List_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Mapbox.Maps.CameraOptions __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cameraForCoordinates_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_coordinates);
 			return __ret;
 		}
 
-		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		static Delegate? cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 #pragma warning disable 0169
-		static Delegate GetCameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
+		static Delegate GetCameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler ()
 		{
-			if (cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
-				cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
-			return cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+			if (cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == null)
+				cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLLL_L) n_CameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_);
+			return cb_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
 		}
 
-		static IntPtr n_CameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_geometry, IntPtr native_padding, IntPtr native_p2, IntPtr native_p3)
+		static IntPtr n_CameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ (IntPtr jnienv, IntPtr native__this, IntPtr native_geometry, IntPtr native_padding, IntPtr native_p2, IntPtr native_p3)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Geometry is a Java interface, so the concrete geometry object is exposed through the
 			// IGeometry invoker.
 			global::Com.Mapbox.Geojson.IGeometry? geometry = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.IGeometry> (native_geometry, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.EdgeInsets? padding = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (native_padding, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.EdgeInsets? padding = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (native_padding, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Double? p3 = global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (native_p3, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CameraForGeometry (geometry!, padding!, p2!, p3!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
-		public unsafe global::Com.QuavaVo.CameraOptions CameraForGeometry (global::Com.Mapbox.Geojson.IGeometry? geometry, global::Com.QuavaVo.EdgeInsets? padding, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
+		IntPtr id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_;
+		public unsafe global::Com.Mapbox.Maps.CameraOptions CameraForGeometry (global::Com.Mapbox.Geojson.IGeometry? geometry, global::Com.Mapbox.Maps.EdgeInsets? padding, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3)
 		{
-			if (id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == IntPtr.Zero)
-				id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "cameraForGeometry", "(Lcom/mapbox/geojson/Geometry;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;");
+			if (id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ == IntPtr.Zero)
+				id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "cameraForGeometry", "(Lcom/mapbox/geojson/Geometry;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;");
 			JValue* __args = stackalloc JValue [4];
 			__args [0] = new JValue (geometry);
 			__args [1] = new JValue (padding);
 			__args [2] = new JValue (p2);
 			__args [3] = new JValue (p3);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_quavavo_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_cameraForGeometry_Lcom_mapbox_geojson_Geometry_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateBoundsForCamera_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetCoordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_ == null)
-				cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsForCamera_Lcom_quavavo_CameraOptions_);
-			return cb_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
+			if (cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_);
+			return cb_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_CoordinateBoundsForCamera_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_camera)
+		static IntPtr n_CoordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_camera)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateBoundsForCamera (camera!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_;
+		IntPtr id_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_;
 		/// <summary>
 		/// The plain and Unwrapped variants have identical marshalling and differ only in the Java
 		/// method name they bind.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.CoordinateBounds CoordinateBoundsForCamera (global::Com.QuavaVo.CameraOptions camera)
+		public unsafe global::Com.Mapbox.Maps.CoordinateBounds CoordinateBoundsForCamera (global::Com.Mapbox.Maps.CameraOptions camera)
 		{
-			if (id_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_ == IntPtr.Zero)
-				id_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "coordinateBoundsForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;");
+			if (id_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_ == IntPtr.Zero)
+				id_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "coordinateBoundsForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (camera);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateBoundsForCamera_Lcom_quavavo_CameraOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateBoundsForCamera_Lcom_mapbox_maps_CameraOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetCoordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_ == null)
-				cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_);
-			return cb_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
+			if (cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_);
+			return cb_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_CoordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_camera)
+		static IntPtr n_CoordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_camera)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateBoundsForCameraUnwrapped (camera!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-		public unsafe global::Com.QuavaVo.CoordinateBounds CoordinateBoundsForCameraUnwrapped (global::Com.QuavaVo.CameraOptions camera)
+		IntPtr id_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+		public unsafe global::Com.Mapbox.Maps.CoordinateBounds CoordinateBoundsForCameraUnwrapped (global::Com.Mapbox.Maps.CameraOptions camera)
 		{
-			if (id_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_ == IntPtr.Zero)
-				id_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "coordinateBoundsForCameraUnwrapped", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;");
+			if (id_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ == IntPtr.Zero)
+				id_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "coordinateBoundsForCameraUnwrapped", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBounds;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (camera);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBounds> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateBoundsForCameraUnwrapped_Lcom_quavavo_CameraOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBounds> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateBoundsForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetCoordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_ == null)
-				cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_);
-			return cb_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
+			if (cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_);
+			return cb_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_CoordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_camera)
+		static IntPtr n_CoordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_camera)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateBoundsZoomForCamera (camera!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_;
-		public unsafe global::Com.QuavaVo.CoordinateBoundsZoom CoordinateBoundsZoomForCamera (global::Com.QuavaVo.CameraOptions camera)
+		IntPtr id_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_;
+		public unsafe global::Com.Mapbox.Maps.CoordinateBoundsZoom CoordinateBoundsZoomForCamera (global::Com.Mapbox.Maps.CameraOptions camera)
 		{
-			if (id_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_ == IntPtr.Zero)
-				id_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "coordinateBoundsZoomForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;");
+			if (id_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_ == IntPtr.Zero)
+				id_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "coordinateBoundsZoomForCamera", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (camera);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBoundsZoom> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateBoundsZoomForCamera_Lcom_quavavo_CameraOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBoundsZoom> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateBoundsZoomForCamera_Lcom_mapbox_maps_CameraOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetCoordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_ == null)
-				cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_);
-			return cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
+			if (cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_);
+			return cb_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static IntPtr n_CoordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_camera)
+		static IntPtr n_CoordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_camera)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraOptions? camera = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_camera, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateBoundsZoomForCameraUnwrapped (camera!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_;
-		public unsafe global::Com.QuavaVo.CoordinateBoundsZoom CoordinateBoundsZoomForCameraUnwrapped (global::Com.QuavaVo.CameraOptions camera)
+		IntPtr id_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_;
+		public unsafe global::Com.Mapbox.Maps.CoordinateBoundsZoom CoordinateBoundsZoomForCameraUnwrapped (global::Com.Mapbox.Maps.CameraOptions camera)
 		{
-			if (id_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_ == IntPtr.Zero)
-				id_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "coordinateBoundsZoomForCameraUnwrapped", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;");
+			if (id_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ == IntPtr.Zero)
+				id_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "coordinateBoundsZoomForCameraUnwrapped", "(Lcom/mapbox/maps/CameraOptions;)Lcom/mapbox/maps/CoordinateBoundsZoom;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (camera);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateBoundsZoom> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateBoundsZoomForCameraUnwrapped_Lcom_quavavo_CameraOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateBoundsZoom> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateBoundsZoomForCameraUnwrapped_Lcom_mapbox_maps_CameraOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateForPixel_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetCoordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateForPixel_Lcom_quavavo_ScreenCoordinate_);
-			return cb_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
-		static IntPtr n_CoordinateForPixel_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pixel)
+		static IntPtr n_CoordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pixel)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.ScreenCoordinate? pixel = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_pixel, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ScreenCoordinate? pixel = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_pixel, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateForPixel (pixel!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_;
-		public unsafe global::Com.Mapbox.Geojson.Point CoordinateForPixel (global::Com.QuavaVo.ScreenCoordinate pixel)
+		IntPtr id_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
+		public unsafe global::Com.Mapbox.Geojson.Point CoordinateForPixel (global::Com.Mapbox.Maps.ScreenCoordinate pixel)
 		{
-			if (id_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_ == IntPtr.Zero)
-				id_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "coordinateForPixel", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/geojson/Point;");
+			if (id_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_ == IntPtr.Zero)
+				id_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "coordinateForPixel", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/geojson/Point;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (pixel);
-			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateForPixel_Lcom_quavavo_ScreenCoordinate_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateForPixel_Lcom_mapbox_maps_ScreenCoordinate_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetCoordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetCoordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_);
-			return cb_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_CoordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
-		static IntPtr n_CoordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pixel)
+		static IntPtr n_CoordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pixel)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.ScreenCoordinate? pixel = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_pixel, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ScreenCoordinate? pixel = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_pixel, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.CoordinateInfoForPixel (pixel!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_;
-		public unsafe global::Com.QuavaVo.CoordinateInfo CoordinateInfoForPixel (global::Com.QuavaVo.ScreenCoordinate pixel)
+		IntPtr id_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_;
+		public unsafe global::Com.Mapbox.Maps.CoordinateInfo CoordinateInfoForPixel (global::Com.Mapbox.Maps.ScreenCoordinate pixel)
 		{
-			if (id_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_ == IntPtr.Zero)
-				id_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "coordinateInfoForPixel", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CoordinateInfo;");
+			if (id_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_ == IntPtr.Zero)
+				id_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "coordinateInfoForPixel", "(Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CoordinateInfo;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (pixel);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CoordinateInfo> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateInfoForPixel_Lcom_quavavo_ScreenCoordinate_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CoordinateInfo> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinateInfoForPixel_Lcom_mapbox_maps_ScreenCoordinate_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_coordinatesForPixels_Ljava_util_List_;
@@ -543,8 +543,8 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_CoordinatesForPixels_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pixels)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate>? pixels = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.FromJniHandle (native_pixels, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate>? pixels = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.FromJniHandle (native_pixels, JniHandleOwnership.DoNotTransfer);
 			// The managed result list is copied into a new Java list, and the local reference to
 			// it passes to the JVM as the return value.
 			return global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle (__this.CoordinatesForPixels (pixels!));
@@ -556,11 +556,11 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		/// The pixel list goes out as a temporary Java list. The returned Java list is adopted via
 		/// TransferLocalRef and wrapped as an IList&lt;Point&gt;.
 		/// </summary>
-		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> CoordinatesForPixels (global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> pixels)
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> CoordinatesForPixels (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> pixels)
 		{
 			if (id_coordinatesForPixels_Ljava_util_List_ == IntPtr.Zero)
 				id_coordinatesForPixels_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "coordinatesForPixels", "(Ljava/util/List;)Ljava/util/List;");
-			IntPtr native_pixels = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (pixels);
+			IntPtr native_pixels = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (pixels);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_pixels);
 			global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> __ret = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinatesForPixels_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
@@ -581,23 +581,23 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_CoordinatesInfoForPixels_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_pixels)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate>? pixels = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.FromJniHandle (native_pixels, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.CoordinateInfo>.ToLocalJniHandle (__this.CoordinatesInfoForPixels (pixels!));
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate>? pixels = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.FromJniHandle (native_pixels, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.CoordinateInfo>.ToLocalJniHandle (__this.CoordinatesInfoForPixels (pixels!));
 		}
 #pragma warning restore 0169
 
 		IntPtr id_coordinatesInfoForPixels_Ljava_util_List_;
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.CoordinateInfo> CoordinatesInfoForPixels (global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> pixels)
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.CoordinateInfo> CoordinatesInfoForPixels (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> pixels)
 		{
 			if (id_coordinatesInfoForPixels_Ljava_util_List_ == IntPtr.Zero)
 				id_coordinatesInfoForPixels_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "coordinatesInfoForPixels", "(Ljava/util/List;)Ljava/util/List;");
 			// Same temporary-list ownership as CoordinatesForPixels, but the results are wrapped
 			// as CoordinateInfo.
-			IntPtr native_pixels = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (pixels);
+			IntPtr native_pixels = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (pixels);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_pixels);
-			global::System.Collections.Generic.IList<global::Com.QuavaVo.CoordinateInfo> __ret = global::Android.Runtime.JavaList<global::Com.QuavaVo.CoordinateInfo>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinatesInfoForPixels_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.CoordinateInfo> __ret = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.CoordinateInfo>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_coordinatesInfoForPixels_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_pixels);
 			return __ret;
 		}
@@ -617,7 +617,7 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		/// </summary>
 		static void n_DragEnd (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.DragEnd ();
 		}
 #pragma warning restore 0169
@@ -634,72 +634,72 @@ namespace Com.QuavaVo.Plugin.Delegates {
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dragEnd);
 		}
 
-		static Delegate? cb_dragStart_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetDragStart_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetDragStart_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_dragStart_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_dragStart_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_DragStart_Lcom_quavavo_ScreenCoordinate_);
-			return cb_dragStart_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_DragStart_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
-		static void n_DragStart_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_point)
+		static void n_DragStart_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_point)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.ScreenCoordinate? point = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_point, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ScreenCoordinate? point = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_point, JniHandleOwnership.DoNotTransfer);
 			__this.DragStart (point!);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_dragStart_Lcom_quavavo_ScreenCoordinate_;
+		IntPtr id_dragStart_Lcom_mapbox_maps_ScreenCoordinate_;
 		/// <summary>
 		/// The point is passed by reference and is not copied on this side. Callers should not
 		/// assume the Java side keeps its own copy.
 		/// </summary>
-		public unsafe void DragStart (global::Com.QuavaVo.ScreenCoordinate point)
+		public unsafe void DragStart (global::Com.Mapbox.Maps.ScreenCoordinate point)
 		{
-			if (id_dragStart_Lcom_quavavo_ScreenCoordinate_ == IntPtr.Zero)
-				id_dragStart_Lcom_quavavo_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "dragStart", "(Lcom/mapbox/maps/ScreenCoordinate;)V");
+			if (id_dragStart_Lcom_mapbox_maps_ScreenCoordinate_ == IntPtr.Zero)
+				id_dragStart_Lcom_mapbox_maps_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "dragStart", "(Lcom/mapbox/maps/ScreenCoordinate;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (point);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dragStart_Lcom_quavavo_ScreenCoordinate_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_dragStart_Lcom_mapbox_maps_ScreenCoordinate_, __args);
 		}
 
-		static Delegate? cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetGetDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetGetDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_GetDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_);
-			return cb_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_GetDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
 		/// <summary>
 		/// Both points are borrowed from the Java caller. Their order as from and then to must
 		/// match the Java signature.
 		/// </summary>
-		static IntPtr n_GetDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fromPoint, IntPtr native_toPoint)
+		static IntPtr n_GetDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fromPoint, IntPtr native_toPoint)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.ScreenCoordinate? fromPoint = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_fromPoint, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.ScreenCoordinate? toPoint = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_toPoint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ScreenCoordinate? fromPoint = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_fromPoint, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.ScreenCoordinate? toPoint = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_toPoint, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.GetDragCameraOptions (fromPoint!, toPoint!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_;
+		IntPtr id_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_;
 		/// <summary>
 		/// Slot 0 is fromPoint and slot 1 is toPoint. Swapping them would reverse the drag
 		/// direction without any error.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.CameraOptions GetDragCameraOptions (global::Com.QuavaVo.ScreenCoordinate fromPoint, global::Com.QuavaVo.ScreenCoordinate toPoint)
+		public unsafe global::Com.Mapbox.Maps.CameraOptions GetDragCameraOptions (global::Com.Mapbox.Maps.ScreenCoordinate fromPoint, global::Com.Mapbox.Maps.ScreenCoordinate toPoint)
 		{
-			if (id_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_ == IntPtr.Zero)
-				id_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "getDragCameraOptions", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CameraOptions;");
+			if (id_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_ == IntPtr.Zero)
+				id_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "getDragCameraOptions", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;)Lcom/mapbox/maps/CameraOptions;");
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (fromPoint);
 			__args [1] = new JValue (toPoint);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDragCameraOptions_Lcom_quavavo_ScreenCoordinate_Lcom_quavavo_ScreenCoordinate_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getDragCameraOptions_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_pixelForCoordinate_Lcom_mapbox_geojson_Point_;
@@ -713,20 +713,20 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_PixelForCoordinate_Lcom_mapbox_geojson_Point_ (IntPtr jnienv, IntPtr native__this, IntPtr native_coordinate)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Com.Mapbox.Geojson.Point? coordinate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (native_coordinate, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.PixelForCoordinate (coordinate!));
 		}
 #pragma warning restore 0169
 
 		IntPtr id_pixelForCoordinate_Lcom_mapbox_geojson_Point_;
-		public unsafe global::Com.QuavaVo.ScreenCoordinate PixelForCoordinate (global::Com.Mapbox.Geojson.Point coordinate)
+		public unsafe global::Com.Mapbox.Maps.ScreenCoordinate PixelForCoordinate (global::Com.Mapbox.Geojson.Point coordinate)
 		{
 			if (id_pixelForCoordinate_Lcom_mapbox_geojson_Point_ == IntPtr.Zero)
 				id_pixelForCoordinate_Lcom_mapbox_geojson_Point_ = JNIEnv.GetMethodID (class_ref, "pixelForCoordinate", "(Lcom/mapbox/geojson/Point;)Lcom/mapbox/maps/ScreenCoordinate;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (coordinate);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_pixelForCoordinate_Lcom_mapbox_geojson_Point_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_pixelForCoordinate_Lcom_mapbox_geojson_Point_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_pixelsForCoordinates_Ljava_util_List_;
@@ -740,14 +740,14 @@ namespace Com.QuavaVo.Plugin.Delegates {
 
 		static IntPtr n_PixelsForCoordinates_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_coordinates)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point>? coordinates = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.FromJniHandle (native_coordinates, JniHandleOwnership.DoNotTransfer);
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.ToLocalJniHandle (__this.PixelsForCoordinates (coordinates!));
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.ToLocalJniHandle (__this.PixelsForCoordinates (coordinates!));
 		}
 #pragma warning restore 0169
 
 		IntPtr id_pixelsForCoordinates_Ljava_util_List_;
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> PixelsForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates)
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> PixelsForCoordinates (global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point> coordinates)
 		{
 			if (id_pixelsForCoordinates_Ljava_util_List_ == IntPtr.Zero)
 				id_pixelsForCoordinates_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "pixelsForCoordinates", "(Ljava/util/List;)Ljava/util/List;");
@@ -755,105 +755,105 @@ namespace Com.QuavaVo.Plugin.Delegates {
 			IntPtr native_coordinates = global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle (coordinates);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_coordinates);
-			global::System.Collections.Generic.IList<global::Com.QuavaVo.ScreenCoordinate> __ret = global::Android.Runtime.JavaList<global::Com.QuavaVo.ScreenCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_pixelsForCoordinates_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.ScreenCoordinate> __ret = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.ScreenCoordinate>.FromJniHandle (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_pixelsForCoordinates_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_coordinates);
 			return __ret;
 		}
 
-		static Delegate? cb_setBounds_Lcom_quavavo_CameraBoundsOptions_;
+		static Delegate? cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
 #pragma warning disable 0169
-		static Delegate GetSetBounds_Lcom_quavavo_CameraBoundsOptions_Handler ()
+		static Delegate GetSetBounds_Lcom_mapbox_maps_CameraBoundsOptions_Handler ()
 		{
-			if (cb_setBounds_Lcom_quavavo_CameraBoundsOptions_ == null)
-				cb_setBounds_Lcom_quavavo_CameraBoundsOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SetBounds_Lcom_quavavo_CameraBoundsOptions_);
-			return cb_setBounds_Lcom_quavavo_CameraBoundsOptions_;
+			if (cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_ == null)
+				cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SetBounds_Lcom_mapbox_maps_CameraBoundsOptions_);
+			return cb_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
 		}
 
-		static IntPtr n_SetBounds_Lcom_quavavo_CameraBoundsOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_SetBounds_Lcom_mapbox_maps_CameraBoundsOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CameraBoundsOptions? options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraBoundsOptions> (native_options, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraBoundsOptions? options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraBoundsOptions> (native_options, JniHandleOwnership.DoNotTransfer);
 			// The Expected result goes back as a new local reference that the JVM then owns.
 			return JNIEnv.ToLocalJniHandle (__this.SetBounds (options!));
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setBounds_Lcom_quavavo_CameraBoundsOptions_;
+		IntPtr id_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_;
 		/// <summary>
 		/// The Java method returns Expected, so a failure comes back as a value inside it rather
 		/// than as an exception across the bridge.
 		/// </summary>
-		public unsafe global::Com.Mapbox.Bindgen.Expected SetBounds (global::Com.QuavaVo.CameraBoundsOptions options)
+		public unsafe global::Com.Mapbox.Bindgen.Expected SetBounds (global::Com.Mapbox.Maps.CameraBoundsOptions options)
 		{
-			if (id_setBounds_Lcom_quavavo_CameraBoundsOptions_ == IntPtr.Zero)
-				id_setBounds_Lcom_quavavo_CameraBoundsOptions_ = JNIEnv.GetMethodID (class_ref, "setBounds", "(Lcom/mapbox/maps/CameraBoundsOptions;)Lcom/mapbox/bindgen/Expected;");
+			if (id_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_ == IntPtr.Zero)
+				id_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_ = JNIEnv.GetMethodID (class_ref, "setBounds", "(Lcom/mapbox/maps/CameraBoundsOptions;)Lcom/mapbox/bindgen/Expected;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options);
-			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setBounds_Lcom_quavavo_CameraBoundsOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Bindgen.Expected> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_setBounds_Lcom_mapbox_maps_CameraBoundsOptions_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_setCamera_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_setCamera_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetSetCamera_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetSetCamera_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_setCamera_Lcom_quavavo_CameraOptions_ == null)
-				cb_setCamera_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCamera_Lcom_quavavo_CameraOptions_);
-			return cb_setCamera_Lcom_quavavo_CameraOptions_;
+			if (cb_setCamera_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_setCamera_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCamera_Lcom_mapbox_maps_CameraOptions_);
+			return cb_setCamera_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static void n_SetCamera_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cameraOptions)
+		static void n_SetCamera_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cameraOptions)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.CameraOptions? cameraOptions = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_cameraOptions, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.CameraOptions? cameraOptions = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_cameraOptions, JniHandleOwnership.DoNotTransfer);
 			__this.SetCamera (cameraOptions!);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setCamera_Lcom_quavavo_CameraOptions_;
+		IntPtr id_setCamera_Lcom_mapbox_maps_CameraOptions_;
 		/// <summary>
 		/// Overload selected by its CameraOptions signature. It shares the Java name setCamera with
 		/// the FreeCameraOptions overload but keeps a separate cached ID.
 		/// </summary>
-		public unsafe void SetCamera (global::Com.QuavaVo.CameraOptions cameraOptions)
+		public unsafe void SetCamera (global::Com.Mapbox.Maps.CameraOptions cameraOptions)
 		{
-			if (id_setCamera_Lcom_quavavo_CameraOptions_ == IntPtr.Zero)
-				id_setCamera_Lcom_quavavo_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "setCamera", "(Lcom/mapbox/maps/CameraOptions;)V");
+			if (id_setCamera_Lcom_mapbox_maps_CameraOptions_ == IntPtr.Zero)
+				id_setCamera_Lcom_mapbox_maps_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "setCamera", "(Lcom/mapbox/maps/CameraOptions;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (cameraOptions);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCamera_Lcom_quavavo_CameraOptions_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCamera_Lcom_mapbox_maps_CameraOptions_, __args);
 		}
 
-		static Delegate? cb_setCamera_Lcom_quavavo_FreeCameraOptions_;
+		static Delegate? cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetSetCamera_Lcom_quavavo_FreeCameraOptions_Handler ()
+		static Delegate GetSetCamera_Lcom_mapbox_maps_FreeCameraOptions_Handler ()
 		{
-			if (cb_setCamera_Lcom_quavavo_FreeCameraOptions_ == null)
-				cb_setCamera_Lcom_quavavo_FreeCameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCamera_Lcom_quavavo_FreeCameraOptions_);
-			return cb_setCamera_Lcom_quavavo_FreeCameraOptions_;
+			if (cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_ == null)
+				cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetCamera_Lcom_mapbox_maps_FreeCameraOptions_);
+			return cb_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
 		}
 
-		static void n_SetCamera_Lcom_quavavo_FreeCameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_freeCameraOptions)
+		static void n_SetCamera_Lcom_mapbox_maps_FreeCameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_freeCameraOptions)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.FreeCameraOptions? freeCameraOptions = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.FreeCameraOptions> (native_freeCameraOptions, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.FreeCameraOptions? freeCameraOptions = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.FreeCameraOptions> (native_freeCameraOptions, JniHandleOwnership.DoNotTransfer);
 			// C# overload resolution on the static type FreeCameraOptions sends this to the
 			// matching SetCamera implementation.
 			__this.SetCamera (freeCameraOptions!);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_setCamera_Lcom_quavavo_FreeCameraOptions_;
+		IntPtr id_setCamera_Lcom_mapbox_maps_FreeCameraOptions_;
 		/// <summary>
 		/// Binds setCamera taking FreeCameraOptions. Reusing the CameraOptions method ID here would
 		/// call the wrong Java overload.
 		/// </summary>
-		public unsafe void SetCamera (global::Com.QuavaVo.FreeCameraOptions freeCameraOptions)
+		public unsafe void SetCamera (global::Com.Mapbox.Maps.FreeCameraOptions freeCameraOptions)
 		{
-			if (id_setCamera_Lcom_quavavo_FreeCameraOptions_ == IntPtr.Zero)
-				id_setCamera_Lcom_quavavo_FreeCameraOptions_ = JNIEnv.GetMethodID (class_ref, "setCamera", "(Lcom/mapbox/maps/FreeCameraOptions;)V");
+			if (id_setCamera_Lcom_mapbox_maps_FreeCameraOptions_ == IntPtr.Zero)
+				id_setCamera_Lcom_mapbox_maps_FreeCameraOptions_ = JNIEnv.GetMethodID (class_ref, "setCamera", "(Lcom/mapbox/maps/FreeCameraOptions;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (freeCameraOptions);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCamera_Lcom_quavavo_FreeCameraOptions_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCamera_Lcom_mapbox_maps_FreeCameraOptions_, __args);
 		}
 
 	}

@@ -2,30 +2,30 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Delegates {
+namespace Com.Mapbox.Maps.Plugin.Delegates {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates']/interface[@name='MapTransformDelegate']"
-	[Register ("com/mapbox/maps/plugin/delegates/MapTransformDelegate", "", "Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker")]
+	[Register ("com/mapbox/maps/plugin/delegates/MapTransformDelegate", "", "Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker")]
 	public interface IMapTransformDelegate : IJavaObject, IDisposable, IJavaPeerable {
 
 		/// <summary>
 		/// Both getter and setter are registered, so callers can set this flag as well as read it.
 		/// </summary>
 		bool GestureInProgress {
-			[Register ("isGestureInProgress", "()Z", "GetIsGestureInProgressHandler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
-			[Register ("setGestureInProgress", "(Z)V", "GetSetGestureInProgress_ZHandler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("isGestureInProgress", "()Z", "GetIsGestureInProgressHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("setGestureInProgress", "(Z)V", "GetSetGestureInProgress_ZHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] set;
 		}
 
 		/// <summary>
 		/// Only getters are bound for MapOptions and Size, so these cannot be assigned through this
 		/// interface.
 		/// </summary>
-		global::Com.QuavaVo.MapOptions MapOptions {
-			[Register ("getMapOptions", "()Lcom/mapbox/maps/MapOptions;", "GetGetMapOptionsHandler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
+		global::Com.Mapbox.Maps.MapOptions MapOptions {
+			[Register ("getMapOptions", "()Lcom/mapbox/maps/MapOptions;", "GetGetMapOptionsHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
 		}
 
-		global::Com.QuavaVo.Size Size {
-			[Register ("getSize", "()Lcom/mapbox/maps/Size;", "GetGetSizeHandler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
+		global::Com.Mapbox.Maps.Size Size {
+			[Register ("getSize", "()Lcom/mapbox/maps/Size;", "GetGetSizeHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
 		}
 
 		/// <summary>
@@ -33,22 +33,22 @@ namespace Com.QuavaVo.Plugin.Delegates {
 		/// property.
 		/// </summary>
 		bool UserAnimationInProgress {
-			[Register ("isUserAnimationInProgress", "()Z", "GetIsUserAnimationInProgressHandler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
-			[Register ("setUserAnimationInProgress", "(Z)V", "GetSetUserAnimationInProgress_ZHandler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("isUserAnimationInProgress", "()Z", "GetIsUserAnimationInProgressHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("setUserAnimationInProgress", "(Z)V", "GetSetUserAnimationInProgress_ZHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] set;
 		}
 
 		/// <summary>
 		/// These three setters have no matching getters in this interface, so the current mode
 		/// cannot be read back through it.
 		/// </summary>
-		[Register ("setConstrainMode", "(Lcom/mapbox/maps/ConstrainMode;)V", "GetSetConstrainMode_Lcom_quavavo_ConstrainMode_Handler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
-		void SetConstrainMode (global::Com.QuavaVo.ConstrainMode constrainMode);
+		[Register ("setConstrainMode", "(Lcom/mapbox/maps/ConstrainMode;)V", "GetSetConstrainMode_Lcom_mapbox_maps_ConstrainMode_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
+		void SetConstrainMode (global::Com.Mapbox.Maps.ConstrainMode constrainMode);
 
-		[Register ("setNorthOrientation", "(Lcom/mapbox/maps/NorthOrientation;)V", "GetSetNorthOrientation_Lcom_quavavo_NorthOrientation_Handler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
-		void SetNorthOrientation (global::Com.QuavaVo.NorthOrientation northOrientation);
+		[Register ("setNorthOrientation", "(Lcom/mapbox/maps/NorthOrientation;)V", "GetSetNorthOrientation_Lcom_mapbox_maps_NorthOrientation_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
+		void SetNorthOrientation (global::Com.Mapbox.Maps.NorthOrientation northOrientation);
 
-		[Register ("setViewportMode", "(Lcom/mapbox/maps/ViewportMode;)V", "GetSetViewportMode_Lcom_quavavo_ViewportMode_Handler:Com.QuavaVo.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
-		void SetViewportMode (global::Com.QuavaVo.ViewportMode viewportMode);
+		[Register ("setViewportMode", "(Lcom/mapbox/maps/ViewportMode;)V", "GetSetViewportMode_Lcom_mapbox_maps_ViewportMode_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
+		void SetViewportMode (global::Com.Mapbox.Maps.ViewportMode viewportMode);
 
 	}
 }

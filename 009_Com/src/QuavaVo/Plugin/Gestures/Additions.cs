@@ -2,13 +2,13 @@ using System;
 using Java.Interop;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     /// <summary>
     /// Registers the Java-side class name that the native map library calls into; the move, begin
     /// and end callbacks are forwarded as .NET events.
     /// </summary>
     [global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnMoveListenerImplementor")]
-    internal sealed unsafe class IOnMoveListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener {
+    internal sealed unsafe class IOnMoveListenerImplementor : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener {
         private object sender;
 
         public EventHandler<MoveEventArgs> OnMoveHandler;
@@ -87,7 +87,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     }
 }
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     /// <summary>
     /// Each event args type carries only the detector that the native callback passed in, keeping
     /// it for the subscriber to read.
@@ -106,7 +106,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     }
 }
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     public class RotateBeginEventArgs : global::System.EventArgs {
         public RotateBeginEventArgs(global::Com.Mapbox.Android.Gestures.RotateGestureDetector detector) : base (){
             this.detector = detector;
@@ -121,7 +121,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     }
 }
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     public class RotateEndEventArgs : global::System.EventArgs {
         public RotateEndEventArgs(global::Com.Mapbox.Android.Gestures.RotateGestureDetector detector) : base (){
             this.detector = detector;
@@ -136,13 +136,13 @@ namespace Com.QuavaVo.Plugin.Gestures {
     }
 }
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     /// <summary>
     /// This is the Java-callable listener for rotate gestures. Unlike the move listener, OnRotate
     /// returns nothing, so subscribers cannot report the rotation as handled.
     /// </summary>
     [global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnRotateListenerImplementor")]
-    internal sealed unsafe class IOnRotateListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener {
+    internal sealed unsafe class IOnRotateListenerImplementor : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener {
         private object sender;
 
         public EventHandler<RotateEventArgs> OnRotateHandler;
@@ -197,7 +197,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     }
 }
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     /// <summary>
     /// The scale event args wrap the standard scale detector that the native callback passed in.
     /// </summary>
@@ -215,7 +215,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     }
 }
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     public class ScaleBeginEventArgs : global::System.EventArgs {
         public ScaleBeginEventArgs(global::Com.Mapbox.Android.Gestures.StandardScaleGestureDetector detector) : base (){
             this.detector = detector;
@@ -230,7 +230,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
     }
 }
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     public class ScaleEndEventArgs : global::System.EventArgs {
         public ScaleEndEventArgs(global::Com.Mapbox.Android.Gestures.StandardScaleGestureDetector detector) : base (){
             this.detector = detector;
@@ -245,13 +245,13 @@ namespace Com.QuavaVo.Plugin.Gestures {
     }
 }
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     /// <summary>
     /// This is the Java-callable listener for pinch-zoom gestures. Like the rotate listener, none
     /// of its callbacks returns a value.
     /// </summary>
     [global::Android.Runtime.Register ("mono/com/mapbox/maps/plugin/gestures/OnScaleListenerImplementor")]
-    internal sealed unsafe class IOnScaleListenerImplementor : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener {
+    internal sealed unsafe class IOnScaleListenerImplementor : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener {
         private object sender;
 
         public EventHandler<ScaleEventArgs> OnScaleHandler;

@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
 	/// <summary>
 	/// Binding for the Java class GesturesPluginImpl. DoNotGenerateAcw means no Java wrapper class
 	/// is generated for it, so every member here forwards over JNI to the existing Java class.
 	/// Because the class is sealed, C# code cannot subclass it to override the Java methods.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/gestures/GesturesPluginImpl", DoNotGenerateAcw=true)]
-	public sealed unsafe class GesturesPluginImpl : global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase, global::Com.QuavaVo.Plugin.Gestures.IGesturesPlugin, global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface {
+	public sealed unsafe class GesturesPluginImpl : global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase, global::Com.Mapbox.Maps.Plugin.Gestures.IGesturesPlugin, global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface {
 
 		// <java-name>MAX_SHOVE_ANGLE</java-name>
 		[Obsolete ("deprecated")]
@@ -148,14 +148,14 @@ namespace Com.QuavaVo.Plugin.Gestures {
 			}
 		}
 
-		protected override unsafe global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings InternalSettings {
+		protected override unsafe global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings InternalSettings {
 			[global::Android.Runtime.Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;", "")]
 			get {
 				const string __id = "getInternalSettings.()Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// As in GesturesManager, a null settings object from Java is returned as null
 				// despite the non-nullable type.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;)V", "")]
 			set  {
@@ -177,7 +177,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 				// The first handler creates an implementor through
 				// __CreateIOnFlingListenerImplementor and registers it with AddOnFlingListener.
 				// While that implementor is still alive, later handlers are only appended to it.
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnFlingListener, global::Com.QuavaVo.Plugin.Gestures.IOnFlingListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerImplementor>(
 						ref weak_implementor_AddOnFlingListener,
 						__CreateIOnFlingListenerImplementor,
 						AddOnFlingListener,
@@ -186,9 +186,9 @@ namespace Com.QuavaVo.Plugin.Gestures {
 			remove {
 				// The handler is removed first. The Java listener is unregistered through
 				// RemoveOnFlingListener only once __IsEmpty reports that no handlers remain.
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnFlingListener, global::Com.QuavaVo.Plugin.Gestures.IOnFlingListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerImplementor>(
 						ref weak_implementor_AddOnFlingListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnFlingListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerImplementor.__IsEmpty,
 						__v => RemoveOnFlingListener (__v),
 						__h => __h.Handler -= value);
 			}
@@ -198,56 +198,56 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		/// Factory handed to EventHelper. It runs only when no live implementor is tracked, and it
 		/// gives the implementor this plugin.
 		/// </summary>
-		global::Com.QuavaVo.Plugin.Gestures.IOnFlingListenerImplementor? __CreateIOnFlingListenerImplementor ()
+		global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerImplementor? __CreateIOnFlingListenerImplementor ()
 		{
-			return new global::Com.QuavaVo.Plugin.Gestures.IOnFlingListenerImplementor (this);
+			return new global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerImplementor (this);
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.MapClickEventArgs>? MapClick {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.MapClickEventArgs>? MapClick {
 			add {
 				// Same add pattern as Fling. Map clicks have their own implementor and weak field.
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListener, global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerImplementor>(
 						ref weak_implementor_AddOnMapClickListener,
 						__CreateIOnMapClickListenerImplementor,
 						AddOnMapClickListener,
 						__h => __h.Handler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListener, global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerImplementor>(
 						ref weak_implementor_AddOnMapClickListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerImplementor.__IsEmpty,
 						__v => RemoveOnMapClickListener (__v),
 						__h => __h.Handler -= value);
 			}
 		}
 
-		global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListenerImplementor? __CreateIOnMapClickListenerImplementor ()
+		global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerImplementor? __CreateIOnMapClickListenerImplementor ()
 		{
-			return new global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListenerImplementor (this);
+			return new global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerImplementor (this);
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.MapLongClickEventArgs>? MapLongClick {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.MapLongClickEventArgs>? MapLongClick {
 			add {
 				// Same add pattern as Fling, tracked in
 				// weak_implementor_AddOnMapLongClickListener.
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListener, global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerImplementor>(
 						ref weak_implementor_AddOnMapLongClickListener,
 						__CreateIOnMapLongClickListenerImplementor,
 						AddOnMapLongClickListener,
 						__h => __h.Handler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListener, global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerImplementor>(
 						ref weak_implementor_AddOnMapLongClickListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerImplementor.__IsEmpty,
 						__v => RemoveOnMapLongClickListener (__v),
 						__h => __h.Handler -= value);
 			}
 		}
 
-		global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListenerImplementor? __CreateIOnMapLongClickListenerImplementor ()
+		global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerImplementor? __CreateIOnMapLongClickListenerImplementor ()
 		{
-			return new global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListenerImplementor (this);
+			return new global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerImplementor (this);
 		}
 
 		/// <summary>
@@ -255,9 +255,9 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		/// first use and registers it once through AddOnMoveListener. Later subscriptions to any of
 		/// the three only add to that implementor's handler lists.
 		/// </summary>
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.MoveEventArgs>? Move {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.MoveEventArgs>? Move {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor>(
 						ref weak_implementor_AddOnMoveListener,
 						__CreateIOnMoveListenerImplementor,
 						AddOnMoveListener,
@@ -267,9 +267,9 @@ namespace Com.QuavaVo.Plugin.Gestures {
 				// The Java listener is removed only when __IsEmpty reports the shared implementor
 				// empty. Otherwise it stays registered for the handlers that remain, which can
 				// belong to MoveBegin or MoveEnd.
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor>(
 						ref weak_implementor_AddOnMoveListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor.__IsEmpty,
 						__v => RemoveOnMoveListener (__v),
 						__h => __h.OnMoveHandler -= value);
 			}
@@ -279,223 +279,223 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		/// Shares weak_implementor_AddOnMoveListener with Move and MoveEnd. A new field here would
 		/// register a second Java move listener.
 		/// </summary>
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.MoveBeginEventArgs>? MoveBegin {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.MoveBeginEventArgs>? MoveBegin {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor>(
 						ref weak_implementor_AddOnMoveListener,
 						__CreateIOnMoveListenerImplementor,
 						AddOnMoveListener,
 						__h => __h.OnMoveBeginHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor>(
 						ref weak_implementor_AddOnMoveListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor.__IsEmpty,
 						__v => RemoveOnMoveListener (__v),
 						__h => __h.OnMoveBeginHandler -= value);
 			}
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.MoveEndEventArgs>? MoveEnd {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.MoveEndEventArgs>? MoveEnd {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor>(
 						ref weak_implementor_AddOnMoveListener,
 						__CreateIOnMoveListenerImplementor,
 						AddOnMoveListener,
 						__h => __h.OnMoveEndHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor>(
 						ref weak_implementor_AddOnMoveListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor.__IsEmpty,
 						__v => RemoveOnMoveListener (__v),
 						__h => __h.OnMoveEndHandler -= value);
 			}
 		}
 
-		global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor? __CreateIOnMoveListenerImplementor ()
+		global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor? __CreateIOnMoveListenerImplementor ()
 		{
-			return new global::Com.QuavaVo.Plugin.Gestures.IOnMoveListenerImplementor (this);
+			return new global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerImplementor (this);
 		}
 
 		/// <summary>
 		/// Rotate, RotateBegin and RotateEnd share one implementor and one AddOnRotateListener
 		/// registration, following the same rule as the move events.
 		/// </summary>
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.RotateEventArgs>? Rotate {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.RotateEventArgs>? Rotate {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor>(
 						ref weak_implementor_AddOnRotateListener,
 						__CreateIOnRotateListenerImplementor,
 						AddOnRotateListener,
 						__h => __h.OnRotateHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor>(
 						ref weak_implementor_AddOnRotateListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor.__IsEmpty,
 						__v => RemoveOnRotateListener (__v),
 						__h => __h.OnRotateHandler -= value);
 			}
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.RotateBeginEventArgs>? RotateBegin {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.RotateBeginEventArgs>? RotateBegin {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor>(
 						ref weak_implementor_AddOnRotateListener,
 						__CreateIOnRotateListenerImplementor,
 						AddOnRotateListener,
 						__h => __h.OnRotateBeginHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor>(
 						ref weak_implementor_AddOnRotateListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor.__IsEmpty,
 						__v => RemoveOnRotateListener (__v),
 						__h => __h.OnRotateBeginHandler -= value);
 			}
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.RotateEndEventArgs>? RotateEnd {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.RotateEndEventArgs>? RotateEnd {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor>(
 						ref weak_implementor_AddOnRotateListener,
 						__CreateIOnRotateListenerImplementor,
 						AddOnRotateListener,
 						__h => __h.OnRotateEndHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor>(
 						ref weak_implementor_AddOnRotateListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor.__IsEmpty,
 						__v => RemoveOnRotateListener (__v),
 						__h => __h.OnRotateEndHandler -= value);
 			}
 		}
 
-		global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor? __CreateIOnRotateListenerImplementor ()
+		global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor? __CreateIOnRotateListenerImplementor ()
 		{
-			return new global::Com.QuavaVo.Plugin.Gestures.IOnRotateListenerImplementor (this);
+			return new global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerImplementor (this);
 		}
 
 		/// <summary>
 		/// Scale, ScaleBegin and ScaleEnd share one implementor and one AddOnScaleListener
 		/// registration.
 		/// </summary>
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.ScaleEventArgs>? Scale {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.ScaleEventArgs>? Scale {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor>(
 						ref weak_implementor_AddOnScaleListener,
 						__CreateIOnScaleListenerImplementor,
 						AddOnScaleListener,
 						__h => __h.OnScaleHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor>(
 						ref weak_implementor_AddOnScaleListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor.__IsEmpty,
 						__v => RemoveOnScaleListener (__v),
 						__h => __h.OnScaleHandler -= value);
 			}
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.ScaleBeginEventArgs>? ScaleBegin {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.ScaleBeginEventArgs>? ScaleBegin {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor>(
 						ref weak_implementor_AddOnScaleListener,
 						__CreateIOnScaleListenerImplementor,
 						AddOnScaleListener,
 						__h => __h.OnScaleBeginHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor>(
 						ref weak_implementor_AddOnScaleListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor.__IsEmpty,
 						__v => RemoveOnScaleListener (__v),
 						__h => __h.OnScaleBeginHandler -= value);
 			}
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.ScaleEndEventArgs>? ScaleEnd {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.ScaleEndEventArgs>? ScaleEnd {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor>(
 						ref weak_implementor_AddOnScaleListener,
 						__CreateIOnScaleListenerImplementor,
 						AddOnScaleListener,
 						__h => __h.OnScaleEndHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor>(
 						ref weak_implementor_AddOnScaleListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor.__IsEmpty,
 						__v => RemoveOnScaleListener (__v),
 						__h => __h.OnScaleEndHandler -= value);
 			}
 		}
 
-		global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor? __CreateIOnScaleListenerImplementor ()
+		global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor? __CreateIOnScaleListenerImplementor ()
 		{
-			return new global::Com.QuavaVo.Plugin.Gestures.IOnScaleListenerImplementor (this);
+			return new global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerImplementor (this);
 		}
 
 		/// <summary>
 		/// Shove, ShoveBegin and ShoveEnd share one implementor and one AddOnShoveListener
 		/// registration.
 		/// </summary>
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.ShoveEventArgs>? Shove {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.ShoveEventArgs>? Shove {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor>(
 						ref weak_implementor_AddOnShoveListener,
 						__CreateIOnShoveListenerImplementor,
 						AddOnShoveListener,
 						__h => __h.OnShoveHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor>(
 						ref weak_implementor_AddOnShoveListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor.__IsEmpty,
 						__v => RemoveOnShoveListener (__v),
 						__h => __h.OnShoveHandler -= value);
 			}
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.ShoveBeginEventArgs>? ShoveBegin {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.ShoveBeginEventArgs>? ShoveBegin {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor>(
 						ref weak_implementor_AddOnShoveListener,
 						__CreateIOnShoveListenerImplementor,
 						AddOnShoveListener,
 						__h => __h.OnShoveBeginHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor>(
 						ref weak_implementor_AddOnShoveListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor.__IsEmpty,
 						__v => RemoveOnShoveListener (__v),
 						__h => __h.OnShoveBeginHandler -= value);
 			}
 		}
 
-		public event global::System.EventHandler<global::Com.QuavaVo.Plugin.Gestures.ShoveEndEventArgs>? ShoveEnd {
+		public event global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.ShoveEndEventArgs>? ShoveEnd {
 			add {
-				global::Java.Interop.EventHelper.AddEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor>(
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor>(
 						ref weak_implementor_AddOnShoveListener,
 						__CreateIOnShoveListenerImplementor,
 						AddOnShoveListener,
 						__h => __h.OnShoveEndHandler += value);
 			}
 			remove {
-				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener, global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor>(
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor>(
 						ref weak_implementor_AddOnShoveListener,
-						global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor.__IsEmpty,
+						global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor.__IsEmpty,
 						__v => RemoveOnShoveListener (__v),
 						__h => __h.OnShoveEndHandler -= value);
 			}
 		}
 
-		global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor? __CreateIOnShoveListenerImplementor ()
+		global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor? __CreateIOnShoveListenerImplementor ()
 		{
-			return new global::Com.QuavaVo.Plugin.Gestures.IOnShoveListenerImplementor (this);
+			return new global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerImplementor (this);
 		}
 
 		/// <summary>
@@ -517,7 +517,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='addOnFlingListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnFlingListener']]"
 		[global::Android.Runtime.Register ("addOnFlingListener", "(Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V", "")]
-		public unsafe void AddOnFlingListener (global::Com.QuavaVo.Plugin.Gestures.IOnFlingListener? onFlingListener)
+		public unsafe void AddOnFlingListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListener? onFlingListener)
 		{
 			const string __id = "addOnFlingListener.(Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V";
 			try {
@@ -533,7 +533,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='addOnMapClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnMapClickListener']]"
 		[global::Android.Runtime.Register ("addOnMapClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V", "")]
-		public unsafe void AddOnMapClickListener (global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListener? onMapClickListener)
+		public unsafe void AddOnMapClickListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener? onMapClickListener)
 		{
 			const string __id = "addOnMapClickListener.(Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V";
 			try {
@@ -547,7 +547,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='addOnMapLongClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnMapLongClickListener']]"
 		[global::Android.Runtime.Register ("addOnMapLongClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V", "")]
-		public unsafe void AddOnMapLongClickListener (global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListener? onMapLongClickListener)
+		public unsafe void AddOnMapLongClickListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener? onMapLongClickListener)
 		{
 			const string __id = "addOnMapLongClickListener.(Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V";
 			try {
@@ -561,7 +561,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='addOnMoveListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnMoveListener']]"
 		[global::Android.Runtime.Register ("addOnMoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V", "")]
-		public unsafe void AddOnMoveListener (global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener? onMoveListener)
+		public unsafe void AddOnMoveListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener? onMoveListener)
 		{
 			const string __id = "addOnMoveListener.(Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V";
 			try {
@@ -575,7 +575,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='addOnRotateListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnRotateListener']]"
 		[global::Android.Runtime.Register ("addOnRotateListener", "(Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V", "")]
-		public unsafe void AddOnRotateListener (global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener? onRotateListener)
+		public unsafe void AddOnRotateListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener? onRotateListener)
 		{
 			const string __id = "addOnRotateListener.(Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V";
 			try {
@@ -589,7 +589,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='addOnScaleListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnScaleListener']]"
 		[global::Android.Runtime.Register ("addOnScaleListener", "(Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V", "")]
-		public unsafe void AddOnScaleListener (global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener? onScaleListener)
+		public unsafe void AddOnScaleListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener? onScaleListener)
 		{
 			const string __id = "addOnScaleListener.(Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V";
 			try {
@@ -603,7 +603,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='addOnShoveListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnShoveListener']]"
 		[global::Android.Runtime.Register ("addOnShoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V", "")]
-		public unsafe void AddOnShoveListener (global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener? onShoveListener)
+		public unsafe void AddOnShoveListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener? onShoveListener)
 		{
 			const string __id = "addOnShoveListener.(Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V";
 			try {
@@ -674,7 +674,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='onDelegateProvider' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider']]"
 		[global::Android.Runtime.Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-		public unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
+		public unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
 		{
 			const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
 			try {
@@ -721,7 +721,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='onStyleChanged' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
 		[global::Android.Runtime.Register ("onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-		public unsafe void OnStyleChanged (global::Com.QuavaVo.Extension.Style.IStyleInterface? styleDelegate)
+		public unsafe void OnStyleChanged (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? styleDelegate)
 		{
 			const string __id = "onStyleChanged.(Lcom/mapbox/maps/extension/style/StyleInterface;)V";
 			try {
@@ -753,7 +753,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='removeOnFlingListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnFlingListener']]"
 		[global::Android.Runtime.Register ("removeOnFlingListener", "(Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V", "")]
-		public unsafe void RemoveOnFlingListener (global::Com.QuavaVo.Plugin.Gestures.IOnFlingListener? onFlingListener)
+		public unsafe void RemoveOnFlingListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListener? onFlingListener)
 		{
 			const string __id = "removeOnFlingListener.(Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V";
 			try {
@@ -769,7 +769,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='removeOnMapClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnMapClickListener']]"
 		[global::Android.Runtime.Register ("removeOnMapClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V", "")]
-		public unsafe void RemoveOnMapClickListener (global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListener? onMapClickListener)
+		public unsafe void RemoveOnMapClickListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener? onMapClickListener)
 		{
 			const string __id = "removeOnMapClickListener.(Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V";
 			try {
@@ -783,7 +783,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='removeOnMapLongClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnMapLongClickListener']]"
 		[global::Android.Runtime.Register ("removeOnMapLongClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V", "")]
-		public unsafe void RemoveOnMapLongClickListener (global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListener? onMapLongClickListener)
+		public unsafe void RemoveOnMapLongClickListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener? onMapLongClickListener)
 		{
 			const string __id = "removeOnMapLongClickListener.(Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V";
 			try {
@@ -797,7 +797,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='removeOnMoveListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnMoveListener']]"
 		[global::Android.Runtime.Register ("removeOnMoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V", "")]
-		public unsafe void RemoveOnMoveListener (global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener? listener)
+		public unsafe void RemoveOnMoveListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener? listener)
 		{
 			const string __id = "removeOnMoveListener.(Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V";
 			try {
@@ -811,7 +811,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='removeOnRotateListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnRotateListener']]"
 		[global::Android.Runtime.Register ("removeOnRotateListener", "(Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V", "")]
-		public unsafe void RemoveOnRotateListener (global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener? listener)
+		public unsafe void RemoveOnRotateListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener? listener)
 		{
 			const string __id = "removeOnRotateListener.(Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V";
 			try {
@@ -825,7 +825,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='removeOnScaleListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnScaleListener']]"
 		[global::Android.Runtime.Register ("removeOnScaleListener", "(Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V", "")]
-		public unsafe void RemoveOnScaleListener (global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener? listener)
+		public unsafe void RemoveOnScaleListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener? listener)
 		{
 			const string __id = "removeOnScaleListener.(Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V";
 			try {
@@ -839,7 +839,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesPluginImpl']/method[@name='removeOnShoveListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.OnShoveListener']]"
 		[global::Android.Runtime.Register ("removeOnShoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V", "")]
-		public unsafe void RemoveOnShoveListener (global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener? listener)
+		public unsafe void RemoveOnShoveListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener? listener)
 		{
 			const string __id = "removeOnShoveListener.(Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V";
 			try {

@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
 	
 	/// <summary>
 	/// <para>Utils for gestures .</para>
@@ -66,7 +66,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='addOnFlingListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnFlingListener']]"
 		[global::Android.Runtime.RegisterAttribute ("addOnFlingListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V", "")]
-		public static unsafe void AddOnFlingListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnFlingListener? onFlingListener)
+		public static unsafe void AddOnFlingListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListener? onFlingListener)
 		{
 			try {
 				 			// The id is the Java method name, a dot, then its JNI signature. It
@@ -101,7 +101,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='addOnMapClickListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnMapClickListener']]"
 		[global::Android.Runtime.RegisterAttribute ("addOnMapClickListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V", "")]
-		public static unsafe void AddOnMapClickListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListener? onMapClickListener)
+		public static unsafe void AddOnMapClickListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener? onMapClickListener)
 		{
 			try {
 				 			const string __id = "addOnMapClickListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V";
@@ -117,7 +117,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='addOnMapLongClickListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnMapLongClickListener']]"
 		[global::Android.Runtime.RegisterAttribute ("addOnMapLongClickListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V", "")]
-		public static unsafe void AddOnMapLongClickListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListener? onMapLongClickListener)
+		public static unsafe void AddOnMapLongClickListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener? onMapLongClickListener)
 		{
 			try {
 				 			const string __id = "addOnMapLongClickListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V";
@@ -133,7 +133,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='addOnMoveListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnMoveListener']]"
 		[global::Android.Runtime.RegisterAttribute ("addOnMoveListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V", "")]
-		public static unsafe void AddOnMoveListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener? listener)
+		public static unsafe void AddOnMoveListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener? listener)
 		{
 			try {
 				 			const string __id = "addOnMoveListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V";
@@ -149,7 +149,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='addOnRotateListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnRotateListener']]"
 		[global::Android.Runtime.RegisterAttribute ("addOnRotateListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V", "")]
-		public static unsafe void AddOnRotateListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener? listener)
+		public static unsafe void AddOnRotateListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener? listener)
 		{
 			try {
 				 			const string __id = "addOnRotateListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V";
@@ -165,7 +165,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='addOnScaleListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnScaleListener']]"
 		[global::Android.Runtime.RegisterAttribute ("addOnScaleListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V", "")]
-		public static unsafe void AddOnScaleListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener? listener)
+		public static unsafe void AddOnScaleListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener? listener)
 		{
 			try {
 				 			const string __id = "addOnScaleListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V";
@@ -181,7 +181,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='addOnShoveListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnShoveListener']]"
 		[global::Android.Runtime.RegisterAttribute ("addOnShoveListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V", "")]
-		public static unsafe void AddOnShoveListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener? listener)
+		public static unsafe void AddOnShoveListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener? listener)
 		{
 			try {
 				 			const string __id = "addOnShoveListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V";
@@ -197,7 +197,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='getGestures' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginProviderDelegate']]"
 		[global::Android.Runtime.RegisterAttribute ("getGestures", "(Lcom/mapbox/maps/plugin/delegates/MapPluginProviderDelegate;)Lcom/mapbox/maps/plugin/gestures/GesturesPlugin;", "")]
-		public static unsafe global::Com.QuavaVo.Plugin.Gestures.IGesturesPlugin? GetGestures (global::Com.QuavaVo.Plugin.Delegates.IMapPluginProviderDelegate? obj)
+		public static unsafe global::Com.Mapbox.Maps.Plugin.Gestures.IGesturesPlugin? GetGestures (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginProviderDelegate? obj)
 		{
 			try {
 				 			const string __id = "getGestures.(Lcom/mapbox/maps/plugin/delegates/MapPluginProviderDelegate;)Lcom/mapbox/maps/plugin/gestures/GesturesPlugin;";
@@ -209,7 +209,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 				// The returned local reference is handed over to the wrapper, which takes
 				// ownership of it. Do not delete __rm separately afterwards. A null Java result
 				// gives a null handle, so this method then returns null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.IGesturesPlugin> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.IGesturesPlugin> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the delegate alive until the Java call and the result conversion are both
 				// finished.
@@ -219,7 +219,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='getGesturesManager' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate']]"
 		[global::Android.Runtime.RegisterAttribute ("getGesturesManager", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;)Lcom/mapbox/android/gestures/AndroidGesturesManager;", "")]
-		public static unsafe global::Com.Mapbox.Android.Gestures.AndroidGesturesManager? GetGesturesManager (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj)
+		public static unsafe global::Com.Mapbox.Android.Gestures.AndroidGesturesManager? GetGesturesManager (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj)
 		{
 			try {
 				 			const string __id = "getGesturesManager.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;)Lcom/mapbox/android/gestures/AndroidGesturesManager;";
@@ -237,7 +237,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='getGesturesSettings' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate']]"
 		[global::Android.Runtime.RegisterAttribute ("getGesturesSettings", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;)Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;", "")]
 		[global::System.Obsolete ("deprecated")]
-		public static unsafe global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings? GetGesturesSettings (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj)
+		public static unsafe global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings? GetGesturesSettings (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj)
 		{
 			try {
 				 			const string __id = "getGesturesSettings.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;)Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;";
@@ -246,7 +246,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// Ownership of the local reference moves to the returned settings wrapper. A null
 				// result from Java becomes null here.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (obj);
 			}
@@ -254,7 +254,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='isScrollHorizontallyLimited' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.generated.GesturesSettings']]"
 		[global::Android.Runtime.RegisterAttribute ("isScrollHorizontallyLimited", "(Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;)Z", "")]
-		public static unsafe bool IsScrollHorizontallyLimited (global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings? obj)
+		public static unsafe bool IsScrollHorizontallyLimited (global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings? obj)
 		{
 			try {
 				 			const string __id = "isScrollHorizontallyLimited.(Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;)Z";
@@ -270,7 +270,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='isScrollVerticallyLimited' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.gestures.generated.GesturesSettings']]"
 		[global::Android.Runtime.RegisterAttribute ("isScrollVerticallyLimited", "(Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;)Z", "")]
-		public static unsafe bool IsScrollVerticallyLimited (global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings? obj)
+		public static unsafe bool IsScrollVerticallyLimited (global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings? obj)
 		{
 			try {
 				 			const string __id = "isScrollVerticallyLimited.(Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;)Z";
@@ -286,7 +286,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='removeOnFlingListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnFlingListener']]"
 		[global::Android.Runtime.RegisterAttribute ("removeOnFlingListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V", "")]
-		public static unsafe void RemoveOnFlingListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnFlingListener? onFlingListener)
+		public static unsafe void RemoveOnFlingListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListener? onFlingListener)
 		{
 			try {
 				 			// Removal uses the same argument pattern as registration. Passing the
@@ -305,7 +305,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='removeOnMapClickListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnMapClickListener']]"
 		[global::Android.Runtime.RegisterAttribute ("removeOnMapClickListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V", "")]
-		public static unsafe void RemoveOnMapClickListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListener? onMapClickListener)
+		public static unsafe void RemoveOnMapClickListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener? onMapClickListener)
 		{
 			try {
 				 			const string __id = "removeOnMapClickListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V";
@@ -321,7 +321,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='removeOnMapLongClickListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnMapLongClickListener']]"
 		[global::Android.Runtime.RegisterAttribute ("removeOnMapLongClickListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V", "")]
-		public static unsafe void RemoveOnMapLongClickListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListener? onMapLongClickListener)
+		public static unsafe void RemoveOnMapLongClickListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener? onMapLongClickListener)
 		{
 			try {
 				 			const string __id = "removeOnMapLongClickListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V";
@@ -337,7 +337,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='removeOnMoveListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnMoveListener']]"
 		[global::Android.Runtime.RegisterAttribute ("removeOnMoveListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V", "")]
-		public static unsafe void RemoveOnMoveListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnMoveListener? listener)
+		public static unsafe void RemoveOnMoveListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener? listener)
 		{
 			try {
 				 			const string __id = "removeOnMoveListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V";
@@ -353,7 +353,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='removeOnRotateListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnRotateListener']]"
 		[global::Android.Runtime.RegisterAttribute ("removeOnRotateListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V", "")]
-		public static unsafe void RemoveOnRotateListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnRotateListener? listener)
+		public static unsafe void RemoveOnRotateListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener? listener)
 		{
 			try {
 				 			const string __id = "removeOnRotateListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V";
@@ -369,7 +369,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='removeOnScaleListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnScaleListener']]"
 		[global::Android.Runtime.RegisterAttribute ("removeOnScaleListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V", "")]
-		public static unsafe void RemoveOnScaleListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnScaleListener? listener)
+		public static unsafe void RemoveOnScaleListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener? listener)
 		{
 			try {
 				 			const string __id = "removeOnScaleListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V";
@@ -385,7 +385,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='removeOnShoveListener' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.maps.plugin.gestures.OnShoveListener']]"
 		[global::Android.Runtime.RegisterAttribute ("removeOnShoveListener", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V", "")]
-		public static unsafe void RemoveOnShoveListener (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.QuavaVo.Plugin.Gestures.IOnShoveListener? listener)
+		public static unsafe void RemoveOnShoveListener (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener? listener)
 		{
 			try {
 				 			const string __id = "removeOnShoveListener.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V";
@@ -401,7 +401,7 @@ namespace Com.QuavaVo.Plugin.Gestures {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/class[@name='GesturesUtils']/method[@name='setGesturesManager' and count(parameter)=4 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapPluginExtensionsDelegate'] and parameter[2][@type='com.mapbox.android.gestures.AndroidGesturesManager'] and parameter[3][@type='boolean'] and parameter[4][@type='boolean']]"
 		[global::Android.Runtime.RegisterAttribute ("setGesturesManager", "(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/android/gestures/AndroidGesturesManager;ZZ)V", "")]
-		public static unsafe void SetGesturesManager (global::Com.QuavaVo.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Android.Gestures.AndroidGesturesManager? androidGesturesManager, bool attachDefaultListeners, bool setDefaultMutuallyExclusives)
+		public static unsafe void SetGesturesManager (global::Com.Mapbox.Maps.Plugin.Delegates.IMapPluginExtensionsDelegate? obj, global::Com.Mapbox.Android.Gestures.AndroidGesturesManager? androidGesturesManager, bool attachDefaultListeners, bool setDefaultMutuallyExclusives)
 		{
 			try {
 				 			const string __id = "setGesturesManager.(Lcom/mapbox/maps/plugin/delegates/MapPluginExtensionsDelegate;Lcom/mapbox/android/gestures/AndroidGesturesManager;ZZ)V";

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures;
+namespace Com.Mapbox.Maps.Plugin.Gestures;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/interface[@name='OnFlingListener']"
-[Register ("com/mapbox/maps/plugin/gestures/OnFlingListener", "", "Com.QuavaVo.Plugin.Gestures.IOnFlingListenerInvoker")]
+[Register ("com/mapbox/maps/plugin/gestures/OnFlingListener", "", "Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerInvoker")]
 public interface IOnFlingListener : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -13,7 +13,7 @@ public interface IOnFlingListener : IJavaObject, IDisposable, IJavaPeerable
 	/// The descriptor "()V" means no arguments and no return value, so the fling callback carries
 	/// no gesture data.
 	/// </summary>
-	[Register ("onFling", "()V", "GetOnFlingHandler:Com.QuavaVo.Plugin.Gestures.IOnFlingListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onFling", "()V", "GetOnFlingHandler:Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerInvoker, QuavaVo.Binding.Android")]
 	void OnFling ();
 
 }

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures;
+namespace Com.Mapbox.Maps.Plugin.Gestures;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/interface[@name='OnMapClickListener']"
-[Register ("com/mapbox/maps/plugin/gestures/OnMapClickListener", "", "Com.QuavaVo.Plugin.Gestures.IOnMapClickListenerInvoker")]
+[Register ("com/mapbox/maps/plugin/gestures/OnMapClickListener", "", "Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerInvoker")]
 public interface IOnMapClickListener : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -18,7 +18,7 @@ public interface IOnMapClickListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onMapClick
 	/// </java-name>
-	[Register ("onMapClick", "(Lcom/mapbox/geojson/Point;)Z", "GetOnMapClick_Lcom_mapbox_geojson_Point_Handler:Com.QuavaVo.Plugin.Gestures.IOnMapClickListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMapClick", "(Lcom/mapbox/geojson/Point;)Z", "GetOnMapClick_Lcom_mapbox_geojson_Point_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerInvoker, QuavaVo.Binding.Android")]
 	bool OnMapClick (global::Com.Mapbox.Geojson.Point point);
 
 }

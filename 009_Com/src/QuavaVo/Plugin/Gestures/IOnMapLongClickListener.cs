@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures;
+namespace Com.Mapbox.Maps.Plugin.Gestures;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/interface[@name='OnMapLongClickListener']"
-[Register ("com/mapbox/maps/plugin/gestures/OnMapLongClickListener", "", "Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListenerInvoker")]
+[Register ("com/mapbox/maps/plugin/gestures/OnMapLongClickListener", "", "Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerInvoker")]
 public interface IOnMapLongClickListener : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -18,7 +18,7 @@ public interface IOnMapLongClickListener : IJavaObject, IDisposable, IJavaPeerab
 	/// <java-name>
 	/// onMapLongClick
 	/// </java-name>
-	[Register ("onMapLongClick", "(Lcom/mapbox/geojson/Point;)Z", "GetOnMapLongClick_Lcom_mapbox_geojson_Point_Handler:Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMapLongClick", "(Lcom/mapbox/geojson/Point;)Z", "GetOnMapLongClick_Lcom_mapbox_geojson_Point_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerInvoker, QuavaVo.Binding.Android")]
 	bool OnMapLongClick (global::Com.Mapbox.Geojson.Point point);
 
 }

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures;
+namespace Com.Mapbox.Maps.Plugin.Gestures;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/interface[@name='OnMoveListener']"
-[Register ("com/mapbox/maps/plugin/gestures/OnMoveListener", "", "Com.QuavaVo.Plugin.Gestures.IOnMoveListenerInvoker")]
+[Register ("com/mapbox/maps/plugin/gestures/OnMoveListener", "", "Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker")]
 public interface IOnMoveListener : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -18,7 +18,7 @@ public interface IOnMoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onMove
 	/// </java-name>
-	[Register ("onMove", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)Z", "GetOnMove_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMove", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)Z", "GetOnMove_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
 	bool OnMove (global::Com.Mapbox.Android.Gestures.MoveGestureDetector detector);
 
 	/// <summary>
@@ -27,7 +27,7 @@ public interface IOnMoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onMoveBegin
 	/// </java-name>
-	[Register ("onMoveBegin", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)V", "GetOnMoveBegin_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMoveBegin", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)V", "GetOnMoveBegin_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
 	void OnMoveBegin (global::Com.Mapbox.Android.Gestures.MoveGestureDetector detector);
 
 	/// <summary>
@@ -36,7 +36,7 @@ public interface IOnMoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onMoveEnd
 	/// </java-name>
-	[Register ("onMoveEnd", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)V", "GetOnMoveEnd_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMoveEnd", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)V", "GetOnMoveEnd_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
 	void OnMoveEnd (global::Com.Mapbox.Android.Gestures.MoveGestureDetector detector);
 
 }

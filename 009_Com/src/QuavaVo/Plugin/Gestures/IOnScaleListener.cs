@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures;
+namespace Com.Mapbox.Maps.Plugin.Gestures;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/interface[@name='OnScaleListener']"
-[Register ("com/mapbox/maps/plugin/gestures/OnScaleListener", "", "Com.QuavaVo.Plugin.Gestures.IOnScaleListenerInvoker")]
+[Register ("com/mapbox/maps/plugin/gestures/OnScaleListener", "", "Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker")]
 public interface IOnScaleListener : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -15,7 +15,7 @@ public interface IOnScaleListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onScale
 	/// </java-name>
-	[Register ("onScale", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScale_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onScale", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScale_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
 	void OnScale (global::Com.Mapbox.Android.Gestures.StandardScaleGestureDetector detector);
 
 	/// <summary>
@@ -24,7 +24,7 @@ public interface IOnScaleListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onScaleBegin
 	/// </java-name>
-	[Register ("onScaleBegin", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScaleBegin_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onScaleBegin", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScaleBegin_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
 	void OnScaleBegin (global::Com.Mapbox.Android.Gestures.StandardScaleGestureDetector detector);
 
 	/// <summary>
@@ -33,7 +33,7 @@ public interface IOnScaleListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onScaleEnd
 	/// </java-name>
-	[Register ("onScaleEnd", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScaleEnd_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onScaleEnd", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScaleEnd_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
 	void OnScaleEnd (global::Com.Mapbox.Android.Gestures.StandardScaleGestureDetector detector);
 
 }

@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures;
+namespace Com.Mapbox.Maps.Plugin.Gestures;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/interface[@name='OnShoveListener']"
-[Register ("com/mapbox/maps/plugin/gestures/OnShoveListener", "", "Com.QuavaVo.Plugin.Gestures.IOnShoveListenerInvoker")]
+[Register ("com/mapbox/maps/plugin/gestures/OnShoveListener", "", "Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker")]
 public interface IOnShoveListener : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -15,7 +15,7 @@ public interface IOnShoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onShove
 	/// </java-name>
-	[Register ("onShove", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShove_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onShove", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShove_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
 	void OnShove (global::Com.Mapbox.Android.Gestures.ShoveGestureDetector detector);
 
 	/// <summary>
@@ -24,7 +24,7 @@ public interface IOnShoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onShoveBegin
 	/// </java-name>
-	[Register ("onShoveBegin", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShoveBegin_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onShoveBegin", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShoveBegin_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
 	void OnShoveBegin (global::Com.Mapbox.Android.Gestures.ShoveGestureDetector detector);
 
 	/// <summary>
@@ -33,7 +33,7 @@ public interface IOnShoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onShoveEnd
 	/// </java-name>
-	[Register ("onShoveEnd", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShoveEnd_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.QuavaVo.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onShoveEnd", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShoveEnd_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
 	void OnShoveEnd (global::Com.Mapbox.Android.Gestures.ShoveGestureDetector detector);
 
 }

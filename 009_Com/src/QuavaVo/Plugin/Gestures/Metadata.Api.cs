@@ -1,7 +1,7 @@
 using System;
-using Com.QuavaVo.Plugin.Gestures;
+using Com.Mapbox.Maps.Plugin.Gestures;
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
     /// <summary>
     /// Event data for a single shove callback. The detector is the Java object passed in by the
     /// gesture plugin and is handed on as is, with no copy.

@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Gestures
+namespace Com.Mapbox.Maps.Plugin.Gestures
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures']/interface[@name='TopPriorityAsyncMapClickListener']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/gestures/TopPriorityAsyncMapClickListener", DoNotGenerateAcw=true)]
-	internal class ITopPriorityAsyncMapClickListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.ITopPriorityAsyncMapClickListener, global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListener, global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListener {
+	internal class ITopPriorityAsyncMapClickListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Gestures.ITopPriorityAsyncMapClickListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener, global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener {
 		/// <summary>
 		/// Shared JNI member cache for the Java interface. It is created once per type and backs
 		/// JniPeerMembers.
@@ -40,9 +40,9 @@ namespace Com.QuavaVo.Plugin.Gestures
 		/// Wraps a JNI handle as the interface. Transfer decides whether the wrapper takes
 		/// ownership of the reference.
 		/// </summary>
-		public static new global::Com.QuavaVo.Plugin.Gestures.ITopPriorityAsyncMapClickListener? GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Gestures.ITopPriorityAsyncMapClickListener? GetObject (nint handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.ITopPriorityAsyncMapClickListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.ITopPriorityAsyncMapClickListener> (handle, transfer);
 		}
 
 		/// <summary>
@@ -101,7 +101,7 @@ namespace Com.QuavaVo.Plugin.Gestures
 		/// </summary>
 		static void n_AsyncHandleClick_Lcom_mapbox_geojson_Point_Lkotlin_jvm_functions_Function0_ (nint jnienv, nint native__this, nint native_point, nint native_continueToNextListener)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.ITopPriorityAsyncMapClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.ITopPriorityAsyncMapClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var point = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (native_point, JniHandleOwnership.DoNotTransfer);
 			// The continuation is passed through unchanged. Whether the click goes on to the next
 			// listener depends on the implementation calling it.
@@ -141,9 +141,9 @@ namespace Com.QuavaVo.Plugin.Gestures
 		/// </summary>
 		static bool n_OnMapClick_Lcom_mapbox_geojson_Point_ (nint jnienv, nint native__this, nint native_point)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.ITopPriorityAsyncMapClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.ITopPriorityAsyncMapClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var point = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (native_point, JniHandleOwnership.DoNotTransfer);
-			return ((global::Com.QuavaVo.Plugin.Gestures.IOnMapClickListener) __this!).OnMapClick (point);
+			return ((global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener) __this!).OnMapClick (point);
 		}
 
 		nint id_onMapClick_Lcom_mapbox_geojson_Point_;
@@ -174,9 +174,9 @@ namespace Com.QuavaVo.Plugin.Gestures
 		/// </summary>
 		static bool n_OnMapLongClick_Lcom_mapbox_geojson_Point_ (nint jnienv, nint native__this, nint native_point)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.ITopPriorityAsyncMapClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.ITopPriorityAsyncMapClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var point = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Geojson.Point> (native_point, JniHandleOwnership.DoNotTransfer);
-			return ((global::Com.QuavaVo.Plugin.Gestures.IOnMapLongClickListener) __this!).OnMapLongClick (point);
+			return ((global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener) __this!).OnMapLongClick (point);
 		}
 
 		nint id_onMapLongClick_Lcom_mapbox_geojson_Point_;

@@ -1,7 +1,7 @@
 using System;
-using Com.QuavaVo.Plugin.Gestures;
+using Com.Mapbox.Maps.Plugin.Gestures;
 
-namespace Com.QuavaVo.Plugin.Gestures {
+namespace Com.Mapbox.Maps.Plugin.Gestures {
 	/// <summary>
 	/// Data for a map tap; a handler may set Handled to false to let the map keep processing the
 	/// tap.

@@ -4,7 +4,7 @@ using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures
+namespace Com.Mapbox.Maps.Plugin.Gestures
 {
     /// <summary>
     /// Wraps a Java object that already implements OnRotateListener so managed code can call it.

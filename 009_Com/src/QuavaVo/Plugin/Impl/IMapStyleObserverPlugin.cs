@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Impl {
+namespace Com.Mapbox.Maps.Plugin.Impl {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.impl']/interface[@name='MapStyleObserverPlugin']"
-	[Register ("com/mapbox/maps/plugin/impl/MapStyleObserverPlugin", "", "Com.QuavaVo.Plugin.Impl.IMapStyleObserverPluginInvoker")]
+	[Register ("com/mapbox/maps/plugin/impl/MapStyleObserverPlugin", "", "Com.Mapbox.Maps.Plugin.Impl.IMapStyleObserverPluginInvoker")]
 	public partial interface IMapStyleObserverPlugin : IJavaObject, IDisposable, IJavaPeerable {
 	}
 

@@ -4,7 +4,7 @@ using Java.Interop;
 
 #pragma warning disable 1591
 
-namespace Com.QuavaVo.Plugin.Lifecycle {
+namespace Com.Mapbox.Maps.Plugin.Lifecycle {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.lifecycle']/class[@name='BuildConfig']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/lifecycle/BuildConfig", DoNotGenerateAcw=true)]
 	public sealed partial class BuildConfig : global::Java.Lang.Object {

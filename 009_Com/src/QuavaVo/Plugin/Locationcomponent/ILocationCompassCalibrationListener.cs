@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent;
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent']/interface[@name='LocationCompassCalibrationListener']"
-[Register ("com/mapbox/maps/plugin/locationcomponent/LocationCompassCalibrationListener", "", "Com.QuavaVo.Plugin.Locationcomponent.ILocationCompassCalibrationListenerInvoker")]
+[Register ("com/mapbox/maps/plugin/locationcomponent/LocationCompassCalibrationListener", "", "Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationCompassCalibrationListenerInvoker")]
 public interface ILocationCompassCalibrationListener : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -15,7 +15,7 @@ public interface ILocationCompassCalibrationListener : IJavaObject, IDisposable,
 	/// <java-name>
 	/// onCompassCalibrationNeeded
 	/// </java-name>
-	[Register ("onCompassCalibrationNeeded", "()V", "GetOnCompassCalibrationNeededHandler:Com.QuavaVo.Plugin.Locationcomponent.ILocationCompassCalibrationListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onCompassCalibrationNeeded", "()V", "GetOnCompassCalibrationNeededHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationCompassCalibrationListenerInvoker, QuavaVo.Binding.Android")]
 	void OnCompassCalibrationNeeded ();
 
 }

@@ -1,12 +1,12 @@
 using System;
 using Android.Runtime;
 using Com.Mapbox.Geojson;
-using Com.QuavaVo.Plugin;
-using Com.QuavaVo.Plugin.Delegates;
-using Com.QuavaVo.Plugin.Locationcomponent.Generated;
+using Com.Mapbox.Maps.Plugin;
+using Com.Mapbox.Maps.Plugin.Delegates;
+using Com.Mapbox.Maps.Plugin.Locationcomponent.Generated;
 using Kotlin.Jvm.Functions;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent;
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent;
 
 /// <summary>
 /// Managed proxy for a Java object that implements the plugin interface. Members called from
@@ -130,7 +130,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// function pointer has been handed to Java. A race between threads could only build a second,
     /// equivalent delegate.
     /// </summary>
-    static Delegate? cb_addOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
+    static Delegate? cb_addOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
     /// <summary>
     /// Supplies the native entry point used when Java calls
     /// addOnIndicatorAccuracyRadiusChangedListener on a managed implementation. The _JniMarshal
@@ -138,13 +138,13 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// argument, then the return type after the underscore. PPL_V means one object argument and a
     /// void return, and it must agree with the JNI signature string further down.
     /// </summary>
-    static Delegate GetAddOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_Handler ()
+    static Delegate GetAddOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_Handler ()
     {
         // CreateDelegate wraps the method so a managed exception becomes a pending Java exception
         // instead of unwinding through native frames.
-        if (cb_addOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ == null)
-            cb_addOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_);
-        return cb_addOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
+        if (cb_addOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ == null)
+            cb_addOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_);
+        return cb_addOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
     }
 
     /// <summary>
@@ -152,12 +152,12 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// the caller's frame, hence DoNotTransfer: JNI frees them when this returns, and freeing them
     /// here as well would release them twice.
     /// </summary>
-    static void n_AddOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+    static void n_AddOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
     {
         // Finds the managed object behind the Java this. The null-forgiving mark only quiets
         // nullable analysis and checks nothing.
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var listener = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var listener = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
         __this.AddOnIndicatorAccuracyRadiusChangedListener (listener);
     }
 
@@ -165,14 +165,14 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// Method ID cache, where zero means not yet looked up. It is per instance because IDs are
     /// resolved against this instance's class_ref.
     /// </summary>
-    IntPtr id_addOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
-    public unsafe void AddOnIndicatorAccuracyRadiusChangedListener (Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener listener)
+    IntPtr id_addOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
+    public unsafe void AddOnIndicatorAccuracyRadiusChangedListener (Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener listener)
     {
         // The ID is resolved on first use only. The name and signature must match the Java method
         // exactly, or the lookup fails. Nothing synchronises this, so two threads racing here look
         // up and store the same ID.
-        if (id_addOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ == IntPtr.Zero)
-            id_addOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ = JNIEnv.GetMethodID (class_ref, "addOnIndicatorAccuracyRadiusChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorAccuracyRadiusChangedListener;)V");
+        if (id_addOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ == IntPtr.Zero)
+            id_addOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ = JNIEnv.GetMethodID (class_ref, "addOnIndicatorAccuracyRadiusChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorAccuracyRadiusChangedListener;)V");
         // Argument block on the stack, valid only for this call; this is why the members are
         // marked unsafe. Its length must equal the number of parameters in the signature.
         JValue* __args = stackalloc JValue [1];
@@ -180,39 +180,39 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
         // implementation. The cast requires the argument to derive from Java.Lang.Object; a plain
         // managed class implementing the interface throws InvalidCastException here.
         __args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_addOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_addOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_, __args);
     }
 
-    static Delegate? cb_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
-    static Delegate GetRemoveOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_Handler ()
+    static Delegate? cb_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
+    static Delegate GetRemoveOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_Handler ()
     {
-        if (cb_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ == null)
-            cb_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_);
-        return cb_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
+        if (cb_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ == null)
+            cb_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_);
+        return cb_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
     }
 
     /// <summary>
     /// Counterpart of the add entry point, with the same DoNotTransfer ownership of both arguments.
     /// </summary>
-    static void n_RemoveOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+    static void n_RemoveOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var listener = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var listener = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
         __this.RemoveOnIndicatorAccuracyRadiusChangedListener (listener);
     }
 
-    IntPtr id_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
+    IntPtr id_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_;
     /// <summary>
     /// Same marshalling as the add method. Java sees the registered object again only if the same
     /// managed listener instance is passed, because its Handle refers to that one Java object.
     /// </summary>
-    public unsafe void RemoveOnIndicatorAccuracyRadiusChangedListener (Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener listener)
+    public unsafe void RemoveOnIndicatorAccuracyRadiusChangedListener (Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener listener)
     {
-        if (id_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ == IntPtr.Zero)
-            id_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ = JNIEnv.GetMethodID (class_ref, "removeOnIndicatorAccuracyRadiusChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorAccuracyRadiusChangedListener;)V");
+        if (id_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ == IntPtr.Zero)
+            id_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_ = JNIEnv.GetMethodID (class_ref, "removeOnIndicatorAccuracyRadiusChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorAccuracyRadiusChangedListener;)V");
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_removeOnIndicatorAccuracyRadiusChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorAccuracyRadiusChangedListener_, __args);
     }
 
     static Delegate? cb_getLocationProvider;
@@ -228,177 +228,177 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// </summary>
     static IntPtr n_GetLocationProvider (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle (__this.LocationProvider);
     }
 
-    static Delegate? cb_setLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_;
-    static Delegate GetSetLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_Handler ()
+    static Delegate? cb_setLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_;
+    static Delegate GetSetLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_Handler ()
     {
-        if (cb_setLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_ == null)
-            cb_setLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_);
-        return cb_setLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_;
+        if (cb_setLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_ == null)
+            cb_setLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_);
+        return cb_setLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_;
     }
 
-    static void n_SetLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_locationProvider)
+    static void n_SetLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_locationProvider)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // There is no null-forgiving mark here because the property is nullable, so a null Java
         // argument is passed through to the setter as null.
-        var locationProvider = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationProvider> (native_locationProvider, JniHandleOwnership.DoNotTransfer);
+        var locationProvider = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProvider> (native_locationProvider, JniHandleOwnership.DoNotTransfer);
         __this.LocationProvider = locationProvider;
     }
 
     IntPtr id_getLocationProvider;
-    IntPtr id_setLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_;
-    public unsafe Com.QuavaVo.Plugin.Locationcomponent.ILocationProvider? LocationProvider {
+    IntPtr id_setLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_;
+    public unsafe Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProvider? LocationProvider {
         get {
             if (id_getLocationProvider == IntPtr.Zero)
                 id_getLocationProvider = JNIEnv.GetMethodID (class_ref, "getLocationProvider", "()Lcom/mapbox/maps/plugin/locationcomponent/LocationProvider;");
             // CallObjectMethod returns a local reference. TransferLocalRef hands it to GetObject,
             // which releases it after wrapping; DoNotTransfer here would leave one local reference
             // behind on every read.
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationProvider> (JNIEnv.CallObjectMethod  (Handle, id_getLocationProvider), JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProvider> (JNIEnv.CallObjectMethod  (Handle, id_getLocationProvider), JniHandleOwnership.TransferLocalRef);
         }
         set {
-            if (id_setLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_ == IntPtr.Zero)
-                id_setLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_ = JNIEnv.GetMethodID (class_ref, "setLocationProvider", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationProvider;)V");
+            if (id_setLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_ == IntPtr.Zero)
+                id_setLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_ = JNIEnv.GetMethodID (class_ref, "setLocationProvider", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationProvider;)V");
             JValue* __args = stackalloc JValue [1];
             // Null is accepted and sent to Java as null.
             __args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setLocationProvider_Lcom_quavavo_plugin_locationcomponent_LocationProvider_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_setLocationProvider_Lcom_mapbox_maps_plugin_locationcomponent_LocationProvider_, __args);
         }
     }
 
-    static Delegate? cb_addOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
-    static Delegate GetAddOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_Handler ()
+    static Delegate? cb_addOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
+    static Delegate GetAddOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_Handler ()
     {
-        if (cb_addOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ == null)
-            cb_addOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_);
-        return cb_addOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
+        if (cb_addOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ == null)
+            cb_addOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_);
+        return cb_addOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
     }
 
-    static void n_AddOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+    static void n_AddOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var listener = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var listener = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
         __this.AddOnIndicatorBearingChangedListener (listener);
     }
 
-    IntPtr id_addOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
-    public unsafe void AddOnIndicatorBearingChangedListener (Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener listener)
+    IntPtr id_addOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
+    public unsafe void AddOnIndicatorBearingChangedListener (Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener listener)
     {
-        if (id_addOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ == IntPtr.Zero)
-            id_addOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ = JNIEnv.GetMethodID (class_ref, "addOnIndicatorBearingChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorBearingChangedListener;)V");
+        if (id_addOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ == IntPtr.Zero)
+            id_addOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ = JNIEnv.GetMethodID (class_ref, "addOnIndicatorBearingChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorBearingChangedListener;)V");
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_addOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_addOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_, __args);
     }
 
-    static Delegate? cb_addOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
-    static Delegate GetAddOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_Handler ()
+    static Delegate? cb_addOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
+    static Delegate GetAddOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_Handler ()
     {
-        if (cb_addOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ == null)
-            cb_addOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_);
-        return cb_addOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
+        if (cb_addOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ == null)
+            cb_addOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_AddOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_);
+        return cb_addOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
     }
 
-    static void n_AddOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+    static void n_AddOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var listener = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var listener = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
         __this.AddOnIndicatorPositionChangedListener (listener);
     }
 
-    IntPtr id_addOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
-    public unsafe void AddOnIndicatorPositionChangedListener (Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener listener)
+    IntPtr id_addOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
+    public unsafe void AddOnIndicatorPositionChangedListener (Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener listener)
     {
-        if (id_addOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ == IntPtr.Zero)
-            id_addOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ = JNIEnv.GetMethodID (class_ref, "addOnIndicatorPositionChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorPositionChangedListener;)V");
+        if (id_addOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ == IntPtr.Zero)
+            id_addOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ = JNIEnv.GetMethodID (class_ref, "addOnIndicatorPositionChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorPositionChangedListener;)V");
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_addOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_addOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_, __args);
     }
 
-    static Delegate? cb_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_;
-    static Delegate GetIsLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_Handler ()
+    static Delegate? cb_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_;
+    static Delegate GetIsLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_Handler ()
     {
-        if (cb_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_ == null)
-            cb_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_IsLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_);
-        return cb_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_;
+        if (cb_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_ == null)
+            cb_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_V) n_IsLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_);
+        return cb_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_;
     }
 
-    static void n_IsLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_point, IntPtr native_listener)
+    static void n_IsLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_point, IntPtr native_listener)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var point = global::Java.Lang.Object.GetObject<Com.Mapbox.Geojson.Point> (native_point, JniHandleOwnership.DoNotTransfer)!;
-        var listener = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.IPuckLocatedAtPointListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+        var listener = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.IPuckLocatedAtPointListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
         __this.IsLocatedAt (point, listener);
     }
 
-    IntPtr id_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_;
+    IntPtr id_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_;
     /// <summary>
     /// The Java method returns void, so any answer comes back through the listener rather than as a
     /// return value. Argument order must follow the signature: point at 0, listener at 1.
     /// </summary>
-    public unsafe void IsLocatedAt (Com.Mapbox.Geojson.Point point, Com.QuavaVo.Plugin.Locationcomponent.IPuckLocatedAtPointListener listener)
+    public unsafe void IsLocatedAt (Com.Mapbox.Geojson.Point point, Com.Mapbox.Maps.Plugin.Locationcomponent.IPuckLocatedAtPointListener listener)
     {
-        if (id_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_ == IntPtr.Zero)
-            id_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_ = JNIEnv.GetMethodID (class_ref, "isLocatedAt", "(Lcom/mapbox/geojson/Point;Lcom/mapbox/maps/plugin/locationcomponent/PuckLocatedAtPointListener;)V");
+        if (id_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_ == IntPtr.Zero)
+            id_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_ = JNIEnv.GetMethodID (class_ref, "isLocatedAt", "(Lcom/mapbox/geojson/Point;Lcom/mapbox/maps/plugin/locationcomponent/PuckLocatedAtPointListener;)V");
         JValue* __args = stackalloc JValue [2];
         __args [0] = new JValue (point == null ? IntPtr.Zero : ((global::Java.Lang.Object) point).Handle);
         __args [1] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_quavavo_plugin_locationcomponent_PuckLocatedAtPointListener_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_isLocatedAt_Lcom_mapbox_geojson_Point_Lcom_mapbox_maps_plugin_locationcomponent_PuckLocatedAtPointListener_, __args);
     }
 
-    static Delegate? cb_removeOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
-    static Delegate GetRemoveOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_Handler ()
+    static Delegate? cb_removeOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
+    static Delegate GetRemoveOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_Handler ()
     {
-        if (cb_removeOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ == null)
-            cb_removeOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_);
-        return cb_removeOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
+        if (cb_removeOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ == null)
+            cb_removeOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_);
+        return cb_removeOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
     }
 
-    static void n_RemoveOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+    static void n_RemoveOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var listener = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var listener = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
         __this.RemoveOnIndicatorBearingChangedListener (listener);
     }
 
-    IntPtr id_removeOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
-    public unsafe void RemoveOnIndicatorBearingChangedListener (Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener listener)
+    IntPtr id_removeOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_;
+    public unsafe void RemoveOnIndicatorBearingChangedListener (Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener listener)
     {
-        if (id_removeOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ == IntPtr.Zero)
-            id_removeOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_ = JNIEnv.GetMethodID (class_ref, "removeOnIndicatorBearingChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorBearingChangedListener;)V");
+        if (id_removeOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ == IntPtr.Zero)
+            id_removeOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_ = JNIEnv.GetMethodID (class_ref, "removeOnIndicatorBearingChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorBearingChangedListener;)V");
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_removeOnIndicatorBearingChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorBearingChangedListener_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_removeOnIndicatorBearingChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorBearingChangedListener_, __args);
     }
 
-    static Delegate? cb_removeOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
-    static Delegate GetRemoveOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_Handler ()
+    static Delegate? cb_removeOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
+    static Delegate GetRemoveOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_Handler ()
     {
-        if (cb_removeOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ == null)
-            cb_removeOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_);
-        return cb_removeOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
+        if (cb_removeOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ == null)
+            cb_removeOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_);
+        return cb_removeOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
     }
 
-    static void n_RemoveOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
+    static void n_RemoveOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_listener)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var listener = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var listener = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener> (native_listener, JniHandleOwnership.DoNotTransfer)!;
         __this.RemoveOnIndicatorPositionChangedListener (listener);
     }
 
-    IntPtr id_removeOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
-    public unsafe void RemoveOnIndicatorPositionChangedListener (Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener listener)
+    IntPtr id_removeOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_;
+    public unsafe void RemoveOnIndicatorPositionChangedListener (Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener listener)
     {
-        if (id_removeOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ == IntPtr.Zero)
-            id_removeOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_ = JNIEnv.GetMethodID (class_ref, "removeOnIndicatorPositionChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorPositionChangedListener;)V");
+        if (id_removeOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ == IntPtr.Zero)
+            id_removeOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_ = JNIEnv.GetMethodID (class_ref, "removeOnIndicatorPositionChangedListener", "(Lcom/mapbox/maps/plugin/locationcomponent/OnIndicatorPositionChangedListener;)V");
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (listener == null ? IntPtr.Zero : ((global::Java.Lang.Object) listener).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_removeOnIndicatorPositionChangedListener_Lcom_quavavo_plugin_locationcomponent_OnIndicatorPositionChangedListener_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_removeOnIndicatorPositionChangedListener_Lcom_mapbox_maps_plugin_locationcomponent_OnIndicatorPositionChangedListener_, __args);
     }
 
     static Delegate? cb_bind_Landroid_content_Context_Landroid_util_AttributeSet_F;
@@ -414,7 +414,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// </summary>
     static void n_Bind_Landroid_content_Context_Landroid_util_AttributeSet_F (IntPtr jnienv, IntPtr native__this, IntPtr native_context, IntPtr native_attrs, float pixelRatio)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer)!;
         var attrs = global::Java.Lang.Object.GetObject<global::Android.Util.IAttributeSet> (native_attrs, JniHandleOwnership.DoNotTransfer)!;
         __this.Bind (context, attrs, pixelRatio);
@@ -444,7 +444,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_OnStart (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.OnStart ();
     }
 
@@ -470,7 +470,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_OnStop (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.OnStop ();
     }
 
@@ -492,7 +492,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_Cleanup (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.Cleanup ();
     }
 
@@ -517,7 +517,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_Initialize (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.Initialize ();
     }
 
@@ -532,60 +532,60 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
         JNIEnv.CallVoidMethod  (Handle, id_initialize);
     }
 
-    static Delegate? cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
-    static Delegate GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler ()
+    static Delegate? cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
+    static Delegate GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler ()
     {
-        if (cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == null)
-            cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_);
-        return cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+        if (cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == null)
+            cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_);
+        return cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
     }
 
-    static void n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
+    static void n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var delegateProvider = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var delegateProvider = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer)!;
         __this.OnDelegateProvider (delegateProvider);
     }
 
-    IntPtr id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+    IntPtr id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
     /// <summary>
     /// Outgoing call that hands the delegate provider over as an object reference, or null.
     /// </summary>
-    public unsafe void OnDelegateProvider (Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+    public unsafe void OnDelegateProvider (Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
     {
-        if (id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
-            id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
+        if (id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
+            id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (delegateProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) delegateProvider).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_, __args);
     }
 
-    static Delegate? cb_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_;
-    static Delegate GetOnStyleChanged_Lcom_quavavo_extension_style_StyleInterface_Handler ()
+    static Delegate? cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
+    static Delegate GetOnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
     {
-        if (cb_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ == null)
-            cb_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnStyleChanged_Lcom_quavavo_extension_style_StyleInterface_);
-        return cb_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_;
+        if (cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
+            cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_);
+        return cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
     }
 
-    static void n_OnStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_styleDelegate)
+    static void n_OnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_styleDelegate)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var styleDelegate = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.IStyleInterface> (native_styleDelegate, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var styleDelegate = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native_styleDelegate, JniHandleOwnership.DoNotTransfer)!;
         __this.OnStyleChanged (styleDelegate);
     }
 
-    IntPtr id_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_;
+    IntPtr id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
     /// <summary>
     /// Outgoing call with a single object argument. A null styleDelegate reaches Java as null.
     /// </summary>
-    public unsafe void OnStyleChanged (Com.QuavaVo.Extension.Style.IStyleInterface styleDelegate)
+    public unsafe void OnStyleChanged (Com.Mapbox.Maps.Extension.Style.IStyleInterface styleDelegate)
     {
-        if (id_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ == IntPtr.Zero)
-            id_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
+        if (id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
+            id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
         JValue* __args = stackalloc JValue [1];
         __args [0] = new JValue (styleDelegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) styleDelegate).Handle);
-        JNIEnv.CallVoidMethod  (Handle, id_onStyleChanged_Lcom_quavavo_extension_style_StyleInterface_, __args);
+        JNIEnv.CallVoidMethod  (Handle, id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
     }
 
     static Delegate? cb_getEnabled;
@@ -601,7 +601,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// </summary>
     static bool n_GetEnabled (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return __this.Enabled;
     }
 
@@ -615,7 +615,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.Enabled = value;
     }
 
@@ -649,7 +649,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static IntPtr n_GetLayerAbove (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // NewString creates a local reference that becomes the return value. It is not deleted
         // here because Java receives it.
         return JNIEnv.NewString (__this.LayerAbove);
@@ -665,7 +665,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetLayerAbove_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // GetString copies the Java string into a managed one. DoNotTransfer applies because the
         // argument belongs to the calling frame.
         var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer)!;
@@ -708,7 +708,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static IntPtr n_GetLayerBelow (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Same as LayerAbove: the new local reference becomes the return value and is left to
         // Java.
         return JNIEnv.NewString (__this.LayerBelow);
@@ -724,7 +724,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetLayerBelow_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer)!;
         __this.LayerBelow = value;
     }
@@ -760,44 +760,44 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static IntPtr n_GetLocationPuck (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Returned as a fresh local reference, as with the other object getters.
         return JNIEnv.ToLocalJniHandle (__this.LocationPuck);
     }
 
-    static Delegate? cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
-    static Delegate GetSetLocationPuck_Lcom_quavavo_plugin_LocationPuck_Handler ()
+    static Delegate? cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
+    static Delegate GetSetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_Handler ()
     {
-        if (cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ == null)
-            cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationPuck_Lcom_quavavo_plugin_LocationPuck_);
-        return cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
+        if (cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ == null)
+            cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_);
+        return cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
     }
 
-    static void n_SetLocationPuck_Lcom_quavavo_plugin_LocationPuck_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+    static void n_SetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Nullable read, so a null from Java reaches the setter as null.
-        var value = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.LocationPuck> (native_value, JniHandleOwnership.DoNotTransfer);
+        var value = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.LocationPuck> (native_value, JniHandleOwnership.DoNotTransfer);
         __this.LocationPuck = value;
     }
 
     IntPtr id_getLocationPuck;
-    IntPtr id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
-    public unsafe Com.QuavaVo.Plugin.LocationPuck LocationPuck {
+    IntPtr id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
+    public unsafe Com.Mapbox.Maps.Plugin.LocationPuck LocationPuck {
         get {
             if (id_getLocationPuck == IntPtr.Zero)
                 id_getLocationPuck = JNIEnv.GetMethodID (class_ref, "getLocationPuck", "()Lcom/mapbox/maps/plugin/LocationPuck;");
             // TransferLocalRef, as in the other object getters. The null-forgiving mark does not
             // check the result.
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.LocationPuck> (JNIEnv.CallObjectMethod  (Handle, id_getLocationPuck), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.LocationPuck> (JNIEnv.CallObjectMethod  (Handle, id_getLocationPuck), JniHandleOwnership.TransferLocalRef)!;
         }
         set {
-            if (id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ == IntPtr.Zero)
-                id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ = JNIEnv.GetMethodID (class_ref, "setLocationPuck", "(Lcom/mapbox/maps/plugin/LocationPuck;)V");
+            if (id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ == IntPtr.Zero)
+                id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ = JNIEnv.GetMethodID (class_ref, "setLocationPuck", "(Lcom/mapbox/maps/plugin/LocationPuck;)V");
             JValue* __args = stackalloc JValue [1];
             // Null is sent to Java as null.
             __args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_, __args);
         }
     }
 
@@ -814,7 +814,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// </summary>
     static int n_GetPulsingColor (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return __this.PulsingColor;
     }
 
@@ -828,7 +828,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetPulsingColor_I (IntPtr jnienv, IntPtr native__this, int value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.PulsingColor = value;
     }
 
@@ -859,7 +859,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static bool n_GetPulsingEnabled (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return __this.PulsingEnabled;
     }
 
@@ -873,7 +873,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetPulsingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.PulsingEnabled = value;
     }
 
@@ -910,7 +910,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// </summary>
     static float n_GetPulsingMaxRadius (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return __this.PulsingMaxRadius;
     }
 
@@ -924,7 +924,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetPulsingMaxRadius_F (IntPtr jnienv, IntPtr native__this, float value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.PulsingMaxRadius = value;
     }
 
@@ -957,7 +957,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static IntPtr n_GetSettings (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Handed to Java as a fresh local reference.
         return JNIEnv.ToLocalJniHandle (__this.Settings);
     }
@@ -966,13 +966,13 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// <summary>
     /// This type binds only a getter for Settings.
     /// </summary>
-    public unsafe Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings Settings {
+    public unsafe Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings Settings {
         get {
             if (id_getSettings == IntPtr.Zero)
                 id_getSettings = JNIEnv.GetMethodID (class_ref, "getSettings", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;");
             // The settings object is wrapped from a transferred local reference, as in the other
             // object getters.
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings> (JNIEnv.CallObjectMethod  (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings> (JNIEnv.CallObjectMethod  (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef)!;
         }
     }
 
@@ -986,7 +986,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // The block reference belongs to the calling frame, so ownership is not taken here.
         var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
         __this.UpdateSettings (block);
@@ -1017,7 +1017,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static int n_GetAccuracyRingBorderColor (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return __this.AccuracyRingBorderColor;
     }
 
@@ -1031,7 +1031,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetAccuracyRingBorderColor_I (IntPtr jnienv, IntPtr native__this, int value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.AccuracyRingBorderColor = value;
     }
 
@@ -1065,7 +1065,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static int n_GetAccuracyRingColor (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return __this.AccuracyRingColor;
     }
 
@@ -1079,7 +1079,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetAccuracyRingColor_I (IntPtr jnienv, IntPtr native__this, int value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.AccuracyRingColor = value;
     }
 
@@ -1110,7 +1110,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static bool n_GetPuckBearingEnabled (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return __this.PuckBearingEnabled;
     }
 
@@ -1124,7 +1124,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetPuckBearingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.PuckBearingEnabled = value;
     }
 
@@ -1158,45 +1158,45 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static IntPtr n_GetPuckBearingSource (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Returned to Java as a fresh local reference.
         return JNIEnv.ToLocalJniHandle (__this.PuckBearingSource);
     }
 
-    static Delegate? cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_;
-    static Delegate GetSetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_Handler ()
+    static Delegate? cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_;
+    static Delegate GetSetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_Handler ()
     {
-        if (cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ == null)
-            cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_);
-        return cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_;
+        if (cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ == null)
+            cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_);
+        return cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_;
     }
 
-    static void n_SetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+    static void n_SetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Nullable, so a null from Java is passed through to the setter.
-        var value = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.PuckBearingSource> (native_value, JniHandleOwnership.DoNotTransfer);
+        var value = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.PuckBearingSource> (native_value, JniHandleOwnership.DoNotTransfer);
         __this.PuckBearingSource = value;
     }
 
     IntPtr id_getPuckBearingSource;
-    IntPtr id_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_;
+    IntPtr id_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_;
     /// <summary>
     /// An object-typed property, so the getter transfers the returned local reference and the
     /// setter accepts null.
     /// </summary>
-    public unsafe Com.QuavaVo.Plugin.PuckBearingSource PuckBearingSource {
+    public unsafe Com.Mapbox.Maps.Plugin.PuckBearingSource PuckBearingSource {
         get {
             if (id_getPuckBearingSource == IntPtr.Zero)
                 id_getPuckBearingSource = JNIEnv.GetMethodID (class_ref, "getPuckBearingSource", "()Lcom/mapbox/maps/plugin/PuckBearingSource;");
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.PuckBearingSource> (JNIEnv.CallObjectMethod  (Handle, id_getPuckBearingSource), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.PuckBearingSource> (JNIEnv.CallObjectMethod  (Handle, id_getPuckBearingSource), JniHandleOwnership.TransferLocalRef)!;
         }
         set {
-            if (id_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ == IntPtr.Zero)
-                id_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ = JNIEnv.GetMethodID (class_ref, "setPuckBearingSource", "(Lcom/mapbox/maps/plugin/PuckBearingSource;)V");
+            if (id_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ == IntPtr.Zero)
+                id_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ = JNIEnv.GetMethodID (class_ref, "setPuckBearingSource", "(Lcom/mapbox/maps/plugin/PuckBearingSource;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_, __args);
         }
     }
 
@@ -1210,7 +1210,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static IntPtr n_GetSettings2 (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle (__this.Settings2);
     }
 
@@ -1219,12 +1219,12 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
     /// A getter separate from Settings, with its own JNI name and return type; the two are not tied
     /// together in this class.
     /// </summary>
-    public unsafe Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2 Settings2 {
+    public unsafe Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2 Settings2 {
         get {
             if (id_getSettings2 == IntPtr.Zero)
                 id_getSettings2 = JNIEnv.GetMethodID (class_ref, "getSettings2", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;");
             // Wrapped from a transferred local reference, as with Settings.
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (JNIEnv.CallObjectMethod  (Handle, id_getSettings2), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (JNIEnv.CallObjectMethod  (Handle, id_getSettings2), JniHandleOwnership.TransferLocalRef)!;
         }
     }
 
@@ -1238,7 +1238,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static bool n_GetShowAccuracyRing (IntPtr jnienv, IntPtr native__this)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return __this.ShowAccuracyRing;
     }
 
@@ -1252,7 +1252,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_SetShowAccuracyRing_Z (IntPtr jnienv, IntPtr native__this, bool value)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         __this.ShowAccuracyRing = value;
     }
 
@@ -1287,7 +1287,7 @@ internal class ILocationComponentPlugin2Invoker : Java.Lang.Object, ILocationCom
 
     static void n_UpdateSettings2_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationComponentPlugin2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
         __this.UpdateSettings2 (block);
     }

@@ -2,17 +2,17 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent']/interface[@name='LocationConsumer2']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/LocationConsumer2", DoNotGenerateAcw=true)]
-	internal class ILocationConsumer2Invoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2 {
+	internal class ILocationConsumer2Invoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2 {
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		public static new global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2> (handle, transfer);
 		}
 
 		/// <summary>
@@ -95,7 +95,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 		{
 			// DoNotTransfer is used here because the references passed into a JNI callback are
 			// owned by the calling Java frame; the wrapper must not delete them.
-			global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			double[]? radius = (double[]?) JNIEnv.GetArray (native_radius, JniHandleOwnership.DoNotTransfer, typeof (double));
 			// The options callback may arrive as null from Java; it is passed through unchanged,
 			// and the handler must accept null.
@@ -139,7 +139,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 
 		static void n_OnPuckAccuracyRadiusAnimatorDefaultOptionsUpdated_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1? options = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_options, JniHandleOwnership.DoNotTransfer);
 			__this.OnPuckAccuracyRadiusAnimatorDefaultOptionsUpdated (options);
 		}
@@ -168,7 +168,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 
 		static void n_OnBearingUpdated_arrayDLkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_bearing, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			double[]? bearing = (double[]?) JNIEnv.GetArray (native_bearing, JniHandleOwnership.DoNotTransfer, typeof (double));
 			global::Kotlin.Jvm.Functions.IFunction1? options = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_options, JniHandleOwnership.DoNotTransfer);
 			__this.OnBearingUpdated (bearing, options);
@@ -202,7 +202,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 
 		static void n_OnLocationUpdated_arrayLcom_mapbox_geojson_Point_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_location, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Elements are wrapped as managed Point peers. Reassigned elements are written back to
 			// the Java array after the handler returns, in the same copy-back pattern used for the
 			// double arrays.
@@ -239,7 +239,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 
 		static void n_OnPuckBearingAnimatorDefaultOptionsUpdated_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1? options = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_options, JniHandleOwnership.DoNotTransfer);
 			__this.OnPuckBearingAnimatorDefaultOptionsUpdated (options);
 		}
@@ -264,7 +264,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 
 		static void n_OnPuckLocationAnimatorDefaultOptionsUpdated_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1? options = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_options, JniHandleOwnership.DoNotTransfer);
 			__this.OnPuckLocationAnimatorDefaultOptionsUpdated (options);
 		}

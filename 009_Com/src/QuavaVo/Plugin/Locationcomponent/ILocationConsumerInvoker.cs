@@ -1,10 +1,10 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent']/interface[@name='LocationConsumer']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/LocationConsumer", DoNotGenerateAcw=true)]
-	internal class ILocationConsumerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer {
+	internal class ILocationConsumerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer {
 
 		/// <summary>
 		/// Binds the Java interface name to this type; JniPeerMembers and ThresholdType both read
@@ -42,9 +42,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 		/// </summary>
 		IntPtr class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -94,7 +94,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 		{
 			// DoNotTransfer because the incoming references belong to the Java caller; the wrapper
 			// must not take ownership or delete them.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java double array is copied into a new managed array; a null Java array gives a
 			// null managed array.
 			var bearing = (double[]?) global::Android.Runtime.JNIEnv.GetArray (native_bearing, JniHandleOwnership.DoNotTransfer, typeof (double));
@@ -142,7 +142,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 
 		static void n_OnLocationUpdated_arrayLcom_mapbox_geojson_Point_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_location, IntPtr native_options)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Each element of the Java Point array is wrapped as a managed Point; the array itself
 			// is a copy, not a view.
 			var location = (global::Com.Mapbox.Geojson.Point[]?) global::Android.Runtime.JNIEnv.GetArray (native_location, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Mapbox.Geojson.Point));
@@ -184,7 +184,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 
 		static void n_OnPuckBearingAnimatorDefaultOptionsUpdated_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// options may be null when Java passes null; the handler receives it unchanged.
 			global::Kotlin.Jvm.Functions.IFunction1? options = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_options, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnPuckBearingAnimatorDefaultOptionsUpdated (options);
@@ -216,7 +216,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 
 		static void n_OnPuckLocationAnimatorDefaultOptionsUpdated_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1? options = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_options, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnPuckLocationAnimatorDefaultOptionsUpdated (options);
 		}

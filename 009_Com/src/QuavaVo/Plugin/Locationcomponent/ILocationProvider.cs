@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent;
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent']/interface[@name='LocationProvider']"
-[Register ("com/mapbox/maps/plugin/locationcomponent/LocationProvider", "", "Com.QuavaVo.Plugin.Locationcomponent.ILocationProviderInvoker")]
+[Register ("com/mapbox/maps/plugin/locationcomponent/LocationProvider", "", "Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProviderInvoker")]
 public interface ILocationProvider : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -14,14 +14,14 @@ public interface ILocationProvider : IJavaObject, IDisposable, IJavaPeerable
 	/// Each registration is expected to be paired with a later call to UnRegisterLocationConsumer
 	/// with the same consumer.
 	/// </summary>
-	[Register ("registerLocationConsumer", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationConsumer;)V", "GetRegisterLocationConsumer_Lcom_quavavo_plugin_locationcomponent_LocationConsumer_Handler:Com.QuavaVo.Plugin.Locationcomponent.ILocationProviderInvoker, QuavaVo.Binding.Android")]
-	void RegisterLocationConsumer (global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer locationConsumer);
+	[Register ("registerLocationConsumer", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationConsumer;)V", "GetRegisterLocationConsumer_Lcom_mapbox_maps_plugin_locationcomponent_LocationConsumer_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProviderInvoker, QuavaVo.Binding.Android")]
+	void RegisterLocationConsumer (global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer locationConsumer);
 
 	/// <summary>
 	/// Takes the same consumer instance that was registered earlier. Both methods share the
 	/// ILocationConsumer type in their JNI descriptors.
 	/// </summary>
-	[Register ("unRegisterLocationConsumer", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationConsumer;)V", "GetUnRegisterLocationConsumer_Lcom_quavavo_plugin_locationcomponent_LocationConsumer_Handler:Com.QuavaVo.Plugin.Locationcomponent.ILocationProviderInvoker, QuavaVo.Binding.Android")]
-	void UnRegisterLocationConsumer (global::Com.QuavaVo.Plugin.Locationcomponent.ILocationConsumer locationConsumer);
+	[Register ("unRegisterLocationConsumer", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationConsumer;)V", "GetUnRegisterLocationConsumer_Lcom_mapbox_maps_plugin_locationcomponent_LocationConsumer_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProviderInvoker, QuavaVo.Binding.Android")]
+	void UnRegisterLocationConsumer (global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer locationConsumer);
 
 }

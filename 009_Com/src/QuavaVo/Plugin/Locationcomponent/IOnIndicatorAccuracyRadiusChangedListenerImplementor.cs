@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent
 {
     /// <summary>
     /// Carries the accuracy radius reported by the native listener to managed handlers; the value
@@ -27,11 +27,11 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
     /// registered name must match the generated Java class.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("mono/com/mapbox/maps/plugin/locationcomponent/OnIndicatorAccuracyRadiusChangedListenerImplementor")]
-    internal sealed class IOnIndicatorAccuracyRadiusChangedListenerImplementor : Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener,  global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    internal sealed class IOnIndicatorAccuracyRadiusChangedListenerImplementor : Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListener,  global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         object sender;
 
-        public global::System.EventHandler<global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorAccuracyRadiusChangedEventArgs>? Handler;
+        public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorAccuracyRadiusChangedEventArgs>? Handler;
 
         public unsafe IOnIndicatorAccuracyRadiusChangedListenerImplementor (object sender)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTakeOwnership)
@@ -52,9 +52,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
         {
             // The handler is copied first, so removal on another thread between the null check and
             // the call cannot cause a null invocation.
-            global::System.EventHandler<global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorAccuracyRadiusChangedEventArgs>? h = Handler;
+            global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorAccuracyRadiusChangedEventArgs>? h = Handler;
             if (h != null)
-                h(sender, new global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorAccuracyRadiusChangedEventArgs (radius));
+                h(sender, new global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorAccuracyRadiusChangedEventArgs (radius));
         }
 
 

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent
 {
     /// <summary>
     /// Carries the bearing reported by the native listener, passed through unchanged.
@@ -25,11 +25,11 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
     /// Java peer that receives bearing callbacks and raises them as a managed event.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("mono/com/mapbox/maps/plugin/locationcomponent/OnIndicatorBearingChangedListenerImplementor")]
-    internal sealed class IOnIndicatorBearingChangedListenerImplementor : Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener,  global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    internal sealed class IOnIndicatorBearingChangedListenerImplementor : Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorBearingChangedListener,  global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         object sender;
 
-        public global::System.EventHandler<global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorBearingChangedEventArgs>? Handler;
+        public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorBearingChangedEventArgs>? Handler;
 
         public unsafe IOnIndicatorBearingChangedListenerImplementor (object sender)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTakeOwnership)
@@ -50,9 +50,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
         {
             // A local copy guards against the handler being cleared between the check and the
             // call.
-            global::System.EventHandler<global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorBearingChangedEventArgs>? h = Handler;
+            global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorBearingChangedEventArgs>? h = Handler;
             if (h != null)
-                h(sender, new global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorBearingChangedEventArgs (bearing));
+                h(sender, new global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorBearingChangedEventArgs (bearing));
         }
 
 

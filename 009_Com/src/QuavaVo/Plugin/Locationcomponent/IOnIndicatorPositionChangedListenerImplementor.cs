@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent
 {
     /// <summary>
     /// Carries the indicator position as a GeoJSON point, passed exactly as the native callback
@@ -26,11 +26,11 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
     /// Java peer that receives indicator position callbacks and raises them as a managed event.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("mono/com/mapbox/maps/plugin/locationcomponent/OnIndicatorPositionChangedListenerImplementor")]
-    internal sealed class IOnIndicatorPositionChangedListenerImplementor : Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener,  global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    internal sealed class IOnIndicatorPositionChangedListenerImplementor : Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorPositionChangedListener,  global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         object sender;
 
-        public global::System.EventHandler<global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorPositionChangedEventArgs>? Handler;
+        public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorPositionChangedEventArgs>? Handler;
 
         public unsafe IOnIndicatorPositionChangedListenerImplementor (object sender)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTakeOwnership)
@@ -50,9 +50,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
         public void OnIndicatorPositionChanged (global::Com.Mapbox.Geojson.Point point)
         {
             // The handler is read once, so a concurrent unsubscribe cannot null it mid-call.
-            global::System.EventHandler<global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorPositionChangedEventArgs>? h = Handler;
+            global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorPositionChangedEventArgs>? h = Handler;
             if (h != null)
-                h (sender, new global::Com.QuavaVo.Plugin.Locationcomponent.IndicatorPositionChangedEventArgs (point));
+                h (sender, new global::Com.Mapbox.Maps.Plugin.Locationcomponent.IndicatorPositionChangedEventArgs (point));
         }
 
         /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent
 {
     /// <summary>
     /// Carries whether the location marker was found at the queried point.
@@ -27,11 +27,11 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
     /// managed event.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute("mono/com/mapbox/maps/plugin/locationcomponent/PuckLocatedAtPointListenerImplementor")]
-    internal sealed class IPuckLocatedAtPointListenerImplementor : Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.IPuckLocatedAtPointListener,  global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    internal sealed class IPuckLocatedAtPointListenerImplementor : Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.IPuckLocatedAtPointListener,  global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
         object sender;
 
-        public global::System.EventHandler<global::Com.QuavaVo.Plugin.Locationcomponent.PuckLocatedAtPointEventArgs>? Handler;
+        public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Locationcomponent.PuckLocatedAtPointEventArgs>? Handler;
 
         public unsafe IPuckLocatedAtPointListenerImplementor (object sender)
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTakeOwnership)
@@ -50,9 +50,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
         public void OnResult (bool isPuckLocatedAtPoint)
         {
             // The handler is copied before invoking to avoid a race with removal.
-            global::System.EventHandler<global::Com.QuavaVo.Plugin.Locationcomponent.PuckLocatedAtPointEventArgs>? h = Handler;
+            global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Locationcomponent.PuckLocatedAtPointEventArgs>? h = Handler;
             if (h != null)
-                h (sender, new global::Com.QuavaVo.Plugin.Locationcomponent.PuckLocatedAtPointEventArgs (isPuckLocatedAtPoint));
+                h (sender, new global::Com.Mapbox.Maps.Plugin.Locationcomponent.PuckLocatedAtPointEventArgs (isPuckLocatedAtPoint));
         }
 
         /// <summary>

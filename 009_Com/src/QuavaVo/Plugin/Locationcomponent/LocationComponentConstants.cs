@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent']/class[@name='LocationComponentConstants']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/LocationComponentConstants", DoNotGenerateAcw=true)]
@@ -85,7 +85,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent']/class[@name='LocationComponentConstants']/field[@name='INSTANCE']"
 		[Register ("INSTANCE")]
-		public static global::Com.QuavaVo.Plugin.Locationcomponent.LocationComponentConstants Instance {
+		public static global::Com.Mapbox.Maps.Plugin.Locationcomponent.LocationComponentConstants Instance {
 			// The Java singleton is fetched on each access, so this getter makes a JNI call every
 			// time.
 			get {
@@ -96,7 +96,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				// The local reference is transferred to the managed wrapper, which is then
 				// responsible for releasing it.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.LocationComponentConstants> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.LocationComponentConstants> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 

@@ -6,13 +6,13 @@ using Android.Runtime;
 using Android.Util;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent {
 	/// <summary>
 	/// DoNotGenerateAcw is set because the Java class already exists in the map library. This type
 	/// only wraps it, and every member forwards to the Java object through JNI.
 	/// </summary>
 	[Register("com/mapbox/maps/plugin/locationcomponent/LocationComponentPluginImpl", DoNotGenerateAcw = true)]
-	public sealed class LocationComponentPluginImpl : Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2, ILocationComponentPlugin2, ILocationComponentPlugin, IContextBinder, IJavaObject, IDisposable, IJavaPeerable, ILifecyclePlugin, IMapPlugin, IMapStyleObserverPlugin, Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface, Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2, ILocationConsumer2, ILocationConsumer {
+	public sealed class LocationComponentPluginImpl : Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2, ILocationComponentPlugin2, ILocationComponentPlugin, IContextBinder, IJavaObject, IDisposable, IJavaPeerable, ILifecyclePlugin, IMapPlugin, IMapStyleObserverPlugin, Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface, Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2, ILocationConsumer2, ILocationConsumer {
 		/// <summary>
 		/// All JNI method and class lookups for this type go through this table, keyed by the Java
 		/// class name.
@@ -78,14 +78,14 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 			_members.InstanceMethods.FinishCreateInstance(__id, this, null);
 		}
 
-		protected override unsafe Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings InternalSettings {
+		protected override unsafe Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings InternalSettings {
 			[Register("getInternalSettings", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;", "")]
 			get {
 				const string __id = "getInternalSettings.()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
 				// GetObject takes ownership of the returned local reference. It yields null when
 				// Java returns null.
-				return Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register("setInternalSettings", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V", "")]
 			set {
@@ -102,12 +102,12 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 			}
 		}
 
-		protected override unsafe Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2 InternalSettings2 {
+		protected override unsafe Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2 InternalSettings2 {
 			[Register("getInternalSettings2", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;", "")]
 			get {
 				const string __id = "getInternalSettings2.()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, null);
-				return Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			[Register("setInternalSettings2", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;)V", "")]
 			set {
@@ -293,7 +293,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 		}
 
 		[Register("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-		public unsafe void OnDelegateProvider(Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider) {
+		public unsafe void OnDelegateProvider(Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider) {
 			const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
@@ -380,7 +380,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent {
 		}
 
 		[Register("onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-		public unsafe void OnStyleChanged(Com.QuavaVo.Extension.Style.IStyleInterface styleDelegate) {
+		public unsafe void OnStyleChanged(Com.Mapbox.Maps.Extension.Style.IStyleInterface styleDelegate) {
 			const string __id = "onStyleChanged.(Lcom/mapbox/maps/extension/style/StyleInterface;)V";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue[1];

@@ -3,11 +3,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Logo
+namespace Com.Mapbox.Maps.Plugin.Logo
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.logo']/interface[@name='LogoPlugin']"
-	[Register ("com/mapbox/maps/plugin/logo/LogoPlugin", "", "Com.QuavaVo.Plugin.Logo.ILogoPluginInvoker")]
-	public partial interface ILogoPlugin : global::Com.QuavaVo.Plugin.IViewPlugin, global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface
+	[Register ("com/mapbox/maps/plugin/logo/LogoPlugin", "", "Com.Mapbox.Maps.Plugin.Logo.ILogoPluginInvoker")]
+	public partial interface ILogoPlugin : global::Com.Mapbox.Maps.Plugin.IViewPlugin, global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface
 	{
 
 		[global::Android.Runtime.Register ("com/mapbox/maps/plugin/logo/LogoPlugin$DefaultImpls", DoNotGenerateAcw=true)]
@@ -88,7 +88,7 @@ namespace Com.QuavaVo.Plugin.Logo
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.logo']/interface[@name='LogoPlugin']/method[@name='onDelegateProvider' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider']]"
 			[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/logo/LogoPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-			public static unsafe void OnDelegateProvider (ILogoPlugin this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+			public static unsafe void OnDelegateProvider (ILogoPlugin this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 			{
 				const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/logo/LogoPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
 				try {

@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Logo {
+namespace Com.Mapbox.Maps.Plugin.Logo {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.logo']/interface[@abstract='true' and @visibility='public'][@name='LogoPlugin']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/logo/LogoPlugin", DoNotGenerateAcw=true)]
-	internal class ILogoPluginInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Logo.ILogoPlugin {
+	internal class ILogoPluginInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin {
 
 
 		/// <summary>
@@ -52,9 +52,9 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// Hides the base GetObject so callers get a typed ILogoPlugin. transfer states whether the
 		/// returned wrapper takes ownership of the handle.
 		/// </summary>
-		public static new global::Com.QuavaVo.Plugin.Logo.ILogoPlugin? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -117,12 +117,12 @@ namespace Com.QuavaVo.Plugin.Logo {
 		static IntPtr n_Bind_Landroid_widget_FrameLayout_Landroid_util_AttributeSet_F (IntPtr jnienv, IntPtr native__this, IntPtr native_mapView, IntPtr native_attrs, float pixelRatio)
 		{
 			// The ! assumes Java never invokes the callback with a null receiver.
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Widget.FrameLayout? mapView = global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (native_mapView, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.Util.IAttributeSet? attrs = global::Java.Lang.Object.GetObject<global::Android.Util.IAttributeSet> (native_attrs, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The call goes through IViewPlugin so it reaches the interface member even when the
 			// implementer defines it explicitly.
-			global::Android.Views.View? __ret = ((global::Com.QuavaVo.Plugin.IViewPlugin)__this).Bind (mapView!, attrs!, pixelRatio);
+			global::Android.Views.View? __ret = ((global::Com.Mapbox.Maps.Plugin.IViewPlugin)__this).Bind (mapView!, attrs!, pixelRatio);
 			// Java receives a new local reference that it owns. A null View becomes a Java null.
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__ret);
 		}
@@ -164,7 +164,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static void n_OnPluginView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			global::Android.Views.View? view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.OnPluginView (view!);
 		}
@@ -194,8 +194,8 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static void n_Cleanup (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			((global::Com.QuavaVo.Plugin.IMapPlugin)__this).Cleanup ();
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			((global::Com.Mapbox.Maps.Plugin.IMapPlugin)__this).Cleanup ();
 		}
 #pragma warning restore 0169
 
@@ -223,8 +223,8 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static void n_Initialize (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			((global::Com.QuavaVo.Plugin.IMapPlugin)__this).Initialize ();
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			((global::Com.Mapbox.Maps.Plugin.IMapPlugin)__this).Initialize ();
 		}
 #pragma warning restore 0169
 
@@ -236,35 +236,35 @@ namespace Com.QuavaVo.Plugin.Logo {
 			JNIEnv.CallVoidMethod  (Handle, id_initialize);
 		}
 
-		static Delegate? cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+		static Delegate? cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
 #pragma warning disable 0169
-		static Delegate GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler ()
+		static Delegate GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler ()
 		{
-			if (cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ is null)
-				cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_);
-			return cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+			if (cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ is null)
+				cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_);
+			return cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
 		}
 
 		/// <summary>
 		/// The delegate provider handle is borrowed from Java. The managed wrapper does not own it.
 		/// </summary>
-		static void n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
+		static void n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			((global::Com.QuavaVo.Plugin.IMapPlugin)__this).OnDelegateProvider (delegateProvider!);
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			((global::Com.Mapbox.Maps.Plugin.IMapPlugin)__this).OnDelegateProvider (delegateProvider!);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
-		public unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+		IntPtr id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
+		public unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 		{
-			if (id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
-				id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
+			if (id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
+				id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null provider is passed to Java as a null reference rather than rejected here.
 			__args [0] = new JValue (delegateProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) delegateProvider).Handle);
-			JNIEnv.CallVoidMethod  (Handle, id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_, __args);
 		}
 
 		static Delegate? cb_getEnabled;
@@ -282,7 +282,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static bool n_GetEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return __this.Enabled;
 		}
 #pragma warning restore 0169
@@ -301,7 +301,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.Enabled = value;
 		}
 #pragma warning restore 0169
@@ -342,7 +342,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static float n_GetMarginBottom (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginBottom;
 		}
 #pragma warning restore 0169
@@ -358,7 +358,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 
 		static void n_SetMarginBottom_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginBottom = value;
 		}
 #pragma warning restore 0169
@@ -395,7 +395,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 
 		static float n_GetMarginLeft (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginLeft;
 		}
 #pragma warning restore 0169
@@ -411,7 +411,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 
 		static void n_SetMarginLeft_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginLeft = value;
 		}
 #pragma warning restore 0169
@@ -444,7 +444,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 
 		static float n_GetMarginRight (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginRight;
 		}
 #pragma warning restore 0169
@@ -460,7 +460,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 
 		static void n_SetMarginRight_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginRight = value;
 		}
 #pragma warning restore 0169
@@ -493,7 +493,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 
 		static float n_GetMarginTop (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginTop;
 		}
 #pragma warning restore 0169
@@ -509,7 +509,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 
 		static void n_SetMarginTop_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginTop = value;
 		}
 #pragma warning restore 0169
@@ -545,7 +545,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static int n_GetPosition (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return __this.Position;
 		}
 #pragma warning restore 0169
@@ -561,7 +561,7 @@ namespace Com.QuavaVo.Plugin.Logo {
 
 		static void n_SetPosition_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			__this.Position = value;
 		}
 #pragma warning restore 0169
@@ -599,19 +599,19 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static IntPtr n_GetSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Settings);
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getSettings;
-		public unsafe global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings Settings {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings Settings {
 			get {
 				if (id_getSettings == IntPtr.Zero)
 					id_getSettings = JNIEnv.GetMethodID (class_ref, "getSettings", "()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;");
 				// Java's local reference is transferred to the wrapper. The ! assumes getSettings
 				// does not return null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings> (JNIEnv.CallObjectMethod (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings> (JNIEnv.CallObjectMethod (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -630,9 +630,9 @@ namespace Com.QuavaVo.Plugin.Logo {
 		/// </summary>
 		static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Plugin.Logo.ILogoPlugin? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.ILogoPlugin> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			((global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface) __this).UpdateSettings (block!);
+			((global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface) __this).UpdateSettings (block!);
 		}
 #pragma warning restore 0169
 

@@ -2,17 +2,17 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Logo {
+namespace Com.Mapbox.Maps.Plugin.Logo {
     /// <summary>
     /// Each handler string names a connector method on ILogoViewInvoker in the
     /// QuavaVo.Binding.Android assembly; renaming either breaks the lookup.
     /// </summary>
-    [Register("com/mapbox/maps/plugin/logo/LogoView", "", "Com.QuavaVo.Plugin.Logo.ILogoViewInvoker")]
+    [Register("com/mapbox/maps/plugin/logo/LogoView", "", "Com.Mapbox.Maps.Plugin.Logo.ILogoViewInvoker")]
     public interface ILogoView : IJavaObject, IDisposable, IJavaPeerable {
         bool LogoEnabled {
-            [Register("getLogoEnabled", "()Z", "GetGetLogoEnabledHandler:Com.QuavaVo.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
+            [Register("getLogoEnabled", "()Z", "GetGetLogoEnabledHandler:Com.Mapbox.Maps.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
             get;
-            [Register("setLogoEnabled", "(Z)V", "GetSetLogoEnabled_ZHandler:Com.QuavaVo.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
+            [Register("setLogoEnabled", "(Z)V", "GetSetLogoEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
             set;
         }
 
@@ -20,19 +20,19 @@ namespace Com.QuavaVo.Plugin.Logo {
         /// Passed as a JNI int, so the gravity is a plain int value rather than a typed enum.
         /// </summary>
         int LogoGravity {
-            [Register("getLogoGravity", "()I", "GetGetLogoGravityHandler:Com.QuavaVo.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
+            [Register("getLogoGravity", "()I", "GetGetLogoGravityHandler:Com.Mapbox.Maps.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
             get;
-            [Register("setLogoGravity", "(I)V", "GetSetLogoGravity_IHandler:Com.QuavaVo.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
+            [Register("setLogoGravity", "(I)V", "GetSetLogoGravity_IHandler:Com.Mapbox.Maps.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
             set;
         }
 
-        [Register("requestLayout", "()V", "GetRequestLayoutHandler:Com.QuavaVo.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
+        [Register("requestLayout", "()V", "GetRequestLayoutHandler:Com.Mapbox.Maps.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
         void RequestLayout();
 
         /// <summary>
         /// Signature "(IIII)V" fixes the order left, top, right, bottom as four ints.
         /// </summary>
-        [Register("setLogoMargins", "(IIII)V", "GetSetLogoMargins_IIIIHandler:Com.QuavaVo.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
+        [Register("setLogoMargins", "(IIII)V", "GetSetLogoMargins_IIIIHandler:Com.Mapbox.Maps.Plugin.Logo.ILogoViewInvoker, QuavaVo.Binding.Android")]
         void SetLogoMargins(int left, int top, int right, int bottom);
     }
 }

@@ -1,13 +1,13 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.QuavaVo.Plugin.Logo.Generated;
+using Com.Mapbox.Maps.Plugin.Logo.Generated;
 
-namespace Com.QuavaVo.Plugin.Logo
+namespace Com.Mapbox.Maps.Plugin.Logo
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.logo']/class[@name='LogoViewPlugin']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/logo/LogoViewPlugin", DoNotGenerateAcw=true)]
-	public class LogoViewPlugin : global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase, ILogoPlugin, IViewPlugin, IMapPlugin, global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface {
+	public class LogoViewPlugin : global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase, ILogoPlugin, IViewPlugin, IMapPlugin, global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface {
 
 		/// <summary>
 		/// Ties this type to the Java class name. Every call below looks up its method by a
@@ -119,32 +119,32 @@ namespace Com.QuavaVo.Plugin.Logo
 		{
 			// References handed into a callback belong to the Java caller, so DoNotTransfer leaves
 			// them for the caller to free.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns a new local reference, which the JVM frees when the native call returns.
 			return JNIEnv.ToLocalJniHandle (__this.InternalSettings);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_;
+		static Delegate? cb_setInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_;
 #pragma warning disable 0169
-		static Delegate GetSetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_Handler ()
+		static Delegate GetSetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_Handler ()
 		{
-			if (cb_setInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_ == null)
-				cb_setInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_);
-			return cb_setInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_;
+			if (cb_setInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_ == null)
+				cb_setInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_);
+			return cb_setInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_;
 		}
 
-		static void n_SetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The null-forgiving operator only silences the nullability check. A null coming from
 			// Java is passed through unchanged.
-			var value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			var value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings> (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this.InternalSettings = value;
 		}
 #pragma warning restore 0169
 
-		protected override unsafe global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings InternalSettings {
+		protected override unsafe global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings InternalSettings {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.logo']/class[@name='LogoViewPlugin']/method[@name='getInternalSettings' and count(parameter)=0]"
 			[Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;", "GetGetInternalSettingsHandler")]
 			get {
@@ -154,10 +154,10 @@ namespace Com.QuavaVo.Plugin.Logo
 			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 			// The wrapper takes over the returned local reference, so it must not be freed again
 			// here.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.logo']/class[@name='LogoViewPlugin']/method[@name='setInternalSettings' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.logo.generated.LogoSettings']]"
-			[Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_Handler")]
+			[Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_Handler")]
 			set {
 				const string __id = "setInternalSettings.(Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;)V";
 				try {
@@ -185,7 +185,7 @@ namespace Com.QuavaVo.Plugin.Logo
 
 		static void n_ApplySettings (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ApplySettings ();
 		}
 #pragma warning restore 0169
@@ -209,7 +209,7 @@ namespace Com.QuavaVo.Plugin.Logo
 
 		static IntPtr n_Bind_Landroid_widget_FrameLayout_Landroid_util_AttributeSet_F (IntPtr jnienv, IntPtr native__this, IntPtr native_mapView, IntPtr native_attrs, float pixelRatio)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var mapView = global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (native_mapView, JniHandleOwnership.DoNotTransfer)!;
 			var attrs = global::Java.Lang.Object.GetObject<global::Android.Util.IAttributeSet> (native_attrs, JniHandleOwnership.DoNotTransfer)!;
 			// The returned view is converted to a new local reference for the Java caller, which
@@ -253,7 +253,7 @@ namespace Com.QuavaVo.Plugin.Logo
 
 		static void n_Cleanup (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Cleanup ();
 		}
 #pragma warning restore 0169
@@ -277,7 +277,7 @@ namespace Com.QuavaVo.Plugin.Logo
 
 		static void n_Initialize (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Initialize ();
 		}
 #pragma warning restore 0169
@@ -290,26 +290,26 @@ namespace Com.QuavaVo.Plugin.Logo
 			_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, null);
 		}
 
-		static Delegate? cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+		static Delegate? cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
 #pragma warning disable 0169
-		static Delegate GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler ()
+		static Delegate GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler ()
 		{
-			if (cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == null)
-				cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_);
-			return cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+			if (cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == null)
+				cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_);
+			return cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
 		}
 
-		static void n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
+		static void n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var delegateProvider = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var delegateProvider = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDelegateProvider (delegateProvider);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.logo']/class[@name='LogoViewPlugin']/method[@name='onDelegateProvider' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider']]"
-		[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler")]
-		public virtual unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+		[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler")]
+		public virtual unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 		{
 			const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
 			try {
@@ -334,7 +334,7 @@ namespace Com.QuavaVo.Plugin.Logo
 
 		static void n_OnPluginView_Landroid_view_View_ (IntPtr jnienv, IntPtr native__this, IntPtr native_view)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.LogoViewPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var view = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_view, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnPluginView (view);
 		}

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Overlay
+namespace Com.Mapbox.Maps.Plugin.Overlay
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/class[@name='BuildConfig']"
     [global::Android.Runtime.Register("com/mapbox/maps/plugin/overlay/BuildConfig", DoNotGenerateAcw = true)]

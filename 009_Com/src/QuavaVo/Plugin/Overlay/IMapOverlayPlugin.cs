@@ -3,52 +3,52 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Overlay
+namespace Com.Mapbox.Maps.Plugin.Overlay
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']"
-	[Register("com/mapbox/maps/plugin/overlay/MapOverlayPlugin", "", "Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker")]
-	public partial interface IMapOverlayPlugin : global::Com.QuavaVo.Plugin.IMapSizePlugin
+	[Register("com/mapbox/maps/plugin/overlay/MapOverlayPlugin", "", "Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker")]
+	public partial interface IMapOverlayPlugin : global::Com.Mapbox.Maps.Plugin.IMapSizePlugin
 	{
 		/// <summary>
 		/// Read-only on this side: only a getter is registered, so the insets come from the native
 		/// plug-in and cannot be assigned from .NET.
 		/// </summary>
-		global::Com.QuavaVo.EdgeInsets EdgeInsets {
+		global::Com.Mapbox.Maps.EdgeInsets EdgeInsets {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='getEdgeInsets' and count(parameter)=0]"
-			[Register("getEdgeInsets", "()Lcom/mapbox/maps/EdgeInsets;", "GetGetEdgeInsetsHandler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+			[Register("getEdgeInsets", "()Lcom/mapbox/maps/EdgeInsets;", "GetGetEdgeInsetsHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='reframe' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.overlay.OnReframeFinished']]"
-		[Register("reframe", "(Lcom/mapbox/maps/plugin/overlay/OnReframeFinished;)V", "GetReframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_Handler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
-		void Reframe(global::Com.QuavaVo.Plugin.Overlay.IOnReframeFinished onReframeFinished);
+		[Register("reframe", "(Lcom/mapbox/maps/plugin/overlay/OnReframeFinished;)V", "GetReframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		void Reframe(global::Com.Mapbox.Maps.Plugin.Overlay.IOnReframeFinished onReframeFinished);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='registerMapOverlayCoordinatesProvider' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.overlay.MapOverlayCoordinatesProvider']]"
-		[Register("registerMapOverlayCoordinatesProvider", "(Lcom/mapbox/maps/plugin/overlay/MapOverlayCoordinatesProvider;)V", "GetRegisterMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_Handler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
-		void RegisterMapOverlayCoordinatesProvider(global::Com.QuavaVo.Plugin.Overlay.IMapOverlayCoordinatesProvider provider);
+		[Register("registerMapOverlayCoordinatesProvider", "(Lcom/mapbox/maps/plugin/overlay/MapOverlayCoordinatesProvider;)V", "GetRegisterMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		void RegisterMapOverlayCoordinatesProvider(global::Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayCoordinatesProvider provider);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='registerOverlay' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
-		[Register("registerOverlay", "(Landroid/view/View;)V", "GetRegisterOverlay_Landroid_view_View_Handler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("registerOverlay", "(Landroid/view/View;)V", "GetRegisterOverlay_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
 		void RegisterOverlay(global::Android.Views.View overlay);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='registerOverlays' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;android.view.View&gt;']]"
-		[Register("registerOverlays", "(Ljava/util/List;)V", "GetRegisterOverlays_Ljava_util_List_Handler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("registerOverlays", "(Ljava/util/List;)V", "GetRegisterOverlays_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
 		void RegisterOverlays(global::System.Collections.Generic.IList<global::Android.Views.View> overlays);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='setDisplayingAreaMargins' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
-		[Register("setDisplayingAreaMargins", "(IIII)V", "GetSetDisplayingAreaMargins_IIIIHandler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("setDisplayingAreaMargins", "(IIII)V", "GetSetDisplayingAreaMargins_IIIIHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
 		void SetDisplayingAreaMargins(int marginTop, int marginLeft, int marginBottom, int marginRight);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='unregisterMapOverlayCoordinatesProvider' and count(parameter)=0]"
-		[Register("unregisterMapOverlayCoordinatesProvider", "()V", "GetUnregisterMapOverlayCoordinatesProviderHandler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("unregisterMapOverlayCoordinatesProvider", "()V", "GetUnregisterMapOverlayCoordinatesProviderHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
 		void UnregisterMapOverlayCoordinatesProvider();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='unregisterOverlay' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
-		[Register("unregisterOverlay", "(Landroid/view/View;)V", "GetUnregisterOverlay_Landroid_view_View_Handler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("unregisterOverlay", "(Landroid/view/View;)V", "GetUnregisterOverlay_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
 		void UnregisterOverlay(global::Android.Views.View overlay);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='unregisterOverlays' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;android.view.View&gt;']]"
-		[Register("unregisterOverlays", "(Ljava/util/List;)V", "GetUnregisterOverlays_Ljava_util_List_Handler:Com.QuavaVo.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("unregisterOverlays", "(Ljava/util/List;)V", "GetUnregisterOverlays_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
 		void UnregisterOverlays(global::System.Collections.Generic.IList<global::Android.Views.View> overlays);
 
 		[global::Android.Runtime.Register("com/mapbox/maps/plugin/overlay/MapOverlayPlugin$DefaultImpls", DoNotGenerateAcw=true)]
@@ -144,7 +144,7 @@ namespace Com.QuavaVo.Plugin.Overlay
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='onDelegateProvider' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider']]"
 			[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/overlay/MapOverlayPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-			public static unsafe void OnDelegateProvider (IMapOverlayPlugin this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+			public static unsafe void OnDelegateProvider (IMapOverlayPlugin this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 			{
 				const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/overlay/MapOverlayPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
 				try {

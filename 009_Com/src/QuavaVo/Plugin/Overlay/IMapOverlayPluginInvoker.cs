@@ -1,10 +1,10 @@
 using Android.Runtime;
-using Com.QuavaVo.Plugin.Delegates;
+using Com.Mapbox.Maps.Plugin.Delegates;
 using System;
 using System.Collections.Generic;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Overlay {
+namespace Com.Mapbox.Maps.Plugin.Overlay {
     /// <summary>
     /// Binds this managed type to the Java interface named here. With DoNotGenerateAcw no Java
     /// class is generated for it, so it only wraps instances created on the Java side.
@@ -126,12 +126,12 @@ namespace Com.QuavaVo.Plugin.Overlay {
             }
         }
         
-        static Delegate? cb_reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_;
-        static Delegate GetReframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_Handler ()
+        static Delegate? cb_reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_;
+        static Delegate GetReframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_Handler ()
         {
-            if (cb_reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_ == null)
-                cb_reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_);
-            return cb_reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_;
+            if (cb_reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_ == null)
+                cb_reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_Reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_);
+            return cb_reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_;
         }
 
         /// <summary>
@@ -139,18 +139,18 @@ namespace Com.QuavaVo.Plugin.Overlay {
         /// frame and are not taken over. A null callback from Java arrives as null and is passed on
         /// as is.
         /// </summary>
-        static void n_Reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_ (IntPtr jnienv, IntPtr native__this, IntPtr native_onReframeFinished)
+        static void n_Reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_ (IntPtr jnienv, IntPtr native__this, IntPtr native_onReframeFinished)
         {
             IMapOverlayPlugin __this = global::Java.Lang.Object.GetObject<IMapOverlayPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             IOnReframeFinished? onReframeFinished = global::Java.Lang.Object.GetObject<IOnReframeFinished> (native_onReframeFinished, JniHandleOwnership.DoNotTransfer);
             __this.Reframe (onReframeFinished!);
         }
 
-        IntPtr id_reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_;
+        IntPtr id_reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_;
         public unsafe void Reframe (IOnReframeFinished onReframeFinished)
         {
-            if (id_reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_ == IntPtr.Zero)
-                id_reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_ = JNIEnv.GetMethodID (class_ref, "reframe", "(Lcom/mapbox/maps/plugin/overlay/OnReframeFinished;)V");
+            if (id_reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_ == IntPtr.Zero)
+                id_reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_ = JNIEnv.GetMethodID (class_ref, "reframe", "(Lcom/mapbox/maps/plugin/overlay/OnReframeFinished;)V");
             // The argument block lives on the stack and is valid only for this call, which is why
             // the method is unsafe.
             JValue* __args = stackalloc JValue [1];
@@ -158,32 +158,32 @@ namespace Com.QuavaVo.Plugin.Overlay {
             // interface without deriving from Java.Lang.Object throws InvalidCastException here. A
             // null argument is sent to Java as a null reference.
             __args [0] = new JValue (onReframeFinished == null ? IntPtr.Zero : ((global::Java.Lang.Object) onReframeFinished).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_reframe_Lcom_quavavo_plugin_overlay_OnReframeFinished_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_reframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_, __args);
         }
         
-        static Delegate? cb_registerMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_;
-        static Delegate GetRegisterMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_Handler ()
+        static Delegate? cb_registerMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_;
+        static Delegate GetRegisterMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_Handler ()
         {
-            if (cb_registerMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_ == null)
-                cb_registerMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RegisterMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_);
-            return cb_registerMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_;
+            if (cb_registerMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_ == null)
+                cb_registerMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RegisterMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_);
+            return cb_registerMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_;
         }
 
-        static void n_RegisterMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_provider)
+        static void n_RegisterMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_provider)
         {
             IMapOverlayPlugin __this = global::Java.Lang.Object.GetObject<IMapOverlayPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             IMapOverlayCoordinatesProvider? provider = global::Java.Lang.Object.GetObject<IMapOverlayCoordinatesProvider> (native_provider, JniHandleOwnership.DoNotTransfer);
             __this.RegisterMapOverlayCoordinatesProvider (provider!);
         }
 
-        IntPtr id_registerMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_;
+        IntPtr id_registerMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_;
         public unsafe void RegisterMapOverlayCoordinatesProvider (IMapOverlayCoordinatesProvider provider)
         {
-            if (id_registerMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_ == IntPtr.Zero)
-                id_registerMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_ = JNIEnv.GetMethodID (class_ref, "registerMapOverlayCoordinatesProvider", "(Lcom/mapbox/maps/plugin/overlay/MapOverlayCoordinatesProvider;)V");
+            if (id_registerMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_ == IntPtr.Zero)
+                id_registerMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_ = JNIEnv.GetMethodID (class_ref, "registerMapOverlayCoordinatesProvider", "(Lcom/mapbox/maps/plugin/overlay/MapOverlayCoordinatesProvider;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (provider == null ? IntPtr.Zero : ((global::Java.Lang.Object) provider).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_registerMapOverlayCoordinatesProvider_Lcom_quavavo_plugin_overlay_MapOverlayCoordinatesProvider_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_registerMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_, __args);
         }
         
         static Delegate? cb_registerOverlay_Landroid_view_View_;
@@ -398,29 +398,29 @@ namespace Com.QuavaVo.Plugin.Overlay {
             JNIEnv.CallVoidMethod (Handle, id_initialize);
         }
         
-        static Delegate? cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
-        static Delegate GetOnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_Handler ()
+        static Delegate? cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
+        static Delegate GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler ()
         {
-            if (cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == null)
-                cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_);
-            return cb_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+            if (cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == null)
+                cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_);
+            return cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
         }
 
-        static void n_OnDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
+        static void n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
         {
             IMapOverlayPlugin __this = global::Java.Lang.Object.GetObject<IMapOverlayPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             IMapDelegateProvider? delegateProvider = global::Java.Lang.Object.GetObject<IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer);
             ((IMapPlugin) __this).OnDelegateProvider (delegateProvider!);
         }
 
-        IntPtr id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_;
+        IntPtr id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
         public unsafe void OnDelegateProvider (IMapDelegateProvider delegateProvider)
         {
-            if (id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
-                id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
+            if (id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
+                id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (delegateProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) delegateProvider).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_onDelegateProvider_Lcom_quavavo_plugin_delegates_MapDelegateProvider_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_, __args);
         }
 
         static Delegate? cb_onSizeChanged_II;

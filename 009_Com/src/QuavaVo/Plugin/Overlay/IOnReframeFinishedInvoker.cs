@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Overlay {
+namespace Com.Mapbox.Maps.Plugin.Overlay {
     /// <summary>
     /// Wraps a Java OnReframeFinished instance so managed code can call it. DoNotGenerateAcw means
     /// no Java class is generated for this type.
@@ -75,12 +75,12 @@ namespace Com.QuavaVo.Plugin.Overlay {
         }
 
         
-        static Delegate? cb_onReframeFinished_Lcom_quavavo_CameraOptions_;
-        static Delegate GetOnReframeFinished_Lcom_quavavo_CameraOptions_Handler ()
+        static Delegate? cb_onReframeFinished_Lcom_mapbox_maps_CameraOptions_;
+        static Delegate GetOnReframeFinished_Lcom_mapbox_maps_CameraOptions_Handler ()
         {
-            if (cb_onReframeFinished_Lcom_quavavo_CameraOptions_ == null)
-                cb_onReframeFinished_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnReframeFinished_Lcom_quavavo_CameraOptions_);
-            return cb_onReframeFinished_Lcom_quavavo_CameraOptions_;
+            if (cb_onReframeFinished_Lcom_mapbox_maps_CameraOptions_ == null)
+                cb_onReframeFinished_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnReframeFinished_Lcom_mapbox_maps_CameraOptions_);
+            return cb_onReframeFinished_Lcom_mapbox_maps_CameraOptions_;
         }
 
         /// <summary>
@@ -88,23 +88,23 @@ namespace Com.QuavaVo.Plugin.Overlay {
         /// frame, so neither reference is taken over. A null camera argument reaches
         /// OnReframeFinished as null.
         /// </summary>
-        static void n_OnReframeFinished_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cameraOptions)
+        static void n_OnReframeFinished_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cameraOptions)
         {
             IOnReframeFinished __this = global::Java.Lang.Object.GetObject<IOnReframeFinished> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.CameraOptions? cameraOptions = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_cameraOptions, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.CameraOptions? cameraOptions = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_cameraOptions, JniHandleOwnership.DoNotTransfer);
             __this.OnReframeFinished (cameraOptions!);
         }
 
-        IntPtr id_onReframeFinished_Lcom_quavavo_CameraOptions_;
-        public unsafe void OnReframeFinished (global::Com.QuavaVo.CameraOptions cameraOptions)
+        IntPtr id_onReframeFinished_Lcom_mapbox_maps_CameraOptions_;
+        public unsafe void OnReframeFinished (global::Com.Mapbox.Maps.CameraOptions cameraOptions)
         {
-            if (id_onReframeFinished_Lcom_quavavo_CameraOptions_ == IntPtr.Zero)
-                id_onReframeFinished_Lcom_quavavo_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "onReframeFinished", "(Lcom/mapbox/maps/CameraOptions;)V");
+            if (id_onReframeFinished_Lcom_mapbox_maps_CameraOptions_ == IntPtr.Zero)
+                id_onReframeFinished_Lcom_mapbox_maps_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "onReframeFinished", "(Lcom/mapbox/maps/CameraOptions;)V");
             JValue* __args = stackalloc JValue [1];
             // The argument must derive from Java.Lang.Object for the cast to succeed. Null is sent
             // to Java as a null reference.
             __args [0] = new JValue (cameraOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) cameraOptions).Handle);
-            JNIEnv.CallVoidMethod (Handle, id_onReframeFinished_Lcom_quavavo_CameraOptions_, __args);
+            JNIEnv.CallVoidMethod (Handle, id_onReframeFinished_Lcom_mapbox_maps_CameraOptions_, __args);
         }
         
     }

@@ -5,11 +5,11 @@ using Com.Mapbox.Geojson;
 using Java.Interop;
 using Java.Lang;
 
-namespace Com.QuavaVo.Plugin.Overlay
+namespace Com.Mapbox.Maps.Plugin.Overlay
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayCoordinatesProvider']"
     [Register("com/mapbox/maps/plugin/overlay/MapOverlayCoordinatesProvider", DoNotGenerateAcw = true)]
-    internal class IMapOverlayCoordinatesProviderInvoker : Java.Lang.Object, global::Com.QuavaVo.Plugin.Overlay.IMapOverlayCoordinatesProvider
+    internal class IMapOverlayCoordinatesProviderInvoker : Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayCoordinatesProvider
     {
 
         static IntPtr java_class_ref
@@ -87,7 +87,7 @@ namespace Com.QuavaVo.Plugin.Overlay
         {
             // DoNotTransfer is used because the JNI frame still owns native__this; the managed
             // implementation is looked up rather than given ownership.
-            global::Com.QuavaVo.Plugin.Overlay.IMapOverlayCoordinatesProvider __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Overlay.IMapOverlayCoordinatesProvider>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayCoordinatesProvider __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayCoordinatesProvider>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // Converts the managed list into a new local reference that is returned to the Java
             // caller.
             return global::Android.Runtime.JavaList<global::Com.Mapbox.Geojson.Point>.ToLocalJniHandle(__this.ShownCoordinates);

@@ -2,21 +2,21 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Scalebar {
+namespace Com.Mapbox.Maps.Plugin.Scalebar {
     /// <summary>
     /// Each member pairs a Java getter and setter; the view state lives on the Java object, not in
     /// .NET.
     /// </summary>
-    [Register("com/mapbox/maps/plugin/scalebar/ScaleBar", "", "Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker")]
+    [Register("com/mapbox/maps/plugin/scalebar/ScaleBar", "", "Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker")]
     public interface IScaleBar : IJavaObject, IDisposable, IJavaPeerable {
         /// <summary>
         /// Float on both sides ("F"); the setter name must stay setDistancePerPixel for the bridge
         /// to bind it.
         /// </summary>
         float DistancePerPixel {
-            [Register("getDistancePerPixel", "()F", "GetGetDistancePerPixelHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getDistancePerPixel", "()F", "GetGetDistancePerPixelHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             get;
-            [Register("setDistancePerPixel", "(F)V", "GetSetDistancePerPixel_FHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setDistancePerPixel", "(F)V", "GetSetDistancePerPixel_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             set;
         }
 
@@ -25,23 +25,23 @@ namespace Com.QuavaVo.Plugin.Scalebar {
         /// them as they are.
         /// </summary>
         bool Enable {
-            [Register("getEnable", "()Z", "GetGetEnableHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getEnable", "()Z", "GetGetEnableHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             get;
-            [Register("setEnable", "(Z)V", "GetSetEnable_ZHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setEnable", "(Z)V", "GetSetEnable_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             set;
         }
 
         float MapViewWidth {
-            [Register("getMapViewWidth", "()F", "GetGetMapViewWidthHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getMapViewWidth", "()F", "GetGetMapViewWidthHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             get;
-            [Register("setMapViewWidth", "(F)V", "GetSetMapViewWidth_FHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setMapViewWidth", "(F)V", "GetSetMapViewWidth_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             set;
         }
 
         float PixelRatio {
-            [Register("getPixelRatio", "()F", "GetGetPixelRatioHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getPixelRatio", "()F", "GetGetPixelRatioHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             get;
-            [Register("setPixelRatio", "(F)V", "GetSetPixelRatio_FHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setPixelRatio", "(F)V", "GetSetPixelRatio_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             set;
         }
 
@@ -49,11 +49,11 @@ namespace Com.QuavaVo.Plugin.Scalebar {
         /// The full namespace is spelled out because this type lives in the Generated namespace,
         /// not in Scalebar.
         /// </summary>
-        Com.QuavaVo.Plugin.Scalebar.Generated.ScaleBarSettings Settings {
-            [Register("getSettings", "()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", "GetGetSettingsHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+        Com.Mapbox.Maps.Plugin.Scalebar.Generated.ScaleBarSettings Settings {
+            [Register("getSettings", "()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             get;
             // The setter replaces the whole settings object with the one passed in.
-            [Register("setSettings", "(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V", "GetSetSettings_Lcom_quavavo_plugin_scalebar_generated_ScaleBarSettings_Handler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setSettings", "(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V", "GetSetSettings_Lcom_mapbox_maps_plugin_scalebar_generated_ScaleBarSettings_Handler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             set;
         }
 
@@ -62,9 +62,9 @@ namespace Com.QuavaVo.Plugin.Scalebar {
         /// the Java side does.
         /// </summary>
         bool UseContinuousRendering {
-            [Register("getUseContinuousRendering", "()Z", "GetGetUseContinuousRenderingHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getUseContinuousRendering", "()Z", "GetGetUseContinuousRenderingHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             get;
-            [Register("setUseContinuousRendering", "(Z)V", "GetSetUseContinuousRendering_ZHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setUseContinuousRendering", "(Z)V", "GetSetUseContinuousRendering_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
             set;
         }
     }

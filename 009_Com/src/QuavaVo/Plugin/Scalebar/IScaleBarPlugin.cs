@@ -3,11 +3,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Scalebar
+namespace Com.Mapbox.Maps.Plugin.Scalebar
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar']/interface[@name='ScaleBarPlugin']"
-	[Register ("com/mapbox/maps/plugin/scalebar/ScaleBarPlugin", "", "Com.QuavaVo.Plugin.Scalebar.IScaleBarPluginInvoker")]
-	public partial interface IScaleBarPlugin : global::Com.QuavaVo.Plugin.IMapSizePlugin, global::Com.QuavaVo.Plugin.IViewPlugin, global::Com.QuavaVo.Plugin.Scalebar.Generated.IScaleBarSettingsInterface
+	[Register ("com/mapbox/maps/plugin/scalebar/ScaleBarPlugin", "", "Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPluginInvoker")]
+	public partial interface IScaleBarPlugin : global::Com.Mapbox.Maps.Plugin.IMapSizePlugin, global::Com.Mapbox.Maps.Plugin.IViewPlugin, global::Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterface
 	{
 		/// <summary>
 		/// Readable and writable from .NET: the getter and the setter each map to their own Java
@@ -15,11 +15,11 @@ namespace Com.QuavaVo.Plugin.Scalebar
 		/// </summary>
 		float DistancePerPixel {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar']/interface[@name='ScaleBarPlugin']/method[@name='getDistancePerPixel' and count(parameter)=0]"
-			[Register ("getDistancePerPixel", "()F", "GetGetDistancePerPixelHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarPluginInvoker, QuavaVo.Binding.Android")]
+			[Register ("getDistancePerPixel", "()F", "GetGetDistancePerPixelHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPluginInvoker, QuavaVo.Binding.Android")]
 			get;
 			// The setter maps to a separate Java method taking a float; the value is passed
 			// through without a range check on this side.
-			[Register ("setDistancePerPixel", "(F)V", "GetSetDistancePerPixel_FHandler:Com.QuavaVo.Plugin.Scalebar.IScaleBarPluginInvoker, QuavaVo.Binding.Android")]
+			[Register ("setDistancePerPixel", "(F)V", "GetSetDistancePerPixel_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPluginInvoker, QuavaVo.Binding.Android")]
 			set;
 		}
 
@@ -103,7 +103,7 @@ namespace Com.QuavaVo.Plugin.Scalebar
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar']/interface[@name='ScaleBarPlugin']/method[@name='onDelegateProvider' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider']]"
 			[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/scalebar/ScaleBarPlugin;Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-			public static unsafe void OnDelegateProvider (IScaleBarPlugin this_, global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+			public static unsafe void OnDelegateProvider (IScaleBarPlugin this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 			{
 				// The scale bar takes both the map-size and the view hooks, so it has all four
 				// defaults: delegate provider, plug-in view, size change, and initialize/cleanup.

@@ -2,20 +2,20 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using Com.QuavaVo.Plugin;
-using Com.QuavaVo.Plugin.Delegates;
-using Com.QuavaVo.Plugin.Scalebar;
-using Com.QuavaVo.Plugin.Scalebar.Generated;
+using Com.Mapbox.Maps.Plugin;
+using Com.Mapbox.Maps.Plugin.Delegates;
+using Com.Mapbox.Maps.Plugin.Scalebar;
+using Com.Mapbox.Maps.Plugin.Scalebar.Generated;
 using Java.Interop;
 using System;
 
-namespace Com.QuavaVo.Plugin.Scalebar {
+namespace Com.Mapbox.Maps.Plugin.Scalebar {
 
 	/// <summary>
 	/// Wraps a Java ScaleBarPlugin (the map view hands its plugins out as plain Java objects).
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/scalebar/ScaleBarPlugin", DoNotGenerateAcw=true)]
-	internal partial class IScaleBarPluginInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Scalebar.IScaleBarPlugin {
+	internal partial class IScaleBarPluginInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPlugin {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/scalebar/ScaleBarPlugin", typeof (IScaleBarPluginInvoker));
 
 		IntPtr class_ref;
@@ -42,9 +42,9 @@ namespace Com.QuavaVo.Plugin.Scalebar {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.Plugin.Scalebar.IScaleBarPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Scalebar.IScaleBarPlugin> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPlugin> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -155,7 +155,7 @@ namespace Com.QuavaVo.Plugin.Scalebar {
 		}
 
 		[Register ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "")]
-		public unsafe void OnDelegateProvider (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider delegateProvider)
+		public unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider)
 		{
 			const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V";
 			try {

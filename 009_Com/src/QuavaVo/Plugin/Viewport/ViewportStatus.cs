@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Viewport {
+namespace Com.Mapbox.Maps.Plugin.Viewport {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport']/class[@name='ViewportStatus']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/ViewportStatus", DoNotGenerateAcw=true)]

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Observable.Eventdata {
+namespace Com.Mapbox.Maps.Extension.Observable.Eventdata {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.observable.eventdata']/class[@name='MapLoadingErrorEventData']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/observable/eventdata/MapLoadingErrorEventData", DoNotGenerateAcw=true)]

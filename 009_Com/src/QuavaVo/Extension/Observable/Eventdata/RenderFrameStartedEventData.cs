@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Observable.Eventdata
+namespace Com.Mapbox.Maps.Extension.Observable.Eventdata
 {
   /// <summary>
   /// Managed binding for a Java event record; all state lives in the Java object, and every getter
@@ -114,7 +114,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
     }
 
     [global::Android.Runtime.Register ("copy", "(JLjava/lang/Long;)Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameStartedEventData Copy (long begin, global::Java.Lang.Long? end)
+    public unsafe global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameStartedEventData Copy (long begin, global::Java.Lang.Long? end)
     {
       try {
         global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];
@@ -122,7 +122,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
         __args [1] = new JniArgumentValue ((end == null) ? IntPtr.Zero : ((global::Java.Lang.Object) end).Handle);
         const string __id = "copy.(JLjava/lang/Long;)Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData;";
         var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameStartedEventData> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameStartedEventData> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         GC.KeepAlive (end);
       }

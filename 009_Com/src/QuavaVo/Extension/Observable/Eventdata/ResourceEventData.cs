@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Observable.Eventdata
+namespace Com.Mapbox.Maps.Extension.Observable.Eventdata
 {
   /// <summary>
   /// Binding for a resource request record: timing, data source, request, optional response and a
@@ -44,7 +44,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
     /// boolean; the `__args` slots below must follow the same order.
     /// </summary>
     [global::Android.Runtime.RegisterAttribute (".ctor", "(JLjava/lang/Long;Lcom/mapbox/maps/extension/observable/model/DataSourceType;Lcom/mapbox/maps/extension/observable/model/Request;Lcom/mapbox/maps/extension/observable/model/Response;Z)V", "")]
-    public unsafe ResourceEventData (long begin, global::Java.Lang.Long? end, global::Com.QuavaVo.Extension.Observable.Model.DataSourceType? dataSource, global::Com.QuavaVo.Extension.Observable.Model.Request request, global::Com.QuavaVo.Extension.Observable.Model.Response? response, bool cancelled)
+    public unsafe ResourceEventData (long begin, global::Java.Lang.Long? end, global::Com.Mapbox.Maps.Extension.Observable.Model.DataSourceType? dataSource, global::Com.Mapbox.Maps.Extension.Observable.Model.Request request, global::Com.Mapbox.Maps.Extension.Observable.Model.Response? response, bool cancelled)
       : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
       // A handle is already set when the runtime activated this peer, so no new Java object is
@@ -98,14 +98,14 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
       }
     }
 
-    public global::Com.QuavaVo.Extension.Observable.Model.DataSourceType DataSource {
+    public global::Com.Mapbox.Maps.Extension.Observable.Model.DataSourceType DataSource {
       [global::Android.Runtime.Register ("getDataSource", "()Lcom/mapbox/maps/extension/observable/model/DataSourceType;", "")]
       get {
         const string __id = "getDataSource.()Lcom/mapbox/maps/extension/observable/model/DataSourceType;";
         var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
         // `DataSource` is declared non-null and uses `!`, but a null Java result still comes
         // through as null.
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Model.DataSourceType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Model.DataSourceType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       }
     }
 
@@ -120,23 +120,23 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
       }
     }
 
-    public global::Com.QuavaVo.Extension.Observable.Model.Request Request {
+    public global::Com.Mapbox.Maps.Extension.Observable.Model.Request Request {
       [global::Android.Runtime.Register ("getRequest", "()Lcom/mapbox/maps/extension/observable/model/Request;", "")]
       get {
         const string __id = "getRequest.()Lcom/mapbox/maps/extension/observable/model/Request;";
         var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Model.Request> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Model.Request> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       }
     }
 
-    public global::Com.QuavaVo.Extension.Observable.Model.Response? Response {
+    public global::Com.Mapbox.Maps.Extension.Observable.Model.Response? Response {
       [global::Android.Runtime.Register ("getResponse", "()Lcom/mapbox/maps/extension/observable/model/Response;", "")]
       get {
         const string __id = "getResponse.()Lcom/mapbox/maps/extension/observable/model/Response;";
         var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
         // `Response` is the only getter declared nullable, matching a request that has no response
         // yet, for example one that was cancelled.
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Model.Response> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Model.Response> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
       }
     }
 
@@ -161,30 +161,30 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
     }
 
     [global::Android.Runtime.Register ("component3", "()Lcom/mapbox/maps/extension/observable/model/DataSourceType;", "")]
-    public global::Com.QuavaVo.Extension.Observable.Model.DataSourceType Component3 ()
+    public global::Com.Mapbox.Maps.Extension.Observable.Model.DataSourceType Component3 ()
     {
       const string __id = "component3.()Lcom/mapbox/maps/extension/observable/model/DataSourceType;";
       var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-      return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Model.DataSourceType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+      return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Model.DataSourceType> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
     }
 
     [global::Android.Runtime.Register ("component4", "()Lcom/mapbox/maps/extension/observable/model/Request;", "")]
-    public global::Com.QuavaVo.Extension.Observable.Model.Request Component4 ()
+    public global::Com.Mapbox.Maps.Extension.Observable.Model.Request Component4 ()
     {
       const string __id = "component4.()Lcom/mapbox/maps/extension/observable/model/Request;";
       var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-      return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Model.Request> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+      return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Model.Request> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
     }
 
     /// <summary>
     /// Declared nullable to match the `Response` property.
     /// </summary>
     [global::Android.Runtime.Register ("component5", "()Lcom/mapbox/maps/extension/observable/model/Response;", "")]
-    public global::Com.QuavaVo.Extension.Observable.Model.Response? Component5 ()
+    public global::Com.Mapbox.Maps.Extension.Observable.Model.Response? Component5 ()
     {
       const string __id = "component5.()Lcom/mapbox/maps/extension/observable/model/Response;";
       var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-      return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Model.Response> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+      return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Model.Response> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     [global::Android.Runtime.Register ("component6", "()Z", "")]
@@ -196,7 +196,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
     }
 
     [global::Android.Runtime.Register ("copy", "(JLjava/lang/Long;Lcom/mapbox/maps/extension/observable/model/DataSourceType;Lcom/mapbox/maps/extension/observable/model/Request;Lcom/mapbox/maps/extension/observable/model/Response;Z)Lcom/mapbox/maps/extension/observable/eventdata/ResourceEventData;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Observable.Eventdata.ResourceEventData Copy (long begin, global::Java.Lang.Long? end, global::Com.QuavaVo.Extension.Observable.Model.DataSourceType? dataSource, global::Com.QuavaVo.Extension.Observable.Model.Request request, global::Com.QuavaVo.Extension.Observable.Model.Response? response, bool cancelled)
+    public unsafe global::Com.Mapbox.Maps.Extension.Observable.Eventdata.ResourceEventData Copy (long begin, global::Java.Lang.Long? end, global::Com.Mapbox.Maps.Extension.Observable.Model.DataSourceType? dataSource, global::Com.Mapbox.Maps.Extension.Observable.Model.Request request, global::Com.Mapbox.Maps.Extension.Observable.Model.Response? response, bool cancelled)
     {
       try {
         global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [6];
@@ -208,7 +208,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
         __args [5] = new JniArgumentValue (cancelled);
         const string __id = "copy.(JLjava/lang/Long;Lcom/mapbox/maps/extension/observable/model/DataSourceType;Lcom/mapbox/maps/extension/observable/model/Request;Lcom/mapbox/maps/extension/observable/model/Response;Z)Lcom/mapbox/maps/extension/observable/eventdata/ResourceEventData;";
         var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.ResourceEventData> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.ResourceEventData> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         // The same keep-alive rule as the constructor applies, since `__args` holds only raw
         // handles.

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Observable.Eventdata
+namespace Com.Mapbox.Maps.Extension.Observable.Eventdata
 {
   /// <summary>
   /// Binding for a source-added record; it holds timing plus the source id string.
@@ -132,7 +132,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
     }
 
     [global::Android.Runtime.Register ("copy", "(JLjava/lang/Long;Ljava/lang/String;)Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Observable.Eventdata.SourceAddedEventData Copy (long begin, global::Java.Lang.Long? end, string? id)
+    public unsafe global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceAddedEventData Copy (long begin, global::Java.Lang.Long? end, string? id)
     {
       // The Java string is created once per call and freed in the finally block even when the call
       // throws.
@@ -144,7 +144,7 @@ namespace Com.QuavaVo.Extension.Observable.Eventdata
         __args [2] = new JniArgumentValue (native_id);
         const string __id = "copy.(JLjava/lang/Long;Ljava/lang/String;)Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;";
         var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.SourceAddedEventData> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceAddedEventData> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
       } finally {
         JNIEnv.DeleteLocalRef (native_id);
         GC.KeepAlive (end);

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Observable.Model {
+namespace Com.Mapbox.Maps.Extension.Observable.Model {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.observable.model']/class[@name='DataSourceType']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/observable/model/DataSourceType", DoNotGenerateAcw=true)]

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Image;
+namespace Com.Mapbox.Maps.Extension.Style.Image;
 
 /// <summary>
 /// <para>The ImageExtension is used to add an image to the style.</para>
@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Image;
 /// com/mapbox/maps/extension/style/image/ImageExtensionImpl
 /// </java-name>
 [global::Android.Runtime.Register("com/mapbox/maps/extension/style/image/ImageExtensionImpl", DoNotGenerateAcw=true)]
-public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension {
+public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension {
 	internal static new IntPtr class_ref {
 		get {
 			return _members.JniPeerType.PeerReference.Handle;
@@ -57,7 +57,7 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 	/// &lt;init&gt;
 	/// </java-name>
 	[Register (".ctor", "(Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;)V", "")]
-	public unsafe ImageExtensionImpl (global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder builder) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe ImageExtensionImpl (global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder builder) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A handle is already present when Java created this object and is activating its managed
 		// peer; making a second Java instance here would leave one peer over two objects.
@@ -87,7 +87,7 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 	/// bindTo
 	/// </java-name>
 	[Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-	public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+	public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -193,7 +193,7 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 		/// bitmap
 		/// </java-name>
 		[Register ("bitmap", "(Landroid/graphics/Bitmap;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder Bitmap (global::Android.Graphics.Bitmap bitmap)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder Bitmap (global::Android.Graphics.Bitmap bitmap)
 		{
 			const string __id = "bitmap.(Landroid/graphics/Bitmap;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;";
 			try {
@@ -204,7 +204,7 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// GetObject returns the already registered peer when one exists for the returned
 				// Java object, so a chain that gets this builder back keeps one managed object.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Keeps the bitmap's peer, and so the handle in the argument array, alive until
 				// the call completes.
@@ -222,14 +222,14 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 		/// build
 		/// </java-name>
 		[Register ("build", "()Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl? Build ()
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl? Build ()
 		{
 			const string __id = "build.()Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 			// Unlike the setters, the result is declared nullable and not asserted non-null, so
 			// callers have to handle null.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -242,14 +242,14 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 		/// content
 		/// </java-name>
 		[Register ("content", "(Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder Content (global::Com.QuavaVo.ImageContent content)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder Content (global::Com.Mapbox.Maps.ImageContent content)
 		{
 			const string __id = "content.(Lcom/mapbox/maps/ImageContent;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((content == null) ? IntPtr.Zero : ((global::Java.Lang.Object) content).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::System.GC.KeepAlive (content);
 			}
@@ -265,14 +265,14 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 		/// image
 		/// </java-name>
 		[Register ("image", "(Lcom/mapbox/maps/Image;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder Image (global::Com.QuavaVo.Image image)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder Image (global::Com.Mapbox.Maps.Image image)
 		{
 			const string __id = "image.(Lcom/mapbox/maps/Image;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((image == null) ? IntPtr.Zero : ((global::Java.Lang.Object) image).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::System.GC.KeepAlive (image);
 			}
@@ -288,7 +288,7 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 		/// scale
 		/// </java-name>
 		[Register ("scale", "(F)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder Scale (float scale)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder Scale (float scale)
 		{
 			const string __id = "scale.(F)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -296,7 +296,7 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 			// try/finally is needed.
 			__args [0] = new JniArgumentValue (scale);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -309,13 +309,13 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 		/// sdf
 		/// </java-name>
 		[Register ("sdf", "(Z)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder Sdf (bool sdf)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder Sdf (bool sdf)
 		{
 			const string __id = "sdf.(Z)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (sdf);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -328,17 +328,17 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 		/// stretchX
 		/// </java-name>
 		[Register ("stretchX", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder StretchX (global::System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.Image.ImageStretches>? stretchX)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder StretchX (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.Image.ImageStretches>? stretchX)
 		{
 			const string __id = "stretchX.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;";
 			// The list becomes a local Java reference for the call; the finally block must delete
 			// it, or local references pile up when the builder is used in a loop.
-			var native_stretchX = global::Android.Runtime.JavaList<global::Com.QuavaVo.Extension.Style.Image.ImageStretches>.ToLocalJniHandle (stretchX);
+			var native_stretchX = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Extension.Style.Image.ImageStretches>.ToLocalJniHandle (stretchX);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_stretchX);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Deleting the local reference leaves intact any reference the Java builder kept;
 				// KeepAlive holds the managed list until here.
@@ -357,15 +357,15 @@ public sealed partial class ImageExtensionImpl : global::Java.Lang.Object, globa
 		/// stretchY
 		/// </java-name>
 		[Register ("stretchY", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder StretchY (global::System.Collections.Generic.IList<global::Com.QuavaVo.Extension.Style.Image.ImageStretches>? stretchY)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder StretchY (global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.Image.ImageStretches>? stretchY)
 		{
 			const string __id = "stretchY.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/image/ImageExtensionImpl$Builder;";
-			var native_stretchY = global::Android.Runtime.JavaList<global::Com.QuavaVo.Extension.Style.Image.ImageStretches>.ToLocalJniHandle (stretchY);
+			var native_stretchY = global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Extension.Style.Image.ImageStretches>.ToLocalJniHandle (stretchY);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_stretchY);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_stretchY);
 				global::System.GC.KeepAlive (stretchY);

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Image;
+namespace Com.Mapbox.Maps.Extension.Style.Image;
 
 /// <summary>
 /// <para>The ImageExtension is used to add an NinePatch image provider</para>
@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Image;
 /// com/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl
 /// </java-name>
 [global::Android.Runtime.Register("com/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl", DoNotGenerateAcw=true)]
-public sealed partial class ImageNinePatchExtensionImpl : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleImageExtension {
+public sealed partial class ImageNinePatchExtensionImpl : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension {
 	internal static new IntPtr class_ref {
 		get {
 			return _members.JniPeerType.PeerReference.Handle;
@@ -57,7 +57,7 @@ public sealed partial class ImageNinePatchExtensionImpl : global::Java.Lang.Obje
 	/// &lt;init&gt;
 	/// </java-name>
 	[Register (".ctor", "(Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl$Builder;)V", "")]
-	public unsafe ImageNinePatchExtensionImpl (global::Com.QuavaVo.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder builder) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe ImageNinePatchExtensionImpl (global::Com.Mapbox.Maps.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder builder) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A handle is already present when Java created this object and is activating its managed
 		// peer; a second Java instance must not be made then.
@@ -83,7 +83,7 @@ public sealed partial class ImageNinePatchExtensionImpl : global::Java.Lang.Obje
 	/// bindTo
 	/// </java-name>
 	[Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-	public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+	public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -205,13 +205,13 @@ public sealed partial class ImageNinePatchExtensionImpl : global::Java.Lang.Obje
 		/// build
 		/// </java-name>
 		[Register ("build", "()Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageNinePatchExtensionImpl? Build ()
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageNinePatchExtensionImpl? Build ()
 		{
 			const string __id = "build.()Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [0];
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 			// Not asserted non-null like the setters' results, so callers have to handle null.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageNinePatchExtensionImpl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageNinePatchExtensionImpl> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -224,7 +224,7 @@ public sealed partial class ImageNinePatchExtensionImpl : global::Java.Lang.Obje
 		/// scale
 		/// </java-name>
 		[Register ("scale", "(F)Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder Scale (float scale)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder Scale (float scale)
 		{
 			const string __id = "scale.(F)Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -232,7 +232,7 @@ public sealed partial class ImageNinePatchExtensionImpl : global::Java.Lang.Obje
 			// needed.
 			__args [0] = new JniArgumentValue (scale);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -245,13 +245,13 @@ public sealed partial class ImageNinePatchExtensionImpl : global::Java.Lang.Obje
 		/// sdf
 		/// </java-name>
 		[Register ("sdf", "(Z)Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder Sdf (bool sdf)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder Sdf (bool sdf)
 		{
 			const string __id = "sdf.(Z)Lcom/mapbox/maps/extension/style/image/ImageNinePatchExtensionImpl$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (sdf);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Image.ImageNinePatchExtensionImpl.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 	}

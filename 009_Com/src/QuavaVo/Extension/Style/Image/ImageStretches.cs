@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Image {
+namespace Com.Mapbox.Maps.Extension.Style.Image {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.image']/class[@name='ImageStretches']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/image/ImageStretches", DoNotGenerateAcw=true)]

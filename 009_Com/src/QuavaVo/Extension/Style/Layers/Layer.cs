@@ -1,14 +1,14 @@
 using Android.Runtime;
 
-using Com.QuavaVo;
-using Com.QuavaVo.Extension.Style;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps;
+using Com.Mapbox.Maps.Extension.Style;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
 
 using Java.Interop;
 
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Layers
+namespace Com.Mapbox.Maps.Extension.Style.Layers
 {
 	/// <summary>
 	/// Abstract base for every style layer. A Java subclass reaches the managed overrides through
@@ -16,13 +16,13 @@ namespace Com.QuavaVo.Extension.Style.Layers
 	/// have no managed subclass.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/extension/style/layers/Layer", DoNotGenerateAcw=true)]
-	public abstract class Layer : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLayerExtension {
+	public abstract class Layer : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLayerExtension {
 		[global::Android.Runtime.Register ("Companion")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Layer.LayerCompanion Companion {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Layer.LayerCompanion Companion {
 			get {
 				// Reads the Java static field again on each access and wraps a fresh local
 				// reference, so callers should not rely on getting the same managed instance back.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer.LayerCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/layers/Layer$Companion;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer.LayerCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/layers/Layer$Companion;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// </summary>
 		static IntPtr n_GetLayerId (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).LayerId);
+			return JNIEnv.NewString (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).LayerId);
 		}
 #pragma warning restore 0169
 
@@ -113,7 +113,7 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// </summary>
 		static IntPtr n_GetMaxZoom (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MaxZoom);
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MaxZoom);
 		}
 #pragma warning restore 0169
 
@@ -128,7 +128,7 @@ namespace Com.QuavaVo.Extension.Style.Layers
 
 		static IntPtr n_GetMinZoom (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MinZoom);
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).MinZoom);
 		}
 #pragma warning restore 0169
 
@@ -147,7 +147,7 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// </summary>
 		static IntPtr n_GetVisibility (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Visibility);
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Visibility);
 		}
 #pragma warning restore 0169
 
@@ -164,14 +164,14 @@ namespace Com.QuavaVo.Extension.Style.Layers
 
 		public abstract global::Java.Lang.Double? MinZoom { [global::Android.Runtime.Register ("getMinZoom", "()Ljava/lang/Double;", "GetGetMinZoomHandler")] get; }
 
-		public abstract global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? Visibility { [global::Android.Runtime.Register ("getVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "GetGetVisibilityHandler")] get; }
+		public abstract global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? Visibility { [global::Android.Runtime.Register ("getVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "GetGetVisibilityHandler")] get; }
 
 		/// <summary>
 		/// Has no connector, so it cannot be overridden from managed code. It always runs Layer's
 		/// own Java implementation nonvirtually.
 		/// </summary>
 		[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-		public unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+		public unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -185,22 +185,22 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// <summary>
 		/// Cached so the same delegate serves every Java call into the positioned BindTo override.
 		/// </summary>
-		static Delegate? cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_;
+		static Delegate? cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_;
 #pragma warning disable 0169
-		static Delegate GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_Handler ()
+		static Delegate GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_Handler ()
 		{
-			if (cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_ == null)
-				cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_BindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_);
-			return cb_bindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_;
+			if (cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_ == null)
+				cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_);
+			return cb_bindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_;
 		}
 
-		static void n_BindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate, IntPtr native_position)
+		static void n_BindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_ (IntPtr jnienv, IntPtr native__this, IntPtr native__delegate, IntPtr native_position)
 		{
 			// Java only calls this on a live instance, so the peer lookup is asserted non-null.
-			global::Com.QuavaVo.Extension.Style.Layers.Layer __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Layer __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Style and position may each arrive null and are passed through unchanged.
-			global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.LayerPosition? position = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.LayerPosition> (native_position, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native__delegate, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.LayerPosition? position = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.LayerPosition> (native_position, JniHandleOwnership.DoNotTransfer);
 			__this.BindTo (@delegate, position);
 		}
 #pragma warning restore 0169
@@ -209,8 +209,8 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// Overridable: the connector routes Java calls to a managed override. The position
 		/// argument may be null.
 		/// </summary>
-		[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/LayerPosition;)V", "GetBindTo_Lcom_quavavo_extension_style_StyleInterface_Lcom_quavavo_LayerPosition_Handler")]
-		public virtual unsafe void BindTo (global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate, global::Com.QuavaVo.LayerPosition? position)
+		[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/LayerPosition;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_Handler")]
+		public virtual unsafe void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate, global::Com.Mapbox.Maps.LayerPosition? position)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
@@ -241,7 +241,7 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// </summary>
 		static IntPtr n_InvokeMaxZoom_D (IntPtr jnienv, IntPtr native__this, double maxZoom)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Layer __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Layer __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.InvokeMaxZoom (maxZoom));
 		}
 #pragma warning restore 0169
@@ -251,7 +251,7 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// both are maxZoom.
 		/// </summary>
 		[global::Android.Runtime.Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/Layer;", "GetInvokeMaxZoom_DHandler")]
-		public abstract global::Com.QuavaVo.Extension.Style.Layers.Layer? InvokeMaxZoom (double maxZoom);
+		public abstract global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? InvokeMaxZoom (double maxZoom);
 
 		static Delegate? cb_minZoom_D;
 #pragma warning disable 0169
@@ -264,7 +264,7 @@ namespace Com.QuavaVo.Extension.Style.Layers
 
 		static IntPtr n_InvokeMinZoom_D (IntPtr jnienv, IntPtr native__this, double minZoom)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Layer __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Layer __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.InvokeMinZoom (minZoom));
 		}
 #pragma warning restore 0169
@@ -273,21 +273,21 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// Same naming rule as InvokeMaxZoom, since MinZoom is a property.
 		/// </summary>
 		[global::Android.Runtime.Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/Layer;", "GetInvokeMinZoom_DHandler")]
-		public abstract global::Com.QuavaVo.Extension.Style.Layers.Layer? InvokeMinZoom (double minZoom);
+		public abstract global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? InvokeMinZoom (double minZoom);
 
-		static Delegate? cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+		static Delegate? cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 #pragma warning disable 0169
-		static Delegate GetInvokeVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler ()
+		static Delegate GetInvokeVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler ()
 		{
-			if (cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == null)
-				cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_InvokeVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_);
-			return cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+			if (cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == null)
+				cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_InvokeVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_);
+			return cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 		}
 
-		static IntPtr n_InvokeVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
+		static IntPtr n_InvokeVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Layer __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? visibility = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Layer __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.InvokeVisibility (visibility));
 		}
 #pragma warning restore 0169
@@ -295,8 +295,8 @@ namespace Com.QuavaVo.Extension.Style.Layers
 		/// <summary>
 		/// Same naming rule: Visibility is already the getter property.
 		/// </summary>
-		[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/Layer;", "GetInvokeVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler")]
-		public abstract global::Com.QuavaVo.Extension.Style.Layers.Layer? InvokeVisibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? visibility);
+		[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/Layer;", "GetInvokeVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler")]
+		public abstract global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? InvokeVisibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility);
 
 		/// <summary>
 		/// Wrapper for the Kotlin companion object that holds Layer's static members.
@@ -330,7 +330,7 @@ namespace Com.QuavaVo.Extension.Style.Layers
 			internal LayerCompanion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static readonly JniPeerMembers _members =
-				new XAPeerMembers ("com/mapbox/maps/extension/style/layers/Layer$Companion", typeof (global::Com.QuavaVo.Extension.Style.Layers.Layer.LayerCompanion));
+				new XAPeerMembers ("com/mapbox/maps/extension/style/layers/Layer$Companion", typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Layer.LayerCompanion));
 
 			/// <summary>
 			/// Kotlin's synthetic constructor. The marker only keeps the signature distinct and may

@@ -1,14 +1,14 @@
 using Android.Runtime;
 
-using Com.QuavaVo;
-using Com.QuavaVo.Extension.Style;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps;
+using Com.Mapbox.Maps.Extension.Style;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
 
 using Java.Interop;
 
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Layers
+namespace Com.Mapbox.Maps.Extension.Style.Layers
 {
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/extension/style/layers/Layer", DoNotGenerateAcw=true)]
 	internal class LayerInvoker : Layer {
@@ -62,16 +62,16 @@ namespace Com.QuavaVo.Extension.Style.Layers
 			}
 		}
 
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? Visibility {
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? Visibility {
 			[global::Android.Runtime.Register ("getVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "GetGetVisibilityHandler")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/Layer;", "GetInvokeMaxZoom_DHandler")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Layer? InvokeMaxZoom (double maxZoom)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? InvokeMaxZoom (double maxZoom)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A primitive passed by value, so unlike the object arguments it needs no KeepAlive.
@@ -79,27 +79,27 @@ namespace Com.QuavaVo.Extension.Style.Layers
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("maxZoom.(D)Lcom/mapbox/maps/extension/style/layers/Layer;", this, __args);
 			// The layer Java returns is wrapped, and may be this same instance seen through a new
 			// reference.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/Layer;", "GetInvokeMinZoom_DHandler")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Layer? InvokeMinZoom (double minZoom)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? InvokeMinZoom (double minZoom)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (minZoom);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("minZoom.(D)Lcom/mapbox/maps/extension/style/layers/Layer;", this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
-		[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/Layer;", "GetInvokeVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Layer? InvokeVisibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
+		[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/Layer;", "GetInvokeVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler")]
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? InvokeVisibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null visibility is sent to Java as null, not replaced with a default.
 				__args [0] = new JniArgumentValue ((visibility == null) ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("visibility.(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/Layer;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the Visibility peer alive until Java has finished with its handle.
 				global::System.GC.KeepAlive (visibility);

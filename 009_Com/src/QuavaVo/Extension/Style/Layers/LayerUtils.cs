@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers {
+namespace Com.Mapbox.Maps.Extension.Style.Layers {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers']/class[@name='LayerUtils']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/LayerUtils", DoNotGenerateAcw=true)]
@@ -35,7 +35,7 @@ namespace Com.QuavaVo.Extension.Style.Layers {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers']/class[@name='LayerUtils']/method[@name='addLayer' and count(parameter)=2]"
 		[Register ("addLayer", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/layers/Layer;)V", "")]
-		public static unsafe void AddLayer (global::Com.QuavaVo.Extension.Style.IStyleInterface style, global::Com.QuavaVo.Extension.Style.Layers.Layer layer)
+		public static unsafe void AddLayer (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface style, global::Com.Mapbox.Maps.Extension.Style.Layers.Layer layer)
 		{
 			const string __id = "addLayer.(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/layers/Layer;)V";
 			IntPtr native_style = JNIEnv.ToLocalJniHandle (style);
@@ -53,7 +53,7 @@ namespace Com.QuavaVo.Extension.Style.Layers {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers']/class[@name='LayerUtils']/method[@name='addLayerAt' and count(parameter)=3]"
 		[Register ("addLayerAt", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/layers/Layer;Ljava/lang/Integer;)V", "")]
-		public static unsafe void AddLayerAt (global::Com.QuavaVo.Extension.Style.IStyleInterface style, global::Com.QuavaVo.Extension.Style.Layers.Layer layer, global::Java.Lang.Integer? position)
+		public static unsafe void AddLayerAt (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface style, global::Com.Mapbox.Maps.Extension.Style.Layers.Layer layer, global::Java.Lang.Integer? position)
 		{
 			const string __id = "addLayerAt.(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/layers/Layer;Ljava/lang/Integer;)V";
 			IntPtr native_style = JNIEnv.ToLocalJniHandle (style);
@@ -73,7 +73,7 @@ namespace Com.QuavaVo.Extension.Style.Layers {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers']/class[@name='LayerUtils']/method[@name='getLayer' and count(parameter)=2]"
 		[Register ("getLayer", "(Lcom/mapbox/maps/extension/style/StyleInterface;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/Layer;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Layer? GetLayer (global::Com.QuavaVo.Extension.Style.IStyleInterface style, string layerId)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer? GetLayer (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface style, string layerId)
 		{
 			const string __id = "getLayer.(Lcom/mapbox/maps/extension/style/StyleInterface;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/Layer;";
 			IntPtr native_style = JNIEnv.ToLocalJniHandle (style);
@@ -83,7 +83,7 @@ namespace Com.QuavaVo.Extension.Style.Layers {
 				__args [0] = new JniArgumentValue (native_style);
 				__args [1] = new JniArgumentValue (native_layerId);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_style);
 				JNIEnv.DeleteLocalRef (native_layerId);

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Light {
+namespace Com.Mapbox.Maps.Extension.Style.Light {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.light']/class[@name='LightPosition']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/light/LightPosition", DoNotGenerateAcw=true)]

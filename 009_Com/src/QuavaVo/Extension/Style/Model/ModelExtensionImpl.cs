@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Model {
+namespace Com.Mapbox.Maps.Extension.Style.Model {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.model']/class[@name='ModelExtensionImpl']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/model/ModelExtensionImpl", DoNotGenerateAcw=true)]

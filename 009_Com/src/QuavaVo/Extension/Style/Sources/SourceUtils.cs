@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Sources {
+namespace Com.Mapbox.Maps.Extension.Style.Sources {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources']/class[@name='SourceUtils']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/sources/SourceUtils", DoNotGenerateAcw=true)]
@@ -35,7 +35,7 @@ namespace Com.QuavaVo.Extension.Style.Sources {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources']/class[@name='SourceUtils']/method[@name='addSource' and count(parameter)=2]"
 		[Register ("addSource", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/sources/Source;)V", "")]
-		public static unsafe void AddSource (global::Com.QuavaVo.Extension.Style.IStyleInterface style, global::Com.QuavaVo.Extension.Style.Sources.Source source)
+		public static unsafe void AddSource (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface style, global::Com.Mapbox.Maps.Extension.Style.Sources.Source source)
 		{
 			const string __id = "addSource.(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/sources/Source;)V";
 			IntPtr native_style = JNIEnv.ToLocalJniHandle (style);
@@ -53,7 +53,7 @@ namespace Com.QuavaVo.Extension.Style.Sources {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources']/class[@name='SourceUtils']/method[@name='getSource' and count(parameter)=2]"
 		[Register ("getSource", "(Lcom/mapbox/maps/extension/style/StyleInterface;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/Source;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Sources.Source? GetSource (global::Com.QuavaVo.Extension.Style.IStyleInterface style, string sourceId)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Source? GetSource (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface style, string sourceId)
 		{
 			const string __id = "getSource.(Lcom/mapbox/maps/extension/style/StyleInterface;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/Source;";
 			IntPtr native_style = JNIEnv.ToLocalJniHandle (style);
@@ -63,7 +63,7 @@ namespace Com.QuavaVo.Extension.Style.Sources {
 				__args [0] = new JniArgumentValue (native_style);
 				__args [1] = new JniArgumentValue (native_sourceId);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Source> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Source> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_style);
 				JNIEnv.DeleteLocalRef (native_sourceId);

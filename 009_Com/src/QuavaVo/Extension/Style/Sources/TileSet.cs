@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Sources {
+namespace Com.Mapbox.Maps.Extension.Style.Sources {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources']/class[@name='TileSet']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/sources/TileSet", DoNotGenerateAcw=true)]

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Types {
+namespace Com.Mapbox.Maps.Extension.Style.Types {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.types']/class[@name='StyleTransition']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/types/StyleTransition", DoNotGenerateAcw=true)]

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation.Animator {
+namespace Com.Mapbox.Maps.Plugin.Animation.Animator {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.animation.animator']/class[@name='CameraAnimator']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/animation/animator/CameraAnimator", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
@@ -26,14 +26,14 @@ namespace Com.QuavaVo.Plugin.Animation.Animator {
 		{
 			// DoNotTransfer because the JNI caller still owns native__this; taking ownership would
 			// release a reference Java is still using.
-			global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns a fresh local reference, which the JNI caller then owns and releases.
 			return JNIEnv.ToLocalJniHandle (__this.Type);
 		}
 #pragma warning restore 0169
 
 		// Subclasses must supply this; Java reaches it through n_GetType.
-		public abstract global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType Type {
+		public abstract global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType Type {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation.animator']/class[@name='CameraAnimator']/method[@name='getType' and count(parameter)=0]"
 			[Register ("getType", "()Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;", "GetGetTypeHandler")] get;
 		}
@@ -121,7 +121,7 @@ namespace Com.QuavaVo.Plugin.Animation.Animator {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps.plugin.animation.animator']/class[@name='CameraAnimator']/constructor[@name='CameraAnimator' and count(parameter)=2 and parameter[1][@type='android.animation.TypeEvaluator'] and parameter[2][@type='com.mapbox.maps.plugin.animation.CameraAnimatorOptions']]"
 		[Register (".ctor", "(Landroid/animation/TypeEvaluator;Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;)V", "")]
-		public unsafe CameraAnimator (global::Android.Animation.ITypeEvaluator? evaluator, global::Com.QuavaVo.Plugin.Animation.CameraAnimatorOptions? cameraAnimatorOptions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe CameraAnimator (global::Android.Animation.ITypeEvaluator? evaluator, global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorOptions? cameraAnimatorOptions) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creation when Java built the object first and is only attaching this managed
 			// peer.
@@ -150,7 +150,7 @@ namespace Com.QuavaVo.Plugin.Animation.Animator {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation.animator']/class[@name='CameraAnimator']/field[@name='Companion']"
 		[Register ("Companion")]
-		public static global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator.CameraAnimatorCompanion Companion {
+		public static global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator.CameraAnimatorCompanion Companion {
 			get {
 				// The Kotlin companion lives in a static field; each read fetches it again and
 				// wraps it.
@@ -158,7 +158,7 @@ namespace Com.QuavaVo.Plugin.Animation.Animator {
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				// TransferLocalRef hands the local reference to the wrapper, which then releases
 				// it.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.Animator.CameraAnimator.CameraAnimatorCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.Animator.CameraAnimator.CameraAnimatorCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace Com.QuavaVo.Plugin.Animation.Animator {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public override unsafe global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType Type {
+		public override unsafe global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType Type {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.animation.animator']/class[@name='CameraAnimator']/method[@name='getType' and count(parameter)=0]"
 			[Register ("getType", "()Lcom/mapbox/maps/plugin/animation/CameraAnimatorType;", "GetGetTypeHandler")]
 			get {
@@ -355,7 +355,7 @@ namespace Com.QuavaVo.Plugin.Animation.Animator {
 				// An abstract call dispatches to whatever Java class implements getType.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// This may return null if Java returns null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.CameraAnimatorType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.CameraAnimatorType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

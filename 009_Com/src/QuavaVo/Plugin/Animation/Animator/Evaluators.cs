@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Animation.Animator {
+namespace Com.Mapbox.Maps.Plugin.Animation.Animator {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.animation.animator']/class[@name='Evaluators']"
 	[Register ("com/mapbox/maps/plugin/animation/animator/Evaluators", DoNotGenerateAcw=true)]
 	public sealed class Evaluators : global::Java.Lang.Object {
@@ -37,13 +37,13 @@ namespace Com.QuavaVo.Plugin.Animation.Animator {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.animation.animator']/class[@name='Evaluators']/field[@name='INSTANCE']"
 		[Register ("INSTANCE")]
-		public static global::Com.QuavaVo.Plugin.Animation.Animator.Evaluators Instance {
+		public static global::Com.Mapbox.Maps.Plugin.Animation.Animator.Evaluators Instance {
 			get {
 				const string __id = "INSTANCE.Lcom/mapbox/maps/plugin/animation/animator/Evaluators;";
 				// Reads the Kotlin object singleton from its static INSTANCE field; every access
 				// wraps it again.
 				var __v = _members.StaticFields.GetObjectValue (__id);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.Animator.Evaluators> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.Animator.Evaluators> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 

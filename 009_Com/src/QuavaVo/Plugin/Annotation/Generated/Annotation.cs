@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 
 	/// <summary>
 	/// The generated annotations name their base here; it is the same Java class as
 	/// Plugin.Annotation.Annotation, which declares the members.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/Annotation", DoNotGenerateAcw=true)]
-	public abstract partial class Annotation : global::Com.QuavaVo.Plugin.Annotation.Annotation {
+	public abstract partial class Annotation : global::Com.Mapbox.Maps.Plugin.Annotation.Annotation {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/Annotation", typeof (Annotation));
 
 		internal static new IntPtr class_ref {

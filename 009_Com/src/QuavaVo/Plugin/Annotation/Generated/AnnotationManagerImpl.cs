@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 
 	/// <summary>
 	/// The generated annotation managers name their base here; it is the same Java class as
 	/// Plugin.Annotation.AnnotationManagerImpl, which declares the members.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/AnnotationManagerImpl", DoNotGenerateAcw=true)]
-	public abstract partial class AnnotationManagerImpl : global::Com.QuavaVo.Plugin.Annotation.AnnotationManagerImpl {
+	public abstract partial class AnnotationManagerImpl : global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationManagerImpl {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/AnnotationManagerImpl", typeof (AnnotationManagerImpl));
 
 		internal static new IntPtr class_ref {

@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated;
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']"
 [global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/PointAnnotationManager", DoNotGenerateAcw=true)]
-public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotation.Generated.AnnotationManagerImpl {
+public sealed class PointAnnotationManager : global::Com.Mapbox.Maps.Plugin.Annotation.Generated.AnnotationManagerImpl {
 	/// <summary>
 	/// All JNI lookups below resolve against this Java class name, so it must match the Register
 	/// attribute on the class, or method IDs will be looked up on the wrong type.
@@ -59,7 +59,7 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/constructor[@name='PointAnnotationManager' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider'] and parameter[2][@type='com.mapbox.maps.plugin.annotation.AnnotationConfig']]"
 	[Register (".ctor", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)V", "")]
-	public unsafe PointAnnotationManager (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider, global::Com.QuavaVo.Plugin.Annotation.AnnotationConfig? annotationConfig) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe PointAnnotationManager (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero handle means a Java object already backs this instance, for example when it
 		// was activated from the Java side. Returning here avoids creating a second Java object.
@@ -231,11 +231,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 	/// The enum-like values are Java objects, and they cross the boundary by handle like any other
 	/// object.
 	/// </summary>
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconPitchAlignment? IconPitchAlignment {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconPitchAlignment? IconPitchAlignment {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getIconPitchAlignment' and count(parameter)=0]"
 		[Register ("getIconPitchAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconPitchAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIconPitchAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconPitchAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIconPitchAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setIconPitchAlignment' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconPitchAlignment']]"
 		[Register ("setIconPitchAlignment", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;)V", "")]
@@ -250,11 +250,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconRotationAlignment? IconRotationAlignment {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconRotationAlignment? IconRotationAlignment {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getIconRotationAlignment' and count(parameter)=0]"
 		[Register ("getIconRotationAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconRotationAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIconRotationAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconRotationAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIconRotationAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setIconRotationAlignment' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconRotationAlignment']]"
 		[Register ("setIconRotationAlignment", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;)V", "")]
@@ -269,11 +269,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit? IconTextFit {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTextFit? IconTextFit {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getIconTextFit' and count(parameter)=0]"
 		[Register ("getIconTextFit", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIconTextFit.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTextFit> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIconTextFit.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setIconTextFit' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconTextFit']]"
 		[Register ("setIconTextFit", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;)V", "")]
@@ -343,11 +343,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor? IconTranslateAnchor {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor? IconTranslateAnchor {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getIconTranslateAnchor' and count(parameter)=0]"
 		[Register ("getIconTranslateAnchor", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTranslateAnchor;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIconTranslateAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTranslateAnchor;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getIconTranslateAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTranslateAnchor;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setIconTranslateAnchor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconTranslateAnchor']]"
 		[Register ("setIconTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTranslateAnchor;)V", "")]
@@ -366,11 +366,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 	/// This property overrides an abstract member, so both accessors use abstract (virtual)
 	/// dispatch rather than nonvirtual calls.
 	/// </summary>
-	public override unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LayerFilter {
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LayerFilter {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getLayerFilter' and count(parameter)=0]"
 		[Register ("getLayerFilter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getLayerFilter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeAbstractObjectMethod ("getLayerFilter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setLayerFilter' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("setLayerFilter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
@@ -423,11 +423,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement? SymbolPlacement {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement? SymbolPlacement {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getSymbolPlacement' and count(parameter)=0]"
 		[Register ("getSymbolPlacement", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSymbolPlacement.()Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSymbolPlacement.()Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setSymbolPlacement' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.SymbolPlacement']]"
 		[Register ("setSymbolPlacement", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;)V", "")]
@@ -461,11 +461,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder? SymbolZOrder {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder? SymbolZOrder {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getSymbolZOrder' and count(parameter)=0]"
 		[Register ("getSymbolZOrder", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSymbolZOrder.()Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSymbolZOrder.()Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setSymbolZOrder' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.SymbolZOrder']]"
 		[Register ("setSymbolZOrder", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;)V", "")]
@@ -641,11 +641,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextPitchAlignment? TextPitchAlignment {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextPitchAlignment? TextPitchAlignment {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getTextPitchAlignment' and count(parameter)=0]"
 		[Register ("getTextPitchAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextPitchAlignment;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextPitchAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTextPitchAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextPitchAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextPitchAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTextPitchAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextPitchAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setTextPitchAlignment' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.TextPitchAlignment']]"
 		[Register ("setTextPitchAlignment", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/TextPitchAlignment;)V", "")]
@@ -660,11 +660,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextRotationAlignment? TextRotationAlignment {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextRotationAlignment? TextRotationAlignment {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getTextRotationAlignment' and count(parameter)=0]"
 		[Register ("getTextRotationAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextRotationAlignment;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextRotationAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTextRotationAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextRotationAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextRotationAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTextRotationAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextRotationAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setTextRotationAlignment' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.TextRotationAlignment']]"
 		[Register ("setTextRotationAlignment", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/TextRotationAlignment;)V", "")]
@@ -700,11 +700,11 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor? TextTranslateAnchor {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor? TextTranslateAnchor {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='getTextTranslateAnchor' and count(parameter)=0]"
 		[Register ("getTextTranslateAnchor", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", "")]
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTextTranslateAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getTextTranslateAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='setTextTranslateAnchor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.TextTranslateAnchor']]"
 		[Register ("setTextTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;)V", "")]
@@ -769,7 +769,7 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='create' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.FeatureCollection']]"
 	[Register ("create", "(Lcom/mapbox/geojson/FeatureCollection;)Ljava/util/List;", "")]
-	public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Plugin.Annotation.Generated.PointAnnotation> Create (global::Com.Mapbox.Geojson.FeatureCollection? featureCollection)
+	public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PointAnnotation> Create (global::Com.Mapbox.Geojson.FeatureCollection? featureCollection)
 	{
 		// A null collection is passed as a null Java reference. What happens then is up to the
 		// Java method.
@@ -778,7 +778,7 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 			__args [0] = new JniArgumentValue ((featureCollection == null) ? IntPtr.Zero : featureCollection.Handle);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(Lcom/mapbox/geojson/FeatureCollection;)Ljava/util/List;", this, __args);
 			// The returned Java list is wrapped, and the wrapper takes over the local reference.
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.Plugin.Annotation.Generated.PointAnnotation>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PointAnnotation>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// Keeps the collection wrapper alive while its handle is in use.
 			global::System.GC.KeepAlive (featureCollection);
@@ -787,7 +787,7 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotationManager']/method[@name='create' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	[Register ("create", "(Ljava/lang/String;)Ljava/util/List;", "")]
-	public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Plugin.Annotation.Generated.PointAnnotation> Create (string json)
+	public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PointAnnotation> Create (string json)
 	{
 		// Makes a Java string local reference from `json`. It is deleted in finally whether or not
 		// the call throws.
@@ -796,7 +796,7 @@ public sealed class PointAnnotationManager : global::Com.QuavaVo.Plugin.Annotati
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_json);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(Ljava/lang/String;)Ljava/util/List;", this, __args);
-			return global::Android.Runtime.JavaList<global::Com.QuavaVo.Plugin.Annotation.Generated.PointAnnotation>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PointAnnotation>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_json);
 		}

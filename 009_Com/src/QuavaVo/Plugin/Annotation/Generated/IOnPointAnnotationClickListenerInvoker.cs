@@ -1,14 +1,14 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 	/// <summary>
 	/// Wraps a Java object that implements the click listener so .NET code can call
 	/// onAnnotationClick on it; DoNotGenerateAcw keeps the build from generating a Java class for
 	/// this type.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/OnPointAnnotationClickListener", DoNotGenerateAcw=true)]
-	internal class IOnPointAnnotationClickListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationClickListener {
+	internal class IOnPointAnnotationClickListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationClickListener {
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/generated/OnPointAnnotationClickListener", typeof (IOnPointAnnotationClickListenerInvoker));
 
@@ -30,9 +30,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		IntPtr class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationClickListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationClickListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationClickListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationClickListener> (handle, transfer);
 		}
 
 		/// <summary>
@@ -71,39 +71,39 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 			JNIEnv.DeleteLocalRef (type);
 		}
 
-		static Delegate? cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is created once and cached in a static so the Java side keeps a live
 		/// target; the garbage collector must not reclaim it while Java can still call it.
 		/// </summary>
-		static Delegate GetOnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Entry point from Java; neither handle is owned here, so DoNotTransfer leaves both
 		/// references for the caller to free.
 		/// </summary>
-		static bool n_OnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static bool n_OnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationClickListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationClickListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.OnAnnotationClick (annotation);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		public unsafe bool OnAnnotationClick (global::Java.Lang.Object? annotation)
 		{
 			// The method ID is looked up on first use and cached per instance; a zero value means
 			// it has not been looked up yet.
-			if (id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
+			if (id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
 			// A null annotation yields a zero handle, which Java receives as null; the local
 			// reference is freed after the call so repeated clicks do not fill the local reference
 			// table.
@@ -111,7 +111,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
 			// The boolean result is passed back unchanged from the Java listener.
-			bool __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			bool __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 			return __rm;
 		}

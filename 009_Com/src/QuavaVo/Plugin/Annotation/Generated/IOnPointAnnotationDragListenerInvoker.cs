@@ -1,13 +1,13 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 	/// <summary>
 	/// Wraps a Java drag listener so .NET code can send drag start, movement and end to it; all
 	/// three callbacks share the same class reference and validation.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/OnPointAnnotationDragListener", DoNotGenerateAcw=true)]
-	internal class IOnPointAnnotationDragListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener {
+	internal class IOnPointAnnotationDragListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener {
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/generated/OnPointAnnotationDragListener", typeof (IOnPointAnnotationDragListenerInvoker));
 
@@ -29,9 +29,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		IntPtr class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener> (handle, transfer);
 		}
 
 		/// <summary>
@@ -69,112 +69,112 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 			JNIEnv.DeleteLocalRef (type);
 		}
 
-		static Delegate? cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Cached in a static field so one delegate serves every instance and stays reachable for
 		/// as long as Java may call it.
 		/// </summary>
-		static Delegate GetOnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Called from Java while a marker is dragged; the annotation is wrapped as the typed
 		/// Annotation class, and a null handle gives a null argument.
 		/// </summary>
-		static void n_OnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer);
 			__this.OnAnnotationDrag (annotation);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
-		public unsafe void OnAnnotationDrag (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		IntPtr id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
+		public unsafe void OnAnnotationDrag (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			// The lookup happens only on the first call; the signature must match the Java method
 			// exactly, or GetMethodID fails.
-			if (id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDrag", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDrag", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			JValue* __args = stackalloc JValue [1];
 			// The annotation peer's own handle is passed directly, so no local reference is made
 			// here and none has to be freed.
 			__args [0] = new JValue (annotation);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 		}
 
-		static Delegate? cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same single cached delegate pattern as for drag movement, here for the end of a drag.
 		/// </summary>
-		static Delegate GetOnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Called from Java when a drag ends; DoNotTransfer leaves ownership of both references
 		/// with the Java caller.
 		/// </summary>
-		static void n_OnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer);
 			__this.OnAnnotationDragFinished (annotation);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
-		public unsafe void OnAnnotationDragFinished (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		IntPtr id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
+		public unsafe void OnAnnotationDragFinished (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			// Caches the method ID on first use; each instance keeps its own copy.
-			if (id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragFinished", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragFinished", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (annotation);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 		}
 
-		static Delegate? cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Built lazily once, for the drag-start callback.
 		/// </summary>
-		static Delegate GetOnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Called from Java when a drag begins, before any drag movement events.
 		/// </summary>
-		static void n_OnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationDragListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, JniHandleOwnership.DoNotTransfer);
 			__this.OnAnnotationDragStarted (annotation);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
-		public unsafe void OnAnnotationDragStarted (global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation)
+		IntPtr id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
+		public unsafe void OnAnnotationDragStarted (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation)
 		{
 			// Caches the onAnnotationDragStarted method ID on first use.
-			if (id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragStarted", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragStarted", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (annotation);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 		}
 
 	}

@@ -1,13 +1,13 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 	/// <summary>
 	/// Wraps a Java interaction listener so .NET code can forward marker selection and deselection
 	/// to it.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/OnPointAnnotationInteractionListener", DoNotGenerateAcw=true)]
-	internal class IOnPointAnnotationInteractionListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener {
+	internal class IOnPointAnnotationInteractionListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener {
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/generated/OnPointAnnotationInteractionListener", typeof (IOnPointAnnotationInteractionListenerInvoker));
 
@@ -29,9 +29,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		IntPtr class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener> (handle, transfer);
 		}
 
 		/// <summary>
@@ -69,79 +69,79 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 			JNIEnv.DeleteLocalRef (type);
 		}
 
-		static Delegate? cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Created once and held in a static so the native callback target stays alive.
 		/// </summary>
-		static Delegate GetOnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// The annotation arrives typed only as Java.Lang.Object; a null handle gives null.
 		/// </summary>
-		static void n_OnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer);
 			__this.OnDeselectAnnotation (annotation);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		public unsafe void OnDeselectAnnotation (global::Java.Lang.Object? annotation)
 		{
 			// Looked up once, on first call; the descriptor must match the Java signature.
-			if (id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onDeselectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onDeselectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			// A local JNI handle is made for the call and freed after it, so each call leaves no
 			// local reference behind.
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 		}
 
-		static Delegate? cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Lazily created delegate for the selection callback, shared by all instances.
 		/// </summary>
-		static Delegate GetOnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Called from Java when a marker is selected; ownership of both handles stays with Java.
 		/// </summary>
-		static void n_OnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer);
 			__this.OnSelectAnnotation (annotation);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		public unsafe void OnSelectAnnotation (global::Java.Lang.Object? annotation)
 		{
 			// Caches the onSelectAnnotation method ID per instance on first call.
-			if (id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onSelectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onSelectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			// Same local reference handling as deselection: made just before the call and deleted
 			// just after.
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 		}
 

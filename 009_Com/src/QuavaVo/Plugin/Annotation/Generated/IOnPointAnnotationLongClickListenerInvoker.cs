@@ -1,13 +1,13 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 	/// <summary>
 	/// Wraps a Java long-press listener so .NET code can call onAnnotationLongClick and read its
 	/// boolean result.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/OnPointAnnotationLongClickListener", DoNotGenerateAcw=true)]
-	internal class IOnPointAnnotationLongClickListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener {
+	internal class IOnPointAnnotationLongClickListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener {
 
 		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/generated/OnPointAnnotationLongClickListener", typeof (IOnPointAnnotationLongClickListenerInvoker));
 
@@ -29,9 +29,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		IntPtr class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener> (handle, transfer);
 		}
 
 		/// <summary>
@@ -68,43 +68,43 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 			JNIEnv.DeleteLocalRef (type);
 		}
 
-		static Delegate? cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// A single cached delegate keeps the native entry point reachable.
 		/// </summary>
-		static Delegate GetOnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Called from Java on a long press; the listener's boolean result is passed back
 		/// unchanged.
 		/// </summary>
-		static bool n_OnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static bool n_OnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPointAnnotationLongClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.OnAnnotationLongClick (annotation);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		public unsafe bool OnAnnotationLongClick (global::Java.Lang.Object? annotation)
 		{
 			// Caches the method ID after the first lookup; zero means not yet resolved.
-			if (id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationLongClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
+			if (id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationLongClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
 			// A null annotation becomes a zero handle; the local reference is deleted after the
 			// call so repeated presses do not fill the local reference table.
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			bool __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			bool __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 			return __rm;
 		}

@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated
 {
     /// <summary>
     /// Wraps a Java object that implements OnPolygonAnnotationDragListener so managed code can call
     /// its three drag callbacks. No Java callable wrapper is generated for this type.
     /// </summary>
     [global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/generated/OnPolygonAnnotationDragListener", DoNotGenerateAcw=true)]
-    internal class IOnPolygonAnnotationDragListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener
+    internal class IOnPolygonAnnotationDragListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener
     {
         static IntPtr java_class_ref => _members.JniPeerType.PeerReference.Handle;
         IntPtr class_ref;
@@ -25,9 +25,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
         protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 
-        public static global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+        public static global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
         {
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener> (handle, transfer);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener> (handle, transfer);
         }
 
         /// <summary>
@@ -64,116 +64,116 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
             global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
         }
 
-        static Delegate? cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
+        static Delegate? cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
         /// <summary>
         /// Lazily builds the native callback delegate and caches it statically, so it is not
         /// collected while Java may still invoke it.
         /// </summary>
-        static Delegate GetOnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+        static Delegate GetOnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
         {
-            if (cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-                cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_);
-            return cb_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
+            if (cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+                cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+            return cb_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         }
 
         /// <summary>
         /// Called from Java while a drag is in progress. Handles are borrowed, and the annotation
         /// is bound to the typed Annotation peer rather than to a plain Java object.
         /// </summary>
-        static void n_OnAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+        static void n_OnAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
         {
-            global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.OnAnnotationDrag (annotation!);
         }
 #pragma warning restore 0169
 
-        IntPtr id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_;
+        IntPtr id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         /// <summary>
         /// The method ID is cached per instance after the first lookup.
         /// </summary>
-        public unsafe void OnAnnotationDrag (global::Com.QuavaVo.Plugin.Annotation.Annotation annotation)
+        public unsafe void OnAnnotationDrag (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation annotation)
         {
-            if (id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-                id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDrag", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+            if (id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+                id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDrag", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
             JValue* __args = stackalloc JValue [1];
             // The annotation is packed directly into the JValue, with no separate local reference
             // created or deleted around the call.
             __args [0] = new JValue (annotation);
-            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onAnnotationDrag_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onAnnotationDrag_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
         }
 
-        static Delegate? cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
+        static Delegate? cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
         /// <summary>
         /// Same caching scheme as the drag handler, but kept in its own static field for the
         /// drag-finished callback.
         /// </summary>
-        static Delegate GetOnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+        static Delegate GetOnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
         {
-            if (cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-                cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_);
-            return cb_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
+            if (cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+                cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+            return cb_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         }
 
         /// <summary>
         /// Invoked from Java when a drag ends. Handles are borrowed, and the annotation is
         /// forwarded as the typed peer.
         /// </summary>
-        static void n_OnAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+        static void n_OnAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
         {
-            global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.OnAnnotationDragFinished (annotation!);
         }
 #pragma warning restore 0169
 
-        IntPtr id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_;
-        public unsafe void OnAnnotationDragFinished (global::Com.QuavaVo.Plugin.Annotation.Annotation annotation)
+        IntPtr id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_;
+        public unsafe void OnAnnotationDragFinished (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation annotation)
         {
             // The method ID for "onAnnotationDragFinished" is resolved once against class_ref and
             // reused on later calls.
-            if (id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-                id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragFinished", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+            if (id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+                id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragFinished", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (annotation);
-            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onAnnotationDragFinished_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onAnnotationDragFinished_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
         }
 
-        static Delegate? cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
+        static Delegate? cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
         /// <summary>
         /// Separate cached delegate for the drag-started callback, created on first request only.
         /// </summary>
-        static Delegate GetOnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+        static Delegate GetOnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
         {
-            if (cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-                cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_);
-            return cb_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
+            if (cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+                cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+            return cb_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         }
 
         /// <summary>
         /// Invoked from Java when a drag begins, before any drag callback for that gesture.
         /// </summary>
-        static void n_OnAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+        static void n_OnAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
         {
-            global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Annotation> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationDragListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Plugin.Annotation.Annotation? annotation = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Annotation> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.OnAnnotationDragStarted (annotation!);
         }
 #pragma warning restore 0169
 
-        IntPtr id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_;
-        public unsafe void OnAnnotationDragStarted (global::Com.QuavaVo.Plugin.Annotation.Annotation annotation)
+        IntPtr id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_;
+        public unsafe void OnAnnotationDragStarted (global::Com.Mapbox.Maps.Plugin.Annotation.Annotation annotation)
         {
             // Like the other two drag methods, this resolves its own method ID once and passes the
             // annotation straight into the JValue.
-            if (id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-                id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragStarted", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+            if (id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+                id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationDragStarted", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (annotation);
-            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onAnnotationDragStarted_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onAnnotationDragStarted_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
         }
 
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/generated/OnPolygonAnnotationDragListener", typeof (IOnPolygonAnnotationDragListenerInvoker));

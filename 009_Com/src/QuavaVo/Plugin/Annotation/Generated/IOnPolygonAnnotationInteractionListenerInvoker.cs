@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated
 {
     /// <summary>
     /// Wraps a Java OnPolygonAnnotationInteractionListener so managed code can invoke its select
     /// and deselect callbacks. DoNotGenerateAcw suppresses a Java-side wrapper.
     /// </summary>
     [global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/generated/OnPolygonAnnotationInteractionListener", DoNotGenerateAcw=true)]
-    internal class IOnPolygonAnnotationInteractionListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener
+    internal class IOnPolygonAnnotationInteractionListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener
     {
         static IntPtr java_class_ref => _members.JniPeerType.PeerReference.Handle;
         IntPtr class_ref;
@@ -25,9 +25,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
         protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 
-        public static global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+        public static global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
         {
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener> (handle, transfer);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener> (handle, transfer);
         }
 
         /// <summary>
@@ -63,80 +63,80 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
             global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
         }
 
-        static Delegate? cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+        static Delegate? cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
         /// <summary>
         /// The static cache keeps one delegate for all registrations and holds it reachable for
         /// native callbacks.
         /// </summary>
-        static Delegate GetOnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+        static Delegate GetOnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
         {
-            if (cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-                cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_);
-            return cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+            if (cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+                cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+            return cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         }
 
         /// <summary>
         /// Called from Java on deselection. Both handles are borrowed (DoNotTransfer), and the
         /// annotation is exposed as a plain Java object.
         /// </summary>
-        static void n_OnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+        static void n_OnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
         {
-            global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             __this.OnDeselectAnnotation (annotation);
         }
 #pragma warning restore 0169
 
-        IntPtr id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+        IntPtr id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         public unsafe void OnDeselectAnnotation (global::Java.Lang.Object? annotation)
         {
             // Method ID lookup happens on the first call only.
-            if (id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-                id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onDeselectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+            if (id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+                id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onDeselectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
             // A temporary local reference carries the argument, and it is deleted after the void
             // call returns. A null annotation becomes a zero handle.
             IntPtr native_annotation = global::Android.Runtime.JNIEnv.ToLocalJniHandle (annotation);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_annotation);
-            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
             global::Android.Runtime.JNIEnv.DeleteLocalRef (native_annotation);
         }
 
-        static Delegate? cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+        static Delegate? cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
         /// <summary>
         /// Cached delegate for the select callback, built on first request.
         /// </summary>
-        static Delegate GetOnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+        static Delegate GetOnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
         {
-            if (cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-                cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_);
-            return cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+            if (cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+                cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+            return cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         }
 
         /// <summary>
         /// Called from Java on selection. It mirrors the deselect path, with borrowed handles and a
         /// plain Java object argument.
         /// </summary>
-        static void n_OnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+        static void n_OnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
         {
-            global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationInteractionListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             __this.OnSelectAnnotation (annotation);
         }
 #pragma warning restore 0169
 
-        IntPtr id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+        IntPtr id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         public unsafe void OnSelectAnnotation (global::Java.Lang.Object? annotation)
         {
             // Resolved once against class_ref, then reused for every later call on this instance.
-            if (id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-                id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onSelectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+            if (id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+                id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onSelectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
             IntPtr native_annotation = global::Android.Runtime.JNIEnv.ToLocalJniHandle (annotation);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_annotation);
-            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+            global::Android.Runtime.JNIEnv.CallVoidMethod  (Handle, id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
             global::Android.Runtime.JNIEnv.DeleteLocalRef (native_annotation);
         }
 

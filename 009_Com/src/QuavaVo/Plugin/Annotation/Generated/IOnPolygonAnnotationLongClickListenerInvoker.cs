@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated
 {
     /// <summary>
     /// Wraps a Java OnPolygonAnnotationLongClickListener so managed code can call
     /// onAnnotationLongClick. DoNotGenerateAcw means no Java callable wrapper is generated.
     /// </summary>
     [global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/generated/OnPolygonAnnotationLongClickListener", DoNotGenerateAcw=true)]
-    internal class IOnPolygonAnnotationLongClickListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener
+    internal class IOnPolygonAnnotationLongClickListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener
     {
         static IntPtr java_class_ref => _members.JniPeerType.PeerReference.Handle;
         IntPtr class_ref;
@@ -25,9 +25,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
         protected override global::System.Type ThresholdType => _members.ManagedPeerType;
 
-        public static global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+        public static global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener? GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
         {
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener> (handle, transfer);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener> (handle, transfer);
         }
 
         /// <summary>
@@ -63,45 +63,45 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
             global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
         }
 
-        static Delegate? cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+        static Delegate? cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
         /// <summary>
         /// The delegate is created lazily and held in a static field, so it is shared and stays
         /// alive while Java can call it.
         /// </summary>
-        static Delegate GetOnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+        static Delegate GetOnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
         {
-            if (cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-                cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_OnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_);
-            return cb_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+            if (cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+                cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_OnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+            return cb_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         }
 
         /// <summary>
         /// Java entry point for a long click. Handles are borrowed and must not be released here,
         /// and the listener's boolean result is returned to Java.
         /// </summary>
-        static bool n_OnAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+        static bool n_OnAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
         {
-            global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolygonAnnotationLongClickListener> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             global::Java.Lang.Object? annotation = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)!;
             bool __ret = __this.OnAnnotationLongClick (annotation);
             return __ret;
         }
 #pragma warning restore 0169
 
-        IntPtr id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_;
+        IntPtr id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
         public unsafe bool OnAnnotationLongClick (global::Java.Lang.Object? annotation)
         {
             // The method ID is cached per instance after the first lookup against class_ref.
-            if (id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-                id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationLongClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
+            if (id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+                id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationLongClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
             // The argument is wrapped as a local reference only for this call and deleted
             // afterwards, with null mapping to a zero handle.
             IntPtr native_annotation = global::Android.Runtime.JNIEnv.ToLocalJniHandle (annotation);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_annotation);
             // The Java listener's boolean result is returned unchanged.
-            var __rm = global::Android.Runtime.JNIEnv.CallBooleanMethod  (Handle, id_onAnnotationLongClick_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+            var __rm = global::Android.Runtime.JNIEnv.CallBooleanMethod  (Handle, id_onAnnotationLongClick_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
             global::Android.Runtime.JNIEnv.DeleteLocalRef (native_annotation);
             return __rm;
         }

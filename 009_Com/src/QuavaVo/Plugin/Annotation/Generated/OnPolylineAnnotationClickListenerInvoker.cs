@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/interface[@name='OnPolylineAnnotationClickListener']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/OnPolylineAnnotationClickListener", DoNotGenerateAcw=true)]
-	internal class IOnPolylineAnnotationClickListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener {
+	internal class IOnPolylineAnnotationClickListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener {
 
 		/// <summary>
 		/// Global reference to the runtime class of the wrapped Java object, not the interface;
@@ -14,9 +14,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 		/// </summary>
 		IntPtr class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener> (handle, transfer);
 		}
 
 		/// <summary>
@@ -54,46 +54,46 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The delegate is created once and cached in a static field; the cached delegate keeps the
 		/// callback reachable while Java can still call it.
 		/// </summary>
-		static Delegate GetOnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_Z) n_OnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Entry point when Java calls the listener. Both handles are borrowed (DoNotTransfer), so
 		/// no reference is deleted here. The boolean result goes back to Java unchanged.
 		/// </summary>
-		static bool n_OnAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static bool n_OnAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
 			bool __ret = __this.OnAnnotationClick (p0);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		/// <summary>
 		/// The method ID is looked up once per instance on first use and reused after that.
 		/// </summary>
 		public unsafe bool OnAnnotationClick (global::Java.Lang.Object? annotation)
 		{
-			if (id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
+			if (id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onAnnotationClick", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)Z");
 			// A new local reference is made for the argument and deleted after the call, so
 			// repeated calls do not add to the JNI local reference table.
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			var __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationClick_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			var __rm = JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onAnnotationClick_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 			return __rm;
 		}

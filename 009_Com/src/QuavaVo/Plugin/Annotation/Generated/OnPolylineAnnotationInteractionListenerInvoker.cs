@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/interface[@name='OnPolylineAnnotationInteractionListener']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/OnPolylineAnnotationInteractionListener", DoNotGenerateAcw=true)]
-	internal class IOnPolylineAnnotationInteractionListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener {
+	internal class IOnPolylineAnnotationInteractionListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener {
 
 		/// <summary>
 		/// Global reference to the concrete Java class, used for method lookup and released in
@@ -14,9 +14,9 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 		/// </summary>
 		IntPtr class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener> (handle, transfer);
 		}
 
 		/// <summary>
@@ -54,83 +54,83 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// The marshaling delegate is created once and cached so it is not collected while Java
 		/// holds the native callback.
 		/// </summary>
-		static Delegate GetOnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Handles are borrowed from Java. The annotation is wrapped as a plain Java object,
 		/// matching the parameter type of the managed method.
 		/// </summary>
-		static void n_OnDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnDeselectAnnotation (p0);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		/// <summary>
 		/// A local reference is made for the argument and deleted after the call, so the local
 		/// reference count stays the same across calls.
 		/// </summary>
 		public unsafe void OnDeselectAnnotation (global::Java.Lang.Object? annotation)
 		{
-			if (id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onDeselectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onDeselectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDeselectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDeselectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 		}
 
-		static Delegate? cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		static Delegate? cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Same one-time delegate caching as for deselect.
 		/// </summary>
-		static Delegate GetOnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_Handler ()
+		static Delegate GetOnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler ()
 		{
-			if (cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == null)
-				cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_);
-			return cb_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+			if (cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == null)
+				cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_);
+			return cb_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		}
 
 		/// <summary>
 		/// Borrowed handles; the selection event is forwarded to the managed listener.
 		/// </summary>
-		static void n_OnSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
+		static void n_OnSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotation)
 		{
-			global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.IOnPolylineAnnotationInteractionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Java.Lang.Object? p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_annotation, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSelectAnnotation (p0);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_;
+		IntPtr id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_;
 		/// <summary>
 		/// The method ID is resolved once per instance. The temporary local reference for the
 		/// argument is released after the Java call returns.
 		/// </summary>
 		public unsafe void OnSelectAnnotation (global::Java.Lang.Object? annotation)
 		{
-			if (id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ == IntPtr.Zero)
-				id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onSelectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
+			if (id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ == IntPtr.Zero)
+				id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_ = JNIEnv.GetMethodID (class_ref, "onSelectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V");
 			IntPtr native_annotation = JNIEnv.ToLocalJniHandle (annotation);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_annotation);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSelectAnnotation_Lcom_quavavo_plugin_annotation_Annotation_, __args);
+			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_, __args);
 			JNIEnv.DeleteLocalRef (native_annotation);
 		}
 

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PointAnnotation']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/PointAnnotation", DoNotGenerateAcw=true)]

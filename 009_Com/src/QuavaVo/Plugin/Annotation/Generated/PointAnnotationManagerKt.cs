@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Android.Views;
 using Java.Interop;
-using Com.QuavaVo.Plugin.Annotation;
+using Com.Mapbox.Maps.Plugin.Annotation;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated;
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated;
 
 /// <summary>
 /// Helper class that's used by PointAnnotationManager function.
 /// </summary>
-[Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/PointAnnotationManagerKt", DoNotGenerateAcw = true)]
+[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/PointAnnotationManagerKt", DoNotGenerateAcw = true)]
 public sealed class PointAnnotationManagerKt : Java.Lang.Object
 {
     /// <summary>
@@ -33,7 +33,7 @@ public sealed class PointAnnotationManagerKt : Java.Lang.Object
     /// Used by the runtime to wrap an existing Java reference; transfer says whether this wrapper
     /// takes ownership of it.
     /// </summary>
-    internal PointAnnotationManagerKt(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer)
+    internal PointAnnotationManagerKt(IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer)
         : base(javaReference, transfer) { }
 
 
@@ -44,7 +44,7 @@ public sealed class PointAnnotationManagerKt : Java.Lang.Object
     /// <param name="mapView">The map view</param>
     /// <returns>The newly-created instance of PointAnnotationManager.</returns>
     [Obsolete("deprecated")]
-    [Android.Runtime.Register ("createPointAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Landroid/view/View;)Lcom/mapbox/maps/plugin/annotation/generated/PointAnnotationManager;", "")]
+    [global::Android.Runtime.Register ("createPointAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Landroid/view/View;)Lcom/mapbox/maps/plugin/annotation/generated/PointAnnotationManager;", "")]
     public static unsafe PointAnnotationManager CreatePointAnnotationManager(IAnnotationPlugin? obj, View? mapView)
     {
         try {
@@ -79,7 +79,7 @@ public sealed class PointAnnotationManagerKt : Java.Lang.Object
     /// <param name="annotationConfig">AnnotationConfig specified to add source/layers to the map</param>
     /// <returns>The newly-created instance of PointAnnotationManager.</returns>
     [Obsolete("deprecated")]
-    [Android.Runtime.Register ("createPointAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/generated/PointAnnotationManager;", "")]
+    [global::Android.Runtime.Register ("createPointAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/generated/PointAnnotationManager;", "")]
     public static unsafe PointAnnotationManager CreatePointAnnotationManager(IAnnotationPlugin? obj, View? mapView, AnnotationConfig? annotationConfig)
     {
         try {
@@ -105,7 +105,7 @@ public sealed class PointAnnotationManagerKt : Java.Lang.Object
     /// <param name="obj">The handle to AnnotationPlugin</param>
     /// <param name="annotationConfig">AnnotationConfig specified to add source/layers to the map</param>
     /// <returns>The newly-created instance of PointAnnotationManager.</returns>
-    [Android.Runtime.Register ("createPointAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/generated/PointAnnotationManager;", "")]
+    [global::Android.Runtime.Register ("createPointAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/generated/PointAnnotationManager;", "")]
     public static unsafe PointAnnotationManager CreatePointAnnotationManager(IAnnotationPlugin? obj, AnnotationConfig? annotationConfig)
     {
         try {

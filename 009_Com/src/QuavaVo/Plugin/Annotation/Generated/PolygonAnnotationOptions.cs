@@ -3,15 +3,15 @@ using Java.Interop;
 using System;
 using System.Collections.Generic;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions", DoNotGenerateAcw=true)]
-	public sealed class PolygonAnnotationOptions : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Annotation.IAnnotationOptions
+	public sealed class PolygonAnnotationOptions : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationOptions
 	{
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/field[@name='Companion']"
 		[Register ("Companion")]
-		public static global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions.PolygonAnnotationOptionsCompanion Companion {
+		public static global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions.PolygonAnnotationOptionsCompanion Companion {
 			get {
 				// The field id has the form "name.descriptor". The descriptor must match the Java
 				// field's type exactly, or the lookup fails at run time.
@@ -21,7 +21,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 				var __v = _members.StaticFields.GetObjectValue (__id);
 				// TransferLocalRef hands the local reference to the wrapper, which releases it.
 				// The reference must not be deleted here as well.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions.PolygonAnnotationOptionsCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions.PolygonAnnotationOptionsCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		
@@ -98,7 +98,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='build' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='com.mapbox.maps.plugin.annotation.AnnotationManager']]"
 		[Register ("build", "(JLcom/mapbox/maps/plugin/annotation/AnnotationManager;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotation;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotation? Build (long id, global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager? annotationManager)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotation? Build (long id, global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? annotationManager)
 		{
 			// Build is reached through InvokeAbstractObjectMethod, so the call is dispatched
 			// virtually. The setters and With* methods below use nonvirtual calls, bound to this
@@ -113,7 +113,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// A null Java result comes back as a null wrapper, which is why the return type is
 				// nullable.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotation> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotation> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// KeepAlive keeps the manager's wrapper alive until the JNI call returns. Without
 				// it, the wrapper could be collected while its raw handle is still being used, and
@@ -124,7 +124,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withData' and count(parameter)=1 and parameter[1][@type='com.google.gson.JsonElement']]"
 		[Register ("withData", "(Lcom/google/gson/JsonElement;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithData (global::GoogleGson.JsonElement? jsonElement)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithData (global::GoogleGson.JsonElement? jsonElement)
 		{
 			// Each With* method returns the options object the Java side returns, so calls can be
 			// chained. The result is re-wrapped from a fresh local reference on every call.
@@ -135,7 +135,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 				// to the Java side.
 				__args [0] = new JniArgumentValue (jsonElement == null ? IntPtr.Zero : ((global::Java.Lang.Object) jsonElement).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Same reason as in Build: the element's wrapper must outlive the call that uses
 				// its raw handle.
@@ -170,13 +170,13 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withDraggable' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("withDraggable", "(Z)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithDraggable (bool draggable)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithDraggable (bool draggable)
 		{
 			const string __id = "withDraggable.(Z)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (draggable);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -215,7 +215,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withFillColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("withFillColor", "(I)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillColor (int fillColor)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillColor (int fillColor)
 		{
 			// The int is passed as a Java int. How it maps to a colour is decided by the Java
 			// overload, not here.
@@ -223,12 +223,12 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (fillColor);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withFillColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("withFillColor", "(Ljava/lang/String;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillColor (string? fillColor)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillColor (string? fillColor)
 		{
 			const string __id = "withFillColor.(Ljava/lang/String;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;";
 			IntPtr native_fillColor = global::Android.Runtime.JNIEnv.NewString (fillColor);
@@ -236,7 +236,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_fillColor);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_fillColor);
 			}
@@ -274,7 +274,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withFillOpacity' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("withFillOpacity", "(D)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillOpacity (double fillOpacity)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillOpacity (double fillOpacity)
 		{
 			// The primitive double overload can only set a value, never clear it. Use the
 			// FillOpacity setter with null to clear it.
@@ -282,7 +282,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (fillOpacity);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -313,18 +313,18 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withFillOutlineColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("withFillOutlineColor", "(I)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillOutlineColor (int fillOutlineColor)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillOutlineColor (int fillOutlineColor)
 		{
 			const string __id = "withFillOutlineColor.(I)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (fillOutlineColor);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withFillOutlineColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("withFillOutlineColor", "(Ljava/lang/String;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillOutlineColor (string? fillOutlineColor)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillOutlineColor (string? fillOutlineColor)
 		{
 			const string __id = "withFillOutlineColor.(Ljava/lang/String;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;";
 			IntPtr native_fillOutlineColor = global::Android.Runtime.JNIEnv.NewString (fillOutlineColor);
@@ -332,7 +332,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_fillOutlineColor);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_fillOutlineColor);
 			}
@@ -366,7 +366,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withFillPattern' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("withFillPattern", "(Ljava/lang/String;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillPattern (string? fillPattern)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillPattern (string? fillPattern)
 		{
 			const string __id = "withFillPattern.(Ljava/lang/String;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;";
 			IntPtr native_fillPattern = global::Android.Runtime.JNIEnv.NewString (fillPattern);
@@ -374,7 +374,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_fillPattern);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_fillPattern);
 			}
@@ -407,14 +407,14 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withFillSortKey' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("withFillSortKey", "(D)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillSortKey (double fillSortKey)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithFillSortKey (double fillSortKey)
 		{
 			// Only sets a value. Clearing it goes through the FillSortKey setter with null.
 			const string __id = "withFillSortKey.(D)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;";
 			var __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (fillSortKey);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -433,7 +433,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withGeometry' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Polygon']]"
 		[Register ("withGeometry", "(Lcom/mapbox/geojson/Polygon;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithGeometry (global::Com.Mapbox.Geojson.Polygon? geometry)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithGeometry (global::Com.Mapbox.Geojson.Polygon? geometry)
 		{
 			const string __id = "withGeometry.(Lcom/mapbox/geojson/Polygon;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;";
 			try {
@@ -442,7 +442,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 				// left to the Java side.
 				__args [0] = new JniArgumentValue (geometry == null ? IntPtr.Zero : ((global::Java.Lang.Object) geometry).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (geometry);
 			}
@@ -466,7 +466,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions']/method[@name='withPoints' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.util.List&lt;com.mapbox.geojson.Point&gt;&gt;']]"
 		[Register ("withPoints", "(Ljava/util/List;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithPoints (global::System.Collections.Generic.IList<global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point?>?>? points)
+		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? WithPoints (global::System.Collections.Generic.IList<global::System.Collections.Generic.IList<global::Com.Mapbox.Geojson.Point?>?>? points)
 		{
 			const string __id = "withPoints.(Ljava/util/List;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;";
 			// ToLocalJniHandle gives a local reference for the managed list, and a zero handle
@@ -476,7 +476,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_points);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The local reference from ToLocalJniHandle is freed in finally, whether or not
 				// the Java call throws.
@@ -488,12 +488,12 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 		}
 
 		// Explicit interface implementation for method "Build"
-		global::Java.Lang.Object? global::Com.QuavaVo.Plugin.Annotation.IAnnotationOptions.Build (long id, global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager? annotationManager)
+		global::Java.Lang.Object? global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationOptions.Build (long id, global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? annotationManager)
 		{
 			// This satisfies the interface's Build, which returns a plain Java.Lang.Object. The
 			// manager is JavaCast back to the interface type before the typed Build is called. A
 			// null manager reaches the typed Build as null.
-			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> (Build (id, global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager> (annotationManager)));
+			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> (Build (id, global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (annotationManager)));
 		}
 
 		/// <summary>
@@ -568,7 +568,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolygonAnnotationOptions.Companion']/method[@name='fromFeature' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Feature']]"
 			[Register ("fromFeature", "(Lcom/mapbox/geojson/Feature;)Lcom/mapbox/maps/plugin/annotation/generated/PolygonAnnotationOptions;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions? FromFeature (global::Com.Mapbox.Geojson.Feature? feature)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions? FromFeature (global::Com.Mapbox.Geojson.Feature? feature)
 			{
 				// Builds options from a GeoJSON feature. The Java side decides which properties
 				// are read and what a feature without polygon geometry produces. A null result is
@@ -580,7 +580,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
 					// already a Java object wrapper. A null feature becomes a Java null.
 					__args [0] = new JniArgumentValue (feature == null ? IntPtr.Zero : feature.Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolygonAnnotationOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (feature);
 				}

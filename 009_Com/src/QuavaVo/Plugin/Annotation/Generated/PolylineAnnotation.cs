@@ -2,7 +2,7 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated
 {
     /// <summary>
     /// A line annotation that has its line displayed using longitude-latitude pairs 
@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
     /// A line annotation that has its line displayed using longitude-latitude pairs
     /// </remarks>
     [global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/generated/PolylineAnnotation", DoNotGenerateAcw = true)]
-    public sealed class PolylineAnnotation : global::Com.QuavaVo.Plugin.Annotation.Generated.Annotation
+    public sealed class PolylineAnnotation : global::Com.Mapbox.Maps.Plugin.Annotation.Generated.Annotation
     {
         /// <summary>
         /// Fixed identifier string exposed through the Java field ID_KEY. It must stay identical to
@@ -25,13 +25,13 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         /// fresh wrapper or one already mapped to that Java object.
         /// </summary>
         [global::Android.Runtime.Register("Companion")]
-        public static new global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation.PolylineAnnotationCompanion Companion
+        public static new global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotation.PolylineAnnotationCompanion Companion
         {
             get
             {
                 // The field string encodes name and type signature together. Both must match the
                 // Java class, or the lookup fails at run time.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation.PolylineAnnotationCompanion>(_members.StaticFields.GetObjectValue("Companion.Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion;").Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotation.PolylineAnnotationCompanion>(_members.StaticFields.GetObjectValue("Companion.Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotation$Companion;").Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -89,7 +89,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         }
 
         [global::Android.Runtime.Register(".ctor", "(JLcom/mapbox/maps/plugin/annotation/AnnotationManager;Lcom/google/gson/JsonObject;Lcom/mapbox/geojson/LineString;)V", "")]
-        public unsafe PolylineAnnotation(long id, global::Com.QuavaVo.Plugin.Annotation.IAnnotationManager? annotationManager, global::GoogleGson.JsonObject? jsonObject, global::Com.Mapbox.Geojson.LineString? geometry) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe PolylineAnnotation(long id, global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? annotationManager, global::GoogleGson.JsonObject? jsonObject, global::Com.Mapbox.Geojson.LineString? geometry) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero handle here means a Java object already exists for this peer, so a second
             // Java instance must not be created.
@@ -248,12 +248,12 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         /// <summary>
         /// LineJoin is a Java object, not a managed enum, so null passes through as a Java null.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin? LineJoin
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin? LineJoin
         {
             [global::Android.Runtime.Register("getLineJoin", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;", "")]
             get
             {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getLineJoin.()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getLineJoin.()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
             [global::Android.Runtime.Register("setLineJoin", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)V", "")]
             set
@@ -429,14 +429,14 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         /// <summary>
         /// Type is read-only on this class.
         /// </summary>
-        public override unsafe global::Com.QuavaVo.Plugin.Annotation.AnnotationType? Type
+        public override unsafe global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? Type
         {
             [global::Android.Runtime.Register("getType", "()Lcom/mapbox/maps/plugin/annotation/AnnotationType;", "")]
             get
             {
                 // Abstract invocation dispatches through the Java object's virtual table, unlike
                 // the property accessors, which are nonvirtual.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.AnnotationType>(_members.InstanceMethods.InvokeAbstractObjectMethod("getType.()Lcom/mapbox/maps/plugin/annotation/AnnotationType;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType>(_members.InstanceMethods.InvokeAbstractObjectMethod("getType.()Lcom/mapbox/maps/plugin/annotation/AnnotationType;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -446,7 +446,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated
         /// </summary>
         [global::Android.Runtime.Register("getOffsetGeometry", "(Lcom/mapbox/maps/plugin/delegates/MapCameraManagerDelegate;Lcom/mapbox/android/gestures/MoveDistancesObject;)Lcom/mapbox/geojson/LineString;", "")]
         [return: global::System.Diagnostics.CodeAnalysis.NotNullIfNotNull("__ret")]
-        public override unsafe global::Java.Lang.Object? GetOffsetGeometry(global::Com.QuavaVo.Plugin.Delegates.IMapCameraManagerDelegate? mapCameraManagerDelegate, global::Com.Mapbox.Android.Gestures.MoveDistancesObject? moveDistancesObject)
+        public override unsafe global::Java.Lang.Object? GetOffsetGeometry(global::Com.Mapbox.Maps.Plugin.Delegates.IMapCameraManagerDelegate? mapCameraManagerDelegate, global::Com.Mapbox.Android.Gestures.MoveDistancesObject? moveDistancesObject)
         {
             // Both arguments may be null and are forwarded as Java nulls. Whatever Java does with
             // null inputs decides the result.

@@ -3,14 +3,14 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 	/// <summary>
 	/// Managed peer for the Java PolylineAnnotationManager. DoNotGenerateAcw means no Java callable
 	/// wrapper is emitted, so the Java class must already exist in the bound library and is looked
 	/// up by this exact name.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/annotation/generated/PolylineAnnotationManager", DoNotGenerateAcw=true)]
-	public sealed class PolylineAnnotationManager : global::Com.QuavaVo.Plugin.Annotation.Generated.AnnotationManagerImpl {
+	public sealed class PolylineAnnotationManager : global::Com.Mapbox.Maps.Plugin.Annotation.Generated.AnnotationManagerImpl {
 		/// <summary>
 		/// All JNI lookups for this type go through these peer members, so the class name here must
 		/// match the Register attribute exactly; a mismatch only surfaces at runtime when the class
@@ -67,7 +67,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManager']/constructor[@name='PolylineAnnotationManager' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.delegates.MapDelegateProvider'] and parameter[2][@type='com.mapbox.maps.plugin.annotation.AnnotationConfig']]"
 		[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)V", "")]
-		public unsafe PolylineAnnotationManager (global::Com.QuavaVo.Plugin.Delegates.IMapDelegateProvider? delegateProvider, AnnotationConfig? annotationConfig) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		public unsafe PolylineAnnotationManager (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider, AnnotationConfig? annotationConfig) : base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
 		{
 			// A nonzero handle means the peer was already attached (for example when the runtime
 			// wraps an existing Java object), so creating a second Java instance here would orphan
@@ -97,7 +97,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		// This method overrides a member from an interface implementation: 'com.mapbox.maps.plugin.annotation.generated.AnnotationManager'
 		// The following information is only used by the 'Metadata.xml' XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManager']/method[@name='getLayerFilter' and count(parameter)=0]/return"
-		public override unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LayerFilter {
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LayerFilter {
 			// The getter can return null when no filter has been set; GetObject then yields null
 			// instead of a wrapper.
 			[global::Android.Runtime.Register ("getLayerFilter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
@@ -107,7 +107,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 					// Abstract dispatch is used because this member overrides a base member, so
 					// the call is resolved virtually on the Java side.
 					var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -129,7 +129,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManager']/method[@name='create' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.FeatureCollection']]"
 		[global::Android.Runtime.Register ("create", "(Lcom/mapbox/geojson/FeatureCollection;)Ljava/util/List;", "")]
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation?> Create (global::Com.Mapbox.Geojson.FeatureCollection? featureCollection)
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotation?> Create (global::Com.Mapbox.Geojson.FeatureCollection? featureCollection)
 		{
 			// Passes a null FeatureCollection through as a Java null; how Java handles it is
 			// decided by the Java method.
@@ -141,7 +141,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(Lcom/mapbox/geojson/FeatureCollection;)Ljava/util/List;", this, __args);
 				// The returned list wraps the Java list. The null-forgiving operator assumes the
 				// Java method never returns null.
-				return global::Android.Runtime.JavaList<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotation>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::System.GC.KeepAlive (featureCollection);
 			}
@@ -149,7 +149,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManager']/method[@name='create' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("create", "(Ljava/lang/String;)Ljava/util/List;", "")]
-		public unsafe global::System.Collections.Generic.IList<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation?> Create (string? json)
+		public unsafe global::System.Collections.Generic.IList<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotation?> Create (string? json)
 		{
 			// A null json produces a zero handle, which Java receives as a null string. The local
 			// ref is created before the try block so that the finally clause can always delete it.
@@ -158,7 +158,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_json);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("create.(Ljava/lang/String;)Ljava/util/List;", this, __args);
-				return global::Android.Runtime.JavaList<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotation>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Android.Runtime.JavaList<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotation>.FromJniHandle (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Releases the temporary Java string right away, since local refs are limited per
 				// JNI frame and loops that call Create could otherwise exhaust them.
@@ -225,14 +225,14 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManager']/method[@name='getLineCap' and count(parameter)=0]/return"
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap? LineCap {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap? LineCap {
 			// Null means no cap has been configured on the manager.
 			[global::Android.Runtime.Register ("getLineCap", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;", "")]
 			get {
 				const string __id = "getLineCap.()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -371,14 +371,14 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManager']/method[@name='getLineTranslateAnchor' and count(parameter)=0]/return"
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor? LineTranslateAnchor {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor? LineTranslateAnchor {
 			[global::Android.Runtime.Register ("getLineTranslateAnchor", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;", "")]
 			get {
 				const string __id = "getLineTranslateAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 					// Null means no translate anchor has been configured.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

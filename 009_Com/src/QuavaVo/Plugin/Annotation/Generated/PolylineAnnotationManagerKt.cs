@@ -1,9 +1,9 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.QuavaVo.Plugin.Annotation;
+using Com.Mapbox.Maps.Plugin.Annotation;
 
-namespace Com.QuavaVo.Plugin.Annotation.Generated {
+namespace Com.Mapbox.Maps.Plugin.Annotation.Generated {
 	/// <summary>
 	/// Wrapper for the Java class of static factory helpers; DoNotGenerateAcw means the Java class
 	/// must already exist in the bound library.
@@ -63,7 +63,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManagerKt']/method[@name='createPolylineAnnotationManager' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.annotation.AnnotationPlugin'] and parameter[2][@type='android.view.View']]"
 		[global::Android.Runtime.Register ("createPolylineAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Landroid/view/View;)Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotationManager;", "")]
 		[global::System.Obsolete ("deprecated")]
-		public static unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotationManager CreatePolylineAnnotationManager (IAnnotationPlugin obj, global::Android.Views.View mapView)
+		public static unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotationManager CreatePolylineAnnotationManager (IAnnotationPlugin obj, global::Android.Views.View mapView)
 		{
 			// Deprecated overload that takes the map view explicitly. A null plugin or view is
 			// passed to Java as null, and any resulting error is raised by the Java side.
@@ -76,7 +76,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPolylineAnnotationManager.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Landroid/view/View;)Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotationManager;", __args);
 				// Wraps the returned manager, taking over the local reference so it is released
 				// when the wrapper lets it go.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotationManager> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotationManager> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the plugin and view reachable until the Java call has finished using their
 				// handles.
@@ -88,7 +88,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManagerKt']/method[@name='createPolylineAnnotationManager' and count(parameter)=3 and parameter[1][@type='com.mapbox.maps.plugin.annotation.AnnotationPlugin'] and parameter[2][@type='android.view.View'] and parameter[3][@type='com.mapbox.maps.plugin.annotation.AnnotationConfig']]"
 		[global::Android.Runtime.Register ("createPolylineAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotationManager;", "")]
 		[global::System.Obsolete ("deprecated")]
-		public static unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotationManager CreatePolylineAnnotationManager (IAnnotationPlugin obj, global::Android.Views.View mapView, AnnotationConfig annotationConfig)
+		public static unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotationManager CreatePolylineAnnotationManager (IAnnotationPlugin obj, global::Android.Views.View mapView, AnnotationConfig annotationConfig)
 		{
 			// Deprecated overload that also passes an explicit AnnotationConfig. The three
 			// arguments must stay in the order given by the JNI signature.
@@ -98,7 +98,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 				__args [1] = new JniArgumentValue ((mapView == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mapView).Handle);
 				__args [2] = new JniArgumentValue ((annotationConfig == null) ? IntPtr.Zero : ((global::Java.Lang.Object) annotationConfig).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPolylineAnnotationManager.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotationManager;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotationManager> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotationManager> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// All three arguments are kept alive until Java returns.
 				global::System.GC.KeepAlive (obj);
@@ -109,7 +109,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation.generated']/class[@name='PolylineAnnotationManagerKt']/method[@name='createPolylineAnnotationManager' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.plugin.annotation.AnnotationPlugin'] and parameter[2][@type='com.mapbox.maps.plugin.annotation.AnnotationConfig']]"
 		[global::Android.Runtime.Register ("createPolylineAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotationManager;", "")]
-		public static unsafe global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotationManager CreatePolylineAnnotationManager (IAnnotationPlugin obj, AnnotationConfig annotationConfig)
+		public static unsafe global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotationManager CreatePolylineAnnotationManager (IAnnotationPlugin obj, AnnotationConfig annotationConfig)
 		{
 			// Current overload, without a view argument; the argument order is plugin then config.
 			try {
@@ -119,7 +119,7 @@ namespace Com.QuavaVo.Plugin.Annotation.Generated {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("createPolylineAnnotationManager.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/generated/PolylineAnnotationManager;", __args);
 				// The return value is not checked for null, even though the declared return type
 				// is non-nullable.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Annotation.Generated.PolylineAnnotationManager> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.Generated.PolylineAnnotationManager> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (obj);
 				global::System.GC.KeepAlive (annotationConfig);

@@ -2,51 +2,51 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Attribution.Generated {
+namespace Com.Mapbox.Maps.Plugin.Attribution.Generated {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']"
-	[Register ("com/mapbox/maps/plugin/attribution/generated/AttributionSettingsInterface", "", "Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker")]
+	[Register ("com/mapbox/maps/plugin/attribution/generated/AttributionSettingsInterface", "", "Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker")]
 	public partial interface IAttributionSettingsInterface : IJavaObject, IDisposable, IJavaPeerable {
 		int Position {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getPosition' and count(parameter)=0]"
-			[Register ("getPosition", "()I", "GetGetPositionHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setPosition' and count(parameter)=1]"
-			[Register ("setPosition", "(I)V", "GetSetPosition_IHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
 		}
 
 		int IconColor {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getIconColor' and count(parameter)=0]"
-			[Register ("getIconColor", "()I", "GetGetIconColorHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getIconColor", "()I", "GetGetIconColorHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setIconColor' and count(parameter)=1]"
-			[Register ("setIconColor", "(I)V", "GetSetIconColor_IHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setIconColor", "(I)V", "GetSetIconColor_IHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
 		}
 
 		float MarginLeft {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getMarginLeft' and count(parameter)=0]"
-			[Register ("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setMarginLeft' and count(parameter)=1]"
-			[Register ("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
 		}
 
 		float MarginTop {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getMarginTop' and count(parameter)=0]"
-			[Register ("getMarginTop", "()F", "GetGetMarginTopHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setMarginTop' and count(parameter)=1]"
-			[Register ("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
 		}
 
 		float MarginRight {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getMarginRight' and count(parameter)=0]"
-			[Register ("getMarginRight", "()F", "GetGetMarginRightHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setMarginRight' and count(parameter)=1]"
-			[Register ("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
 		}
 
 		float MarginBottom {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getMarginBottom' and count(parameter)=0]"
-			[Register ("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setMarginBottom' and count(parameter)=1]"
-			[Register ("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
 		}
 
 	}
@@ -117,7 +117,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static int n_GetGetPosition (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Position;
 		}
 #pragma warning restore 0169
@@ -133,7 +133,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static void n_SetPosition_I_I (IntPtr jnienv, IntPtr native__this, int native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var value = native_value;
 			__this.Position = value;
 		}
@@ -173,7 +173,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static int n_GetGetIconColor (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IconColor;
 		}
 #pragma warning restore 0169
@@ -189,7 +189,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static void n_SetIconColor_I_I (IntPtr jnienv, IntPtr native__this, int native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var value = native_value;
 			__this.IconColor = value;
 		}
@@ -229,7 +229,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static float n_GetGetMarginLeft (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginLeft;
 		}
 #pragma warning restore 0169
@@ -245,7 +245,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static void n_SetMarginLeft_F_F (IntPtr jnienv, IntPtr native__this, float native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var value = native_value;
 			__this.MarginLeft = value;
 		}
@@ -285,7 +285,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static float n_GetGetMarginTop (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginTop;
 		}
 #pragma warning restore 0169
@@ -301,7 +301,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static void n_SetMarginTop_F_F (IntPtr jnienv, IntPtr native__this, float native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var value = native_value;
 			__this.MarginTop = value;
 		}
@@ -341,7 +341,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static float n_GetGetMarginRight (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginRight;
 		}
 #pragma warning restore 0169
@@ -357,7 +357,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static void n_SetMarginRight_F_F (IntPtr jnienv, IntPtr native__this, float native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var value = native_value;
 			__this.MarginRight = value;
 		}
@@ -397,7 +397,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static float n_GetGetMarginBottom (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginBottom;
 		}
 #pragma warning restore 0169
@@ -413,7 +413,7 @@ namespace Com.QuavaVo.Plugin.Attribution.Generated {
 
 		static void n_SetMarginBottom_F_F (IntPtr jnienv, IntPtr native__this, float native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var value = native_value;
 			__this.MarginBottom = value;
 		}

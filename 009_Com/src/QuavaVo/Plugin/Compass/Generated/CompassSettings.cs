@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Compass.Generated {
+namespace Com.Mapbox.Maps.Plugin.Compass.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.compass.generated']/class[@name='CompassSettings']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/compass/generated/CompassSettings", DoNotGenerateAcw=true)]

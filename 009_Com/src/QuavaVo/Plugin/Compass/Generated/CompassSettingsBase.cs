@@ -3,12 +3,12 @@ using Android.Runtime;
 using Java.Interop;
 
 #nullable restore
-namespace Com.QuavaVo.Plugin.Compass.Generated {
+namespace Com.Mapbox.Maps.Plugin.Compass.Generated {
 	/// <java-name>
 	/// com/mapbox/maps/plugin/compass/generated/CompassSettingsBase
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/compass/generated/CompassSettingsBase", DoNotGenerateAcw=true)]
-	public abstract class CompassSettingsBase : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Compass.Generated.ICompassSettingsInterface {
+	public abstract class CompassSettingsBase : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterface {
 		/// <summary>
 		/// This exposes the Java class handle from the shared member table, so other code in the
 		/// assembly reaches the same class reference.
@@ -100,7 +100,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 		/// </summary>
 		static bool n_GetClickable (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// This goes through the virtual property, so the subclass override is the one that
 			// answers Java.
 			return __this.Clickable;
@@ -118,7 +118,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetClickable_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Clickable = value;
 		}
 #pragma warning restore 0169
@@ -154,7 +154,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static bool n_GetEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Enabled;
 		}
 #pragma warning restore 0169
@@ -170,7 +170,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Enabled = value;
 		}
 #pragma warning restore 0169
@@ -199,7 +199,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static bool n_GetFadeWhenFacingNorth (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.FadeWhenFacingNorth;
 		}
 #pragma warning restore 0169
@@ -215,7 +215,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetFadeWhenFacingNorth_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.FadeWhenFacingNorth = value;
 		}
 #pragma warning restore 0169
@@ -244,7 +244,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static IntPtr n_GetImage (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// ToLocalJniHandle hands Java a new local reference, which Java then owns. A null
 			// Image becomes a zero handle, which Java sees as null.
 			return JNIEnv.ToLocalJniHandle (__this.Image);
@@ -262,7 +262,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetImage_Landroid_graphics_drawable_Drawable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A zero handle from Java maps to null here rather than throwing, so the override
 			// receives null.
 			global::Android.Graphics.Drawables.Drawable? value = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_value, JniHandleOwnership.DoNotTransfer);
@@ -305,24 +305,24 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static IntPtr n_GetInternalSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.InternalSettings);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_;
+		static Delegate? cb_setInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_;
 #pragma warning disable 0169
-		static Delegate GetSetInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_Handler ()
+		static Delegate GetSetInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_Handler ()
 		{
-			if (cb_setInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_ == null)
-				cb_setInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_);
-			return cb_setInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_;
+			if (cb_setInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_ == null)
+				cb_setInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_);
+			return cb_setInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_;
 		}
 
-		static void n_SetInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings> (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this.InternalSettings = value;
 		}
 #pragma warning restore 0169
@@ -338,7 +338,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static float n_GetMarginBottom (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginBottom;
 		}
 #pragma warning restore 0169
@@ -354,7 +354,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetMarginBottom_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginBottom = value;
 		}
 #pragma warning restore 0169
@@ -387,7 +387,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static float n_GetMarginLeft (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginLeft;
 		}
 #pragma warning restore 0169
@@ -403,7 +403,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetMarginLeft_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginLeft = value;
 		}
 #pragma warning restore 0169
@@ -432,7 +432,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static float n_GetMarginRight (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginRight;
 		}
 #pragma warning restore 0169
@@ -448,7 +448,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetMarginRight_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginRight = value;
 		}
 #pragma warning restore 0169
@@ -477,7 +477,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static float n_GetMarginTop (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginTop;
 		}
 #pragma warning restore 0169
@@ -493,7 +493,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetMarginTop_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginTop = value;
 		}
 #pragma warning restore 0169
@@ -522,7 +522,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static float n_GetOpacity (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Opacity;
 		}
 #pragma warning restore 0169
@@ -538,7 +538,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetOpacity_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Opacity = value;
 		}
 #pragma warning restore 0169
@@ -571,7 +571,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static int n_GetPosition (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Position;
 		}
 #pragma warning restore 0169
@@ -587,7 +587,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetPosition_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Position = value;
 		}
 #pragma warning restore 0169
@@ -619,7 +619,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static float n_GetRotation (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Rotation;
 		}
 #pragma warning restore 0169
@@ -635,7 +635,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetRotation_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Rotation = value;
 		}
 #pragma warning restore 0169
@@ -668,7 +668,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static IntPtr n_GetSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Settings);
 		}
 #pragma warning restore 0169
@@ -676,11 +676,11 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 		/// <summary>
 		/// Only a getter is bound. Changes go through the individual properties or UpdateSettings.
 		/// </summary>
-		public virtual unsafe global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings Settings {
+		public virtual unsafe global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings Settings {
 			[global::Android.Runtime.Register ("getSettings", "()Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;", "GetGetSettingsHandler")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getSettings.()Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -695,7 +695,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static bool n_GetVisibility (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Visibility;
 		}
 #pragma warning restore 0169
@@ -711,7 +711,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_SetVisibility_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Visibility = value;
 		}
 #pragma warning restore 0169
@@ -740,7 +740,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_ApplySettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ApplySettings ();
 		}
 #pragma warning restore 0169
@@ -750,11 +750,11 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 		/// through the getInternalSettings and setInternalSettings callbacks registered on these
 		/// accessors.
 		/// </summary>
-		protected abstract global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettings InternalSettings {
+		protected abstract global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettings InternalSettings {
 			[global::Android.Runtime.Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;", "GetGetInternalSettingsHandler")]
 			get;
 
-			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_compass_generated_CompassSettings_Handler")]
+			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_compass_generated_CompassSettings_Handler")]
 			set;
 		}
 
@@ -776,7 +776,7 @@ namespace Com.QuavaVo.Plugin.Compass.Generated {
 
 		static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Compass.Generated.CompassSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateSettings (block!);
 		}

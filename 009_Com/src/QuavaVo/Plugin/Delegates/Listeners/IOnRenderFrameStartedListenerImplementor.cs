@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnRenderFrameStartedListener']"
 	[Register ("mono/com/mapbox/maps/plugin/delegates/listeners/OnRenderFrameStartedListenerImplementor")]
@@ -29,7 +29,7 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners
 		}
 
 
-		public void OnRenderFrameStarted (global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameStartedEventData? eventData)
+		public void OnRenderFrameStarted (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameStartedEventData? eventData)
 		{
 			// Copying the delegate first keeps a concurrent unsubscribe from nulling it between
 			// the check and the call.

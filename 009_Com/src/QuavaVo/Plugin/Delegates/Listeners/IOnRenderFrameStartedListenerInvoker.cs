@@ -4,10 +4,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners {
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnRenderFrameStartedListener']"
 	[Register ("com/mapbox/maps/plugin/delegates/listeners/OnRenderFrameStartedListener", DoNotGenerateAcw=true)]
-	internal class IOnRenderFrameStartedListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnRenderFrameStartedListener {
+	internal class IOnRenderFrameStartedListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameStartedListener {
 		/// <summary>
 		/// Global reference to the Java class of this particular instance, used to look up method
 		/// IDs; released in Dispose.
@@ -72,44 +72,44 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate cb_onRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_;
+		static Delegate cb_onRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the marshalling delegate once and caches it in a static field so the same
 		/// delegate is handed out on every registration.
 		/// </summary>
-		static Delegate GetOnRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_Handler ()
+		static Delegate GetOnRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_Handler ()
 		{
-			if (cb_onRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_ == null)
-				cb_onRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_);
-			return cb_onRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_;
+			if (cb_onRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_ == null)
+				cb_onRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_);
+			return cb_onRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_;
 		}
 
 		/// <summary>
 		/// Entry point for Java calling into .NET; DoNotTransfer leaves both references owned by
 		/// the Java caller.
 		/// </summary>
-		static void n_OnRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
+		static void n_OnRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnRenderFrameStartedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnRenderFrameStartedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameStartedEventData eventData = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameStartedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameStartedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameStartedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameStartedEventData eventData = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameStartedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnRenderFrameStarted (eventData);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_;
+		IntPtr id_onRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnRenderFrameStartedListener']/method[@name='onRenderFrameStarted' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.observable.eventdata.RenderFrameStartedEventData']]"
-		[Register ("onRenderFrameStarted", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData;)V", "GetOnRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_Handler")]
-		public unsafe void OnRenderFrameStarted (global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameStartedEventData? eventData)
+		[Register ("onRenderFrameStarted", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData;)V", "GetOnRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_Handler")]
+		public unsafe void OnRenderFrameStarted (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameStartedEventData? eventData)
 		{
 			// The method ID is looked up on the first call and kept per instance; a zero value
 			// means it has not been looked up yet.
-			if (id_onRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_ == IntPtr.Zero)
-				id_onRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_ = JNIEnv.GetMethodID (class_ref, "onRenderFrameStarted", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData;)V");
+			if (id_onRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_ == IntPtr.Zero)
+				id_onRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_ = JNIEnv.GetMethodID (class_ref, "onRenderFrameStarted", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null argument is passed to Java as a null reference.
 			__args [0] = new JValue (eventData == null ? IntPtr.Zero : ((global::Java.Lang.Object) eventData).Handle);
-			JNIEnv.CallVoidMethod  (Handle, id_onRenderFrameStarted_Lcom_quavavo_extension_observable_eventdata_RenderFrameStartedEventData_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_, __args);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/delegates/listeners/OnRenderFrameStartedListener", typeof (IOnRenderFrameStartedListenerInvoker));

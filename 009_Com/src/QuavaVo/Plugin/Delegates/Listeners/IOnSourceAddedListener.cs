@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners;
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceAddedListener']"
-[Register ("com/mapbox/maps/plugin/delegates/listeners/OnSourceAddedListener", "", "Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceAddedListenerInvoker")]
+[Register ("com/mapbox/maps/plugin/delegates/listeners/OnSourceAddedListener", "", "Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceAddedListenerInvoker")]
 public interface IOnSourceAddedListener : IJavaObject, IDisposable, IJavaPeerable
 {
 
@@ -14,7 +14,7 @@ public interface IOnSourceAddedListener : IJavaObject, IDisposable, IJavaPeerabl
 	/// string must stay exactly as written, because the runtime resolves the handler by this name
 	/// and type descriptor.
 	/// </summary>
-	[Register ("onSourceAdded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;)V", "GetOnSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_Handler:Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceAddedListenerInvoker, QuavaVo.Binding.Android")]
-	unsafe void OnSourceAdded (global::Com.QuavaVo.Extension.Observable.Eventdata.SourceAddedEventData eventData);
+	[Register ("onSourceAdded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;)V", "GetOnSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceAddedListenerInvoker, QuavaVo.Binding.Android")]
+	unsafe void OnSourceAdded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceAddedEventData eventData);
 
 }

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceAddedListener']"
 	[Register ("mono/com/mapbox/maps/plugin/delegates/listeners/OnSourceAddedListenerImplementor")]
@@ -29,7 +29,7 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners
 		}
 
 
-		public void OnSourceAdded (global::Com.QuavaVo.Extension.Observable.Eventdata.SourceAddedEventData? eventData)
+		public void OnSourceAdded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceAddedEventData? eventData)
 		{
 			// The handler is read once into a local so an unsubscribe racing with this call cannot
 			// cause a null invocation.

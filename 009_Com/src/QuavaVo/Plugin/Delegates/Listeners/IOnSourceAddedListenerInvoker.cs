@@ -4,10 +4,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners {
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceAddedListener']"
 	[Register ("com/mapbox/maps/plugin/delegates/listeners/OnSourceAddedListener", DoNotGenerateAcw=true)]
-	internal class IOnSourceAddedListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceAddedListener {
+	internal class IOnSourceAddedListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceAddedListener {
 		/// <summary>
 		/// Global reference to the Java class of this particular instance, used to look up method
 		/// IDs; released in Dispose.
@@ -72,42 +72,42 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate cb_onSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_;
+		static Delegate cb_onSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the native-callable delegate lazily and keeps it in a static field for reuse.
 		/// </summary>
-		static Delegate GetOnSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_Handler ()
+		static Delegate GetOnSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_Handler ()
 		{
-			if (cb_onSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_ == null)
-				cb_onSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_);
-			return cb_onSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_;
+			if (cb_onSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_ == null)
+				cb_onSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_);
+			return cb_onSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_;
 		}
 
 		/// <summary>
 		/// Called from Java; DoNotTransfer leaves the references owned by the caller.
 		/// </summary>
-		static void n_OnSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
+		static void n_OnSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceAddedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceAddedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Observable.Eventdata.SourceAddedEventData eventData = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.SourceAddedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceAddedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceAddedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceAddedEventData eventData = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceAddedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSourceAdded (eventData);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_;
+		IntPtr id_onSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceAddedListener']/method[@name='onSourceAdded' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.observable.eventdata.SourceAddedEventData']]"
-		[Register ("onSourceAdded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;)V", "GetOnSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_Handler")]
-		public unsafe void OnSourceAdded (global::Com.QuavaVo.Extension.Observable.Eventdata.SourceAddedEventData? eventData)
+		[Register ("onSourceAdded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;)V", "GetOnSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_Handler")]
+		public unsafe void OnSourceAdded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceAddedEventData? eventData)
 		{
 			// The method ID is resolved once per instance on first use; zero means it is not
 			// resolved yet.
-			if (id_onSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_ == IntPtr.Zero)
-				id_onSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_ = JNIEnv.GetMethodID (class_ref, "onSourceAdded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;)V");
+			if (id_onSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_ == IntPtr.Zero)
+				id_onSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_ = JNIEnv.GetMethodID (class_ref, "onSourceAdded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null event argument is sent to Java as a null reference.
 			__args [0] = new JValue (eventData == null ? IntPtr.Zero : ((global::Java.Lang.Object) eventData).Handle);
-			JNIEnv.CallVoidMethod  (Handle, id_onSourceAdded_Lcom_quavavo_extension_observable_eventdata_SourceAddedEventData_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_, __args);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/delegates/listeners/OnSourceAddedListener", typeof (IOnSourceAddedListenerInvoker));

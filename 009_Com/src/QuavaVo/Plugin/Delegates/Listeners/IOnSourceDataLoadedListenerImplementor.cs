@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceDataLoadedListener']"
 	[Register ("mono/com/mapbox/maps/plugin/delegates/listeners/OnSourceDataLoadedListenerImplementor")]
@@ -29,7 +29,7 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners
 		}
 
 
-		public void OnSourceDataLoaded (global::Com.QuavaVo.Extension.Observable.Eventdata.SourceDataLoadedEventData? eventData)
+		public void OnSourceDataLoaded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceDataLoadedEventData? eventData)
 		{
 			// The handler is copied to a local first so a concurrent removal cannot null it
 			// between the check and the call.

@@ -4,10 +4,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners {
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceDataLoadedListener']"
 	[Register ("com/mapbox/maps/plugin/delegates/listeners/OnSourceDataLoadedListener", DoNotGenerateAcw=true)]
-	internal class IOnSourceDataLoadedListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceDataLoadedListener {
+	internal class IOnSourceDataLoadedListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceDataLoadedListener {
 		/// <summary>
 		/// Global reference to the Java class of this particular instance; method IDs are resolved
 		/// against it, and it is freed in Dispose.
@@ -72,43 +72,43 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate cb_onSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_;
+		static Delegate cb_onSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Builds the delegate given to the runtime for native registration once and caches it in a
 		/// static field.
 		/// </summary>
-		static Delegate GetOnSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_Handler ()
+		static Delegate GetOnSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_Handler ()
 		{
-			if (cb_onSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_ == null)
-				cb_onSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_);
-			return cb_onSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_;
+			if (cb_onSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_ == null)
+				cb_onSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_);
+			return cb_onSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_;
 		}
 
 		/// <summary>
 		/// Invoked by Java; with DoNotTransfer the references stay owned by the Java caller.
 		/// </summary>
-		static void n_OnSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
+		static void n_OnSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceDataLoadedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceDataLoadedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Observable.Eventdata.SourceDataLoadedEventData eventData = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.SourceDataLoadedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceDataLoadedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceDataLoadedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceDataLoadedEventData eventData = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceDataLoadedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSourceDataLoaded (eventData);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_;
+		IntPtr id_onSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceDataLoadedListener']/method[@name='onSourceDataLoaded' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.observable.eventdata.SourceDataLoadedEventData']]"
-		[Register ("onSourceDataLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceDataLoadedEventData;)V", "GetOnSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_Handler")]
-		public unsafe void OnSourceDataLoaded (global::Com.QuavaVo.Extension.Observable.Eventdata.SourceDataLoadedEventData? eventData)
+		[Register ("onSourceDataLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceDataLoadedEventData;)V", "GetOnSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_Handler")]
+		public unsafe void OnSourceDataLoaded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceDataLoadedEventData? eventData)
 		{
 			// The method ID is looked up on first use and cached per instance; zero means it is
 			// not looked up yet.
-			if (id_onSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_ == IntPtr.Zero)
-				id_onSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_ = JNIEnv.GetMethodID (class_ref, "onSourceDataLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceDataLoadedEventData;)V");
+			if (id_onSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_ == IntPtr.Zero)
+				id_onSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_ = JNIEnv.GetMethodID (class_ref, "onSourceDataLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceDataLoadedEventData;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null managed argument becomes a null Java reference.
 			__args [0] = new JValue (eventData == null ? IntPtr.Zero : ((global::Java.Lang.Object) eventData).Handle);
-			JNIEnv.CallVoidMethod  (Handle, id_onSourceDataLoaded_Lcom_quavavo_extension_observable_eventdata_SourceDataLoadedEventData_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_, __args);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/delegates/listeners/OnSourceDataLoadedListener", typeof (IOnSourceDataLoadedListenerInvoker));

@@ -1,7 +1,7 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceRemovedListener']"
 	[Register ("mono/com/mapbox/maps/plugin/delegates/listeners/OnSourceRemovedListenerImplementor")]
@@ -29,7 +29,7 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners
 		}
 
 
-		public void OnSourceRemoved (global::Com.QuavaVo.Extension.Observable.Eventdata.SourceRemovedEventData? eventData)
+		public void OnSourceRemoved (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceRemovedEventData? eventData)
 		{
 			// Reading the handler once into a local avoids a null call if a handler is removed
 			// concurrently.

@@ -4,10 +4,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners {
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceRemovedListener']"
 	[Register ("com/mapbox/maps/plugin/delegates/listeners/OnSourceRemovedListener", DoNotGenerateAcw=true)]
-	internal class IOnSourceRemovedListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceRemovedListener {
+	internal class IOnSourceRemovedListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceRemovedListener {
 		/// <summary>
 		/// Global reference to the Java class of this particular instance, used for method lookups
 		/// and released in Dispose.
@@ -71,43 +71,43 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate cb_onSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_;
+		static Delegate cb_onSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Creates the marshalling delegate on first request and reuses the cached instance after
 		/// that.
 		/// </summary>
-		static Delegate GetOnSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_Handler ()
+		static Delegate GetOnSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_Handler ()
 		{
-			if (cb_onSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_ == null)
-				cb_onSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_);
-			return cb_onSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_;
+			if (cb_onSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_ == null)
+				cb_onSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_);
+			return cb_onSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_;
 		}
 
 		/// <summary>
 		/// Java-to-.NET entry point; DoNotTransfer means the Java caller keeps ownership of the
 		/// references.
 		/// </summary>
-		static void n_OnSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
+		static void n_OnSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceRemovedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnSourceRemovedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Observable.Eventdata.SourceRemovedEventData eventData = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.SourceRemovedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceRemovedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceRemovedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceRemovedEventData eventData = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceRemovedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnSourceRemoved (eventData);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_;
+		IntPtr id_onSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.delegates.listeners']/interface[@name='OnSourceRemovedListener']/method[@name='onSourceRemoved' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.observable.eventdata.SourceRemovedEventData']]"
-		[Register ("onSourceRemoved", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceRemovedEventData;)V", "GetOnSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_Handler")]
-		public unsafe void OnSourceRemoved (global::Com.QuavaVo.Extension.Observable.Eventdata.SourceRemovedEventData? eventData)
+		[Register ("onSourceRemoved", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceRemovedEventData;)V", "GetOnSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_Handler")]
+		public unsafe void OnSourceRemoved (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceRemovedEventData? eventData)
 		{
 			// The method ID is resolved once per instance; zero marks it as not resolved yet.
-			if (id_onSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_ == IntPtr.Zero)
-				id_onSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_ = JNIEnv.GetMethodID (class_ref, "onSourceRemoved", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceRemovedEventData;)V");
+			if (id_onSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_ == IntPtr.Zero)
+				id_onSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_ = JNIEnv.GetMethodID (class_ref, "onSourceRemoved", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceRemovedEventData;)V");
 			JValue* __args = stackalloc JValue [1];
 			// A null event argument is passed to Java as a null reference.
 			__args [0] = new JValue (eventData == null ? IntPtr.Zero : ((global::Java.Lang.Object) eventData).Handle);
-			JNIEnv.CallVoidMethod  (Handle, id_onSourceRemoved_Lcom_quavavo_extension_observable_eventdata_SourceRemovedEventData_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_onSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_, __args);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/delegates/listeners/OnSourceRemovedListener", typeof (IOnSourceRemovedListenerInvoker));

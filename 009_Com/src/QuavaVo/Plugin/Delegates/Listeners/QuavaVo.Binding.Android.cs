@@ -4,9 +4,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners {
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/delegates/listeners/OnMapIdleListener", DoNotGenerateAcw=true)]
-	internal class IOnMapIdleListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapIdleListener {
+	internal class IOnMapIdleListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapIdleListener {
 		IntPtr class_ref;
 
 		static IntPtr java_class_ref {
@@ -35,9 +35,9 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapIdleListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapIdleListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapIdleListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapIdleListener> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -77,46 +77,46 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_;
+		static Delegate? cb_onMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_;
 #pragma warning disable 0169
-		static Delegate GetOnMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_Handler ()
+		static Delegate GetOnMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_Handler ()
 		{
 			// The marshaling delegate is created once and cached in a static field. The cached
 			// instance stays reachable, so it cannot be collected while Java still holds the
 			// native entry point made from it.
-			if (cb_onMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_ is null)
-				cb_onMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_);
-			return cb_onMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_;
+			if (cb_onMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_ is null)
+				cb_onMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_);
+			return cb_onMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_;
 		}
 
 		/// <summary>
 		/// Entry point for calls from Java. Both handles are borrowed from the caller, so
 		/// DoNotTransfer leaves reference ownership with the JNI frame.
 		/// </summary>
-		static void n_OnMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
+		static void n_OnMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
 		{
 			// This resolves the managed object that stands for the Java receiver, and the call is
 			// then forwarded to its OnMapIdle implementation.
-			global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapIdleListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapIdleListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Observable.Eventdata.MapIdleEventData? eventData = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.MapIdleEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapIdleListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapIdleListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapIdleEventData? eventData = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapIdleEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnMapIdle (eventData);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_;
-		public unsafe void OnMapIdle (global::Com.QuavaVo.Extension.Observable.Eventdata.MapIdleEventData? eventData)
+		IntPtr id_onMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_;
+		public unsafe void OnMapIdle (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapIdleEventData? eventData)
 		{
 			// The method ID is looked up on the first call and cached per instance. Zero means it
 			// has not been resolved yet.
-			if (id_onMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_ == IntPtr.Zero)
-				id_onMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_ = JNIEnv.GetMethodID (class_ref, "onMapIdle", "(Lcom/mapbox/maps/extension/observable/eventdata/MapIdleEventData;)V");
+			if (id_onMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_ == IntPtr.Zero)
+				id_onMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_ = JNIEnv.GetMethodID (class_ref, "onMapIdle", "(Lcom/mapbox/maps/extension/observable/eventdata/MapIdleEventData;)V");
 			// There is one JValue slot for the single argument. It is allocated on the stack, so
 			// nothing needs freeing after the call.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (eventData);
 			// This calls the Java implementation through the interface method ID, which works for
 			// whatever concrete class the handle refers to.
-			JNIEnv.CallVoidMethod (Handle, id_onMapIdle_Lcom_quavavo_extension_observable_eventdata_MapIdleEventData_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_, __args);
 		}
 
 		/// <summary>
@@ -131,13 +131,13 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 	/// </summary>
 	public class MapIdleEventArgs : global::System.EventArgs {
 
-		public MapIdleEventArgs (global::Com.QuavaVo.Extension.Observable.Eventdata.MapIdleEventData? eventData)
+		public MapIdleEventArgs (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapIdleEventData? eventData)
 		{
 			this.eventData = eventData;
 		}
 
-		global::Com.QuavaVo.Extension.Observable.Eventdata.MapIdleEventData? eventData;
-		public global::Com.QuavaVo.Extension.Observable.Eventdata.MapIdleEventData? EventData {
+		global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapIdleEventData? eventData;
+		public global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapIdleEventData? EventData {
 			get { return eventData; }
 		}
 	}
@@ -155,7 +155,7 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 		/// A public field rather than an event, so the owning code can combine and remove delegates
 		/// on it directly. A null value means no subscribers.
 		/// </summary>
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Delegates.Listeners.MapIdleEventArgs>? Handler;
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.MapIdleEventArgs>? Handler;
 
 		public unsafe IOnMapIdleListenerImplementor (object? sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -176,14 +176,14 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			this.sender = sender;
 		}
 
-		public void OnMapIdle (global::Com.QuavaVo.Extension.Observable.Eventdata.MapIdleEventData? eventData)
+		public void OnMapIdle (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapIdleEventData? eventData)
 		{
 			// Copying Handler into a local first means a handler removed on another thread between
 			// the null test and the call cannot cause a null invocation.
 			var __h = Handler;
 			// With no handler attached, the Java callback returns without creating event args.
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Delegates.Listeners.MapIdleEventArgs (eventData));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.MapIdleEventArgs (eventData));
 		}
 
 		internal static bool __IsEmpty (IOnMapIdleListenerImplementor value)
@@ -192,9 +192,9 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Delegates.Listeners {
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/delegates/listeners/OnMapLoadedListener", DoNotGenerateAcw=true)]
-	internal class IOnMapLoadedListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadedListener {
+	internal class IOnMapLoadedListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadedListener {
 		IntPtr class_ref;
 
 		static IntPtr java_class_ref {
@@ -221,9 +221,9 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadedListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadedListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadedListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadedListener> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -253,31 +253,31 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_;
+		static Delegate? cb_onMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_;
 #pragma warning disable 0169
-		static Delegate GetOnMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_Handler ()
+		static Delegate GetOnMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_Handler ()
 		{
-			if (cb_onMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_ is null)
-				cb_onMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_);
-			return cb_onMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_;
+			if (cb_onMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_ is null)
+				cb_onMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_);
+			return cb_onMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_;
 		}
 
-		static void n_OnMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
+		static void n_OnMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadedEventData? eventData = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadedEventData? eventData = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnMapLoaded (eventData);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_;
-		public unsafe void OnMapLoaded (global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadedEventData? eventData)
+		IntPtr id_onMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_;
+		public unsafe void OnMapLoaded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadedEventData? eventData)
 		{
-			if (id_onMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_ == IntPtr.Zero)
-				id_onMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_ = JNIEnv.GetMethodID (class_ref, "onMapLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/MapLoadedEventData;)V");
+			if (id_onMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_ == IntPtr.Zero)
+				id_onMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_ = JNIEnv.GetMethodID (class_ref, "onMapLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/MapLoadedEventData;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (eventData);
-			JNIEnv.CallVoidMethod (Handle, id_onMapLoaded_Lcom_quavavo_extension_observable_eventdata_MapLoadedEventData_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_, __args);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/delegates/listeners/OnMapLoadedListener", typeof (IOnMapLoadedListenerInvoker));
@@ -285,13 +285,13 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 
 	public class MapLoadedEventArgs : global::System.EventArgs {
 
-		public MapLoadedEventArgs (global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadedEventData? eventData)
+		public MapLoadedEventArgs (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadedEventData? eventData)
 		{
 			this.eventData = eventData;
 		}
 
-		global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadedEventData? eventData;
-		public global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadedEventData? EventData {
+		global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadedEventData? eventData;
+		public global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadedEventData? EventData {
 			get { return eventData; }
 		}
 	}
@@ -301,7 +301,7 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 	{
 		object? sender;
 
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Delegates.Listeners.MapLoadedEventArgs>? Handler;
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.MapLoadedEventArgs>? Handler;
 
 		public unsafe IOnMapLoadedListenerImplementor (object? sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -313,12 +313,12 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			this.sender = sender;
 		}
 
-		public void OnMapLoaded (global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadedEventData? eventData)
+		public void OnMapLoaded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadedEventData? eventData)
 		{
 			var __h = Handler;
 			// With no handler attached, the map-loaded callback is ignored.
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Delegates.Listeners.MapLoadedEventArgs (eventData));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.MapLoadedEventArgs (eventData));
 		}
 
 		internal static bool __IsEmpty (IOnMapLoadedListenerImplementor value)
@@ -327,9 +327,9 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Delegates.Listeners {
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/delegates/listeners/OnMapLoadErrorListener", DoNotGenerateAcw=true)]
-	internal class IOnMapLoadErrorListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadErrorListener {
+	internal class IOnMapLoadErrorListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadErrorListener {
 		IntPtr class_ref;
 
 		static IntPtr java_class_ref {
@@ -356,9 +356,9 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadErrorListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadErrorListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadErrorListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadErrorListener> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -388,34 +388,34 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_;
+		static Delegate? cb_onMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_;
 #pragma warning disable 0169
-		static Delegate GetOnMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_Handler ()
+		static Delegate GetOnMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_Handler ()
 		{
-			if (cb_onMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_ is null)
-				cb_onMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_);
-			return cb_onMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_;
+			if (cb_onMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_ is null)
+				cb_onMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_);
+			return cb_onMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_;
 		}
 
-		static void n_OnMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
+		static void n_OnMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadErrorListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnMapLoadErrorListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadErrorListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadErrorListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java argument type is MapLoadingErrorEventData, while the event args class is
 			// named MapLoadErrorEventArgs. Both names appear in the signatures and must stay in
 			// step with the Java side.
-			global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadingErrorEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadingErrorEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnMapLoadError (eventData);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_;
-		public unsafe void OnMapLoadError (global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData)
+		IntPtr id_onMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_;
+		public unsafe void OnMapLoadError (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData)
 		{
-			if (id_onMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_ == IntPtr.Zero)
-				id_onMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_ = JNIEnv.GetMethodID (class_ref, "onMapLoadError", "(Lcom/mapbox/maps/extension/observable/eventdata/MapLoadingErrorEventData;)V");
+			if (id_onMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_ == IntPtr.Zero)
+				id_onMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_ = JNIEnv.GetMethodID (class_ref, "onMapLoadError", "(Lcom/mapbox/maps/extension/observable/eventdata/MapLoadingErrorEventData;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (eventData);
-			JNIEnv.CallVoidMethod (Handle, id_onMapLoadError_Lcom_quavavo_extension_observable_eventdata_MapLoadingErrorEventData_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_, __args);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/delegates/listeners/OnMapLoadErrorListener", typeof (IOnMapLoadErrorListenerInvoker));
@@ -423,13 +423,13 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 
 	public class MapLoadErrorEventArgs : global::System.EventArgs {
 
-		public MapLoadErrorEventArgs (global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData)
+		public MapLoadErrorEventArgs (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData)
 		{
 			this.eventData = eventData;
 		}
 
-		global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData;
-		public global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadingErrorEventData? EventData {
+		global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData;
+		public global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadingErrorEventData? EventData {
 			get { return eventData; }
 		}
 	}
@@ -439,7 +439,7 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 	{
 		object? sender;
 
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Delegates.Listeners.MapLoadErrorEventArgs>? Handler;
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.MapLoadErrorEventArgs>? Handler;
 
 		public unsafe IOnMapLoadErrorListenerImplementor (object? sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -451,13 +451,13 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			this.sender = sender;
 		}
 
-		public void OnMapLoadError (global::Com.QuavaVo.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData)
+		public void OnMapLoadError (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadingErrorEventData? eventData)
 		{
 			var __h = Handler;
 			// With no handler attached, load errors reported from Java are not surfaced to .NET
 			// code.
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Delegates.Listeners.MapLoadErrorEventArgs (eventData));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.MapLoadErrorEventArgs (eventData));
 		}
 
 		internal static bool __IsEmpty (IOnMapLoadErrorListenerImplementor value)
@@ -466,9 +466,9 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 		}
 	}
 }
-namespace Com.QuavaVo.Plugin.Delegates.Listeners {
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/delegates/listeners/OnRenderFrameFinishedListener", DoNotGenerateAcw=true)]
-	internal class IOnRenderFrameFinishedListenerInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener {
+	internal class IOnRenderFrameFinishedListenerInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener {
 		IntPtr class_ref;
 
 		static IntPtr java_class_ref {
@@ -495,9 +495,9 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			get { return _members.ManagedPeerType; }
 		}
 
-		public static global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener? GetObject (global::System.IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -527,31 +527,31 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_;
+		static Delegate? cb_onRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_;
 #pragma warning disable 0169
-		static Delegate GetOnRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_Handler ()
+		static Delegate GetOnRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_Handler ()
 		{
-			if (cb_onRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_ is null)
-				cb_onRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_);
-			return cb_onRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_;
+			if (cb_onRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_ is null)
+				cb_onRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_);
+			return cb_onRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_;
 		}
 
-		static void n_OnRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
+		static void n_OnRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_eventData)
 		{
-			global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameFinishedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameFinishedEventData> (native_eventData, JniHandleOwnership.DoNotTransfer)!;
 			__this.OnRenderFrameFinished (eventData);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_;
-		public unsafe void OnRenderFrameFinished (global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData)
+		IntPtr id_onRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_;
+		public unsafe void OnRenderFrameFinished (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData)
 		{
-			if (id_onRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_ == IntPtr.Zero)
-				id_onRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_ = JNIEnv.GetMethodID (class_ref, "onRenderFrameFinished", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameFinishedEventData;)V");
+			if (id_onRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_ == IntPtr.Zero)
+				id_onRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_ = JNIEnv.GetMethodID (class_ref, "onRenderFrameFinished", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameFinishedEventData;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (eventData);
-			JNIEnv.CallVoidMethod (Handle, id_onRenderFrameFinished_Lcom_quavavo_extension_observable_eventdata_RenderFrameFinishedEventData_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_, __args);
 		}
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/delegates/listeners/OnRenderFrameFinishedListener", typeof (IOnRenderFrameFinishedListenerInvoker));
@@ -559,13 +559,13 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 
 	public class RenderFrameFinishedEventArgs : global::System.EventArgs {
 
-		public RenderFrameFinishedEventArgs (global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData)
+		public RenderFrameFinishedEventArgs (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData)
 		{
 			this.eventData = eventData;
 		}
 
-		global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData;
-		public global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameFinishedEventData? EventData {
+		global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData;
+		public global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameFinishedEventData? EventData {
 			get { return eventData; }
 		}
 	}
@@ -575,7 +575,7 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 	{
 		object? sender;
 
-		public global::System.EventHandler<global::Com.QuavaVo.Plugin.Delegates.Listeners.RenderFrameFinishedEventArgs>? Handler;
+		public global::System.EventHandler<global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.RenderFrameFinishedEventArgs>? Handler;
 
 		public unsafe IOnRenderFrameFinishedListenerImplementor (object? sender) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
@@ -591,11 +591,11 @@ namespace Com.QuavaVo.Plugin.Delegates.Listeners {
 		/// This can run once per rendered frame, so a new event args object is allocated on each
 		/// call while a handler is attached.
 		/// </summary>
-		public void OnRenderFrameFinished (global::Com.QuavaVo.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData)
+		public void OnRenderFrameFinished (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameFinishedEventData? eventData)
 		{
 			var __h = Handler;
 			if (__h != null)
-				__h (sender, new global::Com.QuavaVo.Plugin.Delegates.Listeners.RenderFrameFinishedEventArgs (eventData));
+				__h (sender, new global::Com.Mapbox.Maps.Plugin.Delegates.Listeners.RenderFrameFinishedEventArgs (eventData));
 		}
 
 		internal static bool __IsEmpty (IOnRenderFrameFinishedListenerImplementor value)

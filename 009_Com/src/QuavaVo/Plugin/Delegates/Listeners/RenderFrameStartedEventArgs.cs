@@ -1,7 +1,7 @@
 using System;
-using Com.QuavaVo.Extension.Observable.Eventdata;
+using Com.Mapbox.Maps.Extension.Observable.Eventdata;
 
-namespace Com.QuavaVo.Plugin.Delegates.Listeners
+namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners
 {
 	/// <summary>
 	/// Event arguments carrying the frame data that the Java callback delivered.

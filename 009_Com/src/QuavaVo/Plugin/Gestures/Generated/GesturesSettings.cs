@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Gestures.Generated {
+namespace Com.Mapbox.Maps.Plugin.Gestures.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures.generated']/class[@name='GesturesSettings']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/gestures/generated/GesturesSettings", DoNotGenerateAcw=true)]

@@ -1,8 +1,8 @@
-namespace Com.QuavaVo.Plugin.Gestures.Generated
+namespace Com.Mapbox.Maps.Plugin.Gestures.Generated
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures.generated']/class[@name='GesturesSettingsBase']"
     [global::Android.Runtime.Register("com/mapbox/maps/plugin/gestures/generated/GesturesSettingsBase", DoNotGenerateAcw=true)]
-    public abstract partial class GesturesSettingsBase : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface
+    public abstract partial class GesturesSettingsBase : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface
     {
         /// <summary>
         /// Managed peer for the abstract Java class named here. The string must match the Java
@@ -97,7 +97,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
             // This is the entry point from Java when a managed subclass overrides the getter. It
             // finds the managed peer for the Java receiver without taking over its reference, then
             // reads through the virtual property so the override answers.
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.DoubleTapToZoomInEnabled;
         }
 
@@ -111,7 +111,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetDoubleTapToZoomInEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // The value is written through the virtual property, so a managed override of the
             // setter receives the value Java passed.
             __this.DoubleTapToZoomInEnabled = value;
@@ -157,7 +157,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetDoubleTouchToZoomOutEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.DoubleTouchToZoomOutEnabled;
         }
 
@@ -171,7 +171,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetDoubleTouchToZoomOutEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.DoubleTouchToZoomOutEnabled = value;
         }
 
@@ -204,26 +204,26 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static nint n_GetFocalPoint(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // Java receives a fresh local reference made from the managed value, which its frame
             // then owns. A null managed value becomes a JNI null.
             return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.FocalPoint);
         }
 
-        static global::System.Delegate cb_setFocalPoint_Lcom_quavavo_ScreenCoordinate_;
-        static global::System.Delegate GetSetFocalPoint_Lcom_quavavo_ScreenCoordinate_Handler()
+        static global::System.Delegate cb_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_;
+        static global::System.Delegate GetSetFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_Handler()
         {
-            if (cb_setFocalPoint_Lcom_quavavo_ScreenCoordinate_ == null)
-                cb_setFocalPoint_Lcom_quavavo_ScreenCoordinate_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetFocalPoint_Lcom_quavavo_ScreenCoordinate_));
-            return cb_setFocalPoint_Lcom_quavavo_ScreenCoordinate_;
+            if (cb_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+                cb_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_));
+            return cb_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_;
         }
 
-        static void n_SetFocalPoint_Lcom_quavavo_ScreenCoordinate_(nint jnienv, nint native__this, nint native_value)
+        static void n_SetFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_(nint jnienv, nint native__this, nint native_value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // DoNotTransfer, because the argument reference belongs to the calling JNI frame and
             // is freed with it. A null argument from Java arrives as null.
-            var value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate>(native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate>(native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.FocalPoint = value;
         }
 
@@ -231,7 +231,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
         /// An object-valued property. The getter returns a new wrapper over whatever Java hands
         /// back, and the setter accepts null.
         /// </summary>
-        public virtual unsafe global::Com.QuavaVo.ScreenCoordinate FocalPoint {
+        public virtual unsafe global::Com.Mapbox.Maps.ScreenCoordinate FocalPoint {
             [global::Android.Runtime.Register("getFocalPoint", "()Lcom/mapbox/maps/ScreenCoordinate;", "GetGetFocalPointHandler")]
             get {
                 const string __id = "getFocalPoint.()Lcom/mapbox/maps/ScreenCoordinate;";
@@ -239,9 +239,9 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
                 // With TransferLocalRef, GetObject consumes the local reference returned by the
                 // call, so nothing here deletes it again. A null result from Java comes back as
                 // null.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
-            [global::Android.Runtime.Register("setFocalPoint", "(Lcom/mapbox/maps/ScreenCoordinate;)V", "GetSetFocalPoint_Lcom_quavavo_ScreenCoordinate_Handler")]
+            [global::Android.Runtime.Register("setFocalPoint", "(Lcom/mapbox/maps/ScreenCoordinate;)V", "GetSetFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_Handler")]
             set {
                 const string __id = "setFocalPoint.(Lcom/mapbox/maps/ScreenCoordinate;)V";
                 try {
@@ -269,7 +269,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetIncreasePinchToZoomThresholdWhenRotating(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.IncreasePinchToZoomThresholdWhenRotating;
         }
 
@@ -283,7 +283,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetIncreasePinchToZoomThresholdWhenRotating_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.IncreasePinchToZoomThresholdWhenRotating = value;
         }
 
@@ -316,7 +316,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetIncreaseRotateThresholdWhenPinchingToZoom(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.IncreaseRotateThresholdWhenPinchingToZoom;
         }
 
@@ -330,7 +330,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetIncreaseRotateThresholdWhenPinchingToZoom_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.IncreaseRotateThresholdWhenPinchingToZoom = value;
         }
 
@@ -363,24 +363,24 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static nint n_GetInternalSettings(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.InternalSettings);
         }
 
-        static global::System.Delegate cb_setInternalSettings_Lcom_quavavo_plugin_gestures_generated_GesturesSettings_;
-        static global::System.Delegate GetSetInternalSettings_Lcom_quavavo_plugin_gestures_generated_GesturesSettings_Handler()
+        static global::System.Delegate cb_setInternalSettings_Lcom_mapbox_maps_plugin_gestures_generated_GesturesSettings_;
+        static global::System.Delegate GetSetInternalSettings_Lcom_mapbox_maps_plugin_gestures_generated_GesturesSettings_Handler()
         {
-            if (cb_setInternalSettings_Lcom_quavavo_plugin_gestures_generated_GesturesSettings_ == null)
-                cb_setInternalSettings_Lcom_quavavo_plugin_gestures_generated_GesturesSettings_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetInternalSettings_Lcom_quavavo_plugin_gestures_generated_GesturesSettings_));
-            return cb_setInternalSettings_Lcom_quavavo_plugin_gestures_generated_GesturesSettings_;
+            if (cb_setInternalSettings_Lcom_mapbox_maps_plugin_gestures_generated_GesturesSettings_ == null)
+                cb_setInternalSettings_Lcom_mapbox_maps_plugin_gestures_generated_GesturesSettings_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetInternalSettings_Lcom_mapbox_maps_plugin_gestures_generated_GesturesSettings_));
+            return cb_setInternalSettings_Lcom_mapbox_maps_plugin_gestures_generated_GesturesSettings_;
         }
 
-        static void n_SetInternalSettings_Lcom_quavavo_plugin_gestures_generated_GesturesSettings_(nint jnienv, nint native__this, nint native_value)
+        static void n_SetInternalSettings_Lcom_mapbox_maps_plugin_gestures_generated_GesturesSettings_(nint jnienv, nint native__this, nint native_value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // The settings object arrives as a Java reference owned by the caller and is wrapped
             // without taking it over.
-            var value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings>(native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings>(native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.InternalSettings = value;
         }
 
@@ -389,10 +389,10 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
         /// accessors, and Java reaches them only through the two handlers above. A null from Java
         /// reaches the setter as null.
         /// </summary>
-        protected abstract global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings InternalSettings {
+        protected abstract global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings InternalSettings {
             [global::Android.Runtime.Register("getInternalSettings", "()Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;", "GetGetInternalSettingsHandler")]
             get;
-            [global::Android.Runtime.Register("setInternalSettings", "(Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_gestures_generated_GesturesSettings_Handler")]
+            [global::Android.Runtime.Register("setInternalSettings", "(Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_gestures_generated_GesturesSettings_Handler")]
             set;
         }
 
@@ -406,7 +406,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetPinchScrollEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.PinchScrollEnabled;
         }
 
@@ -420,7 +420,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetPinchScrollEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.PinchScrollEnabled = value;
         }
 
@@ -453,7 +453,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetPinchToZoomDecelerationEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.PinchToZoomDecelerationEnabled;
         }
 
@@ -467,7 +467,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetPinchToZoomDecelerationEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.PinchToZoomDecelerationEnabled = value;
         }
 
@@ -500,7 +500,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetPinchToZoomEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.PinchToZoomEnabled;
         }
 
@@ -514,7 +514,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetPinchToZoomEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.PinchToZoomEnabled = value;
         }
 
@@ -547,7 +547,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetPitchEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.PitchEnabled;
         }
 
@@ -561,7 +561,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetPitchEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.PitchEnabled = value;
         }
 
@@ -593,7 +593,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetQuickZoomEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.QuickZoomEnabled;
         }
 
@@ -607,7 +607,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetQuickZoomEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.QuickZoomEnabled = value;
         }
 
@@ -640,7 +640,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetRotateDecelerationEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.RotateDecelerationEnabled;
         }
 
@@ -654,7 +654,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetRotateDecelerationEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.RotateDecelerationEnabled = value;
         }
 
@@ -687,7 +687,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetRotateEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.RotateEnabled;
         }
 
@@ -701,7 +701,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetRotateEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.RotateEnabled = value;
         }
 
@@ -734,7 +734,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetScrollDecelerationEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.ScrollDecelerationEnabled;
         }
 
@@ -748,7 +748,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetScrollDecelerationEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.ScrollDecelerationEnabled = value;
         }
 
@@ -781,7 +781,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetScrollEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.ScrollEnabled;
         }
 
@@ -795,7 +795,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetScrollEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.ScrollEnabled = value;
         }
 
@@ -828,25 +828,25 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static nint n_GetScrollMode(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // Java receives a fresh local reference, and a null mode becomes a JNI null.
             return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.ScrollMode);
         }
 
-        static global::System.Delegate cb_setScrollMode_Lcom_quavavo_plugin_ScrollMode_;
-        static global::System.Delegate GetSetScrollMode_Lcom_quavavo_plugin_ScrollMode_Handler()
+        static global::System.Delegate cb_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_;
+        static global::System.Delegate GetSetScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_Handler()
         {
-            if (cb_setScrollMode_Lcom_quavavo_plugin_ScrollMode_ == null)
-                cb_setScrollMode_Lcom_quavavo_plugin_ScrollMode_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetScrollMode_Lcom_quavavo_plugin_ScrollMode_));
-            return cb_setScrollMode_Lcom_quavavo_plugin_ScrollMode_;
+            if (cb_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_ == null)
+                cb_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate(new _JniMarshal_PPL_V(n_SetScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_));
+            return cb_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_;
         }
 
-        static void n_SetScrollMode_Lcom_quavavo_plugin_ScrollMode_(nint jnienv, nint native__this, nint native_value)
+        static void n_SetScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_(nint jnienv, nint native__this, nint native_value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // The mode arrives as a Java reference owned by the caller, and a null reference
             // arrives as null.
-            var value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.ScrollMode>(native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.ScrollMode>(native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.ScrollMode = value;
         }
 
@@ -854,16 +854,16 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
         /// ScrollMode is a bound Java type, not a managed enum. Values cross the boundary as Java
         /// object references.
         /// </summary>
-        public virtual unsafe global::Com.QuavaVo.Plugin.ScrollMode ScrollMode {
+        public virtual unsafe global::Com.Mapbox.Maps.Plugin.ScrollMode ScrollMode {
             [global::Android.Runtime.Register("getScrollMode", "()Lcom/mapbox/maps/plugin/ScrollMode;", "GetGetScrollModeHandler")]
             get {
                 const string __id = "getScrollMode.()Lcom/mapbox/maps/plugin/ScrollMode;";
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
                 // The wrapper takes over the returned local reference, and a null result comes
                 // back as null.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.ScrollMode>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.ScrollMode>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
-            [global::Android.Runtime.Register("setScrollMode", "(Lcom/mapbox/maps/plugin/ScrollMode;)V", "GetSetScrollMode_Lcom_quavavo_plugin_ScrollMode_Handler")]
+            [global::Android.Runtime.Register("setScrollMode", "(Lcom/mapbox/maps/plugin/ScrollMode;)V", "GetSetScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_Handler")]
             set {
                 const string __id = "setScrollMode.(Lcom/mapbox/maps/plugin/ScrollMode;)V";
                 try {
@@ -891,21 +891,21 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
         /// </summary>
         static nint n_GetSettings(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return global::Android.Runtime.JNIEnv.ToLocalJniHandle(__this.Settings);
         }
 
         /// <summary>
         /// Only a getter is bound, so the settings object cannot be replaced from this property.
         /// </summary>
-        public virtual unsafe global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings Settings {
+        public virtual unsafe global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings Settings {
             [global::Android.Runtime.Register("getSettings", "()Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;", "GetGetSettingsHandler")]
             get {
                 const string __id = "getSettings.()Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;";
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
                 // The wrapper takes over the returned local reference. A null from Java comes back
                 // as null.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings>(__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -919,7 +919,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static bool n_GetSimultaneousRotateAndPinchToZoomEnabled(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.SimultaneousRotateAndPinchToZoomEnabled;
         }
 
@@ -933,7 +933,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_SetSimultaneousRotateAndPinchToZoomEnabled_Z(nint jnienv, nint native__this, bool value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.SimultaneousRotateAndPinchToZoomEnabled = value;
         }
 
@@ -970,7 +970,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
         /// </summary>
         static float n_GetZoomAnimationAmount(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             return __this.ZoomAnimationAmount;
         }
 
@@ -988,7 +988,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
         /// </summary>
         static void n_SetZoomAnimationAmount_F(nint jnienv, nint native__this, float value)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             __this.ZoomAnimationAmount = value;
         }
 
@@ -1022,7 +1022,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_ApplySettings(nint jnienv, nint native__this)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // Dispatches to the subclass's implementation, since this class declares no body of
             // its own.
             __this.ApplySettings();
@@ -1045,7 +1045,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated
 
         static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_(nint jnienv, nint native__this, nint native_block)
         {
-            var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+            var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettingsBase>(jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
             // The Kotlin function arrives as a Java reference owned by the caller and is wrapped
             // as IFunction1 without taking that reference over.
             var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1>(native_block, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);

@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Gestures.Generated {
+namespace Com.Mapbox.Maps.Plugin.Gestures.Generated {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.gestures.generated']/interface[@name='GesturesSettingsInterface']"
 	[Register ("com/mapbox/maps/plugin/gestures/generated/GesturesSettingsInterface", DoNotGenerateAcw=true)]
-	internal class IGesturesSettingsInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface {
+	internal class IGesturesSettingsInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface {
 		/// <summary>
 		/// Wraps a Java object that implements GesturesSettingsInterface and forwards each member
 		/// to it through JNI; the static n_ methods carry calls in the other direction, from Java
@@ -129,7 +129,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 		/// </summary>
 		static bool n_GetDoubleTapToZoomInEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.DoubleTapToZoomInEnabled;
 		}
 #pragma warning restore 0169
@@ -148,7 +148,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 		/// </summary>
 		static void n_SetDoubleTapToZoomInEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.DoubleTapToZoomInEnabled = value;
 		}
 #pragma warning restore 0169
@@ -195,7 +195,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetDoubleTouchToZoomOutEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.DoubleTouchToZoomOutEnabled;
 		}
 #pragma warning restore 0169
@@ -211,7 +211,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetDoubleTouchToZoomOutEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.DoubleTouchToZoomOutEnabled = value;
 		}
 #pragma warning restore 0169
@@ -248,33 +248,33 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 		/// </summary>
 		static IntPtr n_GetFocalPoint (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FocalPoint);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setFocalPoint_Lcom_quavavo_ScreenCoordinate_;
+		static Delegate? cb_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_;
 #pragma warning disable 0169
-		static Delegate GetSetFocalPoint_Lcom_quavavo_ScreenCoordinate_Handler ()
+		static Delegate GetSetFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_Handler ()
 		{
-			if (cb_setFocalPoint_Lcom_quavavo_ScreenCoordinate_ == null)
-				cb_setFocalPoint_Lcom_quavavo_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetFocalPoint_Lcom_quavavo_ScreenCoordinate_);
-			return cb_setFocalPoint_Lcom_quavavo_ScreenCoordinate_;
+			if (cb_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_ == null)
+				cb_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_);
+			return cb_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_;
 		}
 
-		static void n_SetFocalPoint_Lcom_quavavo_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The argument reference belongs to the Java caller, so it is wrapped with
 			// DoNotTransfer and not taken over.
-			global::Com.QuavaVo.ScreenCoordinate? value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.ScreenCoordinate? value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this.FocalPoint = value;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getFocalPoint;
-		IntPtr id_setFocalPoint_Lcom_quavavo_ScreenCoordinate_;
-		public unsafe global::Com.QuavaVo.ScreenCoordinate? FocalPoint {
+		IntPtr id_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_;
+		public unsafe global::Com.Mapbox.Maps.ScreenCoordinate? FocalPoint {
 			// Returns null when the Java getter returns null.
 			get {
 				if (id_getFocalPoint == IntPtr.Zero)
@@ -282,16 +282,16 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 				// CallObjectMethod returns a new local reference. TransferLocalRef hands it to the
 				// returned wrapper, which takes over its release, so repeated reads do not pile up
 				// local references.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.ScreenCoordinate> (JNIEnv.CallObjectMethod (Handle, id_getFocalPoint), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.ScreenCoordinate> (JNIEnv.CallObjectMethod (Handle, id_getFocalPoint), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				if (id_setFocalPoint_Lcom_quavavo_ScreenCoordinate_ == IntPtr.Zero)
-					id_setFocalPoint_Lcom_quavavo_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "setFocalPoint", "(Lcom/mapbox/maps/ScreenCoordinate;)V");
+				if (id_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_ == IntPtr.Zero)
+					id_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_ = JNIEnv.GetMethodID (class_ref, "setFocalPoint", "(Lcom/mapbox/maps/ScreenCoordinate;)V");
 				JValue* __args = stackalloc JValue [1];
 				// A null value is sent as a zero handle, which Java receives as null. Otherwise
 				// the object's existing handle is passed without creating a new reference.
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				JNIEnv.CallVoidMethod (Handle, id_setFocalPoint_Lcom_quavavo_ScreenCoordinate_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setFocalPoint_Lcom_mapbox_maps_ScreenCoordinate_, __args);
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetIncreasePinchToZoomThresholdWhenRotating (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IncreasePinchToZoomThresholdWhenRotating;
 		}
 #pragma warning restore 0169
@@ -322,7 +322,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetIncreasePinchToZoomThresholdWhenRotating_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.IncreasePinchToZoomThresholdWhenRotating = value;
 		}
 #pragma warning restore 0169
@@ -360,7 +360,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 		[global::System.ObsoleteAttribute()]
 		static bool n_GetIncreaseRotateThresholdWhenPinchingToZoom (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.IncreaseRotateThresholdWhenPinchingToZoom;
 		}
 #pragma warning restore 0169
@@ -378,7 +378,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 		[global::System.ObsoleteAttribute()]
 		static void n_SetIncreaseRotateThresholdWhenPinchingToZoom_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.IncreaseRotateThresholdWhenPinchingToZoom = value;
 		}
 #pragma warning restore 0169
@@ -411,7 +411,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetPinchScrollEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PinchScrollEnabled;
 		}
 #pragma warning restore 0169
@@ -427,7 +427,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetPinchScrollEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PinchScrollEnabled = value;
 		}
 #pragma warning restore 0169
@@ -460,7 +460,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetPinchToZoomDecelerationEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PinchToZoomDecelerationEnabled;
 		}
 #pragma warning restore 0169
@@ -476,7 +476,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetPinchToZoomDecelerationEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PinchToZoomDecelerationEnabled = value;
 		}
 #pragma warning restore 0169
@@ -509,7 +509,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetPinchToZoomEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PinchToZoomEnabled;
 		}
 #pragma warning restore 0169
@@ -525,7 +525,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetPinchToZoomEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PinchToZoomEnabled = value;
 		}
 #pragma warning restore 0169
@@ -558,7 +558,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetPitchEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PitchEnabled;
 		}
 #pragma warning restore 0169
@@ -574,7 +574,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetPitchEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PitchEnabled = value;
 		}
 #pragma warning restore 0169
@@ -607,7 +607,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetQuickZoomEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.QuickZoomEnabled;
 		}
 #pragma warning restore 0169
@@ -623,7 +623,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetQuickZoomEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.QuickZoomEnabled = value;
 		}
 #pragma warning restore 0169
@@ -656,7 +656,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetRotateDecelerationEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.RotateDecelerationEnabled;
 		}
 #pragma warning restore 0169
@@ -672,7 +672,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetRotateDecelerationEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RotateDecelerationEnabled = value;
 		}
 #pragma warning restore 0169
@@ -705,7 +705,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetRotateEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.RotateEnabled;
 		}
 #pragma warning restore 0169
@@ -721,7 +721,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetRotateEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.RotateEnabled = value;
 		}
 #pragma warning restore 0169
@@ -754,7 +754,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetScrollDecelerationEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ScrollDecelerationEnabled;
 		}
 #pragma warning restore 0169
@@ -770,7 +770,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetScrollDecelerationEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ScrollDecelerationEnabled = value;
 		}
 #pragma warning restore 0169
@@ -803,7 +803,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetScrollEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ScrollEnabled;
 		}
 #pragma warning restore 0169
@@ -819,7 +819,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetScrollEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ScrollEnabled = value;
 		}
 #pragma warning restore 0169
@@ -852,47 +852,47 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static IntPtr n_GetScrollMode (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The new local reference is handed back to the calling Java frame, which owns it from
 			// then on.
 			return JNIEnv.ToLocalJniHandle (__this.ScrollMode);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setScrollMode_Lcom_quavavo_plugin_ScrollMode_;
+		static Delegate? cb_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_;
 #pragma warning disable 0169
-		static Delegate GetSetScrollMode_Lcom_quavavo_plugin_ScrollMode_Handler ()
+		static Delegate GetSetScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_Handler ()
 		{
-			if (cb_setScrollMode_Lcom_quavavo_plugin_ScrollMode_ == null)
-				cb_setScrollMode_Lcom_quavavo_plugin_ScrollMode_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetScrollMode_Lcom_quavavo_plugin_ScrollMode_);
-			return cb_setScrollMode_Lcom_quavavo_plugin_ScrollMode_;
+			if (cb_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_ == null)
+				cb_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_);
+			return cb_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_;
 		}
 
-		static void n_SetScrollMode_Lcom_quavavo_plugin_ScrollMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// As with FocalPoint, the Java caller keeps ownership of the argument reference.
-			global::Com.QuavaVo.Plugin.ScrollMode? value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.ScrollMode> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.ScrollMode? value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.ScrollMode> (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this.ScrollMode = value;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getScrollMode;
-		IntPtr id_setScrollMode_Lcom_quavavo_plugin_ScrollMode_;
-		public unsafe global::Com.QuavaVo.Plugin.ScrollMode? ScrollMode {
+		IntPtr id_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_;
+		public unsafe global::Com.Mapbox.Maps.Plugin.ScrollMode? ScrollMode {
 			get {
 				if (id_getScrollMode == IntPtr.Zero)
 					id_getScrollMode = JNIEnv.GetMethodID (class_ref, "getScrollMode", "()Lcom/mapbox/maps/plugin/ScrollMode;");
 				// ScrollMode crosses JNI as an object reference (an L...; descriptor), so the same
 				// local-reference handover as FocalPoint applies here.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.ScrollMode> (JNIEnv.CallObjectMethod (Handle, id_getScrollMode), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.ScrollMode> (JNIEnv.CallObjectMethod (Handle, id_getScrollMode), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				if (id_setScrollMode_Lcom_quavavo_plugin_ScrollMode_ == IntPtr.Zero)
-					id_setScrollMode_Lcom_quavavo_plugin_ScrollMode_ = JNIEnv.GetMethodID (class_ref, "setScrollMode", "(Lcom/mapbox/maps/plugin/ScrollMode;)V");
+				if (id_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_ == IntPtr.Zero)
+					id_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_ = JNIEnv.GetMethodID (class_ref, "setScrollMode", "(Lcom/mapbox/maps/plugin/ScrollMode;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				JNIEnv.CallVoidMethod (Handle, id_setScrollMode_Lcom_quavavo_plugin_ScrollMode_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setScrollMode_Lcom_mapbox_maps_plugin_ScrollMode_, __args);
 			}
 		}
 
@@ -907,7 +907,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static IntPtr n_GetSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Settings);
 		}
 #pragma warning restore 0169
@@ -920,12 +920,12 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 		/// Only a getter is bound and there is no setter callback, so the property is read-only
 		/// from both sides.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings Settings {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings Settings {
 			get {
 				if (id_getSettings == IntPtr.Zero)
 					id_getSettings = JNIEnv.GetMethodID (class_ref, "getSettings", "()Lcom/mapbox/maps/plugin/gestures/generated/GesturesSettings;");
 				// Same local-reference handover as the other object-returning getters.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.GesturesSettings> (JNIEnv.CallObjectMethod (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.GesturesSettings> (JNIEnv.CallObjectMethod (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -940,7 +940,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static bool n_GetSimultaneousRotateAndPinchToZoomEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.SimultaneousRotateAndPinchToZoomEnabled;
 		}
 #pragma warning restore 0169
@@ -956,7 +956,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetSimultaneousRotateAndPinchToZoomEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.SimultaneousRotateAndPinchToZoomEnabled = value;
 		}
 #pragma warning restore 0169
@@ -989,7 +989,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static float n_GetZoomAnimationAmount (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ZoomAnimationAmount;
 		}
 #pragma warning restore 0169
@@ -1005,7 +1005,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 
 		static void n_SetZoomAnimationAmount_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ZoomAnimationAmount = value;
 		}
 #pragma warning restore 0169
@@ -1047,7 +1047,7 @@ namespace Com.QuavaVo.Plugin.Gestures.Generated {
 		/// </summary>
 		static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Gestures.Generated.IGesturesSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// DoNotTransfer: the block reference stays owned by the Java frame that made the call.
 			global::Kotlin.Jvm.Functions.IFunction1 block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
 			__this.UpdateSettings (block);

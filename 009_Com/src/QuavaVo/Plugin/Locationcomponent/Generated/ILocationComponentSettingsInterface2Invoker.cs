@@ -3,10 +3,10 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/interface[@name='LocationComponentSettingsInterface2']"
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettingsInterface2", DoNotGenerateAcw=true)]
-	internal class ILocationComponentSettingsInterface2Invoker : Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 {
+	internal class ILocationComponentSettingsInterface2Invoker : Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 {
 		/// <summary>
 		/// Global reference to the wrapped object's runtime class, owned by this instance. Created
 		/// in the constructor, released in Dispose, and zero afterwards.
@@ -30,9 +30,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		nint id_getPuckBearingEnabled;
 		nint id_setPuckBearingEnabled_Z;
 		static Delegate cb_getPuckBearingSource;
-		static Delegate cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_;
+		static Delegate cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_;
 		nint id_getPuckBearingSource;
-		nint id_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_;
+		nint id_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_;
 		static Delegate cb_getSettings2;
 		nint id_getSettings2;
 		static Delegate cb_getShowAccuracyRing;
@@ -54,9 +54,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		nint id_getLayerBelow;
 		nint id_setLayerBelow_Ljava_lang_String_;
 		static Delegate cb_getLocationPuck;
-		static Delegate cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
+		static Delegate cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
 		nint id_getLocationPuck;
-		nint id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
+		nint id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
 		static Delegate cb_getPulsingColor;
 		static Delegate cb_setPulsingColor_I;
 		nint id_getPulsingColor;
@@ -111,9 +111,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// Returns the managed peer for a Java reference; transfer decides whether that reference
 		/// is released after wrapping.
 		/// </summary>
-		public static global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (handle, transfer);
 		}
 
 		/// <summary>
@@ -174,7 +174,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static int n_GetAccuracyRingBorderColor (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.AccuracyRingBorderColor;
 		}
 
@@ -194,7 +194,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static void n_SetAccuracyRingBorderColor_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.AccuracyRingBorderColor = value;
 		}
 
@@ -231,7 +231,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static int n_GetAccuracyRingColor (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.AccuracyRingColor;
 		}
 
@@ -244,7 +244,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetAccuracyRingColor_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.AccuracyRingColor = value;
 		}
 
@@ -276,7 +276,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static bool n_GetPuckBearingEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PuckBearingEnabled;
 		}
 
@@ -289,7 +289,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetPuckBearingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PuckBearingEnabled = value;
 		}
 
@@ -325,43 +325,43 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static IntPtr n_GetPuckBearingSource (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.PuckBearingSource);
 		}
 
-		static Delegate GetSetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_Handler ()
+		static Delegate GetSetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_Handler ()
 		{
-			if (cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ == null)
-				cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_));
-			return cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_;
+			if (cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ == null)
+				cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_));
+			return cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_;
 		}
 
-		static void n_SetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Kept nullable: a null from Java arrives as a null managed value and is passed to the
 			// setter unchanged.
-			global::Com.QuavaVo.Plugin.PuckBearingSource? value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.PuckBearingSource> (native_value, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.PuckBearingSource? value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.PuckBearingSource> (native_value, JniHandleOwnership.DoNotTransfer);
 			__this.PuckBearingSource = value;
 		}
 
-		public unsafe global::Com.QuavaVo.Plugin.PuckBearingSource PuckBearingSource {
+		public unsafe global::Com.Mapbox.Maps.Plugin.PuckBearingSource PuckBearingSource {
 			get {
 				if (id_getPuckBearingSource == IntPtr.Zero)
 					id_getPuckBearingSource = JNIEnv.GetMethodID (class_ref, "getPuckBearingSource", "()Lcom/mapbox/maps/plugin/PuckBearingSource;");
 				// TransferLocalRef hands the local reference from CallObjectMethod to the wrapper,
 				// which releases it, so repeated reads do not accumulate references.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.PuckBearingSource> (JNIEnv.CallObjectMethod (Handle, id_getPuckBearingSource), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.PuckBearingSource> (JNIEnv.CallObjectMethod (Handle, id_getPuckBearingSource), JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			set {
-				if (id_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ == IntPtr.Zero)
-					id_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ = JNIEnv.GetMethodID (class_ref, "setPuckBearingSource", "(Lcom/mapbox/maps/plugin/PuckBearingSource;)V");
+				if (id_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ == IntPtr.Zero)
+					id_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ = JNIEnv.GetMethodID (class_ref, "setPuckBearingSource", "(Lcom/mapbox/maps/plugin/PuckBearingSource;)V");
 				JValue* __args = stackalloc JValue [1];
 				// A null value is sent as Java null. The value's own handle is borrowed, so there
 				// is no reference to free after the call.
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				JNIEnv.CallVoidMethod (Handle, id_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_, __args);
 			}
 		}
 
@@ -374,20 +374,20 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetSettings2 (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Settings2);
 		}
 
 		/// <summary>
 		/// Read-only: the Java interface exposes only a getter, so no setter ID is cached.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2 Settings2 {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2 Settings2 {
 			get {
 				if (id_getSettings2 == IntPtr.Zero)
 					id_getSettings2 = JNIEnv.GetMethodID (class_ref, "getSettings2", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;");
 				// The returned local reference is owned and released by the wrapper, as with the
 				// other object getters.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (JNIEnv.CallObjectMethod (Handle, id_getSettings2), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (JNIEnv.CallObjectMethod (Handle, id_getSettings2), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -400,7 +400,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static bool n_GetShowAccuracyRing (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.ShowAccuracyRing;
 		}
 
@@ -413,7 +413,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetShowAccuracyRing_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.ShowAccuracyRing = value;
 		}
 
@@ -446,7 +446,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static void n_UpdateSettings2_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1 block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
 			__this.UpdateSettings2 (block);
 		}
@@ -474,7 +474,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static bool n_GetEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Enabled;
 		}
 
@@ -487,7 +487,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Enabled = value;
 		}
 
@@ -516,7 +516,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetLayerAbove (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// NewString creates a local reference that becomes the callback's return value for
 			// Java.
 			return JNIEnv.NewString (__this.LayerAbove);
@@ -531,7 +531,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetLayerAbove_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// GetString copies the Java text into a managed string and leaves the caller's
 			// reference alone.
 			string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer)!;
@@ -571,7 +571,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetLayerBelow (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.LayerBelow);
 		}
 
@@ -584,7 +584,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetLayerBelow_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this.LayerBelow = value;
 		}
@@ -620,41 +620,41 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetLocationPuck (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Java receives a new local reference to the managed puck's peer.
 			return JNIEnv.ToLocalJniHandle (__this.LocationPuck);
 		}
 
-		static Delegate GetSetLocationPuck_Lcom_quavavo_plugin_LocationPuck_Handler ()
+		static Delegate GetSetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_Handler ()
 		{
-			if (cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ == null)
-				cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetLocationPuck_Lcom_quavavo_plugin_LocationPuck_));
-			return cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
+			if (cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ == null)
+				cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_));
+			return cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
 		}
 
-		static void n_SetLocationPuck_Lcom_quavavo_plugin_LocationPuck_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Kept nullable so a Java null reaches the implementation as null.
-			global::Com.QuavaVo.Plugin.LocationPuck? value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.LocationPuck> (native_value, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.LocationPuck? value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.LocationPuck> (native_value, JniHandleOwnership.DoNotTransfer);
 			__this.LocationPuck = value;
 		}
 
-		public unsafe global::Com.QuavaVo.Plugin.LocationPuck LocationPuck {
+		public unsafe global::Com.Mapbox.Maps.Plugin.LocationPuck LocationPuck {
 			get {
 				if (id_getLocationPuck == IntPtr.Zero)
 					id_getLocationPuck = JNIEnv.GetMethodID (class_ref, "getLocationPuck", "()Lcom/mapbox/maps/plugin/LocationPuck;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.LocationPuck> (JNIEnv.CallObjectMethod (Handle, id_getLocationPuck), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.LocationPuck> (JNIEnv.CallObjectMethod (Handle, id_getLocationPuck), JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			set {
-				if (id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ == IntPtr.Zero)
-					id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ = JNIEnv.GetMethodID (class_ref, "setLocationPuck", "(Lcom/mapbox/maps/plugin/LocationPuck;)V");
+				if (id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ == IntPtr.Zero)
+					id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ = JNIEnv.GetMethodID (class_ref, "setLocationPuck", "(Lcom/mapbox/maps/plugin/LocationPuck;)V");
 				JValue* __args = stackalloc JValue [1];
 				// A null puck is sent as Java null; the handle is borrowed, so nothing is released
 				// afterwards.
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				JNIEnv.CallVoidMethod (Handle, id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_, __args);
 			}
 		}
 
@@ -667,7 +667,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static int n_GetPulsingColor (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PulsingColor;
 		}
 
@@ -680,7 +680,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetPulsingColor_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PulsingColor = value;
 		}
 
@@ -712,7 +712,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static bool n_GetPulsingEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PulsingEnabled;
 		}
 
@@ -725,7 +725,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetPulsingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PulsingEnabled = value;
 		}
 
@@ -754,7 +754,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static float n_GetPulsingMaxRadius (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PulsingMaxRadius;
 		}
 
@@ -767,7 +767,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetPulsingMaxRadius_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PulsingMaxRadius = value;
 		}
 
@@ -800,18 +800,18 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Settings);
 		}
 
 		/// <summary>
 		/// Read-only, like Settings2; only a getter ID is cached.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings Settings {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings Settings {
 			get {
 				if (id_getSettings == IntPtr.Zero)
 					id_getSettings = JNIEnv.GetMethodID (class_ref, "getSettings", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings> (JNIEnv.CallObjectMethod (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings> (JNIEnv.CallObjectMethod (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -827,7 +827,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1 block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
 			__this.UpdateSettings (block);
 		}

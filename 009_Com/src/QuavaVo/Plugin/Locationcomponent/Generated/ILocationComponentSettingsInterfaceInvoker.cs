@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated
 {
 	/// <summary>
 	/// Wraps a Java object that implements the settings interface. No Java callable wrapper is
 	/// generated for this type, because the object being called already exists in Java.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettingsInterface", DoNotGenerateAcw=true)]
-	internal class ILocationComponentSettingsInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface {
+	internal class ILocationComponentSettingsInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface {
 		/// <summary>
 		/// Global reference to the runtime class of this particular Java object, not to the
 		/// interface. Every method ID below is looked up against it. It must be global because a
@@ -50,9 +50,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 		/// Returns the managed wrapper for a Java handle. transfer decides whether the caller's
 		/// reference is taken over or left with the caller.
 		/// </summary>
-		public static global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
@@ -109,7 +109,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 		/// </summary>
 		static bool n_GetEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.Enabled;
 		}
 #pragma warning restore 0169
@@ -126,7 +126,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Enabled = value;
 		}
 #pragma warning restore 0169
@@ -163,7 +163,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static IntPtr n_GetLayerAbove (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// NewString returns a fresh local reference as the method's result. Java takes it over
 			// when this native method returns.
 			return JNIEnv.NewString (__this.LayerAbove);
@@ -181,7 +181,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static void n_SetLayerAbove_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The incoming string reference belongs to the Java caller. It is only read here, and
 			// a null Java string becomes a null C# string.
 			string? value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
@@ -224,7 +224,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static IntPtr n_GetLayerBelow (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.NewString (__this.LayerBelow);
 		}
 #pragma warning restore 0169
@@ -240,7 +240,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static void n_SetLayerBelow_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string? value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer);
 			__this.LayerBelow = value;
 		}
@@ -276,48 +276,48 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static IntPtr n_GetLocationPuck (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle produces a new local reference for the return value, separate from
 			// the handle the managed object keeps.
 			return JNIEnv.ToLocalJniHandle (__this.LocationPuck);
 		}
 #pragma warning restore 0169
 
-		static Delegate cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
+		static Delegate cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
 #pragma warning disable 0169
-		static Delegate GetSetLocationPuck_Lcom_quavavo_plugin_LocationPuck_Handler ()
+		static Delegate GetSetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_Handler ()
 		{
-			if (cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ == null)
-				cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationPuck_Lcom_quavavo_plugin_LocationPuck_);
-			return cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
+			if (cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ == null)
+				cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_);
+			return cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
 		}
 
-		static void n_SetLocationPuck_Lcom_quavavo_plugin_LocationPuck_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The puck argument is wrapped without taking ownership, because Java still owns the
 			// reference for the duration of the call.
-			global::Com.QuavaVo.Plugin.LocationPuck value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.LocationPuck> (native_value, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.LocationPuck value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.LocationPuck> (native_value, JniHandleOwnership.DoNotTransfer);
 			__this.LocationPuck = value;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getLocationPuck;
-		IntPtr id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
-		public unsafe global::Com.QuavaVo.Plugin.LocationPuck LocationPuck {
+		IntPtr id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
+		public unsafe global::Com.Mapbox.Maps.Plugin.LocationPuck LocationPuck {
 			get {
 				if (id_getLocationPuck == IntPtr.Zero)
 					id_getLocationPuck = JNIEnv.GetMethodID (class_ref, "getLocationPuck", "()Lcom/mapbox/maps/plugin/LocationPuck;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.LocationPuck> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getLocationPuck), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.LocationPuck> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getLocationPuck), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				if (id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ == IntPtr.Zero)
-					id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ = JNIEnv.GetMethodID (class_ref, "setLocationPuck", "(Lcom/mapbox/maps/plugin/LocationPuck;)V");
+				if (id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ == IntPtr.Zero)
+					id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ = JNIEnv.GetMethodID (class_ref, "setLocationPuck", "(Lcom/mapbox/maps/plugin/LocationPuck;)V");
 				JValue* __args = stackalloc JValue [1];
 				// A null puck is sent as a null Java reference, not as an error. The managed
 				// wrapper's handle is passed as is, with no new reference created.
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_, __args);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_, __args);
 			}
 		}
 
@@ -332,7 +332,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static int n_GetPulsingColor (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.PulsingColor;
 		}
 #pragma warning restore 0169
@@ -348,7 +348,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static void n_SetPulsingColor_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.PulsingColor = value;
 		}
 #pragma warning restore 0169
@@ -386,7 +386,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static bool n_GetPulsingEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.PulsingEnabled;
 		}
 #pragma warning restore 0169
@@ -402,7 +402,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static void n_SetPulsingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.PulsingEnabled = value;
 		}
 #pragma warning restore 0169
@@ -435,7 +435,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static float n_GetPulsingMaxRadius (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.PulsingMaxRadius;
 		}
 #pragma warning restore 0169
@@ -451,7 +451,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static void n_SetPulsingMaxRadius_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.PulsingMaxRadius = value;
 		}
 #pragma warning restore 0169
@@ -485,7 +485,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static IntPtr n_GetSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Settings);
 		}
 #pragma warning restore 0169
@@ -495,11 +495,11 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 		/// Read-only. Grouped changes go through UpdateSettings, and each get returns whatever
 		/// object getSettings hands back, wrapped under TransferLocalRef.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings Settings {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings Settings {
 			get {
 				if (id_getSettings == IntPtr.Zero)
 					id_getSettings = JNIEnv.GetMethodID (class_ref, "getSettings", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;");
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getSettings), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_getSettings), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated
 
 		static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// block is null when Java passes null. It is forwarded unchanged.
 			global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 			__this.UpdateSettings (block);

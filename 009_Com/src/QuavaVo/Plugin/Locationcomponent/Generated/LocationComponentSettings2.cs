@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettings2']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2", DoNotGenerateAcw=true)]

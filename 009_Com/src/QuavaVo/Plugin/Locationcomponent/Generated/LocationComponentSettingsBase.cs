@@ -2,22 +2,22 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
 
 	/// <java-name>com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettingsBase</java-name>
 	[global::Android.Runtime.Register("com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettingsBase", DoNotGenerateAcw=true)]
-	public abstract class LocationComponentSettingsBase : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface {
+	public abstract class LocationComponentSettingsBase : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface {
 		/// <summary>
 		/// Subclasses must implement both accessors. Java reads and writes the stored settings
 		/// through the handlers registered below, so a null returned here reaches Java as null.
 		/// </summary>
-		protected abstract global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings InternalSettings {
+		protected abstract global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings InternalSettings {
 			// The third argument names the static method that supplies the Java-to-managed
 			// callback, so Java calls to this accessor reach the subclass's override. Renaming
 			// either one breaks that link.
 			[global::Android.Runtime.Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;", "GetGetInternalSettingsHandler")]
 			get;
-			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_Handler")]
+			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_Handler")]
 			set;
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase']/method[@name='applySettings' and count(parameter)=0]"
@@ -103,7 +103,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		{
 			// native__this is borrowed from the JNI call frame, so DoNotTransfer leaves its
 			// release to the JVM.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Enabled;
 		}
 #pragma warning restore 0169
@@ -119,7 +119,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Enabled = value;
 		}
 #pragma warning restore 0169
@@ -156,27 +156,27 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetInternalSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The JVM frees this fresh local reference when the native callback returns. A null
 			// managed object is returned as a null reference.
 			return JNIEnv.ToLocalJniHandle (__this.InternalSettings);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_;
+		static Delegate? cb_setInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_;
 #pragma warning disable 0169
-		static Delegate GetSetInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_Handler ()
+		static Delegate GetSetInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_Handler ()
 		{
-			if (cb_setInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_ == null)
-				cb_setInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_);
-			return cb_setInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_;
+			if (cb_setInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_ == null)
+				cb_setInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_);
+			return cb_setInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_;
 		}
 
-		static void n_SetInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The "!" does not check anything; a null Java argument is stored as null.
-			var value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			var value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings> (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this.InternalSettings = value;
 		}
 #pragma warning restore 0169
@@ -192,7 +192,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetLayerAbove (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null managed string becomes a null Java reference; the JVM frees the new local
 			// reference when this callback returns.
 			return JNIEnv.NewString (__this.LayerAbove);
@@ -210,7 +210,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetLayerAbove_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The "!" only silences the nullable warning; a null Java argument still arrives here
 			// as null.
 			var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer)!;
@@ -255,7 +255,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetLayerBelow (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.NewString (__this.LayerBelow);
 		}
 #pragma warning restore 0169
@@ -271,7 +271,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetLayerBelow_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var value = JNIEnv.GetString (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this.LayerBelow = value;
 		}
@@ -310,39 +310,39 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetLocationPuck (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.LocationPuck);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
+		static Delegate? cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
 #pragma warning disable 0169
-		static Delegate GetSetLocationPuck_Lcom_quavavo_plugin_LocationPuck_Handler ()
+		static Delegate GetSetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_Handler ()
 		{
-			if (cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ == null)
-				cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationPuck_Lcom_quavavo_plugin_LocationPuck_);
-			return cb_setLocationPuck_Lcom_quavavo_plugin_LocationPuck_;
+			if (cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ == null)
+				cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_);
+			return cb_setLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_;
 		}
 
-		static void n_SetLocationPuck_Lcom_quavavo_plugin_LocationPuck_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.LocationPuck> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.LocationPuck> (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this.LocationPuck = value;
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase']/method[@name='getLocationPuck' and count(parameter)=0]"
-		public virtual unsafe global::Com.QuavaVo.Plugin.LocationPuck? LocationPuck {
+		public virtual unsafe global::Com.Mapbox.Maps.Plugin.LocationPuck? LocationPuck {
 			[global::Android.Runtime.Register ("getLocationPuck", "()Lcom/mapbox/maps/plugin/LocationPuck;", "GetGetLocationPuckHandler")]
 			get {
 				const string __id = "getLocationPuck.()Lcom/mapbox/maps/plugin/LocationPuck;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// The returned local reference is handed to the wrapper lookup, which releases it.
 				// A null Java result yields null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.LocationPuck> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.LocationPuck> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
-			[global::Android.Runtime.Register ("setLocationPuck", "(Lcom/mapbox/maps/plugin/LocationPuck;)V", "GetSetLocationPuck_Lcom_quavavo_plugin_LocationPuck_Handler")]
+			[global::Android.Runtime.Register ("setLocationPuck", "(Lcom/mapbox/maps/plugin/LocationPuck;)V", "GetSetLocationPuck_Lcom_mapbox_maps_plugin_LocationPuck_Handler")]
 			set {
 				const string __id = "setLocationPuck.(Lcom/mapbox/maps/plugin/LocationPuck;)V";
 				try {
@@ -369,7 +369,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static int n_GetPulsingColor (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PulsingColor;
 		}
 #pragma warning restore 0169
@@ -385,7 +385,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetPulsingColor_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PulsingColor = value;
 		}
 #pragma warning restore 0169
@@ -419,7 +419,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static bool n_GetPulsingEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PulsingEnabled;
 		}
 #pragma warning restore 0169
@@ -435,7 +435,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetPulsingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PulsingEnabled = value;
 		}
 #pragma warning restore 0169
@@ -469,7 +469,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static float n_GetPulsingMaxRadius (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.PulsingMaxRadius;
 		}
 #pragma warning restore 0169
@@ -485,7 +485,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetPulsingMaxRadius_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.PulsingMaxRadius = value;
 		}
 #pragma warning restore 0169
@@ -519,18 +519,18 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Settings);
 		}
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase']/method[@name='getSettings' and count(parameter)=0]"
-		public virtual unsafe global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings? Settings {
+		public virtual unsafe global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings? Settings {
 			[global::Android.Runtime.Register ("getSettings", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;", "GetGetSettingsHandler")]
 			get {
 				const string __id = "getSettings.()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;";
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -545,7 +545,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_ApplySettings (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// ApplySettings is abstract here, so a Java call to applySettings always lands on the
 			// managed subclass's override.
 			__this.ApplySettings ();
@@ -563,7 +563,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The "!" only silences the nullable warning; a null Java function still arrives as
 			// null and is passed on as is.
 			var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;

@@ -4,10 +4,10 @@ using Java.Interop;
 
 #pragma warning disable 1591
 
-namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase2']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettingsBase2", DoNotGenerateAcw=true)]
-	public abstract partial class LocationComponentSettingsBase2 : global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase, global::Com.QuavaVo.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 {
+	public abstract partial class LocationComponentSettingsBase2 : global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase, global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2 {
 
 		/// <summary>
 		/// Every Java-callable member below has three parts: a cached delegate field, a
@@ -36,7 +36,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static int n_GetAccuracyRingBorderColor (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AccuracyRingBorderColor;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AccuracyRingBorderColor;
 		}
 #pragma warning restore 0169
 
@@ -55,7 +55,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static void n_SetAccuracyRingBorderColor_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The ! only silences the nullable warning. It performs no check at runtime.
 			__this!.AccuracyRingBorderColor = value;
 		}
@@ -100,7 +100,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static int n_GetAccuracyRingColor (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AccuracyRingColor;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.AccuracyRingColor;
 		}
 #pragma warning restore 0169
 
@@ -115,7 +115,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetAccuracyRingColor_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this!.AccuracyRingColor = value;
 		}
 #pragma warning restore 0169
@@ -157,25 +157,25 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static IntPtr n_GetInternalSettings2 (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.InternalSettings2);
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.InternalSettings2);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_;
+		static Delegate? cb_setInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_;
 #pragma warning disable 0169
-		static Delegate GetSetInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_Handler ()
+		static Delegate GetSetInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_Handler ()
 		{
-			if (cb_setInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_ == null)
-				cb_setInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_));
-			return cb_setInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_;
+			if (cb_setInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_ == null)
+				cb_setInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_));
+			return cb_setInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_;
 		}
 
-		static void n_SetInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The argument reference belongs to the Java caller, so it is wrapped with
 			// DoNotTransfer, the same as the instance.
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2? value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2? value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this!.InternalSettings2 = value;
 		}
 #pragma warning restore 0169
@@ -184,11 +184,11 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// Abstract on both sides, so a subclass must supply the backing settings object. Java-only
 		/// implementations are reached through LocationComponentSettingsBase2Invoker.
 		/// </summary>
-		protected abstract global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2 InternalSettings2 {
+		protected abstract global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2 InternalSettings2 {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase2']/method[@name='getInternalSettings2' and count(parameter)=0]"
 			[Register ("getInternalSettings2", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;", "GetGetInternalSettings2Handler")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase2']/method[@name='setInternalSettings2' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.locationcomponent.generated.LocationComponentSettings2']]"
-			[Register ("setInternalSettings2", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;)V", "GetSetInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_Handler")] set;
+			[Register ("setInternalSettings2", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;)V", "GetSetInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_Handler")] set;
 		}
 
 		static Delegate? cb_getPuckBearingEnabled;
@@ -205,7 +205,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static bool n_GetPuckBearingEnabled (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PuckBearingEnabled;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PuckBearingEnabled;
 		}
 #pragma warning restore 0169
 
@@ -220,7 +220,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetPuckBearingEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this!.PuckBearingEnabled = value;
 		}
 #pragma warning restore 0169
@@ -258,23 +258,23 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetPuckBearingSource (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PuckBearingSource);
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.PuckBearingSource);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_;
+		static Delegate? cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_;
 #pragma warning disable 0169
-		static Delegate GetSetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_Handler ()
+		static Delegate GetSetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_Handler ()
 		{
-			if (cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ == null)
-				cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_));
-			return cb_setPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_;
+			if (cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ == null)
+				cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_));
+			return cb_setPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_;
 		}
 
-		static void n_SetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Plugin.PuckBearingSource? value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.PuckBearingSource> (native_value, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.PuckBearingSource? value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.PuckBearingSource> (native_value, JniHandleOwnership.DoNotTransfer)!;
 			__this!.PuckBearingSource = value;
 		}
 #pragma warning restore 0169
@@ -283,7 +283,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// Object-typed property. The getter adopts the reference Java returns, and the setter
 		/// passes the existing peer's handle.
 		/// </summary>
-		public virtual unsafe global::Com.QuavaVo.Plugin.PuckBearingSource PuckBearingSource {
+		public virtual unsafe global::Com.Mapbox.Maps.Plugin.PuckBearingSource PuckBearingSource {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase2']/method[@name='getPuckBearingSource' and count(parameter)=0]"
 			[Register ("getPuckBearingSource", "()Lcom/mapbox/maps/plugin/PuckBearingSource;", "GetGetPuckBearingSourceHandler")]
 			get {
@@ -292,9 +292,9 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef hands the returned local reference to the peer lookup, so it
 				// gets released instead of staying in the thread's local reference table.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.PuckBearingSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.PuckBearingSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
-			[Register ("setPuckBearingSource", "(Lcom/mapbox/maps/plugin/PuckBearingSource;)V", "GetSetPuckBearingSource_Lcom_quavavo_plugin_PuckBearingSource_Handler")]
+			[Register ("setPuckBearingSource", "(Lcom/mapbox/maps/plugin/PuckBearingSource;)V", "GetSetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_Handler")]
 			set {
 				const string __id = "setPuckBearingSource.(Lcom/mapbox/maps/plugin/PuckBearingSource;)V";
 				try {
@@ -322,7 +322,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static IntPtr n_GetSettings2 (IntPtr jnienv, IntPtr native__this)
 		{
-			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Settings2);
+			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Settings2);
 		}
 #pragma warning restore 0169
 
@@ -330,14 +330,14 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// The binding declares only getSettings2, so this property has no setter and no set
 		/// handler.
 		/// </summary>
-		public virtual unsafe global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2 Settings2 {
+		public virtual unsafe global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2 Settings2 {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase2']/method[@name='getSettings2' and count(parameter)=0]"
 			[Register ("getSettings2", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;", "GetGetSettings2Handler")]
 			get {
 				const string __id = "getSettings2.()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;";
 				
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -352,7 +352,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static bool n_GetShowAccuracyRing (IntPtr jnienv, IntPtr native__this)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ShowAccuracyRing;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.ShowAccuracyRing;
 		}
 #pragma warning restore 0169
 
@@ -367,7 +367,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 
 		static void n_SetShowAccuracyRing_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this!.ShowAccuracyRing = value;
 		}
 #pragma warning restore 0169
@@ -408,7 +408,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static void n_ApplySettings2 (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this!.ApplySettings2 ();
 		}
 #pragma warning restore 0169
@@ -432,7 +432,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// </summary>
 		static void n_UpdateSettings2_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
 			__this!.UpdateSettings2 (block);
 		}

@@ -4,10 +4,10 @@ using Java.Interop;
 
 #pragma warning disable 1591
 
-namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase2']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettingsBase2", DoNotGenerateAcw=true)]
-	internal partial class LocationComponentSettingsBase2Invoker : global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2 {
+	internal partial class LocationComponentSettingsBase2Invoker : global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase2 {
 
 		/// <summary>
 		/// The base class is abstract. This concrete class lets a Java object typed as
@@ -39,16 +39,16 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// calls are used because the Java side declares these members abstract, so there is no
 		/// base body to call.
 		/// </summary>
-		protected unsafe override global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2 InternalSettings2 {
+		protected unsafe override global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2 InternalSettings2 {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase2']/method[@name='getInternalSettings2' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInternalSettings2", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;", "GetGetInternalSettings2Handler")]
 			get {
 				const string __id = "getInternalSettings2.()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// Adopts the returned local reference, like the getters on the base class.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings2> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
-			[global::Android.Runtime.Register ("setInternalSettings2", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;)V", "GetSetInternalSettings2_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings2_Handler")]
+			[global::Android.Runtime.Register ("setInternalSettings2", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;)V", "GetSetInternalSettings2_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings2_Handler")]
 			set {
 				const string __id = "setInternalSettings2.(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;)V";
 				try {
@@ -76,14 +76,14 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 		/// LocationComponentSettingsBase. The invoker has to implement them too, or it could not be
 		/// instantiated.
 		/// </summary>
-		protected unsafe override global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings InternalSettings {
+		protected unsafe override global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings InternalSettings {
 			[global::Android.Runtime.Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;", "GetGetInternalSettingsHandler")]
 			get {
 				const string __id = "getInternalSettings.()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
-			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_Handler")]
+			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_Handler")]
 			set {
 				const string __id = "setInternalSettings.(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V";
 				try {

@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettingsBase", DoNotGenerateAcw=true)]
-	internal unsafe class LocationComponentSettingsBaseInvoker : global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase {
+	internal unsafe class LocationComponentSettingsBaseInvoker : global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettingsBase {
 		public LocationComponentSettingsBaseInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}
@@ -21,7 +21,7 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected override unsafe global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings InternalSettings {
+		protected override unsafe global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings InternalSettings {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase']/method[@name='getInternalSettings' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;", "GetGetInternalSettingsHandler")]
 			get {
@@ -33,10 +33,10 @@ namespace Com.QuavaVo.Plugin.Locationcomponent.Generated {
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
 				// The wrapper takes over the returned local reference and frees it. A Java null
 				// comes back as null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Locationcomponent.Generated.LocationComponentSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.LocationComponentSettings> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent.generated']/class[@name='LocationComponentSettingsBase']/method[@name='setInternalSettings' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.locationcomponent.generated.LocationComponentSettings']]"
-			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_locationcomponent_generated_LocationComponentSettings_Handler")]
+			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_locationcomponent_generated_LocationComponentSettings_Handler")]
 			set {
 				const string __id = "setInternalSettings.(Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings;)V";
 				try {

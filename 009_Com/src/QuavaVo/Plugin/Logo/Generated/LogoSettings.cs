@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Logo.Generated {
+namespace Com.Mapbox.Maps.Plugin.Logo.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.logo.generated']/class[@name='LogoSettings']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/logo/generated/LogoSettings", DoNotGenerateAcw=true)]

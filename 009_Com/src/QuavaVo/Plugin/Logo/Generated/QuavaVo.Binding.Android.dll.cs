@@ -1,15 +1,15 @@
-namespace Com.QuavaVo.Plugin.Logo.Generated {
+namespace Com.Mapbox.Maps.Plugin.Logo.Generated {
 	/// <summary>
 	/// Maps this type onto the existing Java class of the same name. DoNotGenerateAcw stops the
 	/// build from emitting a Java wrapper for it. Managed subclasses still get their own wrapper,
 	/// which routes Java calls to their overrides through the handlers below.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/logo/generated/LogoSettingsBase", DoNotGenerateAcw=true)]
-	public abstract class LogoSettingsBase : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	public abstract class LogoSettingsBase : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface, global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 		static global::System.Delegate cb_getEnabled;
 		static global::System.Delegate cb_setEnabled_Z;
 		static global::System.Delegate cb_getInternalSettings;
-		static global::System.Delegate cb_setInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_;
+		static global::System.Delegate cb_setInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_;
 		static global::System.Delegate cb_getMarginBottom;
 		static global::System.Delegate cb_setMarginBottom_F;
 		static global::System.Delegate cb_getMarginLeft;
@@ -28,10 +28,10 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 		/// Subclasses must supply both accessors. Java reaches them through the get/set handlers
 		/// named in the Register attributes, so those names must keep matching the handler methods.
 		/// </summary>
-		protected abstract global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings InternalSettings {
+		protected abstract global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings InternalSettings {
 			[global::Android.Runtime.Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;", "GetGetInternalSettingsHandler")]
 			get;
-			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_Handler")]
+			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_Handler")]
 			set;
 		}
 		/// <summary>
@@ -114,7 +114,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 		{
 			// DoNotTransfer because native__this belongs to the JNI caller for the duration of the
 			// callback. Taking ownership would free a reference the Java side still holds.
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return __this.Enabled;
 		}
 
@@ -127,7 +127,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static void n_SetEnabled_Z (global::System.IntPtr jnienv, global::System.IntPtr native__this, bool value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Enabled = value;
 		}
 
@@ -162,25 +162,25 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static global::System.IntPtr n_GetInternalSettings (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Returns a new local reference that the Java caller receives. A null InternalSettings
 			// becomes a zero handle, i.e. Java null.
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.InternalSettings);
 		}
 
-		static global::System.Delegate GetSetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_Handler ()
+		static global::System.Delegate GetSetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_Handler ()
 		{
-			if (cb_setInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_ == null)
-				cb_setInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_));
-			return cb_setInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_;
+			if (cb_setInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_ == null)
+				cb_setInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_ = global::Android.Runtime.JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_V (n_SetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_));
+			return cb_setInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_;
 		}
 
-		static void n_SetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_value)
+		static void n_SetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Resolves to the existing peer when one is registered for this reference, otherwise
 			// wraps it. A zero native_value yields null, which is then stored as is.
-			var value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings> (native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings> (native_value, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.InternalSettings = value;
 		}
 
@@ -193,7 +193,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static float n_GetMarginBottom (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return __this.MarginBottom;
 		}
 
@@ -206,7 +206,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static void n_SetMarginBottom_F (global::System.IntPtr jnienv, global::System.IntPtr native__this, float value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.MarginBottom = value;
 		}
 
@@ -236,7 +236,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static float n_GetMarginLeft (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return __this.MarginLeft;
 		}
 
@@ -249,7 +249,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static void n_SetMarginLeft_F (global::System.IntPtr jnienv, global::System.IntPtr native__this, float value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.MarginLeft = value;
 		}
 
@@ -275,7 +275,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static float n_GetMarginRight (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return __this.MarginRight;
 		}
 
@@ -288,7 +288,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static void n_SetMarginRight_F (global::System.IntPtr jnienv, global::System.IntPtr native__this, float value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.MarginRight = value;
 		}
 
@@ -314,7 +314,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static float n_GetMarginTop (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return __this.MarginTop;
 		}
 
@@ -327,7 +327,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static void n_SetMarginTop_F (global::System.IntPtr jnienv, global::System.IntPtr native__this, float value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.MarginTop = value;
 		}
 
@@ -353,7 +353,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static int n_GetPosition (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			return __this.Position;
 		}
 
@@ -366,7 +366,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static void n_SetPosition_I (global::System.IntPtr jnienv, global::System.IntPtr native__this, int value)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.Position = value;
 		}
 
@@ -396,7 +396,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static global::System.IntPtr n_GetSettings (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// Same ownership rule as n_GetInternalSettings: the Java caller gets its own local
 			// reference, and a null Settings reaches Java as null.
 			return global::Android.Runtime.JNIEnv.ToLocalJniHandle (__this.Settings);
@@ -406,13 +406,13 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 		/// Read-only on this side. No setter is registered, so Java cannot push a value back
 		/// through this property.
 		/// </summary>
-		public virtual unsafe global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings Settings {
+		public virtual unsafe global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings Settings {
 			[global::Android.Runtime.Register ("getSettings", "()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;", "GetGetSettingsHandler")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getSettings.()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;", this, null);
 				// TransferLocalRef makes the returned peer own the local reference from the call,
 				// so __rm must not be used or deleted after this line.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -425,7 +425,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static void n_ApplySettings (global::System.IntPtr jnienv, global::System.IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.ApplySettings ();
 		}
 
@@ -438,7 +438,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 
 		static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_block)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettingsBase> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// The block arrives as a Java Function1 and is wrapped without taking ownership. A
 			// subclass override receives it exactly as Java passed it, null included.
@@ -487,15 +487,15 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 			get { return _members.ManagedPeerType; }
 		}
 
-		protected override unsafe global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings InternalSettings {
+		protected override unsafe global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings InternalSettings {
 			[global::Android.Runtime.Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;", "GetGetInternalSettingsHandler")]
 			get {
 				// Abstract Java members always dispatch virtually, since there is no base
 				// implementation to call non-virtually.
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getInternalSettings.()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
-			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_logo_generated_LogoSettings_Handler")]
+			[global::Android.Runtime.Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_logo_generated_LogoSettings_Handler")]
 			set {
 				try {
 					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
@@ -523,7 +523,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated {
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/plugin/logo/generated/LogoSettingsBase", typeof (LogoSettingsBaseInvoker));
 	}
 }
-namespace Com.QuavaVo.Plugin.Locationcomponent {
+namespace Com.Mapbox.Maps.Plugin.Locationcomponent {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.locationcomponent']/class[@name='BuildConfig']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/locationcomponent/BuildConfig", DoNotGenerateAcw=true)]
 	public sealed class BuildConfig : global::Java.Lang.Object {

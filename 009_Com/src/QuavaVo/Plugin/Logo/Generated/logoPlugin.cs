@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Logo.Generated
+namespace Com.Mapbox.Maps.Plugin.Logo.Generated
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.logo.generated']/interface[@name='LogoSettingsInterface']"
 	[Register ("com/mapbox/maps/plugin/logo/generated/LogoSettingsInterface", DoNotGenerateAcw=true)]
-	internal class ILogoSettingsInterfaceInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface {
+	internal class ILogoSettingsInterfaceInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface {
 		/// <summary>
 		/// This is the Java interface class from the peer members. Validate checks instances
 		/// against it, while the member calls use class_ref.
@@ -97,7 +97,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 		{
 			// The Java runtime owns native__this, so the peer lookup must not take ownership of
 			// the handle. The call is routed to whatever managed object implements the interface.
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Enabled;
 		}
 
@@ -111,7 +111,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static void n_SetEnabled_Z (IntPtr jnienv, IntPtr native__this, bool value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Enabled = value;
 		}
 
@@ -147,7 +147,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static float n_GetMarginBottom (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginBottom;
 		}
 
@@ -161,7 +161,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static void n_SetMarginBottom_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginBottom = value;
 		}
 
@@ -192,7 +192,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static float n_GetMarginLeft (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginLeft;
 		}
 
@@ -206,7 +206,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static void n_SetMarginLeft_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginLeft = value;
 		}
 
@@ -237,7 +237,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static float n_GetMarginRight (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginRight;
 		}
 
@@ -251,7 +251,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static void n_SetMarginRight_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginRight = value;
 		}
 
@@ -282,7 +282,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static float n_GetMarginTop (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.MarginTop;
 		}
 
@@ -296,7 +296,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static void n_SetMarginTop_F (IntPtr jnienv, IntPtr native__this, float value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.MarginTop = value;
 		}
 
@@ -327,7 +327,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static int n_GetPosition (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return __this.Position;
 		}
 
@@ -341,7 +341,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static void n_SetPosition_I (IntPtr jnienv, IntPtr native__this, int value)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.Position = value;
 		}
 
@@ -373,7 +373,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static IntPtr n_GetSettings (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The return value goes back to Java, which expects a local reference, so the managed
 			// result is converted rather than returning its own handle.
 			return JNIEnv.ToLocalJniHandle (__this.Settings);
@@ -381,14 +381,14 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 #pragma warning restore 0169
 
 		IntPtr id_getSettings;
-		public unsafe global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings Settings {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings Settings {
 			get {
 				if (id_getSettings == IntPtr.Zero)
 					id_getSettings = JNIEnv.GetMethodID (class_ref, "getSettings", "()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;");
 				// CallObjectMethod returns a fresh local reference. TransferLocalRef hands it to
 				// the returned wrapper, which then owns and releases it, so no separate
 				// DeleteLocalRef is needed.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.LogoSettings> (JNIEnv.CallObjectMethod  (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.LogoSettings> (JNIEnv.CallObjectMethod  (Handle, id_getSettings), JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -402,7 +402,7 @@ namespace Com.QuavaVo.Plugin.Logo.Generated
 
 		static void n_UpdateSettings_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterface> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The block handle belongs to the caller's JNI frame, so it is borrowed with
 			// DoNotTransfer and not released here.
 			global::Kotlin.Jvm.Functions.IFunction1 p0 = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;

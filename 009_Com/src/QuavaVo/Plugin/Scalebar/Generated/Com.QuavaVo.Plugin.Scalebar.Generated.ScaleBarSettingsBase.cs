@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Scalebar.Generated {
+namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar.generated']/class[@name='ScaleBarSettingsBase']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/scalebar/generated/ScaleBarSettingsBase", DoNotGenerateAcw=true)]
@@ -33,9 +33,9 @@ namespace Com.QuavaVo.Plugin.Scalebar.Generated {
 
 		protected ScaleBarSettingsBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-		protected abstract global::Com.QuavaVo.Plugin.Scalebar.Generated.ScaleBarSettings InternalSettings {
+		protected abstract global::Com.Mapbox.Maps.Plugin.Scalebar.Generated.ScaleBarSettings InternalSettings {
 			[Register ("getInternalSettings", "()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", "GetGetInternalSettingsHandler")] get;
-			[Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_scalebar_generated_ScaleBarSettings_Handler")] set;
+			[Register ("setInternalSettings", "(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_scalebar_generated_ScaleBarSettings_Handler")] set;
 		}
 
 		[Register ("applySettings", "()V", "GetApplySettingsHandler")]

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Scalebar.Generated {
+namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar.generated']/class[@name='ScaleBarSettings']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings", DoNotGenerateAcw=true)]

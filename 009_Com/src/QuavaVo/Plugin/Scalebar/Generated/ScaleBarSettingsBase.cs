@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Scalebar.Generated
+namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar.generated']/class[@name='ScaleBarSettingsBase']"
     [Register("com/mapbox/maps/plugin/scalebar/generated/ScaleBarSettingsBase", DoNotGenerateAcw = true)]
@@ -34,11 +34,11 @@ namespace Com.QuavaVo.Plugin.Scalebar.Generated
             [Register("getInternalSettings", "()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", "GetGetInternalSettingsHandler")]
             get
             {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Scalebar.Generated.ScaleBarSettings>(_members.InstanceMethods.InvokeAbstractObjectMethod("getInternalSettings.()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Scalebar.Generated.ScaleBarSettings>(_members.InstanceMethods.InvokeAbstractObjectMethod("getInternalSettings.()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 
             }
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar.generated']/class[@name='ScaleBarSettingsBase']/method[@name='setInternalSettings' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.scalebar.generated.ScaleBarSettings']]"
-            [Register("setInternalSettings", "(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V", "GetSetInternalSettings_Lcom_quavavo_plugin_scalebar_generated_ScaleBarSettings_Handler")]
+            [Register("setInternalSettings", "(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V", "GetSetInternalSettings_Lcom_mapbox_maps_plugin_scalebar_generated_ScaleBarSettings_Handler")]
             set
             {
                 const string __id = "setInternalSettings.(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V";

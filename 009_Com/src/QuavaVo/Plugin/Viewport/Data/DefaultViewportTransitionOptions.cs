@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Viewport.Data {
+namespace Com.Mapbox.Maps.Plugin.Viewport.Data {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='DefaultViewportTransitionOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions", DoNotGenerateAcw=true)]
@@ -87,12 +87,12 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='DefaultViewportTransitionOptions']/method[@name='toBuilder' and count(parameter)=0]"
 		[Register ("toBuilder", "()Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.DefaultViewportTransitionOptions.Builder ToBuilder ()
+		public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.DefaultViewportTransitionOptions.Builder ToBuilder ()
 		{
 			// The builder comes back as a local reference that the new wrapper takes over. The
 			// trailing ! asserts that the result is not null, so a null from Java would reach
 			// callers unchecked.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.DefaultViewportTransitionOptions.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("toBuilder.()Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions$Builder;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.DefaultViewportTransitionOptions.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("toBuilder.()Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions$Builder;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='DefaultViewportTransitionOptions']/class[@name='Builder']"
@@ -149,16 +149,16 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='DefaultViewportTransitionOptions']/class[@name='Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.DefaultViewportTransitionOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.DefaultViewportTransitionOptions Build ()
 			{
 				// Each Build call returns a new managed wrapper that owns the local reference it
 				// was given.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.DefaultViewportTransitionOptions> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.DefaultViewportTransitionOptions> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='DefaultViewportTransitionOptions']/class[@name='Builder']/method[@name='maxDurationMs' and count(parameter)=1 and parameter[1][@type='long']]"
 			[Register ("maxDurationMs", "(J)Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.DefaultViewportTransitionOptions.Builder MaxDurationMs (long maxDurationMs)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.DefaultViewportTransitionOptions.Builder MaxDurationMs (long maxDurationMs)
 			{
 				// The duration travels as a JNI long (J) and is not checked on this side, so a
 				// zero or negative value reaches Java unchanged.
@@ -166,7 +166,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 				__args [0] = new global::Java.Interop.JniArgumentValue (maxDurationMs);
 				// Java returns a builder, which may be this same object, and it is wrapped so that
 				// calls can be chained.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.DefaultViewportTransitionOptions.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxDurationMs.(J)Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.DefaultViewportTransitionOptions.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxDurationMs.(J)Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 	}

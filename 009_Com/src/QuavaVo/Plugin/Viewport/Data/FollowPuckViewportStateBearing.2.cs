@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Viewport.Data {
+namespace Com.Mapbox.Maps.Plugin.Viewport.Data {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateBearing']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateBearing", DoNotGenerateAcw=true)]

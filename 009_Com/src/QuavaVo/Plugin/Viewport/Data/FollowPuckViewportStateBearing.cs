@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Viewport.Data {
+namespace Com.Mapbox.Maps.Plugin.Viewport.Data {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateBearing']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateBearing", DoNotGenerateAcw=true)]
@@ -66,7 +66,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateBearing']/class[@name='Constant']"
 		[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateBearing$Constant", DoNotGenerateAcw=true)]
-		public sealed partial class Constant : global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateBearing {
+		public sealed partial class Constant : global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateBearing {
 			internal static new IntPtr class_ref {
 				get {
 					return _members.JniPeerType.PeerReference.Handle;
@@ -133,10 +133,10 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateBearing']/class[@name='SyncWithLocationPuck']"
 		[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateBearing$SyncWithLocationPuck", DoNotGenerateAcw=true)]
-		public sealed partial class SyncWithLocationPuck : global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateBearing {
+		public sealed partial class SyncWithLocationPuck : global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateBearing {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateBearing']/class[@name='SyncWithLocationPuck']/field[@name='INSTANCE' and @type='com.mapbox.maps.plugin.viewport.data.FollowPuckViewportStateBearing.SyncWithLocationPuck']"
 			[Register ("INSTANCE")]
-			public static unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateBearing.SyncWithLocationPuck Instance {
+			public static unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateBearing.SyncWithLocationPuck Instance {
 				get {
 					// The JNI field id is the field name joined to its type signature, and it must
 					// match the Java declaration exactly.
@@ -144,7 +144,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 					// The static field is read on every access, and each read may return a new
 					// wrapper around the same Java singleton. The ! assumes that the field is
 					// never null.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateBearing.SyncWithLocationPuck> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateBearing.SyncWithLocationPuck> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 

@@ -6,7 +6,7 @@ using Android.Runtime;
 using Java.Interop;
 using Com.Mapbox.Geojson;
 
-namespace Com.QuavaVo.Plugin.Viewport.Data {
+namespace Com.Mapbox.Maps.Plugin.Viewport.Data {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions", DoNotGenerateAcw=true)]
 	public sealed class FollowPuckViewportStateOptions : global::Java.Lang.Object {
@@ -49,7 +49,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 		internal FollowPuckViewportStateOptions (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateBearing;Ljava/lang/Double;Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
-		public unsafe FollowPuckViewportStateOptions (global::Com.QuavaVo.EdgeInsets? padding, global::Java.Lang.Double? zoom, global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateBearing? bearing, global::Java.Lang.Double? pitch, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe FollowPuckViewportStateOptions (global::Com.Mapbox.Maps.EdgeInsets? padding, global::Java.Lang.Double? zoom, global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateBearing? bearing, global::Java.Lang.Double? pitch, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero handle here means the Java object already exists and this managed peer is
 			// being attached to it, so a second Java instance must not be created.
@@ -96,7 +96,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 		/// Each getter goes to Java on every read and wraps the returned reference anew. A Java
 		/// null comes back as a managed null, even though the property type is not marked nullable.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateBearing Bearing {
+		public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateBearing Bearing {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions']/method[@name='getBearing' and count(parameter)=0]"
 			[Register ("getBearing", "()Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateBearing;", "")]
 			get {
@@ -104,17 +104,17 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 				// Nonvirtual invocation is enough because the class is sealed and nothing can
 				// override getBearing.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateBearing> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateBearing> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.EdgeInsets Padding {
+		public unsafe global::Com.Mapbox.Maps.EdgeInsets Padding {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions']/method[@name='getPadding' and count(parameter)=0]"
 			[Register ("getPadding", "()Lcom/mapbox/maps/EdgeInsets;", "")]
 			get {
 				const string __id = "getPadding.()Lcom/mapbox/maps/EdgeInsets;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -144,11 +144,11 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions']/method[@name='toBuilder' and count(parameter)=0]"
 		[Register ("toBuilder", "()Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder ToBuilder ()
+		public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder ToBuilder ()
 		{
 			const string __id = "toBuilder.()Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		/// <summary>
 		/// This static field is initialized before any member can run, although it is declared
@@ -210,7 +210,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions.Builder']/method[@name='bearing' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.viewport.data.FollowPuckViewportStateBearing']]"
 			[Register ("bearing", "(Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateBearing;)Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder Bearing (global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateBearing? options)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder Bearing (global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateBearing? options)
 			{
 				// Each setter returns the builder that Java hands back, so calls can be chained.
 				// GetObject reuses an already registered peer when Java returns the same instance.
@@ -221,7 +221,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 					// option on the Java builder.
 					__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Keeps the bearing wrapper alive until Java has finished reading its handle.
 					GC.KeepAlive (options);
@@ -230,18 +230,18 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions Build ()
 			{
 				// Build reads the builder's current values. The shown code does not reset the
 				// builder, so calling Build again sees the same settings.
 				const string __id = "build.()Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions.Builder']/method[@name='padding' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.EdgeInsets']]"
 			[Register ("padding", "(Lcom/mapbox/maps/EdgeInsets;)Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder Padding (global::Com.QuavaVo.EdgeInsets? padding)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder Padding (global::Com.Mapbox.Maps.EdgeInsets? padding)
 			{
 				const string __id = "padding.(Lcom/mapbox/maps/EdgeInsets;)Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;";
 				try {
@@ -249,7 +249,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 					// A null padding is forwarded as Java null.
 					__args [0] = new JniArgumentValue (padding == null ? IntPtr.Zero : ((global::Java.Lang.Object) padding).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (padding);
 				}
@@ -257,7 +257,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions.Builder']/method[@name='pitch' and count(parameter)=1 and parameter[1][@type='java.lang.Double']]"
 			[Register ("pitch", "(Ljava/lang/Double;)Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder Pitch (global::Java.Lang.Double? pitch)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder Pitch (global::Java.Lang.Double? pitch)
 			{
 				const string __id = "pitch.(Ljava/lang/Double;)Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;";
 				try {
@@ -266,7 +266,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 					// unset, 0.0 sets it to zero.
 					__args [0] = new JniArgumentValue (pitch == null ? IntPtr.Zero : ((global::Java.Lang.Object) pitch).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (pitch);
 				}
@@ -274,7 +274,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='FollowPuckViewportStateOptions.Builder']/method[@name='zoom' and count(parameter)=1 and parameter[1][@type='java.lang.Double']]"
 			[Register ("zoom", "(Ljava/lang/Double;)Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder Zoom (global::Java.Lang.Double? zoom)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder Zoom (global::Java.Lang.Double? zoom)
 			{
 				const string __id = "zoom.(Ljava/lang/Double;)Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions$Builder;";
 				try {
@@ -283,7 +283,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 					// unset, 0.0 sets it to zero.
 					__args [0] = new JniArgumentValue (zoom == null ? IntPtr.Zero : ((global::Java.Lang.Object) zoom).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (zoom);
 				}
@@ -298,7 +298,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 	}
 }
 
-namespace Com.QuavaVo.Plugin.Viewport.Data {
+namespace Com.Mapbox.Maps.Plugin.Viewport.Data {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions", DoNotGenerateAcw=true)]
 	public sealed class OverviewViewportStateOptions : global::Java.Lang.Object {
@@ -333,7 +333,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 		/// value, not as an object handle.
 		/// </summary>
 		[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/geojson/Geometry;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;JLkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
-		public unsafe OverviewViewportStateOptions (global::Com.Mapbox.Geojson.IGeometry geometry, global::Com.QuavaVo.EdgeInsets? padding, global::Java.Lang.Double? bearing, global::Java.Lang.Double? pitch, long animationDurationMs, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe OverviewViewportStateOptions (global::Com.Mapbox.Geojson.IGeometry geometry, global::Com.Mapbox.Maps.EdgeInsets? padding, global::Java.Lang.Double? bearing, global::Java.Lang.Double? pitch, long animationDurationMs, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
@@ -405,13 +405,13 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.EdgeInsets Padding {
+		public unsafe global::Com.Mapbox.Maps.EdgeInsets Padding {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions']/method[@name='getPadding' and count(parameter)=0]"
 			[Register ("getPadding", "()Lcom/mapbox/maps/EdgeInsets;", "")]
 			get {
 				const string __id = "getPadding.()Lcom/mapbox/maps/EdgeInsets;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.EdgeInsets> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.EdgeInsets> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -427,11 +427,11 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions']/method[@name='toBuilder' and count(parameter)=0]"
 		[Register ("toBuilder", "()Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder ToBuilder ()
+		public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder ToBuilder ()
 		{
 			const string __id = "toBuilder.()Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		/// <summary>
 		/// Static member table for the overview options Java class, shared by all the members
@@ -491,7 +491,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions.Builder']/method[@name='animationDurationMs' and count(parameter)=1 and parameter[1][@type='long']]"
 			[Register ("animationDurationMs", "(J)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder AnimationDurationMs (long duration)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder AnimationDurationMs (long duration)
 			{
 				const string __id = "animationDurationMs.(J)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;";
 				// There is no try/finally here because the only argument is a primitive long with
@@ -500,12 +500,12 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (duration);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions.Builder']/method[@name='bearing' and count(parameter)=1 and parameter[1][@type='java.lang.Double']]"
 			[Register ("bearing", "(Ljava/lang/Double;)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder Bearing (global::Java.Lang.Double? bearing)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder Bearing (global::Java.Lang.Double? bearing)
 			{
 				const string __id = "bearing.(Ljava/lang/Double;)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;";
 				try {
@@ -514,7 +514,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 					// value.
 					__args [0] = new JniArgumentValue (bearing == null ? IntPtr.Zero : ((global::Java.Lang.Object) bearing).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (bearing);
 				}
@@ -522,16 +522,16 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions.Builder']/method[@name='build' and count(parameter)=0]"
 			[Register ("build", "()Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions Build ()
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions Build ()
 			{
 				const string __id = "build.()Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions.Builder']/method[@name='geometry' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Geometry']]"
 			[Register ("geometry", "(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder Geometry (global::Com.Mapbox.Geojson.IGeometry? geometry)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder Geometry (global::Com.Mapbox.Geojson.IGeometry? geometry)
 			{
 				const string __id = "geometry.(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;";
 				try {
@@ -540,7 +540,7 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 					// is given, and the shown code does not check for it.
 					__args [0] = new JniArgumentValue (geometry == null ? IntPtr.Zero : ((global::Java.Lang.Object) geometry).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (geometry);
 				}
@@ -548,14 +548,14 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions.Builder']/method[@name='padding' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.EdgeInsets']]"
 			[Register ("padding", "(Lcom/mapbox/maps/EdgeInsets;)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder Padding (global::Com.QuavaVo.EdgeInsets? padding)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder Padding (global::Com.Mapbox.Maps.EdgeInsets? padding)
 			{
 				const string __id = "padding.(Lcom/mapbox/maps/EdgeInsets;)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (padding == null ? IntPtr.Zero : ((global::Java.Lang.Object) padding).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (padding);
 				}
@@ -563,14 +563,14 @@ namespace Com.QuavaVo.Plugin.Viewport.Data {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.data']/class[@name='OverviewViewportStateOptions.Builder']/method[@name='pitch' and count(parameter)=1 and parameter[1][@type='java.lang.Double']]"
 			[Register ("pitch", "(Ljava/lang/Double;)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;", "")]
-			public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder Pitch (global::Java.Lang.Double? pitch)
+			public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder Pitch (global::Java.Lang.Double? pitch)
 			{
 				const string __id = "pitch.(Ljava/lang/Double;)Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions$Builder;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (pitch == null ? IntPtr.Zero : ((global::Java.Lang.Object) pitch).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (pitch);
 				}

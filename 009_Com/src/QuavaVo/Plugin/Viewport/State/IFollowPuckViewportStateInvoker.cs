@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Viewport.State;
+namespace Com.Mapbox.Maps.Plugin.Viewport.State;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.state']/interface[@name='FollowPuckViewportState']"
 [global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/viewport/state/FollowPuckViewportState", DoNotGenerateAcw=true)]
-internal partial class IFollowPuckViewportStateInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState {
+internal partial class IFollowPuckViewportStateInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState {
 
 	private static  readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/viewport/state/FollowPuckViewportState", typeof (IFollowPuckViewportStateInvoker));
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
@@ -35,9 +35,9 @@ internal partial class IFollowPuckViewportStateInvoker : global::Java.Lang.Objec
 
 	static IntPtr java_class_ref => _members.JniPeerType.PeerReference.Handle;
 
-	public static new Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState? GetObject (IntPtr handle, JniHandleOwnership transfer)
+	public static new Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState? GetObject (IntPtr handle, JniHandleOwnership transfer)
 	{
-		return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState> (handle, transfer);
+		return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState> (handle, transfer);
 	}
 
 	/// <summary>
@@ -91,27 +91,27 @@ internal partial class IFollowPuckViewportStateInvoker : global::Java.Lang.Objec
 	/// </summary>
 	static IntPtr n_GetOptions (IntPtr jnienv, IntPtr native__this)
 	{
-		global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.Options);
 	}
 #pragma warning restore 0169
-	static Delegate? cb_setOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_;
+	static Delegate? cb_setOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_;
 #pragma warning disable 0169
-	static Delegate GetSetOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_Handler ()
+	static Delegate GetSetOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_Handler ()
 	{
-		if (cb_setOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_ is null)
-			cb_setOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_);
-		return cb_setOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_;
+		if (cb_setOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_ is null)
+			cb_setOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_SetOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_);
+		return cb_setOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_;
 	}
 
 	/// <summary>
 	/// The incoming options reference belongs to the Java caller, so DoNotTransfer leaves its
 	/// lifetime alone. A Java null arrives as a null managed value.
 	/// </summary>
-	static void n_SetOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+	static void n_SetOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 	{
-		global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions> (native_value, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions> (native_value, JniHandleOwnership.DoNotTransfer)!;
 		__this.Options = p0;
 	}
 #pragma warning restore 0169
@@ -121,58 +121,58 @@ internal partial class IFollowPuckViewportStateInvoker : global::Java.Lang.Objec
 	/// resolved.
 	/// </summary>
 	IntPtr id_getOptions;
-	IntPtr id_setOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_;
-	public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions? Options {
+	IntPtr id_setOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_;
+	public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions? Options {
 		get {
 			if (id_getOptions == IntPtr.Zero)
 				id_getOptions = JNIEnv.GetMethodID (class_ref, "getOptions", "()Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;");
 			// Each get creates or looks up a wrapper from the returned local reference.
 			// TransferLocalRef means the wrapper owns that reference and frees it.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.FollowPuckViewportStateOptions> (JNIEnv.CallObjectMethod (Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions> (JNIEnv.CallObjectMethod (Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
 		}
 		set {
-			if (id_setOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_ == IntPtr.Zero)
-				id_setOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_ = JNIEnv.GetMethodID (class_ref, "setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;)V");
+			if (id_setOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_ == IntPtr.Zero)
+				id_setOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_ = JNIEnv.GetMethodID (class_ref, "setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;)V");
 			// One stack slot holds the value. A null value is passed to Java as a null reference.
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (value);
-			JNIEnv.CallVoidMethod  (Handle, id_setOptions_Lcom_quavavo_plugin_viewport_data_FollowPuckViewportStateOptions_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_setOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_, __args);
 		}
 	}
 
-	static Delegate? cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
+	static Delegate? cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
 #pragma warning disable 0169
-	static Delegate GetObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_Handler ()
+	static Delegate GetObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_Handler ()
 	{
-		if (cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ is null)
-			cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_ObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_);
-		return cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
+		if (cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ is null)
+			cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_ObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_);
+		return cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
 	}
 
 	/// <summary>
 	/// Serves a Java call to observeDataSource on a managed implementation. The returned
 	/// ICancelable is what Java uses to stop observing.
 	/// </summary>
-	static IntPtr n_ObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_viewportStateDataObserver)
+	static IntPtr n_ObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_viewportStateDataObserver)
 	{
-		global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver> (native_viewportStateDataObserver, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver> (native_viewportStateDataObserver, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.ObserveDataSource (p0));
 	}
 #pragma warning restore 0169
 
-	IntPtr id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
+	IntPtr id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
 	/// <summary>
 	/// Returns the ICancelable that Java hands back for this observation. The wrapper takes
 	/// ownership of the local reference it comes in.
 	/// </summary>
-	public unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable ObserveDataSource (global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver viewportStateDataObserver)
+	public unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable ObserveDataSource (global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver viewportStateDataObserver)
 	{
-		if (id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ == IntPtr.Zero)
-			id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ = JNIEnv.GetMethodID (class_ref, "observeDataSource", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportStateDataObserver;)Lcom/mapbox/maps/plugin/animation/Cancelable;");
+		if (id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ == IntPtr.Zero)
+			id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ = JNIEnv.GetMethodID (class_ref, "observeDataSource", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportStateDataObserver;)Lcom/mapbox/maps/plugin/animation/Cancelable;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (viewportStateDataObserver);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (JNIEnv.CallObjectMethod  (Handle, id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (JNIEnv.CallObjectMethod  (Handle, id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_startUpdatingCamera;
@@ -189,7 +189,7 @@ internal partial class IFollowPuckViewportStateInvoker : global::Java.Lang.Objec
 	/// </summary>
 	static void n_StartUpdatingCamera (IntPtr jnienv, IntPtr native__this)
 	{
-		global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		__this.StartUpdatingCamera ();
 	}
 #pragma warning restore 0169
@@ -220,7 +220,7 @@ internal partial class IFollowPuckViewportStateInvoker : global::Java.Lang.Objec
 	/// </summary>
 	static void n_StopUpdatingCamera (IntPtr jnienv, IntPtr native__this)
 	{
-		global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		__this.StopUpdatingCamera ();
 	}
 #pragma warning restore 0169

@@ -1,10 +1,10 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Plugin.Viewport.State {
+namespace Com.Mapbox.Maps.Plugin.Viewport.State {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.state']/interface[@name='OverviewViewportState']"
 	[Register ("com/mapbox/maps/plugin/viewport/state/OverviewViewportState", DoNotGenerateAcw=true)]
-	internal class IOverviewViewportStateInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState {
+	internal class IOverviewViewportStateInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState {
 		/// <summary>
 		/// Shared JNI metadata for the OverviewViewportState interface; java_class_ref resolves
 		/// through it and is used only for the instance check in Validate.
@@ -37,9 +37,9 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 		nint class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState? GetObject (nint handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState? GetObject (nint handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState> (handle, transfer);
 		}
 
 		static nint Validate (nint handle)
@@ -97,35 +97,35 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 		/// </summary>
 		static IntPtr n_GetOptions (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Returns a new local reference for Java to own; a null Options value is passed back
 			// as a null handle.
 			return JNIEnv.ToLocalJniHandle (__this.Options);
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_setOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_;
+		static Delegate? cb_setOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_;
 #pragma warning disable 0169
-		static Delegate GetSetOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_Handler ()
+		static Delegate GetSetOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_Handler ()
 		{
-			if (cb_setOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_ == null)
-				cb_setOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_);
-			return cb_setOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_;
+			if (cb_setOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_ == null)
+				cb_setOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_);
+			return cb_setOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_;
 		}
 
-		static void n_SetOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
+		static void n_SetOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_value)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The options argument is only borrowed from the Java caller, so no ownership is
 			// taken, and a null argument becomes a null value.
-			global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions? value = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions> (native_value, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions? value = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions> (native_value, JniHandleOwnership.DoNotTransfer);
 			__this.Options = value;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_getOptions;
-		IntPtr id_setOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_;
-		public unsafe global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions? Options {
+		IntPtr id_setOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_;
+		public unsafe global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions? Options {
 			get {
 				// The method ID is resolved once per invoker and cached; zero means it has not
 				// been looked up yet.
@@ -133,52 +133,52 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 					id_getOptions = JNIEnv.GetMethodID (class_ref, "getOptions", "()Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions;");
 				// TransferLocalRef hands the returned local reference to the wrapper, which
 				// releases it; a null Java result gives a null options value.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Data.OverviewViewportStateOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getOptions), JniHandleOwnership.TransferLocalRef);
 			}
 			set {
-				if (id_setOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_ == IntPtr.Zero)
-					id_setOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_ = JNIEnv.GetMethodID (class_ref, "setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions;)V");
+				if (id_setOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_ == IntPtr.Zero)
+					id_setOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_ = JNIEnv.GetMethodID (class_ref, "setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions;)V");
 				// Room for exactly one JNI argument on the stack, matching the one parameter in
 				// the setOptions signature.
 				JValue* __args = stackalloc JValue [1];
 				// A null managed value is passed to Java as a null reference rather than failing.
 				__args [0] = new JValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOptions_Lcom_quavavo_plugin_viewport_data_OverviewViewportStateOptions_, __args);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setOptions_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_, __args);
 			}
 		}
 
-		static Delegate? cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
+		static Delegate? cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
 #pragma warning disable 0169
-		static Delegate GetObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_Handler ()
+		static Delegate GetObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_Handler ()
 		{
-			if (cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ == null)
-				cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_);
-			return cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
+			if (cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ == null)
+				cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_);
+			return cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
 		}
 
-		static IntPtr n_ObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_viewportStateDataObserver)
+		static IntPtr n_ObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_viewportStateDataObserver)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The observer argument belongs to the Java caller and may be null.
-			global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver? viewportStateDataObserver = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver> (native_viewportStateDataObserver, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver? viewportStateDataObserver = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver> (native_viewportStateDataObserver, JniHandleOwnership.DoNotTransfer);
 			// Forwards to the managed implementation; the returned cancelable goes back to Java as
 			// a local reference, or null.
-			global::Com.QuavaVo.Plugin.Animation.ICancelable? __ret = __this.ObserveDataSource (viewportStateDataObserver);
+			global::Com.Mapbox.Maps.Plugin.Animation.ICancelable? __ret = __this.ObserveDataSource (viewportStateDataObserver);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
-		public unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable ObserveDataSource (global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver viewportStateDataObserver)
+		IntPtr id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable ObserveDataSource (global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver viewportStateDataObserver)
 		{
-			if (id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ == IntPtr.Zero)
-				id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ = JNIEnv.GetMethodID (class_ref, "observeDataSource", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportStateDataObserver;)Lcom/mapbox/maps/plugin/animation/Cancelable;");
+			if (id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ == IntPtr.Zero)
+				id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ = JNIEnv.GetMethodID (class_ref, "observeDataSource", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportStateDataObserver;)Lcom/mapbox/maps/plugin/animation/Cancelable;");
 			JValue* __args = stackalloc JValue [1];
 			// A null observer is sent to Java as a null reference.
 			__args [0] = new JValue (viewportStateDataObserver == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewportStateDataObserver).Handle);
 			// The trailing ! treats the returned cancelable as non-null; a null Java result is not
 			// checked here.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_startUpdatingCamera;
@@ -192,7 +192,7 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 		static void n_StartUpdatingCamera (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.StartUpdatingCamera ();
 		}
 #pragma warning restore 0169
@@ -217,7 +217,7 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 		static void n_StopUpdatingCamera (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.StopUpdatingCamera ();
 		}
 #pragma warning restore 0169
@@ -235,7 +235,7 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.state']/interface[@name='ViewportState']"
 	[Register ("com/mapbox/maps/plugin/viewport/state/ViewportState", DoNotGenerateAcw=true)]
-	internal class IViewportStateInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Viewport.State.IViewportState {
+	internal class IViewportStateInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState {
 		/// <summary>
 		/// Shared JNI metadata for the ViewportState interface; the same binding pattern as the
 		/// overview invoker, without the Options property.
@@ -266,9 +266,9 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 		nint class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Viewport.State.IViewportState? GetObject (nint handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState? GetObject (nint handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportState> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState> (handle, transfer);
 		}
 
 		static nint Validate (nint handle)
@@ -302,35 +302,35 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
+		static Delegate? cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
 #pragma warning disable 0169
-		static Delegate GetObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_Handler ()
+		static Delegate GetObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_Handler ()
 		{
-			if (cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ == null)
-				cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_);
-			return cb_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
+			if (cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ == null)
+				cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_ObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_);
+			return cb_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
 		}
 
-		static IntPtr n_ObserveDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_viewportStateDataObserver)
+		static IntPtr n_ObserveDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ (IntPtr jnienv, IntPtr native__this, IntPtr native_viewportStateDataObserver)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IViewportState __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver? viewportStateDataObserver = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver> (native_viewportStateDataObserver, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver? viewportStateDataObserver = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver> (native_viewportStateDataObserver, JniHandleOwnership.DoNotTransfer);
 			// Forwards the Java call to the managed implementation and hands the result back as a
 			// new local reference.
-			global::Com.QuavaVo.Plugin.Animation.ICancelable? __ret = __this.ObserveDataSource (viewportStateDataObserver);
+			global::Com.Mapbox.Maps.Plugin.Animation.ICancelable? __ret = __this.ObserveDataSource (viewportStateDataObserver);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
-		IntPtr id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_;
-		public unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable ObserveDataSource (global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver viewportStateDataObserver)
+		IntPtr id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_;
+		public unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable ObserveDataSource (global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver viewportStateDataObserver)
 		{
-			if (id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ == IntPtr.Zero)
-				id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_ = JNIEnv.GetMethodID (class_ref, "observeDataSource", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportStateDataObserver;)Lcom/mapbox/maps/plugin/animation/Cancelable;");
+			if (id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ == IntPtr.Zero)
+				id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_ = JNIEnv.GetMethodID (class_ref, "observeDataSource", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportStateDataObserver;)Lcom/mapbox/maps/plugin/animation/Cancelable;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (viewportStateDataObserver == null ? IntPtr.Zero : ((global::Java.Lang.Object) viewportStateDataObserver).Handle);
 			// The cancelable from Java is assumed non-null by the trailing !.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_observeDataSource_Lcom_quavavo_plugin_viewport_state_ViewportStateDataObserver_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_observeDataSource_Lcom_mapbox_maps_plugin_viewport_state_ViewportStateDataObserver_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_startUpdatingCamera;
@@ -344,7 +344,7 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 		static void n_StartUpdatingCamera (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IViewportState __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.StartUpdatingCamera ();
 		}
 #pragma warning restore 0169
@@ -368,7 +368,7 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 		static void n_StopUpdatingCamera (IntPtr jnienv, IntPtr native__this)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IViewportState __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			__this.StopUpdatingCamera ();
 		}
 #pragma warning restore 0169
@@ -385,7 +385,7 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.state']/interface[@name='ViewportStateDataObserver']"
 	[Register ("com/mapbox/maps/plugin/viewport/state/ViewportStateDataObserver", DoNotGenerateAcw=true)]
-	internal class IViewportStateDataObserverInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver {
+	internal class IViewportStateDataObserverInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver {
 		/// <summary>
 		/// Shared JNI metadata for the ViewportStateDataObserver interface, whose only method is
 		/// onNewData.
@@ -416,9 +416,9 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 
 		nint class_ref;
 
-		public static new global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver? GetObject (nint handle, JniHandleOwnership transfer)
+		public static new global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver? GetObject (nint handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver> (handle, transfer);
 		}
 
 		static nint Validate (nint handle)
@@ -450,37 +450,37 @@ namespace Com.QuavaVo.Plugin.Viewport.State {
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate? cb_onNewData_Lcom_quavavo_CameraOptions_;
+		static Delegate? cb_onNewData_Lcom_mapbox_maps_CameraOptions_;
 #pragma warning disable 0169
-		static Delegate GetOnNewData_Lcom_quavavo_CameraOptions_Handler ()
+		static Delegate GetOnNewData_Lcom_mapbox_maps_CameraOptions_Handler ()
 		{
-			if (cb_onNewData_Lcom_quavavo_CameraOptions_ == null)
-				cb_onNewData_Lcom_quavavo_CameraOptions_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_OnNewData_Lcom_quavavo_CameraOptions_);
-			return cb_onNewData_Lcom_quavavo_CameraOptions_;
+			if (cb_onNewData_Lcom_mapbox_maps_CameraOptions_ == null)
+				cb_onNewData_Lcom_mapbox_maps_CameraOptions_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_OnNewData_Lcom_mapbox_maps_CameraOptions_);
+			return cb_onNewData_Lcom_mapbox_maps_CameraOptions_;
 		}
 
-		static bool n_OnNewData_Lcom_quavavo_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cameraOptions)
+		static bool n_OnNewData_Lcom_mapbox_maps_CameraOptions_ (IntPtr jnienv, IntPtr native__this, IntPtr native_cameraOptions)
 		{
-			global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportStateDataObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The camera options are borrowed from the Java caller and may be null.
-			global::Com.QuavaVo.CameraOptions? cameraOptions = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.CameraOptions> (native_cameraOptions, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.CameraOptions? cameraOptions = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.CameraOptions> (native_cameraOptions, JniHandleOwnership.DoNotTransfer);
 			// The boolean result of the managed observer goes straight back to Java unchanged.
 			bool __ret = __this.OnNewData (cameraOptions);
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_onNewData_Lcom_quavavo_CameraOptions_;
-		public unsafe bool OnNewData (global::Com.QuavaVo.CameraOptions? cameraOptions)
+		IntPtr id_onNewData_Lcom_mapbox_maps_CameraOptions_;
+		public unsafe bool OnNewData (global::Com.Mapbox.Maps.CameraOptions? cameraOptions)
 		{
 			// The method ID is looked up once and reused for every later notification.
-			if (id_onNewData_Lcom_quavavo_CameraOptions_ == IntPtr.Zero)
-				id_onNewData_Lcom_quavavo_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "onNewData", "(Lcom/mapbox/maps/CameraOptions;)Z");
+			if (id_onNewData_Lcom_mapbox_maps_CameraOptions_ == IntPtr.Zero)
+				id_onNewData_Lcom_mapbox_maps_CameraOptions_ = JNIEnv.GetMethodID (class_ref, "onNewData", "(Lcom/mapbox/maps/CameraOptions;)Z");
 			JValue* __args = stackalloc JValue [1];
 			// A null cameraOptions is passed to Java as a null reference, matching the nullable
 			// parameter.
 			__args [0] = new JValue (cameraOptions == null ? IntPtr.Zero : ((global::Java.Lang.Object) cameraOptions).Handle);
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onNewData_Lcom_quavavo_CameraOptions_, __args);
+			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_onNewData_Lcom_mapbox_maps_CameraOptions_, __args);
 		}
 
 	}

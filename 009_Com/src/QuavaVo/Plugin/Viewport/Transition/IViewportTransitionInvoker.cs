@@ -2,23 +2,23 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Viewport.Transition;
+namespace Com.Mapbox.Maps.Plugin.Viewport.Transition;
 
 // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.viewport.transition']/interface[@name='ViewportTransition']"
 [global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/plugin/viewport/transition/ViewportTransition", DoNotGenerateAcw=true)]
-internal partial class IViewportTransitionInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Plugin.Viewport.Transition.IViewportTransition {
+internal partial class IViewportTransitionInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransition {
 	
-	static Delegate? cb_run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_;
+	static Delegate? cb_run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_;
 #pragma warning disable 0169
 	/// <summary>
 	/// The delegate is created once and held in a static field. This keeps it from being collected
 	/// while Java still holds the native function pointer built from it.
 	/// </summary>
-	static Delegate GetRun_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_Handler ()
+	static Delegate GetRun_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_Handler ()
 	{
-		if (cb_run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_ is null)
-			cb_run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_Run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_);
-		return cb_run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_;
+		if (cb_run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_ is null)
+			cb_run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_Run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_);
+		return cb_run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_;
 	}
 
 	/// <summary>
@@ -26,11 +26,11 @@ internal partial class IViewportTransitionInvoker : global::Java.Lang.Object, gl
 	/// arguments are JNI references owned by the caller, so they are wrapped with DoNotTransfer and
 	/// not freed here.
 	/// </summary>
-	static IntPtr n_Run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_to, IntPtr native_completionListener)
+	static IntPtr n_Run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_to, IntPtr native_completionListener)
 	{
-		global::Com.QuavaVo.Plugin.Viewport.Transition.IViewportTransition? __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.Transition.IViewportTransition> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		global::Com.QuavaVo.Plugin.Viewport.State.IViewportState? p0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.State.IViewportState> (native_to, JniHandleOwnership.DoNotTransfer)!;
-		global::Com.QuavaVo.Plugin.Viewport.ICompletionListener? p1 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Viewport.ICompletionListener> (native_completionListener, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransition? __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransition> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState? p0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState> (native_to, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Plugin.Viewport.ICompletionListener? p1 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Viewport.ICompletionListener> (native_completionListener, JniHandleOwnership.DoNotTransfer)!;
 		// The managed result is turned into a new local reference, which the Java caller receives
 		// and the runtime releases when the native frame returns.
 		return JNIEnv.ToLocalJniHandle (__this.Run (p0, p1));
@@ -41,11 +41,11 @@ internal partial class IViewportTransitionInvoker : global::Java.Lang.Object, gl
 	/// Cached per instance because it is resolved against this instance's class_ref. Zero means the
 	/// method has not been looked up yet.
 	/// </summary>
-	IntPtr id_run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_;
-	public unsafe global::Com.QuavaVo.Plugin.Animation.ICancelable? Run (global::Com.QuavaVo.Plugin.Viewport.State.IViewportState? to, global::Com.QuavaVo.Plugin.Viewport.ICompletionListener? completionListener)
+	IntPtr id_run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_;
+	public unsafe global::Com.Mapbox.Maps.Plugin.Animation.ICancelable? Run (global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState? to, global::Com.Mapbox.Maps.Plugin.Viewport.ICompletionListener? completionListener)
 	{
-		if (id_run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_ == IntPtr.Zero)
-			id_run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_ = JNIEnv.GetMethodID (class_ref, "run", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportState;Lcom/mapbox/maps/plugin/viewport/CompletionListener;)Lcom/mapbox/maps/plugin/animation/Cancelable;");
+		if (id_run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_ == IntPtr.Zero)
+			id_run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_ = JNIEnv.GetMethodID (class_ref, "run", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportState;Lcom/mapbox/maps/plugin/viewport/CompletionListener;)Lcom/mapbox/maps/plugin/animation/Cancelable;");
 		// The argument array lives on the stack and is only valid for the duration of the call
 		// below.
 		JValue* __args = stackalloc JValue [2];
@@ -53,7 +53,7 @@ internal partial class IViewportTransitionInvoker : global::Java.Lang.Object, gl
 		__args [1] = new JValue (completionListener);
 		// TransferLocalRef passes ownership of the returned local reference to the wrapper, so it
 		// is released once wrapped. A null Java result gives a null ICancelable.
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Plugin.Animation.ICancelable> (JNIEnv.CallObjectMethod  (Handle, id_run_Lcom_quavavo_plugin_viewport_state_ViewportState_Lcom_quavavo_plugin_viewport_CompletionListener_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Animation.ICancelable> (JNIEnv.CallObjectMethod  (Handle, id_run_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	private static  readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/viewport/transition/ViewportTransition", typeof (IViewportTransitionInvoker));
@@ -83,9 +83,9 @@ internal partial class IViewportTransitionInvoker : global::Java.Lang.Object, gl
 
 	static IntPtr java_class_ref => _members.JniPeerType.PeerReference.Handle;
 
-	public static new Com.QuavaVo.Plugin.Viewport.Transition.IViewportTransition? GetObject (IntPtr handle, JniHandleOwnership transfer)
+	public static new Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransition? GetObject (IntPtr handle, JniHandleOwnership transfer)
 	{
-		return global::Java.Lang.Object.GetObject<Com.QuavaVo.Plugin.Viewport.Transition.IViewportTransition> (handle, transfer);
+		return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransition> (handle, transfer);
 	}
 
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Plugin.Viewport.Transition;
+namespace Com.Mapbox.Maps.Plugin.Viewport.Transition;
 
 [Register ("com/mapbox/maps/plugin/viewport/transition/TransitionUtilsKt", DoNotGenerateAcw=true)]
 public sealed partial class TransitionUtilsKt : global::Java.Lang.Object {

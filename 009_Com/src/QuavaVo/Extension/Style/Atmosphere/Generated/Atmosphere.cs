@@ -5,7 +5,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated
 {
 
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']"
@@ -125,7 +125,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getColorAsExpression' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ColorAsExpression
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ColorAsExpression
         {
             [global::Android.Runtime.Register("getColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
             get
@@ -134,12 +134,12 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
                 // Wraps whatever Java returns in a managed peer and releases the local reference.
                 // The result is null when Java returns null.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getColorTransition' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? ColorTransition
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? ColorTransition
         {
             [global::Android.Runtime.Register("getColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
             get
@@ -149,7 +149,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Returns the transition options the Java side holds for the colour. As with the
                 // other getters, the local reference is released by the wrapper, and the result
                 // may be null.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -181,26 +181,26 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getHighColorAsExpression' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? HighColorAsExpression
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? HighColorAsExpression
         {
             [global::Android.Runtime.Register("getHighColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
             get
             {
                 const string __id = "getHighColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getHighColorTransition' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? HighColorTransition
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? HighColorTransition
         {
             [global::Android.Runtime.Register("getHighColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
             get
             {
                 const string __id = "getHighColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -218,26 +218,26 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getHorizonBlendAsExpression' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? HorizonBlendAsExpression
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? HorizonBlendAsExpression
         {
             [global::Android.Runtime.Register("getHorizonBlendAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
             get
             {
                 const string __id = "getHorizonBlendAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getHorizonBlendTransition' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? HorizonBlendTransition
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? HorizonBlendTransition
         {
             [global::Android.Runtime.Register("getHorizonBlendTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
             get
             {
                 const string __id = "getHorizonBlendTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -256,26 +256,26 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getRangeAsExpression' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? RangeAsExpression
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? RangeAsExpression
         {
             [global::Android.Runtime.Register("getRangeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
             get
             {
                 const string __id = "getRangeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getRangeTransition' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? RangeTransition
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? RangeTransition
         {
             [global::Android.Runtime.Register("getRangeTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
             get
             {
                 const string __id = "getRangeTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -306,26 +306,26 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getSpaceColorAsExpression' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SpaceColorAsExpression
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SpaceColorAsExpression
         {
             [global::Android.Runtime.Register("getSpaceColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
             get
             {
                 const string __id = "getSpaceColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getSpaceColorTransition' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? SpaceColorTransition
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? SpaceColorTransition
         {
             [global::Android.Runtime.Register("getSpaceColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
             get
             {
                 const string __id = "getSpaceColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -343,32 +343,32 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getStarIntensityAsExpression' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? StarIntensityAsExpression
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? StarIntensityAsExpression
         {
             [global::Android.Runtime.Register("getStarIntensityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
             get
             {
                 const string __id = "getStarIntensityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='getStarIntensityTransition' and count(parameter)=0]"
-        public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? StarIntensityTransition
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? StarIntensityTransition
         {
             [global::Android.Runtime.Register("getStarIntensityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
             get
             {
                 const string __id = "getStarIntensityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
         [global::Android.Runtime.Register("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-        public unsafe void BindTo(global::Com.QuavaVo.Extension.Style.IStyleInterface? @delegate)
+        public unsafe void BindTo(global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate)
         {
             const string __id = "bindTo.(Lcom/mapbox/maps/extension/style/StyleInterface;)V";
             try
@@ -397,7 +397,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='color' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
         [global::Android.Runtime.Register("color", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? color)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? color)
         {
             const string __id = "color.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -410,7 +410,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // The ! only silences the compiler. No null check happens at runtime, so a null
                 // from Java reaches the caller as null. The returned Atmosphere lets setter calls
                 // be chained.
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -421,7 +421,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='color' and count(parameter)=1 and parameter[1][@type='int']]"
         [global::Android.Runtime.Register("color", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColor(int color)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColor(int color)
         {
             const string __id = "color.(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
@@ -430,12 +430,12 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
             // unchecked((int)0xFFFF0000) in C#, which is -65536.
             __args[0] = new JniArgumentValue(color);
             var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='color' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("color", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColor(string? color)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColor(string? color)
         {
             const string __id = "color.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             // A new Java string is created on every call. It is a local reference that this method
@@ -446,7 +446,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_color);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -459,7 +459,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='colorTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
         [global::Android.Runtime.Register("colorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColorTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColorTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
             const string __id = "colorTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -469,7 +469,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // derive from Java.Lang.Object.
                 __args[0] = new JniArgumentValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -480,7 +480,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='colorTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
         [global::Android.Runtime.Register("colorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColorTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeColorTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             const string __id = "colorTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -491,7 +491,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // null.
                 __args[0] = new JniArgumentValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -502,7 +502,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='highColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
         [global::Android.Runtime.Register("highColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? highColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? highColor)
         {
             const string __id = "highColor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -512,7 +512,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // and other values must derive from Java.Lang.Object.
                 __args[0] = new JniArgumentValue(highColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) highColor).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -523,7 +523,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='highColor' and count(parameter)=1 and parameter[1][@type='int']]"
         [global::Android.Runtime.Register("highColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColor(int highColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColor(int highColor)
         {
             const string __id = "highColor.(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
@@ -531,12 +531,12 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
             // above 0x7FFFFFFF.
             __args[0] = new JniArgumentValue(highColor);
             var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='highColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("highColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColor(string? highColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColor(string? highColor)
         {
             const string __id = "highColor.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             // Creates a local Java string reference, which is released in the finally block below.
@@ -546,7 +546,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_highColor);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -557,7 +557,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='highColorTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
         [global::Android.Runtime.Register("highColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColorTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColorTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
             const string __id = "highColorTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -567,7 +567,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -578,7 +578,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='highColorTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
         [global::Android.Runtime.Register("highColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColorTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHighColorTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             const string __id = "highColorTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -587,7 +587,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Same Function1 requirement as InvokeColorTransition with a block.
                 __args[0] = new JniArgumentValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -598,7 +598,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='horizonBlend' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
         [global::Android.Runtime.Register("horizonBlend", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHorizonBlend(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? horizonBlend)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHorizonBlend(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? horizonBlend)
         {
             const string __id = "horizonBlend.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -608,7 +608,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(horizonBlend == null ? IntPtr.Zero : ((global::Java.Lang.Object) horizonBlend).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -619,19 +619,19 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='horizonBlend' and count(parameter)=1 and parameter[1][@type='double']]"
         [global::Android.Runtime.Register("horizonBlend", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHorizonBlend(double horizonBlend)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHorizonBlend(double horizonBlend)
         {
             const string __id = "horizonBlend.(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             // Passed as a JNI double by value, so there is no reference to release.
             __args[0] = new JniArgumentValue(horizonBlend);
             var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='horizonBlendTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
         [global::Android.Runtime.Register("horizonBlendTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHorizonBlendTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHorizonBlendTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
             const string __id = "horizonBlendTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -641,7 +641,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -652,7 +652,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='horizonBlendTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
         [global::Android.Runtime.Register("horizonBlendTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHorizonBlendTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeHorizonBlendTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             const string __id = "horizonBlendTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -661,7 +661,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Same Function1 requirement as the other block overloads.
                 __args[0] = new JniArgumentValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -672,7 +672,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='range' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
         [global::Android.Runtime.Register("range", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeRange(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? range)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeRange(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? range)
         {
             const string __id = "range.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -682,7 +682,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(range == null ? IntPtr.Zero : ((global::Java.Lang.Object) range).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -693,7 +693,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='range' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
         [global::Android.Runtime.Register("range", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeRange(global::System.Collections.Generic.IList<Java.Lang.Double>? range)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeRange(global::System.Collections.Generic.IList<Java.Lang.Double>? range)
         {
             const string __id = "range.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             // Produces a local Java list reference for the managed list. It must be released in
@@ -704,7 +704,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_range);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -719,7 +719,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='rangeTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
         [global::Android.Runtime.Register("rangeTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeRangeTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeRangeTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
             const string __id = "rangeTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -729,7 +729,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -740,7 +740,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='rangeTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
         [global::Android.Runtime.Register("rangeTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeRangeTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeRangeTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             const string __id = "rangeTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -749,7 +749,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Same Function1 requirement as the other block overloads.
                 __args[0] = new JniArgumentValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -760,7 +760,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='spaceColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
         [global::Android.Runtime.Register("spaceColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? spaceColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? spaceColor)
         {
             const string __id = "spaceColor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -770,7 +770,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(spaceColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) spaceColor).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -781,7 +781,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='spaceColor' and count(parameter)=1 and parameter[1][@type='int']]"
         [global::Android.Runtime.Register("spaceColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColor(int spaceColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColor(int spaceColor)
         {
             const string __id = "spaceColor.(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
@@ -789,12 +789,12 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
             // unchecked((int)...).
             __args[0] = new JniArgumentValue(spaceColor);
             var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='spaceColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register("spaceColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColor(string? spaceColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColor(string? spaceColor)
         {
             const string __id = "spaceColor.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             // Creates a local Java string reference, which is released below.
@@ -804,7 +804,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_spaceColor);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -815,7 +815,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='spaceColorTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
         [global::Android.Runtime.Register("spaceColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColorTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColorTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
             const string __id = "spaceColorTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -825,7 +825,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -836,7 +836,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='spaceColorTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
         [global::Android.Runtime.Register("spaceColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColorTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeSpaceColorTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             const string __id = "spaceColorTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -845,7 +845,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Same Function1 requirement as the other block overloads.
                 __args[0] = new JniArgumentValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -856,7 +856,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='starIntensity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
         [global::Android.Runtime.Register("starIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeStarIntensity(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? starIntensity)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeStarIntensity(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? starIntensity)
         {
             const string __id = "starIntensity.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -866,7 +866,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(starIntensity == null ? IntPtr.Zero : ((global::Java.Lang.Object) starIntensity).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -877,19 +877,19 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='starIntensity' and count(parameter)=1 and parameter[1][@type='double']]"
         [global::Android.Runtime.Register("starIntensity", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeStarIntensity(double starIntensity)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeStarIntensity(double starIntensity)
         {
             const string __id = "starIntensity.(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             // Passed as a JNI double by value, so there is no reference to release.
             __args[0] = new JniArgumentValue(starIntensity);
             var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-            return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='starIntensityTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
         [global::Android.Runtime.Register("starIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeStarIntensityTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeStarIntensityTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
             const string __id = "starIntensityTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -899,7 +899,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Java.Lang.Object.
                 __args[0] = new JniArgumentValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {
@@ -910,7 +910,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='Atmosphere']/method[@name='starIntensityTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
         [global::Android.Runtime.Register("starIntensityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere InvokeStarIntensityTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere InvokeStarIntensityTransition(global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             const string __id = "starIntensityTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;";
             try
@@ -919,7 +919,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated
                 // Same Function1 requirement as the other block overloads.
                 __args[0] = new JniArgumentValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
                 var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+                return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere>(__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
             }
             finally
             {

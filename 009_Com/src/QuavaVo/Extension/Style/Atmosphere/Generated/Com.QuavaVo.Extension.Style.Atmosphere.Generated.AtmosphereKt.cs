@@ -1,7 +1,7 @@
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='AtmosphereKt']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/atmosphere/generated/AtmosphereKt", DoNotGenerateAcw=true)]
 	public sealed class AtmosphereKt : global::Java.Lang.Object {
@@ -45,7 +45,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='AtmosphereKt']/method[@name='Atmosphere'][1]"
 		[global::Android.Runtime.Register ("atmosphere", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-		public unsafe static global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere Atmosphere (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe static global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere Atmosphere (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			try {
 				// One slot per Java parameter; the stack buffer is only valid during this call,
@@ -57,7 +57,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("atmosphere.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", __args);
 				// The returned local reference is handed to the wrapper, which releases it, so it
 				// must not be deleted separately.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the managed peer reachable until the Java call has returned, so its handle
 				// cannot be collected while Java still uses it.

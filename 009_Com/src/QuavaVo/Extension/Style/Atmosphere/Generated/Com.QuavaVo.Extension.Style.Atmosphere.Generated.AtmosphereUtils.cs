@@ -1,7 +1,7 @@
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='AtmosphereUtils']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/atmosphere/generated/AtmosphereUtils", DoNotGenerateAcw=true)]
 	public sealed class AtmosphereUtils : global::Java.Lang.Object {
@@ -41,7 +41,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='AtmosphereUtils']/method[@name='getAtmosphere'][1]"
 		[global::Android.Runtime.Register ("getAtmosphere", "(Lcom/mapbox/maps/extension/style/StyleInterface;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "")]
-		public unsafe static global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere GetAtmosphere (global::Com.QuavaVo.Extension.Style.IStyleInterface obj)
+		public unsafe static global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere GetAtmosphere (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface obj)
 		{
 			// Each helper follows the same pattern: marshal arguments as raw handles, invoke the
 			// static Java method by name and signature, then keep arguments alive in finally.
@@ -55,7 +55,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getAtmosphere.(Lcom/mapbox/maps/extension/style/StyleInterface;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", __args);
 				// TransferLocalRef gives the local reference to the wrapper; a null Java result
 				// yields a null Atmosphere.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Without this, obj could be collected after its handle was read but before the
 				// Java call finished.
@@ -66,7 +66,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='AtmosphereUtils']/method[@name='removeAtmosphere'][1]"
 		[global::Android.Runtime.Register ("removeAtmosphere", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-		public unsafe static void RemoveAtmosphere (global::Com.QuavaVo.Extension.Style.IStyleInterface obj)
+		public unsafe static void RemoveAtmosphere (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface obj)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -82,7 +82,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.atmosphere.generated']/class[@name='AtmosphereUtils']/method[@name='setAtmosphere'][1]"
 		[global::Android.Runtime.Register ("setAtmosphere", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension;)V", "")]
-		public unsafe static void SetAtmosphere (global::Com.QuavaVo.Extension.Style.IStyleInterface obj, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleAtmosphereExtension atmosphere)
+		public unsafe static void SetAtmosphere (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface obj, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension atmosphere)
 		{
 			try {
 				// Two slots, in the Java parameter order: style first, atmosphere second; swapping

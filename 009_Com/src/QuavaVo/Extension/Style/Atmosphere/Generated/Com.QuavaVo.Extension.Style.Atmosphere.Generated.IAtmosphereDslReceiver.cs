@@ -1,6 +1,6 @@
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 
 	/// <summary>
 	/// <para>Base DSL Receiver for specification object</para>
@@ -8,7 +8,7 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 	/// <java-name>
 	/// com/mapbox/maps/extension/style/atmosphere/generated/AtmosphereDslReceiver
 	/// </java-name>
-	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/atmosphere/generated/AtmosphereDslReceiver", "", "Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker")]
+	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/atmosphere/generated/AtmosphereDslReceiver", "", "Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker")]
 	public interface IAtmosphereDslReceiver : global::Android.Runtime.IJavaObject {
 
 		/// <param name="color">
@@ -17,8 +17,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// color
 		/// </java-name>
-		[global::Android.Runtime.Register ("color", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? Color (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? color);
+		[global::Android.Runtime.Register ("color", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Color (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? color);
 
 		/// <param name="color">
 		///
@@ -26,8 +26,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// color
 		/// </java-name>
-		[global::Android.Runtime.Register ("color", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_IHandler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? Color (int color);
+		[global::Android.Runtime.Register ("color", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Color (int color);
 
 		/// <param name="color">
 		///
@@ -35,8 +35,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// color
 		/// </java-name>
-		[global::Android.Runtime.Register ("color", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_Ljava_lang_String_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? Color (string? color);
+		[global::Android.Runtime.Register ("color", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Color (string? color);
 
 		/// <param name="options">
 		///
@@ -44,8 +44,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// colorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("colorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? ColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options);
+		[global::Android.Runtime.Register ("colorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? ColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
 		///
@@ -53,8 +53,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// colorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("colorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? ColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
+		[global::Android.Runtime.Register ("colorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? ColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="highColor">
 		///
@@ -62,8 +62,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? highColor);
+		[global::Android.Runtime.Register ("highColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? highColor);
 
 		/// <param name="highColor">
 		///
@@ -71,8 +71,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_IHandler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (int highColor);
+		[global::Android.Runtime.Register ("highColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (int highColor);
 
 		/// <param name="highColor">
 		///
@@ -80,8 +80,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_Ljava_lang_String_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (string? highColor);
+		[global::Android.Runtime.Register ("highColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (string? highColor);
 
 		/// <param name="options">
 		///
@@ -89,8 +89,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HighColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options);
+		[global::Android.Runtime.Register ("highColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
 		///
@@ -98,8 +98,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HighColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
+		[global::Android.Runtime.Register ("highColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="horizonBlend">
 		///
@@ -107,8 +107,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// horizonBlend
 		/// </java-name>
-		[global::Android.Runtime.Register ("horizonBlend", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlend_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlend (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? horizonBlend);
+		[global::Android.Runtime.Register ("horizonBlend", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlend_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlend (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? horizonBlend);
 
 		/// <param name="horizonBlend">
 		///
@@ -116,8 +116,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// horizonBlend
 		/// </java-name>
-		[global::Android.Runtime.Register ("horizonBlend", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlend_DHandler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlend (double horizonBlend);
+		[global::Android.Runtime.Register ("horizonBlend", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlend_DHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlend (double horizonBlend);
 
 		/// <param name="options">
 		///
@@ -125,8 +125,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// horizonBlendTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("horizonBlendTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlendTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlendTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options);
+		[global::Android.Runtime.Register ("horizonBlendTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlendTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlendTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
 		///
@@ -134,8 +134,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// horizonBlendTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("horizonBlendTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlendTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlendTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
+		[global::Android.Runtime.Register ("horizonBlendTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlendTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlendTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="range">
 		///
@@ -143,8 +143,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// range
 		/// </java-name>
-		[global::Android.Runtime.Register ("range", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRange_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? Range (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? range);
+		[global::Android.Runtime.Register ("range", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRange_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Range (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? range);
 
 		/// <param name="range">
 		///
@@ -152,8 +152,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// range
 		/// </java-name>
-		[global::Android.Runtime.Register ("range", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRange_Ljava_util_List_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? Range (global::System.Collections.Generic.IList<global::Java.Lang.Double>? range);
+		[global::Android.Runtime.Register ("range", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRange_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Range (global::System.Collections.Generic.IList<global::Java.Lang.Double>? range);
 
 		/// <param name="options">
 		///
@@ -161,8 +161,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// rangeTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("rangeTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRangeTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? RangeTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options);
+		[global::Android.Runtime.Register ("rangeTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRangeTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? RangeTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
 		///
@@ -170,8 +170,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// rangeTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("rangeTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRangeTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? RangeTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
+		[global::Android.Runtime.Register ("rangeTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRangeTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? RangeTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="spaceColor">
 		///
@@ -179,8 +179,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? spaceColor);
+		[global::Android.Runtime.Register ("spaceColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? spaceColor);
 
 		/// <param name="spaceColor">
 		///
@@ -188,8 +188,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_IHandler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (int spaceColor);
+		[global::Android.Runtime.Register ("spaceColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (int spaceColor);
 
 		/// <param name="spaceColor">
 		///
@@ -197,8 +197,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_Ljava_lang_String_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (string? spaceColor);
+		[global::Android.Runtime.Register ("spaceColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (string? spaceColor);
 
 		/// <param name="options">
 		///
@@ -206,8 +206,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options);
+		[global::Android.Runtime.Register ("spaceColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
 		///
@@ -215,8 +215,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
+		[global::Android.Runtime.Register ("spaceColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="starIntensity">
 		///
@@ -224,8 +224,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// starIntensity
 		/// </java-name>
-		[global::Android.Runtime.Register ("starIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? starIntensity);
+		[global::Android.Runtime.Register ("starIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? starIntensity);
 
 		/// <param name="starIntensity">
 		///
@@ -233,8 +233,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// starIntensity
 		/// </java-name>
-		[global::Android.Runtime.Register ("starIntensity", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensity_DHandler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensity (double starIntensity);
+		[global::Android.Runtime.Register ("starIntensity", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensity_DHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensity (double starIntensity);
 
 		/// <param name="options">
 		///
@@ -242,8 +242,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// starIntensityTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("starIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options);
+		[global::Android.Runtime.Register ("starIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
 		///
@@ -251,8 +251,8 @@ namespace Com.QuavaVo.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// starIntensityTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("starIntensityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
-		global::Com.QuavaVo.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensityTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
+		[global::Android.Runtime.Register ("starIntensityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensityTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <summary>
 		/// Managed peer for the Java nested class AtmosphereDslReceiver$DefaultImpls, which Kotlin

@@ -3,7 +3,7 @@ using System;
 using Android.Runtime;
 using Android.Views;
 using Java.Interop;
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression", DoNotGenerateAcw=true)]
 	public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='inExpression' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("inExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression InExpression (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression InExpression (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Binding of the Java Expression class; every member is static and forwards to the
 			// Java method of the same name. DoNotGenerateAcw means no Android callable wrapper is
@@ -34,7 +34,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 				// TransferLocalRef hands the returned local reference to the new wrapper, which
 				// then owns its release. Deleting it here as well would free it twice.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Copy-back and release run only for a non-null array. A call made with an
 				// explicit null array skips both.
@@ -54,7 +54,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='inExpression' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[global::Android.Runtime.Register ("inExpression", "(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression InExpression (double needle, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression haystack)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression InExpression (double needle, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression haystack)
 		{
 			// D is a Java double. The argument slots must follow the Java parameter order: needle
 			// first, then haystack.
@@ -66,7 +66,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				// A null haystack is passed to Java as a null reference.
 				__args [1] = new JniArgumentValue (haystack == null ? IntPtr.Zero : ((global::Java.Lang.Object) haystack).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The Handle passed above is a raw IntPtr that does not keep the wrapper alive.
 				// Without KeepAlive the wrapper could be collected, and its Java reference
@@ -77,7 +77,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='inExpression' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[global::Android.Runtime.Register ("inExpression", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression InExpression (string needle, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression haystack)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression InExpression (string needle, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression haystack)
 		{
 			const string __id = "inExpression.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// The Java string is a local reference created here and deleted in finally, including
@@ -88,7 +88,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				__args [0] = new JniArgumentValue (native_needle);
 				__args [1] = new JniArgumentValue (haystack == null ? IntPtr.Zero : ((global::Java.Lang.Object) haystack).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Local references count against a limited per-thread table. Releasing each one
 				// keeps many calls made within one native frame from filling it.
@@ -99,7 +99,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='indexOf' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("indexOf", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression IndexOf (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression IndexOf (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Same array round trip as the first InExpression: build a Java array, call, copy
 			// back, then release.
@@ -109,7 +109,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -121,7 +121,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='interpolate' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("interpolate", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Interpolate (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Interpolate (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Same array round trip. The whole argument list travels as a single Java array
 			// parameter.
@@ -131,7 +131,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -143,7 +143,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='isSupportedScript' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("isSupportedScript", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression IsSupportedScript (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression IsSupportedScript (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Array overload of isSupportedScript. The string overload below is picked for a plain
 			// C# string argument.
@@ -153,7 +153,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -165,7 +165,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='isSupportedScript' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("isSupportedScript", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression IsSupportedScript (string script)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression IsSupportedScript (string script)
 		{
 			// Only the new string handle is passed and no managed peer, so there is nothing to
 			// keep alive.
@@ -175,7 +175,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_script);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The string reference is released whether or not the call succeeds.
 				JNIEnv.DeleteLocalRef (native_script);
@@ -184,7 +184,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='length' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("length", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Length (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Length (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Array overload. A single C# string binds to the string overload below instead of
 			// this one.
@@ -194,7 +194,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -206,7 +206,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='length' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("length", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Length (string @string)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Length (string @string)
 		{
 			const string __id = "length.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// @string escapes the C# keyword. The field name gets a doubled underscore from the
@@ -216,7 +216,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native__string);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native__string);
 			}
@@ -224,7 +224,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='letExpression' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("letExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression LetExpression (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression LetExpression (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Java name letExpression. The bindings travel as one Expression array.
 			const string __id = "letExpression.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -233,7 +233,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -245,49 +245,49 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='lineProgress' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("lineProgress", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression LineProgress ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression LineProgress ()
 		{
 			const string __id = "lineProgress.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// No arguments, so null is passed in place of an argument block.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='linear' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("linear", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Linear ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Linear ()
 		{
 			const string __id = "linear.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// Takes no arguments and owns no references besides the returned one.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("literal", "(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Literal (bool value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Literal (bool value)
 		{
 			// Z is a Java boolean. A primitive argument needs no try/finally, since nothing is
 			// allocated that must be released.
 			const string __id = "literal.(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("literal", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Literal (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Literal (double value)
 		{
 			// Literal(5.0) binds here. An int literal does not, because the long overload is the
 			// better conversion.
 			const string __id = "literal.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("literal", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Literal (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Literal (string value)
 		{
 			const string __id = "literal.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// Null and non-null strings both pass through NewString. The result is released in
@@ -297,7 +297,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -305,19 +305,19 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::Android.Runtime.Register ("literal", "(J)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Literal (long value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Literal (long value)
 		{
 			// J is a Java long. Literal(5) with an int binds here rather than to the double
 			// overload, because int converts to long as the better match.
 			const string __id = "literal.(J)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='ln' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("ln", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ln (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ln (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Array overload of ln. A plain double argument binds to the double overload below
 			// instead.
@@ -327,7 +327,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -339,27 +339,27 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='ln' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("ln", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ln (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ln (double value)
 		{
 			// Primitive overload: no local references are created, so there is no cleanup.
 			const string __id = "ln.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='ln2' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("ln2", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ln2 ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ln2 ()
 		{
 			const string __id = "ln2.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// Takes no arguments. The returned reference is the only one handled.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='log10' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("log10", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log10 (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log10 (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Array overload. Log10(2.0) picks the double overload instead.
 			const string __id = "log10.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -368,7 +368,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -380,17 +380,17 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='log10' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("log10", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log10 (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log10 (double value)
 		{
 			const string __id = "log10.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='log2' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("log2", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log2 (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log2 (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Array overload. Log2(8.0) picks the double overload instead.
 			const string __id = "log2.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -399,7 +399,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -411,17 +411,17 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='log2' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("log2", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log2 (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log2 (double value)
 		{
 			const string __id = "log2.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='lt' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("lt", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Lt (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Lt (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Java name lt. The operands travel in one array, so their order in the call is their
 			// order on the Java side.
@@ -431,7 +431,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -443,7 +443,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='lte' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("lte", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Lte (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Lte (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Java name lte. The operand order is kept as given.
 			const string __id = "lte.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -452,7 +452,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -464,7 +464,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='match' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("match", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Match (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Match (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// All match arguments travel in one array, in the order given. Reordering the C#
 			// arguments reorders them for Java.
@@ -474,7 +474,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -486,7 +486,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='max' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("max", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Max (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Max (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Expression array overload. Max(e1, e2) with Expression arguments binds here.
 			const string __id = "max.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -495,7 +495,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -507,7 +507,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='max' and count(parameter)=1 and parameter[1][@type='double[]']]"
 		[global::Android.Runtime.Register ("max", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Max (params double[] values)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Max (params double[] values)
 		{
 			// "[D" is a Java double array. Max(1.0, 2.0) binds here, not to the Expression
 			// overload, and Max() with no arguments also lands here as an empty double array.
@@ -517,7 +517,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_values);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (values != null) {
 					// Copies the double values back before the local reference is deleted, so any
@@ -532,7 +532,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='min' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("min", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Min (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Min (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Expression array overload of min. Arguments keep their order.
 			const string __id = "min.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -541,7 +541,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -553,7 +553,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='min' and count(parameter)=1 and parameter[1][@type='double[]']]"
 		[global::Android.Runtime.Register ("min", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Min (params double[] values)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Min (params double[] values)
 		{
 			// "[D" overload. Min(3.0, 1.0) binds here, and the empty call Min() sends a
 			// zero-length double array.
@@ -563,7 +563,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_values);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (values != null) {
 					// Same order as in Max: copy back first, then release.
@@ -576,7 +576,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='mod' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("mod", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Mod (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Mod (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Array overload of mod. The operand order in the array is the order Java receives.
 			const string __id = "mod.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -585,7 +585,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					JNIEnv.CopyArray (native_expressions, expressions);
@@ -597,7 +597,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='mod' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[global::Android.Runtime.Register ("mod", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Mod (double first, double second)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Mod (double first, double second)
 		{
 			// DD is two doubles. Mod(7, 3) with int arguments binds here, since both convert to
 			// double.
@@ -606,7 +606,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			__args [0] = new JniArgumentValue (first);
 			// Slot 1 is the second operand. Swapping the slots would swap the operands of mod.
 			__args [1] = new JniArgumentValue (second);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.StaticMethods.InvokeObjectMethod (__id, __args).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

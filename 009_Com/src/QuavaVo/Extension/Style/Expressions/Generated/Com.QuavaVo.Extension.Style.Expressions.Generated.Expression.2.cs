@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated {
 	/// <summary>
 	/// Native representation of all Style Layer and Style properties related expressions.
 	/// </summary>
@@ -19,7 +19,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='upcase' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("upcase", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Upcase (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Upcase (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 			{
 				// The id has the form "name.JNI-signature" and must match the Java method exactly.
 				// The three Upcase overloads share a name and differ only in their signature. A
@@ -39,7 +39,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					// TransferLocalRef hands the returned local reference to the wrapper, which
 					// then releases it. Deleting __rm.Handle here as well would free it twice. A
 					// Java null comes back as a null Expression.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The copy-back and delete happen only for a non-null managed array. With a
 					// null argument, native_expressions is passed as it is and nothing is released
@@ -61,7 +61,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='upcase' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("upcase", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Upcase (string? value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Upcase (string? value)
 			{
 				const string __id = "upcase.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// The Java string is a local reference and is deleted in the finally block even if
@@ -72,7 +72,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// This runs whether the call returned or threw, so each call leaves no extra
 					// local reference behind.
@@ -83,7 +83,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='upcase' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("upcase", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Upcase (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Upcase (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				const string __id = "upcase.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -93,7 +93,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					// InvalidCastException. A null block is sent as a Java null.
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Without this, the block's peer could be collected, and its Java reference
 					// released, while the Java method is still running.
@@ -104,7 +104,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='varExpression' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("varExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? VarExpression (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? VarExpression (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 			{
 				const string __id = "varExpression.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// The array handling follows the same rules as Upcase(Expression[]): build a Java
@@ -114,7 +114,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// As in Upcase(Expression[]), copy-back and delete happen only when the
 					// managed array is non-null, and copy-back comes first.
@@ -129,7 +129,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='varExpression' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("varExpression", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? VarExpression (string? value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? VarExpression (string? value)
 			{
 				const string __id = "varExpression.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// This follows the same string lifetime as Upcase(string): create the reference
@@ -139,7 +139,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
 				}
@@ -148,7 +148,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='varExpression' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("varExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? VarExpression (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? VarExpression (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				const string __id = "varExpression.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -157,7 +157,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					// Java null.
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					GC.KeepAlive (block);
 				}
@@ -166,7 +166,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='within' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Geometry']]"
 			[global::Android.Runtime.Register ("within", "(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Within (global::Com.Mapbox.Geojson.IGeometry? geometry)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Within (global::Com.Mapbox.Geojson.IGeometry? geometry)
 			{
 				const string __id = "within.(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -175,7 +175,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					// geometry is sent as a Java null.
 					__args [0] = new JniArgumentValue ((geometry == null) ? IntPtr.Zero : ((global::Java.Lang.Object) geometry).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// This keeps the geometry's peer, and so its Java reference, alive until the
 					// call returns.
@@ -186,17 +186,17 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='zoom' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("zoom", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Zoom ()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Zoom ()
 			{
 				const string __id = "zoom.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// Zoom has no parameters, so null is passed instead of an argument buffer.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression$ExpressionBuilder", DoNotGenerateAcw=true)]
-		public partial class ExpressionBuilder : global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Builder {
+		public partial class ExpressionBuilder : global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Builder {
 			/// <summary>
 			/// The new keyword hides the base Builder's class_ref, so code in this type gets the
 			/// JNI class held by this type's _members rather than the base one.
@@ -342,7 +342,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.ExpressionBuilder']/method[@name='addArgument' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[global::Android.Runtime.Register ("addArgument", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$ExpressionBuilder;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.ExpressionBuilder? AddArgument (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? expression)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.ExpressionBuilder? AddArgument (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? expression)
 			{
 				// The return type in the signature is the builder itself, which is what lets these
 				// calls be chained.
@@ -353,7 +353,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 					// The returned builder is wrapped with the same ownership rule as the
 					// companion methods, so the wrapper owns the returned local reference.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.ExpressionBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.ExpressionBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Only the argument needs keeping alive; the return value is already held by
 					// its wrapper.
@@ -435,7 +435,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.ExpressionBuilder']/method[@name='at' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[global::Android.Runtime.Register ("at", "(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-			public unsafe void At (double index, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? array)
+			public unsafe void At (double index, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? array)
 			{
 				const string __id = "at.(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)V";
 				try {

@@ -2,9 +2,9 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated {
 	public sealed partial class Expression {
-	public sealed partial class NumberFormatBuilder : global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Builder {
+	public sealed partial class NumberFormatBuilder : global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Builder {
 		/// <summary>
 		/// Resolves and caches the Java class and its method IDs by JNI name. The class string must
 		/// match the nested Java class exactly, with the '$' separator, or lookups fail at run
@@ -39,7 +39,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		}
 
 		[Register (".ctor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-		public unsafe NumberFormatBuilder (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? input) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NumberFormatBuilder (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? input) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V";
 
@@ -73,7 +73,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// currency
 		/// </java-name>
 		[global::Android.Runtime.Register ("currency", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Currency (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? currency)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Currency (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? currency)
 		{
 			const string __id = "currency.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			try {
@@ -85,7 +85,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				// The Java method returns a builder for chaining. GetObject looks up the wrapper
 				// already registered for that handle, so callers usually get this same object
 				// back; a null Java result becomes null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the argument's wrapper alive until the Java call returns, because only its
 				// raw handle was passed.
@@ -97,7 +97,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// currency
 		/// </java-name>
 		[global::Android.Runtime.Register ("currency", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Currency (string? currency)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Currency (string? currency)
 		{
 			const string __id = "currency.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			// A null string becomes a null Java reference rather than an empty string. Otherwise
@@ -108,7 +108,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_currency);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Runs even if the call throws, so the local reference made for the string is
 				// always released.
@@ -120,7 +120,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// currency
 		/// </java-name>
 		[global::Android.Runtime.Register ("currency", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Currency (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Currency (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "currency.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			try {
@@ -130,7 +130,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				// exception then comes back through this call.
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -141,21 +141,21 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// configures a nested builder, each returning this builder for chaining.
 		/// </summary>
 		[global::Android.Runtime.Register ("locale", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Locale (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? locale)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Locale (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? locale)
 		{
 			const string __id = "locale.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (locale == null ? IntPtr.Zero : ((global::Java.Lang.Object) locale).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (locale);
 			}
 		}
 
 		[global::Android.Runtime.Register ("locale", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Locale (string? locale)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Locale (string? locale)
 		{
 			const string __id = "locale.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			// As with Currency, the temporary Java string is owned here and released in the
@@ -165,21 +165,21 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_locale);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_locale);
 			}
 		}
 
 		[global::Android.Runtime.Register ("locale", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Locale (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? Locale (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "locale.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -190,14 +190,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// evaluated instead of fixed at build time.
 		/// </summary>
 		[global::Android.Runtime.Register ("maxFractionDigits", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MaxFractionDigits (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? maxFractionDigits)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MaxFractionDigits (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? maxFractionDigits)
 		{
 			const string __id = "maxFractionDigits.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (maxFractionDigits == null ? IntPtr.Zero : ((global::Java.Lang.Object) maxFractionDigits).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (maxFractionDigits);
 			}
@@ -209,24 +209,24 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// count is enforced by the native library.
 		/// </summary>
 		[global::Android.Runtime.Register ("maxFractionDigits", "(I)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MaxFractionDigits (int maxFractionDigits)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MaxFractionDigits (int maxFractionDigits)
 		{
 			const string __id = "maxFractionDigits.(I)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (maxFractionDigits);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		[global::Android.Runtime.Register ("maxFractionDigits", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MaxFractionDigits (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MaxFractionDigits (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "maxFractionDigits.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -237,14 +237,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// exceed the maximum; that is left to the native evaluation.
 		/// </summary>
 		[global::Android.Runtime.Register ("minFractionDigits", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MinFractionDigits (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? minFractionDigits)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MinFractionDigits (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? minFractionDigits)
 		{
 			const string __id = "minFractionDigits.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (minFractionDigits == null ? IntPtr.Zero : ((global::Java.Lang.Object) minFractionDigits).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (minFractionDigits);
 			}
@@ -255,13 +255,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// without reference handling. For example, 2 pads 3.5 to show two fraction digits.
 		/// </summary>
 		[global::Android.Runtime.Register ("minFractionDigits", "(I)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MinFractionDigits (int minFractionDigits)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MinFractionDigits (int minFractionDigits)
 		{
 			const string __id = "minFractionDigits.(I)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (minFractionDigits);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -269,14 +269,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 		/// this call.
 		/// </summary>
 		[global::Android.Runtime.Register ("minFractionDigits", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MinFractionDigits (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder? MinFractionDigits (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "minFractionDigits.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$NumberFormatBuilder;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.NumberFormatBuilder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (block);
 			}

@@ -6,7 +6,7 @@ using Kotlin.Jvm.Functions;
 using Kotlin.Jvm.Internal;
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']"
 //[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression", DoNotGenerateAcw=true)]
@@ -92,7 +92,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 	}
 
 	[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression$Builder;Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
-	public unsafe Expression (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Builder? builder, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker)
+	public unsafe Expression (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Builder? builder, global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
@@ -210,20 +210,20 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 	/// Companion is the Kotlin companion object, held in a static Java field of that name.
 	/// </summary>
 	[global::Android.Runtime.Register ("Companion")]
-	public static global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.ExpressionCompanion Companion {
+	public static global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.ExpressionCompanion Companion {
 		get {
 			// The id has the form "name.signature"; the static field is read through JNI again on
 			// every get, so callers that use it often should keep the result.
 			const string __id = "Companion.Lcom/mapbox/maps/extension/style/expressions/generated/Expression$Companion;";
 
 			var __v = _members.StaticFields.GetObjectValue (__id);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.ExpressionCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.ExpressionCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='abs' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("abs", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Abs (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Abs (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		// Builds a Java array holding the Java references of the params elements. Calling Abs()
 		// with no arguments passes an empty array, while an explicit null argument arrives here as
@@ -236,7 +236,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 			// exactly, like the Register attribute above it. A mismatch fails only at run time,
 			// when the method is looked up.
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("abs.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// After the call the Java array's elements are copied back into the managed array, so
 			// anything the Java method stored there is visible to the caller, and then the local
@@ -253,7 +253,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='abs' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("abs", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Abs (double value)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Abs (double value)
 	{
 		// Only a value type crosses the bridge here, so there is nothing to release or keep alive
 		// and the finally block stays empty.
@@ -263,33 +263,33 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("abs.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
 			// Every Expression returned in this file follows the same rule: the local reference
 			// from Java is transferred to the wrapper.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='accumulated' and count(parameter)=0]"
 	[Register ("accumulated", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Accumulated ()
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Accumulated ()
 	{
 		try {
 			// The Java method takes no arguments, so no argument block is passed.
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("accumulated.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='acos' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("acos", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Acos (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Acos (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		IntPtr native_expressions = JNIEnv.NewArray (expressions);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("acos.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -301,20 +301,20 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='acos' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("acos", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Acos (double value)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Acos (double value)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("acos.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='all' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("all", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression All (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression All (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		// All() with no arguments sends an empty Java array; what an empty list means is decided
 		// on the Java side.
@@ -323,7 +323,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("all.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -335,14 +335,14 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='any' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("any", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Any (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Any (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		IntPtr native_expressions = JNIEnv.NewArray (expressions);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("any.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -354,14 +354,14 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='array' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("array", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Array (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Array (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		IntPtr native_expressions = JNIEnv.NewArray (expressions);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("array.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -373,14 +373,14 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='asin' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("asin", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Asin (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Asin (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		IntPtr native_expressions = JNIEnv.NewArray (expressions);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("asin.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -392,20 +392,20 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='asin' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("asin", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Asin (double value)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Asin (double value)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("asin.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='at' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("at", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression At (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression At (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		// This params form sends every operand as an expression, while the overload below takes
 		// the index as a plain number.
@@ -414,7 +414,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("at.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -426,7 +426,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='at' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("at", "(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression At (double index, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? array)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression At (double index, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? array)
 	{
 		// The index crosses the bridge as a double to match the (D...) signature, so a
 		// whole-number index such as 2 is sent as 2.0.
@@ -435,7 +435,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 			__args [0] = new JniArgumentValue (index);
 			__args [1] = new JniArgumentValue (array);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("at.(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// Only the reference-typed argument needs keeping alive; the double was copied into
 			// the argument block.
@@ -445,14 +445,14 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='atan' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("atan", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Atan (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Atan (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		IntPtr native_expressions = JNIEnv.NewArray (expressions);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("atan.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -464,27 +464,27 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='atan' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("atan", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Atan (double value)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Atan (double value)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("atan.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='boolean' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("boolean", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Boolean (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Boolean (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		IntPtr native_expressions = JNIEnv.NewArray (expressions);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("boolean.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -496,14 +496,14 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='ceil' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("ceil", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ceil (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ceil (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		IntPtr native_expressions = JNIEnv.NewArray (expressions);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("ceil.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -515,27 +515,27 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='ceil' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("ceil", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ceil (double value)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ceil (double value)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("ceil.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='coalesce' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 	[Register ("coalesce", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Coalesce (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Coalesce (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 	{
 		IntPtr native_expressions = JNIEnv.NewArray (expressions);
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_expressions);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("coalesce.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			if (expressions != null) {
 				JNIEnv.CopyArray (native_expressions, expressions);
@@ -550,7 +550,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 	/// the locale is passed: as a string, a Locale object or an expression.
 	/// </summary>
 	[global::Android.Runtime.Register ("collator", "(ZZLjava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Collator (bool caseSensitive, bool diacriticSensitive, string? locale)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Collator (bool caseSensitive, bool diacriticSensitive, string? locale)
 	{
 		// The locale text becomes a Java string local reference that the finally block deletes
 		// whether or not the call throws.
@@ -561,14 +561,14 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 			__args [1] = new JniArgumentValue (diacriticSensitive);
 			__args [2] = new JniArgumentValue (native_locale);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("collator.(ZZLjava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_locale);
 		}
 	}
 
 	[global::Android.Runtime.Register ("collator", "(ZZLjava/util/Locale;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Collator (bool caseSensitive, bool diacriticSensitive, global::Java.Util.Locale? locale)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Collator (bool caseSensitive, bool diacriticSensitive, global::Java.Util.Locale? locale)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -576,7 +576,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 			__args [1] = new JniArgumentValue (diacriticSensitive);
 			__args [2] = new JniArgumentValue (locale);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("collator.(ZZLjava/util/Locale;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// The Locale wrapper must stay reachable until the call returns, because only its Java
 			// reference was placed in the argument block.
@@ -586,7 +586,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='collator' and count(parameter)=3 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[3][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("collator", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Collator (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? caseSensitive, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? diacriticSensitive, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? locale)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Collator (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? caseSensitive, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? diacriticSensitive, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? locale)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [3];
@@ -594,7 +594,7 @@ public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 			__args [1] = new JniArgumentValue (diacriticSensitive);
 			__args [2] = new JniArgumentValue (locale);
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("collator.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// All three expression arguments are kept alive for the same reason: the argument
 			// block holds only their Java references.

@@ -4,14 +4,14 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
-using Com.QuavaVo.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated
 {
 	public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value
 	{
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression$ExpressionBuilder']"
-		public unsafe partial class ExpressionBuilder : global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Builder {
+		public unsafe partial class ExpressionBuilder : global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Builder {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression$ExpressionBuilder']/method[@name='eq' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("eq", "(Lkotlin/jvm/functions/Function1;)V", "")]
@@ -133,7 +133,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression$ExpressionBuilder']/method[@name='get' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[global::Android.Runtime.Register ("get", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-			public void Get (string key, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? expression)
+			public void Get (string key, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? expression)
 			{
 				const string __id = "get.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V";
 				// The string is created before the try block. If NewString itself fails, there is
@@ -221,7 +221,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression$ExpressionBuilder']/method[@name='has' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[global::Android.Runtime.Register ("has", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-			public void Has (string @string, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? expression)
+			public void Has (string @string, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? expression)
 			{
 				const string __id = "has.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V";
 				// Local string reference. Only this one is deleted afterwards, not the expression
@@ -290,7 +290,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression$ExpressionBuilder']/method[@name='inExpression' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[global::Android.Runtime.Register ("inExpression", "(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-			public void InExpression (double needle, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? haystack)
+			public void InExpression (double needle, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? haystack)
 			{
 				// "(DLcom/...;)V" is the overload with a double needle. The string needle overload
 				// below has a different signature and is a separate Java method.
@@ -310,7 +310,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression$ExpressionBuilder']/method[@name='inExpression' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[global::Android.Runtime.Register ("inExpression", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-			public void InExpression (string needle, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? haystack)
+			public void InExpression (string needle, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? haystack)
 			{
 				const string __id = "inExpression.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V";
 				// Local reference for the string needle, deleted in the finally block.

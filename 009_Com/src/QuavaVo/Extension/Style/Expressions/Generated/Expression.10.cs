@@ -1,8 +1,8 @@
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated {
 	public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 
-		public partial class ExpressionBuilder : global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Builder {
+		public partial class ExpressionBuilder : global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Builder {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.ExpressionBuilder']/method[@name='min' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("min", "(Lkotlin/jvm/functions/Function1;)V", "")]
@@ -118,7 +118,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.ExpressionBuilder']/method[@name='numberFormat' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[2][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("numberFormat", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lkotlin/jvm/functions/Function1;)V", "")]
-			public unsafe void NumberFormat (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? input, global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe void NumberFormat (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? input, global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				// This id is long because the full Expression class path is part of the JNI
 				// signature. It must change whenever the Java parameter type changes.

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated {
 
 	/// <summary>
 	/// The piece of Expression that binds the instance toString (the JSON text). It is declared new, not

@@ -1,21 +1,21 @@
 using System.Runtime.CompilerServices;
 using System;
-using Com.QuavaVo;
-using Com.QuavaVo.Extension.Style.Types;
-using Com.QuavaVo.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps;
+using Com.Mapbox.Maps.Extension.Style.Types;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
 using Kotlin.Jvm.Functions;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 using Org.Json;
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']"
 	public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='neq' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("neq", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Neq (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Neq (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Every member of this class binds one static Java method. Each __id pairs the Java
 			// name with its JNI descriptor. Overloads such as Not(bool) and Not(Expression[]) are
@@ -42,7 +42,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				// TransferLocalRef hands the returned local reference to the new wrapper, which
 				// then owns and releases it. Deleting __rm.Handle again here would free the same
 				// reference twice.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					// CopyArray writes the Java array's elements back into the caller's array, so
@@ -64,7 +64,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='not' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("not", "(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Not (bool @bool)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Not (bool @bool)
 		{
 			// This overload takes the Z descriptor. A bool carries no reference, so there is
 			// nothing to free or keep alive, and hence no try/finally.
@@ -73,12 +73,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			// The C# bool is marshalled as a jboolean.
 			__args [0] = new JniArgumentValue (@bool);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='not' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("not", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Not (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Not (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// The descriptor here is an Expression array, distinct from the Z overload above. A
 			// call with Expression arguments always binds to this one.
@@ -90,7 +90,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -102,7 +102,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='number' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("number", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Number (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Number (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// The Expression-array pattern here is identical to Neq, with only the Java method
 			// name in __id differing.
@@ -112,7 +112,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -124,7 +124,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='numberFormat' and count(parameter)=5 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[3][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[4][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[5][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("numberFormat", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression NumberFormat (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? number, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? locale, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? currency, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? minFractionDigits, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? maxFractionDigits)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression NumberFormat (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? number, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? locale, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? currency, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? minFractionDigits, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? maxFractionDigits)
 		{
 			// Five Expression slots are filled in the order number, locale, currency,
 			// minFractionDigits, maxFractionDigits. All five share one type, so swapping two
@@ -143,7 +143,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				__args [3] = new JniArgumentValue (minFractionDigits == null ? IntPtr.Zero : ((global::Java.Lang.Object) minFractionDigits).Handle);
 				__args [4] = new JniArgumentValue (maxFractionDigits == null ? IntPtr.Zero : ((global::Java.Lang.Object) maxFractionDigits).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Each argument is kept alive on its own because only its handle was stored in
 				// __args, and nothing else on this path references the wrapper during the call.
@@ -157,7 +157,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='numberFormat' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='kotlin.jvm.functions.Function1']]"
 		[Register ("numberFormat", "(DLkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression NumberFormat (double value, global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression NumberFormat (double value, global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The descriptor expects a double followed by a Kotlin Function1, in that order. The
 			// __args slots below must follow the same order.
@@ -173,7 +173,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				// implementation of IFunction1.
 				__args [1] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// This keeps the block wrapper reachable until Java has returned, since only its
 				// handle was passed.
@@ -183,7 +183,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='objectExpression' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("objectExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ObjectExpression (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ObjectExpression (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This uses the same array pattern. Elements are passed in the caller's order, so the
 			// Java method sees them positionally.
@@ -193,7 +193,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -205,7 +205,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='pi' and count(parameter)=0]"
 		[Register ("pi", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pi ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pi ()
 		{
 			// This takes no arguments and needs no try/finally, because nothing is allocated or
 			// handed to Java.
@@ -213,23 +213,23 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			// A null argument buffer is how calls to a "()" descriptor are made here, since there
 			// are no parameters to marshal.
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='pitch' and count(parameter)=0]"
 		[Register ("pitch", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pitch ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pitch ()
 		{
 			const string __id = "pitch.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// Same no-argument pattern. The result is a fresh wrapper over the returned local
 			// reference.
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='pow' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("pow", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pow (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pow (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This is the array form of pow. Pow(double, double) is a separate Java method with
 			// its own descriptor.
@@ -239,7 +239,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -251,7 +251,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='pow' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[Register ("pow", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pow (double first, double second)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pow (double first, double second)
 		{
 			// Both operands are positional jdoubles. The first slot must hold first and the second
 			// slot second, in descriptor order DD.
@@ -260,12 +260,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			__args [0] = new JniArgumentValue (first);
 			__args [1] = new JniArgumentValue (second);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='product' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("product", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Product (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Product (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This is the Expression-array overload of product. It follows the same array create,
 			// copy-back and delete pattern as Neq.
@@ -275,7 +275,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -287,7 +287,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='product' and count(parameter)=1 and parameter[1][@type='double...']]"
 		[Register ("product", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Product (params double[] @double)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Product (params double[] @double)
 		{
 			// The [D descriptor distinguishes this overload from the Expression-array Product
 			// above. Arguments of a numeric type convertible to double bind here.
@@ -299,7 +299,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_double);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (@double != null) {
 					// The doubles are copied back, overwriting the caller's array with whatever
@@ -314,17 +314,17 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='properties' and count(parameter)=0]"
 		[Register ("properties", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Properties ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Properties ()
 		{
 			const string __id = "properties.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// Same no-argument pattern as Pi and Pitch.
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='resolvedLocale' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("resolvedLocale", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ResolvedLocale (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ResolvedLocale (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This uses the same array pattern. An empty params call sends a zero-length array.
 			const string __id = "resolvedLocale.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -333,7 +333,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -345,7 +345,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='rgb' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("rgb", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgb (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgb (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This Rgb overload takes its channels as an Expression array. The count of channels
 			// is not checked here, only by the Java side.
@@ -355,7 +355,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -367,7 +367,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='rgb' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
 		[Register ("rgb", "(DDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgb (double red, double green, double blue)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgb (double red, double green, double blue)
 		{
 			// The descriptor DDD takes three values, filled in the order red, green, blue.
 			const string __id = "rgb.(DDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -376,12 +376,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			__args [1] = new JniArgumentValue (green);
 			__args [2] = new JniArgumentValue (blue);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='rgba' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("rgba", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgba (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgba (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This Rgba overload also passes its channels as one Expression array, with no count
 			// check on this side.
@@ -391,7 +391,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -403,7 +403,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='rgba' and count(parameter)=4 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double']]"
 		[Register ("rgba", "(DDDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgba (double red, double green, double blue, double alpha)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgba (double red, double green, double blue, double alpha)
 		{
 			// The descriptor DDDD takes four values, with alpha in the last slot after red, green
 			// and blue.
@@ -414,12 +414,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			__args [2] = new JniArgumentValue (blue);
 			__args [3] = new JniArgumentValue (alpha);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='round' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("round", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Round (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Round (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This is the array form of round, distinct from the (D) overload further on.
 			const string __id = "round.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -428,7 +428,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -440,19 +440,19 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='round' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("round", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Round (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Round (double value)
 		{
 			// This passes a single jdouble. No reference is involved, so no cleanup is needed.
 			const string __id = "round.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='sin' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("sin", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sin (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sin (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This is the array form of sin, distinct from the (D) overload.
 			const string __id = "sin.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -461,7 +461,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -473,29 +473,29 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='sin' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("sin", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sin (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sin (double value)
 		{
 			// This follows the same single-double pattern as Round(double).
 			const string __id = "sin.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='skyRadialProgress' and count(parameter)=0]"
 		[Register ("skyRadialProgress", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression SkyRadialProgress ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression SkyRadialProgress ()
 		{
 			const string __id = "skyRadialProgress.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// Same no-argument pattern. No managed object needs keeping alive.
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='slice' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("slice", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Slice (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Slice (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This uses the same array pattern. Element order is kept as given by the caller.
 			const string __id = "slice.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -504,7 +504,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -516,7 +516,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='sqrt' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("sqrt", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sqrt (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sqrt (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This is the array form of sqrt, distinct from the (D) overload.
 			const string __id = "sqrt.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -525,7 +525,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -537,19 +537,19 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='sqrt' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("sqrt", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sqrt (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sqrt (double value)
 		{
 			// This follows the same single-double pattern, with nothing to release afterwards.
 			const string __id = "sqrt.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='step' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("step", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Step (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Step (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This uses the same array pattern. Element order is passed to Java unchanged.
 			const string __id = "step.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -558,7 +558,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -570,7 +570,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='string' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("string", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression String (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression String (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// Inside this class the identifier String names this method, so type references here
 			// must use the string keyword or a fully qualified name.
@@ -580,7 +580,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -592,7 +592,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='subtract' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression...']]"
 		[Register ("subtract", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Subtract (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Subtract (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 		{
 			// This is the array form of subtract, one of three subtract overloads told apart only
 			// by descriptor.
@@ -602,7 +602,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_expressions);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -614,7 +614,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='subtract' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("subtract", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Subtract (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Subtract (double value)
 		{
 			// The (D) descriptor makes this a separate Java method taking one operand, not
 			// subtract called with a default second value.
@@ -622,12 +622,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='subtract' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[Register ("subtract", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Subtract (double first, double second)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Subtract (double first, double second)
 		{
 			// The descriptor DD takes first then second. Swapping the slots would reverse the
 			// operands.
@@ -636,7 +636,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			__args [0] = new JniArgumentValue (first);
 			__args [1] = new JniArgumentValue (second);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -2,7 +2,7 @@ using Android.Runtime;
 using Java.Interop;
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated
 {
     public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value
     {
@@ -137,13 +137,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// </summary>
             static IntPtr n_Build(IntPtr jnienv, IntPtr native__this)
             {
-                return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Build());
+                return JNIEnv.ToLocalJniHandle(Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Builder>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.Build());
             }
 #pragma warning restore 0169
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Builder']/method[@name='build' and count(parameter)=0]"
             [Register("build", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "GetBuildHandler")]
-            public virtual unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Build()
+            public virtual unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Build()
             {
                 const string __id = "build.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -153,7 +153,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, null);
                     // The wrapper takes ownership of the returned local reference. A null Java
                     // result yields null.
-                    return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -168,7 +168,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
         /// type only stands for Java objects that already exist.
         /// </summary>
         [Register("com/mapbox/maps/extension/style/expressions/generated/Expression$Builder", DoNotGenerateAcw = true)]
-        internal class BuilderInvoker : global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Builder
+        internal class BuilderInvoker : global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Builder
         {
             /// <summary>
             /// The invoker keeps its own member table, keyed to its own managed type.
@@ -204,7 +204,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='sum' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
         [Register("sum", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sum(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sum(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             // Copies each element's Java handle into a new Java array held as a local reference.
             // Sum(a, b) yields a two-element array and Sum() an empty one; passing
@@ -219,7 +219,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 var __rm = _members.StaticMethods.InvokeObjectMethod("sum.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
                 // TransferLocalRef gives the returned local reference to the wrapper. A null
                 // result from Java yields null here.
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -239,7 +239,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='sum' and count(parameter)=1 and parameter[1][@type='double[]']]"
         [Register("sum", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sum(params double[] @double)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sum(params double[] @double)
         {
             // Sum(1.5, 2.5) produces a Java double[] of length 2 holding 1.5 and 2.5. The values
             // are copied into it, not shared with the managed array.
@@ -249,7 +249,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_double);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("sum.([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -266,7 +266,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='switchCase' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("switchCase", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SwitchCase(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SwitchCase(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             // Operands go to Java as one array in the order given. Ownership and copy-back work as
             // in Sum.
@@ -276,7 +276,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("switchCase.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -290,7 +290,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='tan' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("tan", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Tan(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Tan(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -298,7 +298,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("tan.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -312,19 +312,19 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='tan' and count(parameter)=1 and parameter[1][@type='double']]"
         [Register("tan", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Tan(double value)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Tan(double value)
         {
             // A double is passed by value, so there is no local reference to release and no
             // try/finally is needed.
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(value);
             // A null Java result yields null.
-            return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(_members.StaticMethods.InvokeObjectMethod("tan.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(_members.StaticMethods.InvokeObjectMethod("tan.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='toBoolean' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("toBoolean", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToBoolean(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToBoolean(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -332,7 +332,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("toBoolean.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -346,7 +346,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='toColor' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("toColor", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToColor(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToColor(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -354,7 +354,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("toColor.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -368,7 +368,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='toNumber' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("toNumber", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToNumber(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToNumber(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -376,7 +376,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("toNumber.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -390,7 +390,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='toRgba' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("toRgba", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToRgba(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToRgba(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -398,7 +398,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("toRgba.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -412,7 +412,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='toString' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("toString", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToString(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToString(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -420,7 +420,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("toString.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -434,7 +434,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='typeofExpression' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("typeofExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TypeofExpression(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TypeofExpression(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -442,7 +442,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("typeofExpression.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -456,7 +456,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='upcase' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("upcase", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Upcase(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Upcase(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -464,7 +464,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("upcase.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -478,7 +478,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='upcase' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register("upcase", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Upcase(string value)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Upcase(string value)
         {
             // The string's local reference lives only for this call. It is released in the finally
             // block whether or not the call throws.
@@ -488,7 +488,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_value);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("upcase.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -498,7 +498,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='varExpression' and count(parameter)=1 and parameter[1][@type='Expression...']]"
         [Register("varExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? VarExpression(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? VarExpression(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
         {
             var native_expressions = JNIEnv.NewArray(expressions);
             try
@@ -506,7 +506,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_expressions);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("varExpression.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -520,7 +520,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='varExpression' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [Register("varExpression", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? VarExpression(string value)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? VarExpression(string value)
         {
             // Same ownership as the string overload of Upcase: the local reference is created here
             // and released below.
@@ -530,7 +530,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_value);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("varExpression.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -540,7 +540,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='within' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Geometry']]"
         [Register("within", "(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Within(global::Com.Mapbox.Geojson.IGeometry? geometry)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Within(global::Com.Mapbox.Geojson.IGeometry? geometry)
         {
             try
             {
@@ -550,7 +550,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 // is made.
                 __args[0] = new JniArgumentValue(geometry == null ? IntPtr.Zero : ((global::Java.Lang.Object) geometry).Handle);
                 var __rm = _members.StaticMethods.InvokeObjectMethod("within.(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", __args);
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             finally
             {
@@ -561,14 +561,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/method[@name='zoom' and count(parameter)=0]"
         [Register("zoom", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Zoom()
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Zoom()
         {
             // The Java method takes no arguments, so a null argument pointer is passed.
-            return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(_members.StaticMethods.InvokeObjectMethod("zoom.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", null).Handle, JniHandleOwnership.TransferLocalRef);
+            return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(_members.StaticMethods.InvokeObjectMethod("zoom.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [Register("com/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder", DoNotGenerateAcw = true)]
-        public sealed partial class CollatorBuilder : global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.Builder
+        public sealed partial class CollatorBuilder : global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.Builder
         {
             internal static IntPtr class_ref
             {
@@ -634,7 +634,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.CollatorBuilder']/method[@name='caseSensitive' and count(parameter)=1 and parameter[1][@type='boolean']]"
             [Register("caseSensitive", "(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder CaseSensitive(bool caseSensitive)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder CaseSensitive(bool caseSensitive)
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 // Passed as a JNI boolean by value, with no reference to release.
@@ -642,12 +642,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 // The call is nonvirtual because this class is sealed, so no managed override can
                 // exist to dispatch to. The setter returns a CollatorBuilder, so calls chain, as
                 // in new CollatorBuilder().CaseSensitive(true).DiacriticSensitive(false).
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("caseSensitive.(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("caseSensitive.(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.CollatorBuilder']/method[@name='caseSensitive' and count(parameter)=1 and parameter[1][@type='Expression']]"
             [Register("caseSensitive", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder CaseSensitive(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression caseSensitive)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder CaseSensitive(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression caseSensitive)
             {
                 try
                 {
@@ -657,7 +657,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // null.
                     __args[0] = new JniArgumentValue(((object)caseSensitive) == null ? IntPtr.Zero : ((global::Java.Lang.Object)caseSensitive).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("caseSensitive.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", this, __args);
-                    return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -668,7 +668,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.CollatorBuilder']/method[@name='caseSensitive' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
             [Register("caseSensitive", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder CaseSensitive(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder CaseSensitive(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 try
                 {
@@ -677,7 +677,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // InvalidCastException. Null goes to Java as a null reference.
                     __args[0] = new JniArgumentValue(((object)block) == null ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("caseSensitive.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", this, __args);
-                    return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -689,18 +689,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.CollatorBuilder']/method[@name='diacriticSensitive' and count(parameter)=1 and parameter[1][@type='boolean']]"
             [Register("diacriticSensitive", "(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder DiacriticSensitive(bool diacriticSensitive)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder DiacriticSensitive(bool diacriticSensitive)
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(diacriticSensitive);
                 // Same as the boolean CaseSensitive: by-value argument, nonvirtual call and a
                 // chainable result.
-                return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("diacriticSensitive.(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("diacriticSensitive.(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.CollatorBuilder']/method[@name='diacriticSensitive' and count(parameter)=1 and parameter[1][@type='Expression']]"
             [Register("diacriticSensitive", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder DiacriticSensitive(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression diacriticSensitive)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder DiacriticSensitive(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression diacriticSensitive)
             {
                 try
                 {
@@ -709,7 +709,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // a Java null.
                     __args[0] = new JniArgumentValue(((object)diacriticSensitive) == null ? IntPtr.Zero : ((global::Java.Lang.Object)diacriticSensitive).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("diacriticSensitive.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", this, __args);
-                    return Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']"
 	public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='boolean' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[Register ("boolean", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Boolean (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Boolean (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// This key must match the Register attribute's name and JNI signature character
 				// for character, because it is the lookup key for the Java method. A mismatch only
@@ -32,7 +32,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// TransferLocalRef hands the returned local reference to the wrapper, which
 					// then owns and releases it. Releasing it again here would free it twice. A
 					// zero handle gives null rather than an Expression.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The guard matches the null case: with a null params array there is nothing
 					// to copy back into. Without it, CopyArray would be handed a null destination.
@@ -54,7 +54,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='boolean' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("boolean", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Boolean (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Boolean (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "boolean.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -64,7 +64,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// any Java call is made.
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Only the raw handle is in the argument buffer, so without this the block's
 					// wrapper could be collected or finalized while Java is still using its
@@ -75,7 +75,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='ceil' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[Register ("ceil", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ceil (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ceil (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				const string __id = "ceil.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// This follows the same array rules as Boolean: create the array before the try,
@@ -85,7 +85,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// A null array skips both the copy-back and the delete, for the same reason as
 					// in Boolean.
@@ -99,7 +99,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='ceil' and count(parameter)=1 and parameter[1][@type='double']]"
 			[Register ("ceil", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ceil (double value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ceil (double value)
 			{
 				const string __id = "ceil.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// A double is passed by value, so nothing needs releasing and no try/finally is
@@ -109,12 +109,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// This returns the same kind of owned local reference as the array overload, with
 				// null for a zero handle.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='ceil' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("ceil", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ceil (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ceil (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "ceil.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -123,7 +123,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// Java side.
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// This keeps the block alive across the native call.
 					global::System.GC.KeepAlive (block);
@@ -132,7 +132,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='coalesce' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[Register ("coalesce", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Coalesce (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Coalesce (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				const string __id = "coalesce.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// The array overload creates its Java array before the try; it is released in
@@ -142,7 +142,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Copy-back and delete happen only when a managed array was passed in.
 					if (expressions != null) {
@@ -155,7 +155,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='coalesce' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("coalesce", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Coalesce (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Coalesce (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "coalesce.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -163,7 +163,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// The block handle is passed as is, with no copy made on this side.
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -171,7 +171,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='collator' and count(parameter)=3 and parameter[1][@type='boolean'] and parameter[2][@type='boolean'] and parameter[3][@type='java.lang.String']]"
 			[Register ("collator", "(ZZLjava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Collator (bool caseSensitive, bool diacriticSensitive, string locale)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Collator (bool caseSensitive, bool diacriticSensitive, string locale)
 			{
 				const string __id = "collator.(ZZLjava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// The Java string is created before the try, so a failure here leaves nothing to
@@ -185,7 +185,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// then the string.
 					__args [2] = new JniArgumentValue (native_locale);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The string's local reference is always released here, even if the call
 					// throws. No copy-back is done because Java strings are immutable.
@@ -195,7 +195,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='collator' and count(parameter)=3 and parameter[1][@type='boolean'] and parameter[2][@type='boolean'] and parameter[3][@type='java.util.Locale']]"
 			[Register ("collator", "(ZZLjava/util/Locale;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Collator (bool caseSensitive, bool diacriticSensitive, global::Java.Util.Locale locale)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Collator (bool caseSensitive, bool diacriticSensitive, global::Java.Util.Locale locale)
 			{
 				const string __id = "collator.(ZZLjava/util/Locale;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -206,7 +206,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// no new local reference is made and only KeepAlive is needed.
 					__args [2] = new JniArgumentValue (locale == null ? IntPtr.Zero : ((global::Java.Lang.Object) locale).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// This keeps the locale wrapper alive until Java has finished with its handle.
 					global::System.GC.KeepAlive (locale);
@@ -215,7 +215,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='collator' and count(parameter)=3 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[3][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[Register ("collator", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Collator (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression caseSensitive, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression diacriticSensitive, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression locale)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Collator (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression caseSensitive, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression diacriticSensitive, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression locale)
 			{
 				const string __id = "collator.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -226,7 +226,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					__args [1] = new JniArgumentValue (diacriticSensitive == null ? IntPtr.Zero : ((global::Java.Lang.Object) diacriticSensitive).Handle);
 					__args [2] = new JniArgumentValue (locale == null ? IntPtr.Zero : ((global::Java.Lang.Object) locale).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// All three wrappers are kept alive together, because their handles were read
 					// before the call and are used during it.
@@ -238,14 +238,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='collator' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("collator", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Collator (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Collator (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "collator.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -253,7 +253,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='color' and count(parameter)=1 and parameter[1][@type='int']]"
 			[Register ("color", "(I)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Color (int intColor)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Color (int intColor)
 			{
 				// The colour is sent as a single 32-bit int, unchanged. Any channel layout is read
 				// on the Java side.
@@ -262,12 +262,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				// An int is passed by value, so nothing here needs releasing.
 				__args [0] = new JniArgumentValue (intColor);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='concat' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[Register ("concat", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Concat (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Concat (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				const string __id = "concat.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// This follows the Boolean array pattern: the Java array is created before the try
@@ -277,7 +277,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// With a null array, nothing is copied back or deleted.
 					if (expressions != null) {
@@ -290,7 +290,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='concat' and count(parameter)=1 and parameter[1][@type='java.lang.String[]']]"
 			[Register ("concat", "([Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Concat (params string[] values)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Concat (params string[] values)
 			{
 				const string __id = "concat.([Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// A string array goes across as a Java String array. It is built before the try so
@@ -300,7 +300,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_values);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The null guard also applies to the string array.
 					if (values != null) {
@@ -317,7 +317,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='concat' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("concat", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Concat (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Concat (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "concat.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -326,7 +326,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// anything else must be a Java.Lang.Object.
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -334,7 +334,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='cos' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[Register ("cos", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Cos (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Cos (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				const string __id = "cos.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// This array is created before the try and released in finally, as in Ceil.
@@ -343,7 +343,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Copy-back and delete are skipped for a null array.
 					if (expressions != null) {
@@ -356,19 +356,19 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='cos' and count(parameter)=1 and parameter[1][@type='double']]"
 			[Register ("cos", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Cos (double value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Cos (double value)
 			{
 				const string __id = "cos.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// A double is passed by value, so no try/finally is needed.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='cos' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("cos", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Cos (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Cos (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "cos.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -376,7 +376,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// The block handle is passed without any copy being made.
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -384,7 +384,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='cubicBezier' and count(parameter)=4 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[3][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[4][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[Register ("cubicBezier", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression CubicBezier (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression x1, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression x2, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression x3, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression x4)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression CubicBezier (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression x1, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression x2, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression x3, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression x4)
 			{
 				const string __id = "cubicBezier.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -396,7 +396,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					__args [2] = new JniArgumentValue (x3 == null ? IntPtr.Zero : ((global::Java.Lang.Object) x3).Handle);
 					__args [3] = new JniArgumentValue (x4 == null ? IntPtr.Zero : ((global::Java.Lang.Object) x4).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Each of the four wrappers is kept alive, because only their raw handles sit
 					// in the stack buffer during the call.
@@ -409,14 +409,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='cubicBezier' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("cubicBezier", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression CubicBezier (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression CubicBezier (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "cubicBezier.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -424,7 +424,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='distance' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.GeoJson']]"
 			[Register ("distance", "(Lcom/mapbox/geojson/GeoJson;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Distance (global::Com.Mapbox.Geojson.IGeoJson geojson)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Distance (global::Com.Mapbox.Geojson.IGeoJson geojson)
 			{
 				// The parameter type is the GeoJson interface. Its JNI form is an object
 				// reference, so one argument slot is enough.
@@ -435,7 +435,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// any Java call is made. Null becomes Java null.
 					__args [0] = new JniArgumentValue (geojson == null ? IntPtr.Zero : ((global::Java.Lang.Object) geojson).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// This keeps the GeoJson wrapper alive until the call returns.
 					global::System.GC.KeepAlive (geojson);
@@ -444,7 +444,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='distanceFromCenter' and count(parameter)=0]"
 			[Register ("distanceFromCenter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DistanceFromCenter ()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DistanceFromCenter ()
 			{
 				const string __id = "distanceFromCenter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// The method takes no Java parameters, so a null argument pointer is passed
@@ -452,12 +452,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 				// Ownership of the returned reference passes to the wrapper, as in the other
 				// methods.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='division' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[Register ("division", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Division (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Division (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				const string __id = "division.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// This array is created before the try and released in finally.
@@ -466,7 +466,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// With a null array, the copy-back and delete are skipped.
 					if (expressions != null) {
@@ -479,7 +479,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='division' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 			[Register ("division", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Division (double first, double second)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Division (double first, double second)
 			{
 				const string __id = "division.(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// Two slots are used, in signature order (DD): first, then second. Swapping them
@@ -489,12 +489,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				// For example, first = 10 and second = 4 are sent as 10 then 4, in that order.
 				__args [1] = new JniArgumentValue (second);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='division' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("division", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Division (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Division (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "division.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -502,7 +502,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// Null becomes Java null; any other block must be a Java.Lang.Object.
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -510,7 +510,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='downcase' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[Register ("downcase", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Downcase (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Downcase (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				const string __id = "downcase.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// This array is created before the try and released in finally.
@@ -519,7 +519,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// A null array skips the copy-back and delete.
 					if (expressions != null) {
@@ -532,7 +532,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='downcase' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[Register ("downcase", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Downcase (string value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Downcase (string value)
 			{
 				const string __id = "downcase.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// The Java string is created before the try, so a failure here leaves nothing to
@@ -542,7 +542,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// This always releases the string's local reference, with no copy-back because
 					// Java strings are immutable.
@@ -552,7 +552,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='downcase' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[Register ("downcase", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Downcase (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Downcase (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "downcase.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
@@ -560,7 +560,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// The block handle is passed as is; null becomes Java null.
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// This keeps the block alive across the native call.
 					global::System.GC.KeepAlive (block);

@@ -1,13 +1,13 @@
 using System;
 using Android.Runtime;
 using Com.Mapbox.Bindgen;
-using Com.QuavaVo.Extension.Style.Expressions.Types;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Types;
 using Java.Interop;
 using Java.Lang;
 using Kotlin.Jvm.Functions;
 using Object = Java.Lang.Object;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated
 {
 	public sealed partial class Expression : Value
 	{
@@ -19,16 +19,16 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			/// the Java declaration exactly.
 			/// </summary>
 			[global::Android.Runtime.Register("e", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression E()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression E()
 			{
 				// TransferLocalRef hands the returned local reference to GetObject, which releases
 				// it once the wrapper is built, so nothing here may delete that handle again. A
 				// null Java result comes back as a null wrapper.
-				return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("e.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("e.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			[global::Android.Runtime.Register("eq", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Eq(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Eq(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// This creates a Java array holding copies of the element handles. It is a local
 				// reference, so it is released in the finally block even when the Java call
@@ -44,7 +44,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// attribute above. A mismatch fails at run time, not at compile time. The call
 					// is nonvirtual, so it binds to this exact Java method.
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("eq.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -68,7 +68,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("eq", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Eq(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Eq(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
@@ -78,7 +78,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// managed type, this cast throws InvalidCastException before any Java call.
 					__args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((Object)block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("eq.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -89,7 +89,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("exponential", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Exponential(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression expression)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Exponential(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression expression)
 			{
 				try
 				{
@@ -99,7 +99,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// afterwards.
 					__args[0] = new JniArgumentValue((expression == null) ? IntPtr.Zero : ((Java.Lang.Object)expression).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("exponential.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -108,7 +108,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("exponential", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Exponential(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Exponential(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
@@ -117,7 +117,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// Both Exponential overloads return a new wrapper and never modify their
 					// argument.
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("exponential.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -126,7 +126,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("featureState", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression FeatureState(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression FeatureState(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// This uses the same array pattern as Eq, and the same rules for copy-back and
 				// release apply.
@@ -136,7 +136,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("featureState.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -152,7 +152,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("featureState", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression FeatureState(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression FeatureState(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
@@ -161,7 +161,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// before the call.
 					__args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((Object)block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("featureState.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -170,7 +170,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("floor", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Floor(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Floor(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// Floor has three overloads: an array, a double and a block. Passing a single
 				// Expression chooses the array form through params.
@@ -180,7 +180,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("floor.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -194,7 +194,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("floor", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Floor(double value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Floor(double value)
 			{
 				// A double is passed by value as a jdouble. No reference is created, so this
 				// overload needs no try/finally.
@@ -202,18 +202,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				__args[0] = new JniArgumentValue(value);
 				// This overload is chosen over the array and block forms only when the argument is
 				// a double or converts to one implicitly, such as an int.
-				return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("floor.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("floor.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			[global::Android.Runtime.Register("floor", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Floor(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Floor(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((Object)block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("floor.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -222,7 +222,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("format", "([Lcom/mapbox/maps/extension/style/expressions/types/FormatSection;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Format(params global::Com.QuavaVo.Extension.Style.Expressions.Types.FormatSection[] formatSections)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Format(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Types.FormatSection[] formatSections)
 			{
 				// The format sections follow the same array rules as the expression overloads:
 				// copy out, call, copy back, then release.
@@ -232,7 +232,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_formatSections);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("format.([Lcom/mapbox/maps/extension/style/expressions/types/FormatSection;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -249,7 +249,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("format", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Format(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Format(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
@@ -258,7 +258,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// The block overload passes only the function's handle, and its lifetime is
 					// covered by the keep-alive below.
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("format.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -267,7 +267,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("fromRaw", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression FromRaw(string expression)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression FromRaw(string expression)
 			{
 				// The C# string is copied into a new Java string whose local reference this method
 				// owns. It is released in the finally block.
@@ -277,7 +277,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_expression);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("fromRaw.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -288,14 +288,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("geometryType", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression GeometryType()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression GeometryType()
 			{
 				// With no parameters, a null argument buffer is passed to the call.
-				return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("geometryType.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("geometryType.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			[global::Android.Runtime.Register("get", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Get(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Get(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// Get has four overloads. Passing a single Expression goes through params as a
 				// one-element array, not through the string form.
@@ -305,7 +305,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("get.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -319,7 +319,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("get", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Get(string key)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Get(string key)
 			{
 				// The key is copied into a Java string that this method owns and must free.
 				var native_key = JNIEnv.NewString(key);
@@ -328,7 +328,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_key);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("get.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -337,7 +337,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("get", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Get(string key, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression expression)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Get(string key, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression expression)
 			{
 				var native_key = JNIEnv.NewString(key);
 				try
@@ -350,7 +350,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// type.
 					__args[1] = new JniArgumentValue((expression == null) ? IntPtr.Zero : ((Java.Lang.Object)expression).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("get.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -364,7 +364,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("get", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Get(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Get(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
@@ -373,7 +373,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// This block overload is distinct from the params overload. Get(null) may not
 					// resolve without a cast.
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("get.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -382,7 +382,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("gt", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Gt(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Gt(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// The comparison operands are handed over as one Java array in argument order.
 				// That order is kept when the array is copied back.
@@ -392,7 +392,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("gt.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -406,7 +406,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("gt", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Gt(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Gt(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
@@ -414,7 +414,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((Object)block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("gt.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -423,7 +423,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("gte", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Gte(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Gte(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// This uses the same array handling as Gt. Only the Java method name in the key
 				// and the Register attribute differs.
@@ -433,7 +433,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("gte.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -447,14 +447,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("gte", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Gte(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Gte(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((Object)block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("gte.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -463,7 +463,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("has", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Has(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Has(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// The array must stay valid for the whole call, so it is released only in the
 				// finally block.
@@ -473,7 +473,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("has.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -487,7 +487,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("has", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Has(string @string)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Has(string @string)
 			{
 				// @string only escapes the C# keyword. The Java parameter receives the same text.
 				var native_string = JNIEnv.NewString(@string);
@@ -496,7 +496,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_string);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("has.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -505,7 +505,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("has", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Has(string @string, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression expression)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Has(string @string, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression expression)
 			{
 				// This new Java string is owned here and is deleted in the finally block after the
 				// call.
@@ -518,7 +518,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// string.
 					__args[1] = new JniArgumentValue((expression == null) ? IntPtr.Zero : ((Java.Lang.Object)expression).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("has.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -530,14 +530,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("has", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Has(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Has(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((Object)block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("has.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -546,21 +546,21 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("heatmapDensity", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression HeatmapDensity()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression HeatmapDensity()
 			{
 				// No arguments are passed. The returned local reference is owned by the wrapper
 				// that GetObject creates.
-				return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("heatmapDensity.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("heatmapDensity.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			[global::Android.Runtime.Register("id", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Id()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Id()
 			{
-				return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("id.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+				return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("id.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			[global::Android.Runtime.Register("image", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Image(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Image(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// The image arguments are passed as one Java array, and it is released after its
 				// contents have been copied back.
@@ -570,7 +570,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue(native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("image.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{
@@ -584,7 +584,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 			}
 
 			[global::Android.Runtime.Register("image", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Image(global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Image(global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				try
 				{
@@ -593,7 +593,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 					__args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((Object)block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("image.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 				finally
 				{

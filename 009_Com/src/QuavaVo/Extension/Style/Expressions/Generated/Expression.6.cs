@@ -4,7 +4,7 @@ using Android.Runtime;
 using Java.Interop;
 using System.Runtime.Versioning;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated
 {
 	/// <java-name>com/mapbox/maps/extension/style/expressions/generated/Expression</java-name>
 	//[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/generated/Expression", DoNotGenerateAcw=true)]
@@ -14,7 +14,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 		public sealed partial class ExpressionCompanion : global::Java.Lang.Object {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='inExpression' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("inExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression InExpression (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression InExpression (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// NewArray runs before the try, so if it throws there is no Java array to release
 				// yet. Its result is a JNI local reference owned by this method and released in
@@ -35,7 +35,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// TransferLocalRef hands the returned local reference to the wrapper, which
 					// then owns and releases it. Deleting __rm here as well would release it
 					// twice.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The guard checks the managed argument, not __a. A caller can pass a null
 					// array explicitly, as in InExpression((Expression[])null), and then nothing
@@ -58,7 +58,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='inExpression' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[global::Android.Runtime.Register ("inExpression", "(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression InExpression (double needle, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression haystack)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression InExpression (double needle, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression haystack)
 			{
 				// The needle is a double and goes across by value, so only haystack needs
 				// KeepAlive. An int argument such as InExpression(3, list) converts to 3.0 and
@@ -71,7 +71,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// cast to Java.Lang.Object only reaches the underlying handle.
 					__args [1] = new JniArgumentValue (haystack == null ? IntPtr.Zero : ((global::Java.Lang.Object) haystack).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The haystack handle crossed as a bare IntPtr, which does not root the
 					// wrapper. KeepAlive stops the wrapper from being collected, and its Java
@@ -82,7 +82,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='inExpression' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 			[global::Android.Runtime.Register ("inExpression", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression InExpression (string needle, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression haystack)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression InExpression (string needle, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression haystack)
 			{
 				// NewString creates a fresh Java string as a local reference owned by this method.
 				// InExpression(null, list) binds here, since the double overload cannot take null.
@@ -93,7 +93,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					__args [0] = new JniArgumentValue (__a);
 					__args [1] = new JniArgumentValue (haystack == null ? IntPtr.Zero : ((global::Java.Lang.Object) haystack).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The local string is released on both the return path and the throw path. The
 					// managed needle needs no KeepAlive, because its characters were copied into
@@ -105,7 +105,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='inExpression' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("inExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression InExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression InExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				// This overload takes a builder callback. A literal InExpression(null) does not
 				// compile, because it fits this overload and the params array overload equally
@@ -118,7 +118,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					// InvalidCastException before the call is made.
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// KeepAlive keeps the callback wrapper reachable while its handle is in use by
 					// the Java call. After return, nothing here holds it.
@@ -128,7 +128,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='indexOf' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("indexOf", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression IndexOf (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression IndexOf (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// This follows the same array lifecycle as the params InExpression overload:
 				// create before the try, then copy back and delete only when the managed array is
@@ -139,7 +139,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (expressions != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (__a, expressions);
@@ -151,7 +151,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='indexOf' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("indexOf", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression IndexOf (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression IndexOf (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				// A literal IndexOf(null) is ambiguous between this overload and the params array
 				// overload, so a typed variable is needed.
@@ -160,7 +160,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -168,7 +168,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='interpolate' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("interpolate", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Interpolate (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Interpolate (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// The array is passed through in the caller's order, so the element order is the
 				// order Java receives. The lifecycle matches the other params overloads.
@@ -178,7 +178,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (expressions != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (__a, expressions);
@@ -190,7 +190,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='interpolate' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("interpolate", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Interpolate (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Interpolate (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				// Passing null through a typed IFunction1 variable sends a Java null, and nothing
 				// on this side rejects it.
@@ -199,7 +199,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -207,7 +207,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='isSupportedScript' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("isSupportedScript", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression IsSupportedScript (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression IsSupportedScript (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// The params array lifecycle matches InExpression. Calling with a single
 				// Expression wraps it in a one-element array.
@@ -217,7 +217,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (expressions != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (__a, expressions);
@@ -229,7 +229,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='isSupportedScript' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("isSupportedScript", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression IsSupportedScript (string script)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression IsSupportedScript (string script)
 			{
 				// A literal IsSupportedScript(null) is ambiguous among the array, string and
 				// callback overloads. A string variable holding null binds here.
@@ -239,7 +239,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// Only the Java copy in __a crosses the boundary, so script itself needs no
 					// KeepAlive. The local reference is released even when the call throws.
@@ -249,14 +249,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='isSupportedScript' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("isSupportedScript", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression IsSupportedScript (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression IsSupportedScript (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				const string __id = "isSupportedScript.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -264,7 +264,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='length' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("length", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Length (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Length (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// Length(expr) with one Expression binds here through the params form, as a
 				// one-element array.
@@ -274,7 +274,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (expressions != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (__a, expressions);
@@ -286,7 +286,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='length' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("length", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Length (string @string)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Length (string @string)
 			{
 				// @string escapes the keyword so it can serve as the parameter name. The Java
 				// string is a local reference released in the finally.
@@ -296,7 +296,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (__a);
 				}
@@ -304,7 +304,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='length' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("length", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Length (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Length (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				// A literal Length(null) is ambiguous among the array, string and callback
 				// overloads.
@@ -313,7 +313,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -321,7 +321,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='letExpression' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("letExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression LetExpression (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression LetExpression (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// Copy back and delete follow the same rule as the other params overloads: both
 				// are skipped only for an explicit null array.
@@ -331,7 +331,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (expressions != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (__a, expressions);
@@ -343,7 +343,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='letExpression' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("letExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression LetExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression LetExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				// The callback is cast to Java.Lang.Object to reach its handle, so it must be a
 				// bound Java object.
@@ -352,7 +352,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -360,29 +360,29 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='lineProgress' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("lineProgress", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression LineProgress ()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression LineProgress ()
 			{
 				const string __id = "lineProgress.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// There are no arguments, so null stands in for the buffer. No local references
 				// are created, so there is no try/finally.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='linear' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("linear", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Linear ()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Linear ()
 			{
 				const string __id = "linear.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// The id carries no parameters, "()". Nothing is allocated here apart from the
 				// wrapper taking ownership of the returned reference.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='boolean']]"
 			[global::Android.Runtime.Register ("literal", "(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Literal (bool value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Literal (bool value)
 			{
 				// The JNI type "Z" is boolean. Primitives go by value, so there is nothing to
 				// release and no try/finally.
@@ -390,12 +390,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='double']]"
 			[global::Android.Runtime.Register ("literal", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Literal (double value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Literal (double value)
 			{
 				// The JNI type "D" is double. Literal(0.5) lands here. Literal(5) does not,
 				// because the long overload is the better match for an int.
@@ -403,12 +403,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 			[global::Android.Runtime.Register ("literal", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Literal (string value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Literal (string value)
 			{
 				// Literal(null) binds here, because the bool, double and long overloads take value
 				// types.
@@ -418,7 +418,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					// The Java string is released whether the call returns or throws. The wrapper
 					// that is returned owns its own reference, not __a.
@@ -428,7 +428,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='long']]"
 			[global::Android.Runtime.Register ("literal", "(J)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Literal (long value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Literal (long value)
 			{
 				// The JNI type "J" is long. Literal(5) binds here because int converts better to
 				// long than to double. Literal(5L) binds here as well.
@@ -436,12 +436,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='ln' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("ln", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ln (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ln (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// The params array lifecycle matches InExpression. A literal Ln(null) is ambiguous
 				// with the callback overload.
@@ -451,7 +451,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (expressions != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (__a, expressions);
@@ -463,7 +463,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='ln' and count(parameter)=1 and parameter[1][@type='double']]"
 			[global::Android.Runtime.Register ("ln", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ln (double value)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ln (double value)
 			{
 				// Ln has no long overload, so Ln(1) converts the int to 1.0 and lands here. The
 				// value goes by value, so no cleanup is needed.
@@ -471,12 +471,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='ln' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("ln", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ln (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ln (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				// The callback handle crosses as an IntPtr, and KeepAlive in the finally keeps the
 				// wrapper reachable until the call returns.
@@ -485,7 +485,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -493,18 +493,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='ln2' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("ln2", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Ln2 ()
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Ln2 ()
 			{
 				const string __id = "ln2.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				// With no arguments and no local references there is nothing to release. The
 				// returned reference is owned by the wrapper.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='log10' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("log10", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log10 (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log10 (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// The array lifecycle matches the other params overloads: the copy back happens
 				// before DeleteLocalRef, and both are skipped for an explicit null array.
@@ -514,7 +514,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (expressions != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (__a, expressions);
@@ -526,7 +526,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='log10' and count(parameter)=1 and parameter[1][@type='double']]"
 			[global::Android.Runtime.Register ("log10", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log10 (double value)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log10 (double value)
 			{
 				// Log10(100) converts the int to 100.0 and lands here, because no integer overload
 				// exists.
@@ -534,12 +534,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='log10' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 			[global::Android.Runtime.Register ("log10", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log10 (global::Kotlin.Jvm.Functions.IFunction1 block)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log10 (global::Kotlin.Jvm.Functions.IFunction1 block)
 			{
 				// A literal Log10(null) is ambiguous between this overload and the params array
 				// overload.
@@ -548,7 +548,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					global::System.GC.KeepAlive (block);
 				}
@@ -556,7 +556,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='log2' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 			[global::Android.Runtime.Register ("log2", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log2 (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log2 (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
 			{
 				// This uses the same array lifecycle as InExpression: the Java array is created
 				// before the try and released in the finally only when the managed array is
@@ -567,7 +567,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 					var __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (__a);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 					if (expressions != null) {
 						global::Android.Runtime.JNIEnv.CopyArray (__a, expressions);
@@ -579,7 +579,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression']/class[@name='Companion']/method[@name='log2' and count(parameter)=1 and parameter[1][@type='double']]"
 			[global::Android.Runtime.Register ("log2", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Log2 (double value)
+			public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Log2 (double value)
 			{
 				// Log2(8) converts the int to 8.0 and lands here. The double passes by value, so
 				// no try/finally is needed.
@@ -587,7 +587,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

@@ -1,9 +1,9 @@
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
 partial class Expression {
 	partial class ExpressionCompanion {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='log2' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("log2", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Log2 (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Log2 (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// Each method in this companion wrapper forwards to the Java method of the same name.
 			// This key joins the Java name to its JNI signature and must match the Register
@@ -22,7 +22,7 @@ partial class Expression {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which
 				// releases it. Deleting __rm here as well would release the same reference twice.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// This keeps the managed peer reachable until the Java call has returned, so a
 				// collection cannot finalize it while Java is still using its handle.
@@ -32,7 +32,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='lt' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("lt", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Lt (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Lt (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// This overload takes an array of Expression objects. The leading "[" in the signature
 			// marks the Java parameter as an array, which is what separates it from the Function1
@@ -46,7 +46,7 @@ partial class Expression {
 				// Java receives the handle of the Java array, not the managed array.
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// A null array has nothing to copy back into, so both steps are skipped.
 				if (expressions is not null) {
@@ -67,7 +67,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='lt' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("lt", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Lt (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Lt (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// Same shape as Log2: a single function object passed as a Java reference, with
 			// nothing to copy back.
@@ -78,7 +78,7 @@ partial class Expression {
 				// not in Java.
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -86,7 +86,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='lte' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("lte", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Lte (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Lte (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// Lte follows the array pattern of Lt. Only the Java method name in this key and in
 			// the Register attribute differs.
@@ -97,7 +97,7 @@ partial class Expression {
 				// As in Lt, the Java array handle is passed, never the managed array.
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions is not null) {
 					// Copy-back comes before DeleteLocalRef for the same reason as in Lt.
@@ -110,14 +110,14 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='lte' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("lte", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Lte (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Lte (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "lte.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			try {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -125,7 +125,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='match' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("match", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Match (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Match (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// The order of elements in expressions is kept in the Java array. Any positional
 			// meaning of the entries is decided by the Java method, not by this wrapper.
@@ -137,7 +137,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions is not null) {
 					// Java may replace entries in the array. Those replacements reach the caller's
@@ -151,7 +151,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='match' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("match", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Match (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Match (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// The Function1 overload of match gives Java a function object in place of an argument
 			// list.
@@ -160,7 +160,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -168,7 +168,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='max' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("max", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Max (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Max (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// Max is overloaded on Expression[], double[] and Function1. Each overload has its own
 			// key, so a call reaches the Java method whose signature matches.
@@ -178,7 +178,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -190,7 +190,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='max' and count(parameter)=1 and parameter[1][@type='double[]']]"
 		[global::Android.Runtime.Register ("max", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Max (params double[]? values)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Max (params double[]? values)
 		{
 			// "[D" is a Java double[]. This overload takes plain numbers instead of Expression
 			// objects.
@@ -202,7 +202,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_values);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (values is not null) {
 					// For a primitive array, copy-back writes values into the caller's double[].
@@ -219,7 +219,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='max' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("max", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Max (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Max (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// This is the function-object form of max. It has the same shape as the other
 			// Function1 overloads.
@@ -228,7 +228,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -236,7 +236,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='min' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("min", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Min (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Min (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// Min mirrors Max: an Expression[] form, a double[] form and a Function1 form.
 			const string __id = "min.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -245,7 +245,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -257,7 +257,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='min' and count(parameter)=1 and parameter[1][@type='double[]']]"
 		[global::Android.Runtime.Register ("min", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Min (params double[]? values)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Min (params double[]? values)
 		{
 			const string __id = "min.([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// Min(2.0, -1.0, 4.0) becomes a Java double[] of length 3, and the values keep their
@@ -267,7 +267,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_values);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (values is not null) {
 					// Copy-back precedes the release, as in the other array overloads.
@@ -280,7 +280,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='min' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("min", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Min (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Min (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// This is the function-object form of min.
 			const string __id = "min.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -288,7 +288,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -296,7 +296,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='mod' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("mod", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Mod (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Mod (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// The array form of mod passes its operands in array order. Which entry is the
 			// dividend is decided by the Java method.
@@ -306,7 +306,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions is not null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_expressions, expressions);
@@ -318,7 +318,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='mod' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[global::Android.Runtime.Register ("mod", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Mod (double first, double second)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Mod (double first, double second)
 		{
 			// "(DD)" means two Java doubles, passed by position. Mod(7, 3) and Mod(3, 7) therefore
 			// send different first operands.
@@ -331,12 +331,12 @@ partial class Expression {
 			__args [0] = new global::Java.Interop.JniArgumentValue (first);
 			__args [1] = new global::Java.Interop.JniArgumentValue (second);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='mod' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("mod", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Mod (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Mod (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// This is the function-object form of mod.
 			const string __id = "mod.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -344,7 +344,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -352,7 +352,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='neq' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("neq", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Neq (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Neq (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// Neq uses the array pattern. An empty params call still sends a Java array of length
 			// 0.
@@ -362,7 +362,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions is not null) {
 					// Copy-back and release happen only for a non-null array.
@@ -375,7 +375,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='neq' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("neq", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Neq (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Neq (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// This is the function-object form of neq.
 			const string __id = "neq.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -383,7 +383,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -391,7 +391,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='not' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("not", "(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Not (bool @bool)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Not (bool @bool)
 		{
 			// "Z" is the JNI code for a Java boolean. This overload takes a constant instead of an
 			// Expression.
@@ -401,12 +401,12 @@ partial class Expression {
 			// there is no finally block.
 			__args [0] = new global::Java.Interop.JniArgumentValue (@bool);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='not' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("not", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Not (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Not (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// The array form of not sends every element to Java. How many operands are accepted is
 			// decided on the Java side.
@@ -416,7 +416,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// For a null array, the native array is neither copied back nor deleted.
 				if (expressions is not null) {
@@ -429,7 +429,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='not' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("not", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Not (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Not (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// This is the function-object form of not.
 			const string __id = "not.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -437,7 +437,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -445,7 +445,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='number' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression[]']]"
 		[global::Android.Runtime.Register ("number", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Number (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?[]? expressions)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Number (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?[]? expressions)
 		{
 			// Number converts through the Java method using all elements of expressions, in order.
 			const string __id = "number.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -454,7 +454,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_expressions);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (expressions is not null) {
 					// Copy-back runs before DeleteLocalRef, which invalidates native_expressions.
@@ -467,7 +467,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='number' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("number", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Number (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Number (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// This is the function-object form of number.
 			const string __id = "number.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -475,7 +475,7 @@ partial class Expression {
 				var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -483,7 +483,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='numberFormat' and count(parameter)=5 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[3][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[4][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[5][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[global::Android.Runtime.Register ("numberFormat", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression NumberFormat (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression number, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression locale, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression currency, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression minFractionDigits, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression maxFractionDigits)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression NumberFormat (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression number, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression locale, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression currency, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression minFractionDigits, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression maxFractionDigits)
 		{
 			// The five Expression parameters are number, locale, currency, minFractionDigits and
 			// maxFractionDigits, in that order. The slots below must keep that order because JNI
@@ -505,7 +505,7 @@ partial class Expression {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// The result is wrapped from the local reference, and that reference is released
 				// by the wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Each Expression gets its own KeepAlive. Every handle was read before the call,
 				// and without this its peer could be collected after that read while Java is still
@@ -520,7 +520,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='numberFormat' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[2][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("numberFormat", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression NumberFormat (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression number, global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression NumberFormat (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression number, global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// This is a mixed signature: an Expression for the number, followed by a function
 			// object.
@@ -533,7 +533,7 @@ partial class Expression {
 				// call.
 				__args [1] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Both reference arguments are kept alive. Dropping either KeepAlive would let
 				// that peer become collectable during the Java call.
@@ -544,7 +544,7 @@ partial class Expression {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.generated']/class[@name='Expression.Companion']/method[@name='numberFormat' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("numberFormat", "(DLkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression NumberFormat (double value, global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression NumberFormat (double value, global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// "D" here is a raw Java double, followed by the function object.
 			const string __id = "numberFormat.(DLkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -555,7 +555,7 @@ partial class Expression {
 				__args [0] = new global::Java.Interop.JniArgumentValue (value);
 				__args [1] = new global::Java.Interop.JniArgumentValue ((block == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}

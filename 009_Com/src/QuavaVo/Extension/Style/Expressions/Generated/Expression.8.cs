@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated
 {
     public sealed partial class Expression : Com.Mapbox.Bindgen.Value
     {
@@ -16,7 +16,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// expressions, including none, which reaches Java as a zero-length array.
             /// </summary>
             [Register("objectExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ObjectExpression(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ObjectExpression(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 // Marshals the managed array into a new Java array held as a JNI local reference.
                 // It is created before the try, so the finally only runs once that call has
@@ -35,7 +35,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // TransferLocalRef hands the returned local reference to the wrapper, which
                     // then owns and deletes it. Releasing __rm here as well would free it twice. A
                     // null Java result gives a null wrapper.
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -62,7 +62,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// is applied is left to the Java method.
             /// </summary>
             [Register("objectExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ObjectExpression(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ObjectExpression(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
@@ -72,7 +72,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // is reached.
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("objectExpression.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -87,13 +87,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// are created, so there is no try/finally.
             /// </summary>
             [Register("pi", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pi()
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pi()
             {
                 // The id must stay identical to the Register name and signature above, since it is
                 // the lookup key for the Java method.
                 const string __id = "pi.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             /// <summary>
@@ -101,11 +101,11 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// signature.
             /// </summary>
             [Register("pitch", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pitch()
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pitch()
             {
                 const string __id = "pitch.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             /// <summary>
@@ -113,7 +113,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// first ObjectExpression overload.
             /// </summary>
             [Register("pow", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pow(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pow(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -121,7 +121,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("pow.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -138,7 +138,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// so reordering the parameters reorders what Java receives.
             /// </summary>
             [Register("pow", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pow(double first, double second)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pow(double first, double second)
             {
                 // Two slots for the two doubles. Primitives need no local references, so there is
                 // nothing to release and no finally.
@@ -146,21 +146,21 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 __args[0] = new JniArgumentValue(first);
                 __args[1] = new JniArgumentValue(second);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("pow.(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             /// <summary>
             /// Block overload; a null block is sent as a JNI null, and a non-Java.Lang.Object
             /// implementation fails at the cast.
             /// </summary>
             [Register("pow", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Pow(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Pow(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("pow.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -173,7 +173,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// expression-array forms.
             /// </summary>
             [Register("product", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Product(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Product(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -181,7 +181,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("product.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -198,7 +198,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// a zero-length array rather than null.
             /// </summary>
             [Register("product", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Product(params double[] @double)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Product(params double[] @double)
             {
                 // Copies the doubles into a new Java primitive array held as a local reference. A
                 // null argument is only reflected in the guard below, which skips release and
@@ -209,7 +209,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("product.([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -230,14 +230,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// Function1 overloads.
             /// </summary>
             [Register("product", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Product(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Product(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("product.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -250,11 +250,11 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// by the wrapper.
             /// </summary>
             [Register("properties", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Properties()
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Properties()
             {
                 const string __id = "properties.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             /// <summary>
@@ -262,7 +262,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// reference is freed in the finally.
             /// </summary>
             [Register("resolvedLocale", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ResolvedLocale(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ResolvedLocale(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -270,7 +270,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("resolvedLocale.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -286,14 +286,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// Block overload; the wrapper is kept alive for the length of the Java call.
             /// </summary>
             [Register("resolvedLocale", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ResolvedLocale(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ResolvedLocale(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("resolvedLocale.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -306,7 +306,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// checks how many there are.
             /// </summary>
             [Register("rgb", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgb(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgb(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -314,7 +314,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("rgb.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -331,7 +331,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// made here, so any double, including NaN or a negative value, reaches Java unchanged.
             /// </summary>
             [Register("rgb", "(DDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgb(double red, double green, double blue)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgb(double red, double green, double blue)
             {
                 // Three slots, one per component; the count must equal the parameter count in the
                 // descriptor.
@@ -340,20 +340,20 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 __args[1] = new JniArgumentValue(green);
                 __args[2] = new JniArgumentValue(blue);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("rgb.(DDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             /// <summary>
             /// Block overload for Rgb; the null and cast rules match the other Function1 overloads.
             /// </summary>
             [Register("rgb", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgb(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgb(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("rgb.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -365,7 +365,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// Array form of Rgba, with the same marshalling rules as Rgb's array form.
             /// </summary>
             [Register("rgba", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgba(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgba(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -373,7 +373,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("rgba.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -390,7 +390,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// check.
             /// </summary>
             [Register("rgba", "(DDDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgba(double red, double green, double blue, double alpha)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgba(double red, double green, double blue, double alpha)
             {
                 // Four slots in red, green, blue, alpha order; the order must follow the
                 // descriptor.
@@ -400,20 +400,20 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 __args[2] = new JniArgumentValue(blue);
                 __args[3] = new JniArgumentValue(alpha);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("rgba.(DDDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             /// <summary>
             /// Block overload for Rgba.
             /// </summary>
             [Register("rgba", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Rgba(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Rgba(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("rgba.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -426,7 +426,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// released.
             /// </summary>
             [Register("round", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Round(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Round(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -434,7 +434,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("round.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -451,25 +451,25 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// finally.
             /// </summary>
             [Register("round", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Round(double value)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Round(double value)
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("round.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             /// <summary>
             /// Block overload for Round.
             /// </summary>
             [Register("round", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Round(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Round(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("round.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -482,7 +482,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// overloads.
             /// </summary>
             [Register("sin", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sin(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sin(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -490,7 +490,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("sin.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -507,25 +507,25 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// is not converted here.
             /// </summary>
             [Register("sin", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sin(double value)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sin(double value)
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("sin.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             /// <summary>
             /// Block overload for Sin.
             /// </summary>
             [Register("sin", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sin(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sin(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("sin.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -538,18 +538,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// signature.
             /// </summary>
             [Register("skyRadialProgress", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression SkyRadialProgress()
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression SkyRadialProgress()
             {
                 const string __id = "skyRadialProgress.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             /// <summary>
             /// Slice is bound here only in array and block forms; there is no primitive overload.
             /// </summary>
             [Register("slice", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Slice(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Slice(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -557,7 +557,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("slice.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -573,14 +573,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// Block overload for Slice.
             /// </summary>
             [Register("slice", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Slice(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Slice(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("slice.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -593,7 +593,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// decides how it is handled.
             /// </summary>
             [Register("sqrt", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sqrt(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[] expressions)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sqrt(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[] expressions)
             {
                 var array = JNIEnv.NewArray(expressions);
                 try
@@ -601,7 +601,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((array));
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("sqrt.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -617,25 +617,25 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             /// The double is forwarded unchanged. No check for negative input is made on this side.
             /// </summary>
             [Register("sqrt", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sqrt(double value)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sqrt(double value)
             {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("sqrt.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             /// <summary>
             /// Block overload for Sqrt; the wrapper is kept alive until the Java call returns.
             /// </summary>
             [Register("sqrt", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sqrt(global::Kotlin.Jvm.Functions.IFunction1 block)
+            public unsafe Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sqrt(global::Kotlin.Jvm.Functions.IFunction1 block)
             {
                 try
                 {
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod("sqrt.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-                    return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {

@@ -10,7 +10,7 @@ using Java.Interop;
 
 #nullable enable
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated {
 	public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value {
 
 		public sealed partial class ExpressionCompanion : global::Java.Lang.Object {
@@ -23,7 +23,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// run time.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("step", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Step (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Step (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				// The Java array is created before the try block, so if creating it throws, the
 				// finally block has no reference to release.
@@ -39,7 +39,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					// TransferLocalRef hands the returned local reference to the managed wrapper,
 					// which becomes responsible for releasing it. For that reason __rm is not
 					// deleted here.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// The copy-back and release run only for a non-null array. A null argument
 					// leaves nothing to copy back into and nothing to delete.
@@ -67,7 +67,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// pick the overload you want.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("step", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Step (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Step (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -76,7 +76,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					// it throws InvalidCastException for any other IFunction1 implementation.
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("step.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// This keeps the block's managed peer alive until the Java call returns, so
 					// its handle stays valid while Java may invoke it.
@@ -89,14 +89,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// before the call and released afterwards, so the local reference table is not filled.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("string", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression String (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression String (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("string.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -107,13 +107,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("string", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? String (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? String (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("string.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
@@ -124,14 +124,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// for numeric operands.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("subtract", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Subtract (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Subtract (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("subtract.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -146,13 +146,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// overload needs no try/finally cleanup.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("subtract", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Subtract (double value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Subtract (double value)
 			{
 				// One slot matches the (D) descriptor.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("subtract.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			/// <summary>
@@ -160,7 +160,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// directly in the argument slots.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("subtract", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Subtract (double first, double second)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Subtract (double first, double second)
 			{
 				// Two slots match the (DD) descriptor. first goes in slot 0 and second in slot 1,
 				// so swapping them swaps the operands the Java method receives.
@@ -168,7 +168,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 				__args [0] = new JniArgumentValue (first);
 				__args [1] = new JniArgumentValue (second);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("subtract.(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			/// <summary>
@@ -176,13 +176,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// array overload here as well.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("subtract", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Subtract (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Subtract (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("subtract.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
@@ -193,14 +193,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// numeric literals. Each overload marshals a different Java array type.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("sum", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sum (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sum (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("sum.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -215,7 +215,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// marshals a two-element double[] rather than two Expression objects.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("sum", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Sum (params double[]? @double)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Sum (params double[]? @double)
 			{
 				// This creates a Java double[] from the managed values. It is released in the
 				// finally block, like the Expression arrays.
@@ -224,7 +224,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_double);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("sum.([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					// Values are copied back into the managed double[] only when one was supplied.
 					if (@double is not null) {
@@ -236,13 +236,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("sum", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sum (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sum (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("sum.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
@@ -253,14 +253,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// Java switchCase method unchanged, so argument order is kept.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("switchCase", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression SwitchCase (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression SwitchCase (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("switchCase.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -271,13 +271,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("switchCase", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SwitchCase (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SwitchCase (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("switchCase.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
@@ -288,14 +288,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// double and a builder block.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("tan", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Tan (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Tan (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("tan.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -309,22 +309,22 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// One double is passed by value, so no cleanup is needed.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("tan", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Tan (double value)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Tan (double value)
 			{
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("tan.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("tan", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Tan (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Tan (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("tan.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
@@ -335,14 +335,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// pattern: an expression-array overload with copy-back, plus a builder-block overload.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("toBoolean", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToBoolean (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToBoolean (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toBoolean.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -353,27 +353,27 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("toBoolean", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToBoolean (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToBoolean (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toBoolean.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("toColor", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToColor (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToColor (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toColor.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -384,27 +384,27 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("toColor", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToColor (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToColor (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toColor.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("toNumber", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToNumber (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToNumber (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toNumber.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -415,27 +415,27 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("toNumber", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToNumber (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToNumber (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toNumber.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("toRgba", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToRgba (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToRgba (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toRgba.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -446,13 +446,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("toRgba", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToRgba (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToRgba (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toRgba.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
@@ -464,14 +464,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// or use the block overload, to reach the Java method.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("toString", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToString (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToString (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toString.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -486,13 +486,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// reference.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("toString", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ToString (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ToString (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("toString.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}
@@ -504,14 +504,14 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			/// typeofExpression.
 			/// </summary>
 			[global::Android.Runtime.RegisterAttribute ("typeofExpression", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression TypeofExpression (params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression TypeofExpression (params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
 			{
 				IntPtr native_expressions = JNIEnv.NewArray (expressions);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_expressions);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("typeofExpression.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					if (expressions is not null) {
 						JNIEnv.CopyArray (native_expressions, expressions);
@@ -522,13 +522,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated {
 			}
 
 			[global::Android.Runtime.RegisterAttribute ("typeofExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TypeofExpression (global::Kotlin.Jvm.Functions.IFunction1? block)
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TypeofExpression (global::Kotlin.Jvm.Functions.IFunction1? block)
 			{
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("typeofExpression.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, __args);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				} finally {
 					GC.KeepAlive (block);
 				}

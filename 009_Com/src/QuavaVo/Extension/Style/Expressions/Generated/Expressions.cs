@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Generated
 {
     public sealed partial class Expression : global::Com.Mapbox.Bindgen.Value
     {
@@ -37,7 +37,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // TransferLocalRef hands ownership of the returned local reference to the
                     // wrapper, which releases it. Code here must not delete __rm again, or the
                     // reference would be freed twice.
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -49,7 +49,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("locale", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;", "")]
-            public unsafe Expression.CollatorBuilder? Locale(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? locale)
+            public unsafe Expression.CollatorBuilder? Locale(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? locale)
             {
                 const string __id = "locale.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression$CollatorBuilder;";
                 try
@@ -60,7 +60,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // overload is bound.
                     __args[0] = new JniArgumentValue((locale == null) ? IntPtr.Zero : ((global::Java.Lang.Object)locale).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -83,7 +83,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // DeleteLocalRef call in finally, not by a managed wrapper.
                     __args[0] = new JniArgumentValue(native_locale);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -104,7 +104,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // with no conversion or copy of the locale.
                     __args[0] = new JniArgumentValue((locale == null) ? IntPtr.Zero : ((global::Java.Lang.Object)locale).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -121,7 +121,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression.CollatorBuilder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -216,7 +216,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("abs", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Abs(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Abs(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
             {
                 const string __id = "abs.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 // JNIEnv.NewArray builds a separate Java array holding the element handles, not a
@@ -231,7 +231,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // in finally.
                     __args[0] = new JniArgumentValue(native_expressions);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -258,7 +258,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("abs", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Abs(double value)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Abs(double value)
             {
                 const string __id = "abs.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 // A double argument holds no object reference, so there is no handle to keep alive
@@ -266,11 +266,11 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("abs", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Abs(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Abs(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 const string __id = "abs.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -281,7 +281,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // before returning.
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -290,17 +290,17 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("accumulated", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Accumulated()
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Accumulated()
             {
                 const string __id = "accumulated.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 // The method takes no parameters, so null is passed for the argument block and
                 // nothing needs cleanup afterwards.
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, null);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("acos", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Acos(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Acos(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
             {
                 const string __id = "acos.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 // Like abs, each variadic overload copies the params array into a new Java array.
@@ -311,7 +311,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(native_expressions);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -325,17 +325,17 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("acos", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Acos(double value)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Acos(double value)
             {
                 const string __id = "acos.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("acos", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Acos(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Acos(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 const string __id = "acos.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -343,7 +343,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -352,7 +352,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("all", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? All(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? All(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
             {
                 const string __id = "all.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 // The array overload of all takes any number of sub-expressions, and each
@@ -364,7 +364,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(native_expressions);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -378,7 +378,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("all", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? All(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? All(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 const string __id = "all.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -386,7 +386,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -395,7 +395,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("any", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Any(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Any(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
             {
                 const string __id = "any.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 IntPtr native_expressions = JNIEnv.NewArray(expressions);
@@ -404,7 +404,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(native_expressions);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -418,7 +418,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("any", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Any(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Any(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 const string __id = "any.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -426,7 +426,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -435,7 +435,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("array", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Array(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Array(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
             {
                 const string __id = "array.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 // The managed method name Array only hides System.Array inside this class. Code in
@@ -446,7 +446,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(native_expressions);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -460,7 +460,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("array", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Array(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Array(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 const string __id = "array.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -468,7 +468,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -477,7 +477,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("asin", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Asin(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Asin(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
             {
                 const string __id = "asin.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 IntPtr native_expressions = JNIEnv.NewArray(expressions);
@@ -486,7 +486,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(native_expressions);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -500,17 +500,17 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("asin", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Asin(double value)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Asin(double value)
             {
                 const string __id = "asin.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("asin", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Asin(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Asin(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 const string __id = "asin.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -518,7 +518,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -527,7 +527,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("at", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? At(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? At(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
             {
                 const string __id = "at.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 // This overload passes the index and the array together as elements of one params
@@ -538,7 +538,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(native_expressions);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -552,7 +552,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("at", "(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? At(double index, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? array)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? At(double index, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? array)
             {
                 const string __id = "at.(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -566,7 +566,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     // Java side, not here.
                     __args[1] = new JniArgumentValue((array == null) ? IntPtr.Zero : ((global::Java.Lang.Object)array).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -577,7 +577,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("at", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? At(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? At(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 const string __id = "at.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -585,7 +585,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -594,7 +594,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("atan", "([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Atan(params global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression[]? expressions)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Atan(params global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression[]? expressions)
             {
                 const string __id = "atan.([Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 IntPtr native_expressions = JNIEnv.NewArray(expressions);
@@ -603,7 +603,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue(native_expressions);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {
@@ -617,17 +617,17 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
             }
 
             [Register("atan", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Atan(double value)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Atan(double value)
             {
                 const string __id = "atan.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
 
             [Register("atan", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Atan(global::Kotlin.Jvm.Functions.IFunction1? block)
+            public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Atan(global::Kotlin.Jvm.Functions.IFunction1? block)
             {
                 const string __id = "atan.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
                 try
@@ -635,7 +635,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Generated
                     JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                     __args[0] = new JniArgumentValue((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object)block).Handle);
                     var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod(__id, this, __args);
-                    return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                    return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
                 }
                 finally
                 {

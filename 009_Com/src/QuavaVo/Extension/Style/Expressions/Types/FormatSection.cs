@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Types;
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Types;
 
 /// <summary>
 /// Managed peer of the Java class of the same name. Each member forwards one call over JNI, so
@@ -49,7 +49,7 @@ public sealed class FormatSection : global::Java.Lang.Object {
 	{}
 
 	[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-	public unsafe FormatSection (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression content)
+	public unsafe FormatSection (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression content)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A subclass or the runtime may already have bound this peer to an existing Java object
@@ -82,7 +82,7 @@ public sealed class FormatSection : global::Java.Lang.Object {
 	/// argument block must match the order in the signature string.
 	/// </summary>
 	[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-	public unsafe FormatSection (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression content, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fontScale)
+	public unsafe FormatSection (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression content, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fontScale)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
@@ -106,7 +106,7 @@ public sealed class FormatSection : global::Java.Lang.Object {
 	/// them passes Java null.
 	/// </summary>
 	[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-	public unsafe FormatSection (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression content, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fontScale, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textFont)
+	public unsafe FormatSection (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression content, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fontScale, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textFont)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
@@ -132,7 +132,7 @@ public sealed class FormatSection : global::Java.Lang.Object {
 	/// cover each argument that was passed as a raw handle.
 	/// </summary>
 	[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
-	public unsafe FormatSection (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression content, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fontScale, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textFont, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textColor)
+	public unsafe FormatSection (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression content, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fontScale, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textFont, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textColor)
 		: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
@@ -165,7 +165,7 @@ public sealed class FormatSection : global::Java.Lang.Object {
 	/// methods map to content, scale, font and colour in the order the full constructor takes them.
 	/// </summary>
 	[global::Android.Runtime.Register ("component1", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Component1 ()
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Component1 ()
 	{
 		const string __id = "component1.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 		// Nonvirtual invocation calls exactly this class's method; the class is sealed, so no
@@ -174,51 +174,51 @@ public sealed class FormatSection : global::Java.Lang.Object {
 		// The returned local reference is handed to the wrapper lookup, which may return an
 		// existing managed peer for the same Java object rather than a new one. A zero handle
 		// yields null.
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[global::Android.Runtime.Register ("component2", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Component2 ()
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Component2 ()
 	{
 		const string __id = "component2.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[global::Android.Runtime.Register ("component3", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Component3 ()
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Component3 ()
 	{
 		const string __id = "component3.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	[global::Android.Runtime.Register ("component4", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Component4 ()
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Component4 ()
 	{
 		const string __id = "component4.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	/// <summary>
 	/// Read only: the Java side offers no setter for the content, so changing the text needs Copy.
 	/// </summary>
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression Content {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression Content {
 		[global::Android.Runtime.Register ("getContent", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getContent.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression FontScale {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression FontScale {
 		[global::Android.Runtime.Register ("getFontScale", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getFontScale.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		// Passing null hands Java a null reference and clears this part, if the Java setter
 		// accepts it.
@@ -237,12 +237,12 @@ public sealed class FormatSection : global::Java.Lang.Object {
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression TextColor {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression TextColor {
 		[global::Android.Runtime.Register ("getTextColor", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getTextColor.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		[global::Android.Runtime.Register ("setTextColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
 		set {
@@ -257,12 +257,12 @@ public sealed class FormatSection : global::Java.Lang.Object {
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression TextFont {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression TextFont {
 		[global::Android.Runtime.Register ("getTextFont", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getTextFont.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 		[global::Android.Runtime.Register ("setTextFont", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)V", "")]
 		set {
@@ -282,7 +282,7 @@ public sealed class FormatSection : global::Java.Lang.Object {
 	/// call. Each argument replaces the matching part, including a null one.
 	/// </summary>
 	[global::Android.Runtime.Register ("copy", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/types/FormatSection;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Types.FormatSection Copy (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression content, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fontScale, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textFont, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Types.FormatSection Copy (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression content, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fontScale, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textFont, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textColor)
 	{
 		const string __id = "copy.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/types/FormatSection;";
 		try {
@@ -294,7 +294,7 @@ public sealed class FormatSection : global::Java.Lang.Object {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 			// The result is owned by the new wrapper through TransferLocalRef; a Java null gives a
 			// null result.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Types.FormatSection> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Types.FormatSection> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// All four arguments stay reachable until the native call has returned, whichever of
 			// them were null.

@@ -1,75 +1,75 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']"
-    [Register("com/mapbox/maps/extension/style/layers/generated/BackgroundLayerDsl", "", "Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker")]
+    [Register("com/mapbox/maps/extension/style/layers/generated/BackgroundLayerDsl", "", "Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker")]
     public interface IBackgroundLayerDsl : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-        [Register("backgroundColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression backgroundColor);
+        [Register("backgroundColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression backgroundColor);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundColor' and count(parameter)=1 and parameter[1][@type='int']]"
-        [Register("backgroundColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColor_IHandler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColor(int backgroundColor);
+        [Register("backgroundColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColor_IHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColor(int backgroundColor);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [Register("backgroundColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColor_Ljava_lang_String_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColor(string backgroundColor);
+        [Register("backgroundColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColor(string backgroundColor);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundColorTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-        [Register("backgroundColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColorTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+        [Register("backgroundColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColorTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundColorTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
-        [Register("backgroundColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
+        [Register("backgroundColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundOpacity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-        [Register("backgroundOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundOpacity(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression backgroundOpacity);
+        [Register("backgroundOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundOpacity(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression backgroundOpacity);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundOpacity' and count(parameter)=1 and parameter[1][@type='double']]"
-        [Register("backgroundOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundOpacity_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundOpacity(double backgroundOpacity);
+        [Register("backgroundOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundOpacity_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundOpacity(double backgroundOpacity);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundOpacityTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-        [Register("backgroundOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundOpacityTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+        [Register("backgroundOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundOpacityTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundOpacityTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
-        [Register("backgroundOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundOpacityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundOpacityTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
+        [Register("backgroundOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundOpacityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundOpacityTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundPattern' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-        [Register("backgroundPattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundPattern(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression backgroundPattern);
+        [Register("backgroundPattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundPattern(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression backgroundPattern);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundPattern' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-        [Register("backgroundPattern", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundPattern_Ljava_lang_String_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundPattern(string backgroundPattern);
+        [Register("backgroundPattern", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundPattern_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundPattern(string backgroundPattern);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundPatternTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-        [Register("backgroundPatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundPatternTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+        [Register("backgroundPatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundPatternTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='backgroundPatternTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
-        [Register("backgroundPatternTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundPatternTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundPatternTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
+        [Register("backgroundPatternTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetBackgroundPatternTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? BackgroundPatternTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='maxZoom' and count(parameter)=1 and parameter[1][@type='double']]"
-        [Register("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetMaxZoom_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? MaxZoom(double maxZoom);
+        [Register("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetMaxZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? MaxZoom(double maxZoom);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='minZoom' and count(parameter)=1 and parameter[1][@type='double']]"
-        [Register("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetMinZoom_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? MinZoom(double minZoom);
+        [Register("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetMinZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? MinZoom(double minZoom);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='BackgroundLayerDsl']/method[@name='visibility' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.Visibility']]"
-        [Register("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.BackgroundLayer? Visibility(global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility);
+        [Register("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/BackgroundLayer;", "GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IBackgroundLayerDslInvoker, QuavaVo.Binding.Android")]
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.BackgroundLayer? Visibility(global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility);
 
         /// <summary>
         /// Peer for the Java DefaultImpls class of BackgroundLayerDsl. DoNotGenerateAcw=true stops

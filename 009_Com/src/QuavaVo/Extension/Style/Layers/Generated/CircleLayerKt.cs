@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/CircleLayerKt", DoNotGenerateAcw=true)]
 	public sealed class CircleLayerKt : Java.Lang.Object {
 		internal static new IntPtr class_ref {
@@ -34,7 +34,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		internal CircleLayerKt (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register ("circleLayer", "(Ljava/lang/String;Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/CircleLayer;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.CircleLayer CircleLayer (string? layerId, string? sourceId, global::Kotlin.Jvm.Functions.IFunction1? block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.CircleLayer CircleLayer (string? layerId, string? sourceId, global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			// Each call makes a JNI local reference to a Java copy of the string; these must be
 			// deleted in the finally block, or they pile up in the local reference table until the
@@ -51,7 +51,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("circleLayer.(Ljava/lang/String;Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/CircleLayer;", __args);
 				// The returned local reference is handed over to the wrapper, which takes
 				// ownership of it, so it must not be deleted here.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.CircleLayer> (__result.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.CircleLayer> (__result.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_layerId);
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_sourceId);

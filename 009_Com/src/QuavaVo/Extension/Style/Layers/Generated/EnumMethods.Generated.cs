@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']"
-	public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer {
+	public sealed partial class SymbolLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconOpacityTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
 		[Register ("iconOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconOpacityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
 			// The lookup key is the Java method name, a dot, then the exact JNI signature. If
 			// either part differs from the Kotlin method, the lookup fails at runtime, not at
@@ -25,7 +25,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// TransferLocalRef gives the returned local reference to the wrapper, which
 				// deletes it. Deleting that handle again here would free a reference twice.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Without this, the wrapper for options could be collected once its Handle has
 				// been read but before Java is done with it. That would leave the native call with
@@ -36,7 +36,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconOpacityTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[Register ("iconOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// This overload is told apart from the StyleTransition one only by the Function1
 			// parameter type in the signature. The Java method name is the same.
@@ -47,7 +47,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				// A null block is passed on as Java null.
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the callback's managed peer alive until Java has had the chance to invoke
 				// it during this call.
@@ -57,7 +57,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconPadding' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconPadding", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconPadding (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconPadding)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconPadding (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconPadding)
 		{
 			// The expression overload of iconPadding. The double overload further down maps to the
 			// same Java name with a (D) signature.
@@ -68,7 +68,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				// made, so nothing is deleted afterwards.
 				__args [0] = new JniArgumentValue ((iconPadding == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconPadding).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Holds the expression wrapper until the call returns, so that its handle is valid
 				// for the whole call.
@@ -78,7 +78,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconTextFitPadding' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconTextFitPadding", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTextFitPadding (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconTextFitPadding)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTextFitPadding (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconTextFitPadding)
 		{
 			// Expression form of icon text fit padding. The list form below takes raw numbers
 			// instead.
@@ -88,7 +88,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				// Null becomes a Java null and is not replaced with a default.
 				__args [0] = new JniArgumentValue ((iconTextFitPadding == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconTextFitPadding).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconTextFitPadding);
 			}
@@ -96,7 +96,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconTextFitPadding' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
 		[Register ("iconTextFitPadding", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTextFitPadding (global::System.Collections.Generic.IList<global::Java.Lang.Double> iconTextFitPadding)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTextFitPadding (global::System.Collections.Generic.IList<global::Java.Lang.Double> iconTextFitPadding)
 		{
 			// Signature takes java.util.List, so each element must already be a Java Double, as
 			// the parameter type requires.
@@ -110,7 +110,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 				// The result is the Java layer returned for chaining. It is usually the same
 				// native object, wrapped by the existing or a new peer.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// This local reference was created here and is owned here. Deleting it in finally
 				// frees it on both success and exception, and keeps long chains of setter calls
@@ -124,7 +124,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconTranslate' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslate (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconTranslate)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslate (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconTranslate)
 		{
 			// The expression form of iconTranslate, selected by the Expression type in the
 			// signature.
@@ -133,7 +133,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconTranslate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconTranslate).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconTranslate);
 			}
@@ -141,7 +141,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconTranslate' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
 		[Register ("iconTranslate", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslate (global::System.Collections.Generic.IList<global::Java.Lang.Double> iconTranslate)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslate (global::System.Collections.Generic.IList<global::Java.Lang.Double> iconTranslate)
 		{
 			// List form of iconTranslate. Unlike the expression form, the list must be marshalled
 			// into a Java list first.
@@ -155,7 +155,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_iconTranslate);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Freed in finally so that a Java exception from the call cannot leak the local
 				// reference.
@@ -168,7 +168,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconTranslateTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
 		[Register ("iconTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslateTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslateTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
 			// Same pattern as the opacity transition, for the translate property.
 			const string __id = "iconTranslateTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
@@ -176,7 +176,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((options == null) ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -184,7 +184,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconTranslateTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[Register ("iconTranslateTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslateTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslateTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Function1 overload of the translate transition. The block is a Kotlin lambda object
 			// reached through its Java handle.
@@ -193,7 +193,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -201,7 +201,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='maxZoom' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer InvokeMaxZoom (double maxZoom)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer InvokeMaxZoom (double maxZoom)
 		{
 			// The signature returns SymbolLayer even though this C# override is typed as returning
 			// Layer. The base method's return type is fixed, so callers who need SymbolLayer have
@@ -214,12 +214,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
 			// The wrapper is requested as Layer to match the override. The runtime Java object is
 			// still the SymbolLayer returned by the call.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='minZoom' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer InvokeMinZoom (double minZoom)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer InvokeMinZoom (double minZoom)
 		{
 			// Mirrors maxZoom. The C# return type is Layer because this method overrides the base
 			// member.
@@ -229,12 +229,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			// the Java side, if at all.
 			__args [0] = new JniArgumentValue (minZoom);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='sourceLayer' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeSourceLayer (string sourceLayer)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeSourceLayer (string sourceLayer)
 		{
 			// The Java parameter is java.lang.String, so the C# string has to be copied into a
 			// Java string first.
@@ -246,7 +246,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_sourceLayer);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// No GC.KeepAlive is needed here, because the managed string is not the object
 				// passed. Only the Java copy crosses the boundary, and it is deleted here.
@@ -256,7 +256,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='symbolAvoidEdges' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("symbolAvoidEdges", "(Z)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeSymbolAvoidEdges (bool symbolAvoidEdges)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeSymbolAvoidEdges (bool symbolAvoidEdges)
 		{
 			// A boolean maps to the JNI type Z and is passed by value, so there is no cleanup
 			// path.
@@ -265,12 +265,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			// The C# bool is carried as a JNI jboolean.
 			__args [0] = new JniArgumentValue (symbolAvoidEdges);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconOptional' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("iconOptional", "(Z)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconOptional (bool iconOptional)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconOptional (bool iconOptional)
 		{
 			// This is the literal boolean overload. The expression overload below shares the Java
 			// name but has a different signature.
@@ -278,12 +278,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (iconOptional);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconOptional' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconOptional", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconOptional (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconOptional)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconOptional (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconOptional)
 		{
 			// The Expression form lets the optional flag depend on data. It is told apart from the
 			// boolean form only by its signature.
@@ -294,7 +294,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				// as the finally block below ensures.
 				__args [0] = new JniArgumentValue ((iconOptional == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconOptional).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconOptional);
 			}
@@ -302,19 +302,19 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconPadding' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("iconPadding", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconPadding (double iconPadding)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconPadding (double iconPadding)
 		{
 			// The literal double form of iconPadding, which pairs with the expression form above.
 			const string __id = "iconPadding.(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (iconPadding);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconPitchAlignment' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconPitchAlignment", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconPitchAlignment (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconPitchAlignment)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconPitchAlignment (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconPitchAlignment)
 		{
 			// iconPitchAlignment has two overloads, this Expression one and a typed enum one. The
 			// JNI signature selects between them.
@@ -323,7 +323,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconPitchAlignment == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconPitchAlignment).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconPitchAlignment);
 			}
@@ -331,7 +331,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconPitchAlignment' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconPitchAlignment']]"
 		[Register ("iconPitchAlignment", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconPitchAlignment (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconPitchAlignment iconPitchAlignment)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconPitchAlignment (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconPitchAlignment iconPitchAlignment)
 		{
 			// The enum value is a Java object, so it is passed by handle like an expression and
 			// not by value.
@@ -341,7 +341,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				// A null enum reaches Java as null. No default alignment is chosen here.
 				__args [0] = new JniArgumentValue ((iconPitchAlignment == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconPitchAlignment).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconPitchAlignment);
 			}
@@ -349,7 +349,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconRotate' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconRotate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconRotate (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconRotate)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconRotate (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconRotate)
 		{
 			// Expression form of iconRotate. The double form follows.
 			const string __id = "iconRotate.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
@@ -357,7 +357,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconRotate == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconRotate).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconRotate);
 			}
@@ -365,19 +365,19 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconRotate' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("iconRotate", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconRotate (double iconRotate)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconRotate (double iconRotate)
 		{
 			// Literal rotation is passed as a jdouble. No normalisation to a range is done here.
 			const string __id = "iconRotate.(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (iconRotate);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconRotationAlignment' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconRotationAlignment", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconRotationAlignment (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconRotationAlignment)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconRotationAlignment (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconRotationAlignment)
 		{
 			// Expression form of the rotation alignment. The typed enum form follows.
 			const string __id = "iconRotationAlignment.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
@@ -385,7 +385,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconRotationAlignment == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconRotationAlignment).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconRotationAlignment);
 			}
@@ -393,7 +393,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconRotationAlignment' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconRotationAlignment']]"
 		[Register ("iconRotationAlignment", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconRotationAlignment (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconRotationAlignment iconRotationAlignment)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconRotationAlignment (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconRotationAlignment iconRotationAlignment)
 		{
 			// Typed enum form. The class named in the signature must match the Java enum exactly,
 			// or the method lookup fails.
@@ -402,7 +402,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconRotationAlignment == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconRotationAlignment).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconRotationAlignment);
 			}
@@ -410,7 +410,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconSize' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconSize", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconSize (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconSize)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconSize (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconSize)
 		{
 			// Expression form of iconSize. The double form below takes a plain scale value.
 			const string __id = "iconSize.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
@@ -418,7 +418,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconSize == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconSize).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconSize);
 			}
@@ -426,7 +426,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconSize' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("iconSize", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconSize (double iconSize)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconSize (double iconSize)
 		{
 			// The literal size is passed unchanged, with no check for zero or negative values
 			// here.
@@ -434,12 +434,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (iconSize);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconTextFit' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconTextFit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTextFit (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconTextFit)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTextFit (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconTextFit)
 		{
 			// The expression form of iconTextFit. The typed IconTextFit form follows.
 			const string __id = "iconTextFit.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
@@ -447,7 +447,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconTextFit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconTextFit).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconTextFit);
 			}
@@ -455,7 +455,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconTextFit' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconTextFit']]"
 		[Register ("iconTextFit", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTextFit (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit iconTextFit)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTextFit (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTextFit iconTextFit)
 		{
 			// Enum form of iconTextFit. It is passed by handle and kept alive for the length of
 			// the call.
@@ -464,7 +464,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconTextFit == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconTextFit).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconTextFit);
 			}
@@ -472,7 +472,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconTranslateAnchor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("iconTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslateAnchor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression iconTranslateAnchor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression iconTranslateAnchor)
 		{
 			// Expression form of iconTranslateAnchor.
 			const string __id = "iconTranslateAnchor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
@@ -480,7 +480,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((iconTranslateAnchor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconTranslateAnchor).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				GC.KeepAlive (iconTranslateAnchor);
 			}
@@ -488,7 +488,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="//method[@name='iconTranslateAnchor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconTranslateAnchor']]"
 		[Register ("iconTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslateAnchor (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor iconTranslateAnchor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor iconTranslateAnchor)
 		{
 			// Enum form of iconTranslateAnchor. The enum class name in the signature must match
 			// the Java type.
@@ -498,7 +498,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				// Null is sent as a Java null and is handled however the native setter handles it.
 				__args [0] = new JniArgumentValue ((iconTranslateAnchor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) iconTranslateAnchor).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the enum wrapper reachable until the native call has finished.
 				GC.KeepAlive (iconTranslateAnchor);

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='FillLayerDsl']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/FillLayerDsl", DoNotGenerateAcw=true)]
-	internal class IFillLayerDslInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl {
+	internal class IFillLayerDslInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl {
 		/// <summary>
 		/// Peer members are keyed to the Java interface name, so the type looked up here is the
 		/// interface itself, not the class of any particular instance.
@@ -54,9 +54,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// Wraps an existing JNI handle. The transfer argument decides whether the wrapper takes
 		/// ownership of that reference.
 		/// </summary>
-		public static global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl? GetObject (IntPtr handle, JniHandleOwnership transfer)
 		{
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (handle, transfer);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (handle, transfer);
 		}
 
 		/// <summary>
@@ -116,7 +116,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// </summary>
 		static IntPtr n_FillAntialias_Z (IntPtr jnienv, IntPtr native__this, bool fillAntialias)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillAntialias (fillAntialias));
 		}
 
@@ -126,7 +126,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// it is resolved against this instance's class_ref.
 		/// </summary>
 		IntPtr id_fillAntialias_Z;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillAntialias (bool fillAntialias)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillAntialias (bool fillAntialias)
 		{
 			// GetMethodID is matched on the exact JNI signature. The primitive "(Z)" form and the
 			// Expression form of fillAntialias are separate Java methods, each with its own cached
@@ -140,63 +140,63 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			// The returned local reference is transferred to the FillLayer wrapper, which then
 			// owns and releases it. If the Java method returns null, the result is null despite
 			// the null-forgiving operator.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillAntialias_Z, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillAntialias_Z, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_fillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_fillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_fillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_fillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_fillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_fillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_fillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_FillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillAntialias)
+		static IntPtr n_FillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillAntialias)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Expression argument is borrowed from the Java caller, so the wrapper must not
 			// delete its reference.
-			var fillAntialias = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_fillAntialias, JniHandleOwnership.DoNotTransfer)!;
+			var fillAntialias = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_fillAntialias, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillAntialias (fillAntialias));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillAntialias (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fillAntialias)
+		IntPtr id_fillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillAntialias (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fillAntialias)
 		{
-			if (id_fillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_fillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillAntialias", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_fillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillAntialias", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillAntialias);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillAntialias_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillAntialias_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_fillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_fillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_fillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_fillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_fillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_fillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_fillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_FillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillColor)
+		static IntPtr n_FillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillColor)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var fillColor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_fillColor, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var fillColor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_fillColor, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillColor (fillColor));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fillColor)
+		IntPtr id_fillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fillColor)
 		{
-			if (id_fillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_fillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_fillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillColor);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -210,7 +210,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillColor_I (IntPtr jnienv, IntPtr native__this, int fillColor)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillColor (fillColor));
 		}
 
@@ -220,13 +220,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// The int overload maps to the "(I)" signature, a packed colour integer passed straight to
 		/// Java. It is a distinct Java method from the string and Expression forms.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillColor (int fillColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillColor (int fillColor)
 		{
 			if (id_fillColor_I == IntPtr.Zero)
 				id_fillColor_I = JNIEnv.GetMethodID (class_ref, "fillColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillColor);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -240,7 +240,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillColor)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java string is copied into a managed string. The JNI reference stays owned by
 			// the caller.
 			var fillColor = JNIEnv.GetString (native_fillColor, JniHandleOwnership.DoNotTransfer)!;
@@ -249,7 +249,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 #pragma warning disable 0169
 		IntPtr id_fillColor_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillColor (string fillColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillColor (string fillColor)
 		{
 			if (id_fillColor_Ljava_lang_String_ == IntPtr.Zero)
 				id_fillColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "fillColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
@@ -260,7 +260,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			__args [0] = new JValue (native_fillColor);
 			// The result is captured before the local string reference is deleted, so that cleanup
 			// cannot touch the returned handle.
-			var __result = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __result = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 			// Without this delete, each call would leak one local reference into the current JNI
 			// frame. Repeated calls on a long-lived thread could exhaust the local reference
 			// table.
@@ -269,34 +269,34 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		static Delegate GetFillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate? cb_fillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		static Delegate GetFillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_fillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_fillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-			return cb_fillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_fillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_fillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+			return cb_fillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_FillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_FillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillColorTransition (options));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		IntPtr id_fillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		/// <summary>
 		/// A StyleTransition object is passed as-is. The Function1 overload below targets the same
 		/// Java name, but it is a different JNI signature with its own method ID.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_fillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_fillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_fillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -310,7 +310,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillColorTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Kotlin lambda arrives as a Function1 peer and is wrapped without taking
 			// ownership. Invoking it stays on the Java side.
 			var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
@@ -323,40 +323,40 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// The block is passed to Java as a Function1 object. It is not invoked here; the Java side
 		/// decides when to run it.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			if (id_fillColorTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_fillColorTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "fillColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (block);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_fillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_fillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_fillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_fillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_fillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_fillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_fillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_FillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillOpacity)
+		static IntPtr n_FillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillOpacity)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var fillOpacity = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_fillOpacity, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var fillOpacity = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_fillOpacity, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOpacity (fillOpacity));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOpacity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fillOpacity)
+		IntPtr id_fillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fillOpacity)
 		{
-			if (id_fillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_fillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_fillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillOpacity);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -370,7 +370,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillOpacity_D (IntPtr jnienv, IntPtr native__this, double fillOpacity)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOpacity (fillOpacity));
 		}
 
@@ -380,40 +380,40 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// The opacity travels as a JNI double ("(D)"). No range check is made here, so any value
 		/// reaches the Java method unchanged.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOpacity (double fillOpacity)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOpacity (double fillOpacity)
 		{
 			if (id_fillOpacity_D == IntPtr.Zero)
 				id_fillOpacity_D = JNIEnv.GetMethodID (class_ref, "fillOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillOpacity);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOpacity_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOpacity_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		static Delegate GetFillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate? cb_fillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		static Delegate GetFillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_fillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_fillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-			return cb_fillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_fillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_fillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+			return cb_fillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_FillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_FillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOpacityTransition (options));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOpacityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		IntPtr id_fillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_fillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_fillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_fillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -427,47 +427,47 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillOpacityTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOpacityTransition (block));
 		}
 
 #pragma warning disable 0169
 		IntPtr id_fillOpacityTransition_Lkotlin_jvm_functions_Function1_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			if (id_fillOpacityTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_fillOpacityTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "fillOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (block);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_fillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_fillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_fillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_fillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_fillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_fillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_fillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_FillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillOutlineColor)
+		static IntPtr n_FillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillOutlineColor)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var fillOutlineColor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_fillOutlineColor, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var fillOutlineColor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_fillOutlineColor, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOutlineColor (fillOutlineColor));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOutlineColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fillOutlineColor)
+		IntPtr id_fillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOutlineColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fillOutlineColor)
 		{
-			if (id_fillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_fillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillOutlineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_fillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillOutlineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillOutlineColor);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -481,19 +481,19 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillOutlineColor_I (IntPtr jnienv, IntPtr native__this, int fillOutlineColor)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOutlineColor (fillOutlineColor));
 		}
 
 #pragma warning disable 0169
 		IntPtr id_fillOutlineColor_I;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOutlineColor (int fillOutlineColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOutlineColor (int fillOutlineColor)
 		{
 			if (id_fillOutlineColor_I == IntPtr.Zero)
 				id_fillOutlineColor_I = JNIEnv.GetMethodID (class_ref, "fillOutlineColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillOutlineColor);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -507,14 +507,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillOutlineColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillOutlineColor)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var fillOutlineColor = JNIEnv.GetString (native_fillOutlineColor, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOutlineColor (fillOutlineColor));
 		}
 
 #pragma warning disable 0169
 		IntPtr id_fillOutlineColor_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOutlineColor (string fillOutlineColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOutlineColor (string fillOutlineColor)
 		{
 			if (id_fillOutlineColor_Ljava_lang_String_ == IntPtr.Zero)
 				id_fillOutlineColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "fillOutlineColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
@@ -523,36 +523,36 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			IntPtr native_fillOutlineColor = JNIEnv.NewString (fillOutlineColor);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_fillOutlineColor);
-			var __result = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __result = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_fillOutlineColor);
 			return __result;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		static Delegate GetFillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate? cb_fillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		static Delegate GetFillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_fillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_fillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-			return cb_fillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_fillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_fillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+			return cb_fillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_FillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_FillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOutlineColorTransition (options));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOutlineColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		IntPtr id_fillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOutlineColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_fillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_fillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillOutlineColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_fillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillOutlineColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -566,47 +566,47 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillOutlineColorTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillOutlineColorTransition (block));
 		}
 
 #pragma warning disable 0169
 		IntPtr id_fillOutlineColorTransition_Lkotlin_jvm_functions_Function1_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillOutlineColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillOutlineColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			if (id_fillOutlineColorTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_fillOutlineColorTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "fillOutlineColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (block);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillOutlineColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_fillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_fillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_fillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_fillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_fillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_fillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_fillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_FillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillPattern)
+		static IntPtr n_FillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillPattern)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var fillPattern = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_fillPattern, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var fillPattern = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_fillPattern, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillPattern (fillPattern));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillPattern (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fillPattern)
+		IntPtr id_fillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillPattern (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fillPattern)
 		{
-			if (id_fillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_fillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillPattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_fillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillPattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillPattern);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillPattern_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillPattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -620,14 +620,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillPattern_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillPattern)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var fillPattern = JNIEnv.GetString (native_fillPattern, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillPattern (fillPattern));
 		}
 
 #pragma warning disable 0169
 		IntPtr id_fillPattern_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillPattern (string fillPattern)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillPattern (string fillPattern)
 		{
 			if (id_fillPattern_Ljava_lang_String_ == IntPtr.Zero)
 				id_fillPattern_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "fillPattern", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
@@ -636,36 +636,36 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			IntPtr native_fillPattern = JNIEnv.NewString (fillPattern);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_fillPattern);
-			var __result = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillPattern_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __result = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillPattern_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_fillPattern);
 			return __result;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		static Delegate GetFillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate? cb_fillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		static Delegate GetFillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_fillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_fillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-			return cb_fillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_fillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_fillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+			return cb_fillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_FillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_FillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillPatternTransition (options));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillPatternTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		IntPtr id_fillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillPatternTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_fillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_fillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillPatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_fillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillPatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillPatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillPatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -679,47 +679,47 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillPatternTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillPatternTransition (block));
 		}
 
 #pragma warning disable 0169
 		IntPtr id_fillPatternTransition_Lkotlin_jvm_functions_Function1_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillPatternTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillPatternTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			if (id_fillPatternTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_fillPatternTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "fillPatternTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (block);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillPatternTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillPatternTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_fillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_fillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_fillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_fillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_fillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_fillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_fillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_FillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillSortKey)
+		static IntPtr n_FillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillSortKey)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var fillSortKey = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_fillSortKey, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var fillSortKey = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_fillSortKey, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillSortKey (fillSortKey));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillSortKey (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fillSortKey)
+		IntPtr id_fillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillSortKey (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fillSortKey)
 		{
-			if (id_fillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_fillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillSortKey", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_fillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillSortKey", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillSortKey);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -733,7 +733,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillSortKey_D (IntPtr jnienv, IntPtr native__this, double fillSortKey)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillSortKey (fillSortKey));
 		}
 
@@ -742,40 +742,40 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// <summary>
 		/// The sort key is passed as a raw double with no validation on the managed side.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillSortKey (double fillSortKey)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillSortKey (double fillSortKey)
 		{
 			if (id_fillSortKey_D == IntPtr.Zero)
 				id_fillSortKey_D = JNIEnv.GetMethodID (class_ref, "fillSortKey", "(D)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillSortKey);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillSortKey_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillSortKey_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_fillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_fillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_fillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_fillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_fillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_fillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_fillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_FillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillTranslate)
+		static IntPtr n_FillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillTranslate)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var fillTranslate = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_fillTranslate, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var fillTranslate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_fillTranslate, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillTranslate (fillTranslate));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillTranslate (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fillTranslate)
+		IntPtr id_fillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillTranslate (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fillTranslate)
 		{
-			if (id_fillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_fillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_fillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillTranslate);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -789,7 +789,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillTranslate_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillTranslate)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java list is exposed as a JavaList view of boxed doubles without copying
 			// ownership of the reference.
 			var fillTranslate = global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (native_fillTranslate, JniHandleOwnership.DoNotTransfer)!;
@@ -802,7 +802,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// The parameter is nullable. The conversion below turns the managed list into a Java List
 		/// local reference, which is owned and released by this method.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillTranslate (global::System.Collections.Generic.IList<global::Java.Lang.Double>? fillTranslate)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillTranslate (global::System.Collections.Generic.IList<global::Java.Lang.Double>? fillTranslate)
 		{
 			if (id_fillTranslate_Ljava_util_List_ == IntPtr.Zero)
 				id_fillTranslate_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "fillTranslate", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
@@ -811,94 +811,94 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			IntPtr native_fillTranslate = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle (fillTranslate);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_fillTranslate);
-			var __result = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslate_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __result = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslate_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_fillTranslate);
 			return __result;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_fillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_fillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_fillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_FillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillTranslateAnchor)
+		static IntPtr n_FillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillTranslateAnchor)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var fillTranslateAnchor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_fillTranslateAnchor, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var fillTranslateAnchor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_fillTranslateAnchor, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillTranslateAnchor (fillTranslateAnchor));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillTranslateAnchor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression fillTranslateAnchor)
+		IntPtr id_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression fillTranslateAnchor)
 		{
-			if (id_fillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_fillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "fillTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillTranslateAnchor);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_;
-		static Delegate GetFillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_Handler ()
+		static Delegate? cb_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_;
+		static Delegate GetFillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_Handler ()
 		{
-			if (cb_fillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_ == null)
-				cb_fillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_);
-			return cb_fillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_;
+			if (cb_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_ == null)
+				cb_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_);
+			return cb_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_;
 		}
 
-		static IntPtr n_FillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillTranslateAnchor)
+		static IntPtr n_FillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_fillTranslateAnchor)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var fillTranslateAnchor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor> (native_fillTranslateAnchor, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var fillTranslateAnchor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor> (native_fillTranslateAnchor, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillTranslateAnchor (fillTranslateAnchor));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_;
+		IntPtr id_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_;
 		/// <summary>
 		/// The enum-like anchor object and the Expression form resolve to different JNI signatures,
 		/// so each overload caches its own ID.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillTranslateAnchor (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor fillTranslateAnchor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor fillTranslateAnchor)
 		{
-			if (id_fillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_ == IntPtr.Zero)
-				id_fillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_ = JNIEnv.GetMethodID (class_ref, "fillTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_ == IntPtr.Zero)
+				id_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_ = JNIEnv.GetMethodID (class_ref, "fillTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (fillTranslateAnchor);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_FillTranslateAnchor_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_FillTranslateAnchor_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_fillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		static Delegate GetFillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate? cb_fillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		static Delegate GetFillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_fillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_fillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-			return cb_fillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_fillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_fillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_FillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+			return cb_fillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_FillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_FillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillTranslateTransition (options));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_fillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillTranslateTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		IntPtr id_fillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillTranslateTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_fillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_fillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_fillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_fillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "fillTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -912,47 +912,47 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_FillTranslateTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.FillTranslateTransition (block));
 		}
 
 #pragma warning disable 0169
 		IntPtr id_fillTranslateTransition_Lkotlin_jvm_functions_Function1_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? FillTranslateTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? FillTranslateTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			if (id_fillTranslateTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_fillTranslateTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "fillTranslateTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (block);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslateTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_fillTranslateTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		static Delegate GetFilter_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate? cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		static Delegate GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Filter_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_Filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_filter)
+		static IntPtr n_Filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_filter)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var filter = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_filter, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var filter = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_filter, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Filter (filter));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? Filter (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression filter)
+		IntPtr id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? Filter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression filter)
 		{
-			if (id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (filter);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -966,7 +966,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_MaxZoom_D (IntPtr jnienv, IntPtr native__this, double maxZoom)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.MaxZoom (maxZoom));
 		}
 
@@ -976,13 +976,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// The zoom is passed straight through as a double. Ordering against minZoom is not checked
 		/// here.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? MaxZoom (double maxZoom)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? MaxZoom (double maxZoom)
 		{
 			if (id_maxZoom_D == IntPtr.Zero)
 				id_maxZoom_D = JNIEnv.GetMethodID (class_ref, "maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (maxZoom);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -996,7 +996,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_MinZoom_D (IntPtr jnienv, IntPtr native__this, double minZoom)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.MinZoom (minZoom));
 		}
 
@@ -1006,13 +1006,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// The zoom is passed straight through as a double. Ordering against maxZoom is not checked
 		/// here.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? MinZoom (double minZoom)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? MinZoom (double minZoom)
 		{
 			if (id_minZoom_D == IntPtr.Zero)
 				id_minZoom_D = JNIEnv.GetMethodID (class_ref, "minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (minZoom);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 
@@ -1026,14 +1026,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_SourceLayer_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceLayer)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			var sourceLayer = JNIEnv.GetString (native_sourceLayer, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.SourceLayer (sourceLayer));
 		}
 
 #pragma warning disable 0169
 		IntPtr id_sourceLayer_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? SourceLayer (string sourceLayer)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? SourceLayer (string sourceLayer)
 		{
 			if (id_sourceLayer_Ljava_lang_String_ == IntPtr.Zero)
 				id_sourceLayer_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
@@ -1042,40 +1042,40 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			IntPtr native_sourceLayer = JNIEnv.NewString (sourceLayer);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_sourceLayer);
-			var __result = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			var __result = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 			JNIEnv.DeleteLocalRef (native_sourceLayer);
 			return __result;
 		}
 #pragma warning restore 0169
 
-		static Delegate? cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
-		static Delegate GetVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler ()
+		static Delegate? cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
+		static Delegate GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler ()
 		{
-			if (cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == null)
-				cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_);
-			return cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+			if (cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == null)
+				cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_);
+			return cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 		}
 
-		static IntPtr n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
+		static IntPtr n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var visibility = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IFillLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			var visibility = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Visibility (visibility));
 		}
 
 #pragma warning disable 0169
-		IntPtr id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+		IntPtr id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 		/// <summary>
 		/// The Visibility object is passed as a peer reference. No local reference is created here,
 		/// so there is nothing to delete.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer? Visibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer? Visibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility)
 		{
-			if (id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
-				id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
+			if (id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
+				id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/FillLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (visibility);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.FillLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 #pragma warning restore 0169
 

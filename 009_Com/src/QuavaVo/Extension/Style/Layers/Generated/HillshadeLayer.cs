@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='HillshadeLayer']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/HillshadeLayer", DoNotGenerateAcw=true)]
-	public sealed partial class HillshadeLayer : global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer {
+	public sealed partial class HillshadeLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/HillshadeLayer", typeof (HillshadeLayer));
 
 		internal static new IntPtr class_ref {

@@ -4,7 +4,7 @@ using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated
 {
     /// <summary>
     /// The Hillshade layer is well suited for it.
@@ -12,28 +12,28 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
     /// Hillshade layers are raster layerswith data that uses a terrain-RGB tile encoding scheme and shows hillshading based on the pixel values in the image
     /// </summary>
     public partial interface IHillshadeLayerDsl : global::Java.Lang.IObject,
-        global::Com.QuavaVo.Extension.Style.Layers.Generated.ILayerDsl
+        global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILayerDsl
     {
         /// <summary>
         /// The shading color used to accentuate rugged terrain.
         /// 
         /// @minSDKVersion 8.9.0
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeAccentColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeAccentColor);
 
         /// <summary>
         /// The shading color used to accentuate rugged terrain.
         /// 
         /// @minSDKVersion 8.9.0
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor(int hillshadeAccentColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor(int hillshadeAccentColor);
 
         /// <summary>
         /// The shading color used to accentuate rugged terrain.
         /// 
         /// @minSDKVersion 8.9.0
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor(string hillshadeAccentColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor(string hillshadeAccentColor);
 
         /// <summary>
         /// Property to animate accentColor with animator providing current color and target expression.
@@ -42,7 +42,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// @minSDKVersion 8.9.0
         /// 
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColorTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColorTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
         /// <summary>
         /// Property to animate accentColor with animator providing current color and target expression.
@@ -51,52 +51,52 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// @minSDKVersion 8.9.0
         /// 
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
 
         /// <summary>
         /// Intensity of the hillshade
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggeration(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeExaggeration);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggeration(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeExaggeration);
 
         /// <summary>
         /// Intensity of the hillshade
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggeration(double hillshadeExaggeration);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggeration(double hillshadeExaggeration);
 
         /// <summary>
         /// Property to animate exaggeration with animator providing current Double and target expression.
         /// 
         /// @param animator function that will be invoked during transition with current Double expression and target expression.
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggerationTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggerationTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
         /// <summary>
         /// Property to animate exaggeration with animator providing current Double and target expression.
         /// 
         /// @param animator function that will be invoked during transition with current Double expression and target expression.
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggerationTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggerationTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
 
         /// <summary>
         /// The shading color of areas that faces towards the light source.
         /// 
         /// @minSDKVersion 8.9.0
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeHighlightColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeHighlightColor);
 
         /// <summary>
         /// The shading color of areas that faces towards the light source.
         /// 
         /// @minSDKVersion 8.9.0
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor(int hillshadeHighlightColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor(int hillshadeHighlightColor);
 
         /// <summary>
         /// The shading color of areas that faces towards the light source.
         /// 
         /// @minSDKVersion 8.9.0
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor(string hillshadeHighlightColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor(string hillshadeHighlightColor);
 
         /// <summary>
         /// Property to animate highlightColor with animator providing current color and target expression.
@@ -105,7 +105,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// @minSDKVersion 8.9.0
         /// 
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColorTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColorTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
         /// <summary>
         /// Property to animate highlightColor with animator providing current color and target expression.
@@ -114,46 +114,46 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// @minSDKVersion 8.9.0
         /// 
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
 
         /// <summary>
         /// Direction of light source when map is rotated.
         /// 
         /// @minSDKVersion 8.9.0
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationAnchor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeIlluminationAnchor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationAnchor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeIlluminationAnchor);
 
         /// <summary>
         /// Direction of light source when map is rotated.
         /// 
         /// @minSDKVersion 8.9.0
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationAnchor(global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor hillshadeIlluminationAnchor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationAnchor(global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor hillshadeIlluminationAnchor);
 
         /// <summary>
         /// The direction of the light source that is used to create the 3D illusion.
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationDirection(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeIlluminationDirection);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationDirection(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeIlluminationDirection);
 
         /// <summary>
         /// The direction of the light source that is used to create the 3D illusion.
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationDirection(double hillshadeIlluminationDirection);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationDirection(double hillshadeIlluminationDirection);
 
         /// <summary>
         /// The shading color of areas that face away from the light source.
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeShadowColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeShadowColor);
 
         /// <summary>
         /// The shading color of areas that face away from the light source.
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor(int hillshadeShadowColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor(int hillshadeShadowColor);
 
         /// <summary>
         /// The shading color of areas that face away from the light source.
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor(string hillshadeShadowColor);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor(string hillshadeShadowColor);
 
         /// <summary>
         /// Property to animate shadowColor with animator providing current color and target expression.
@@ -161,7 +161,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// @param animator function that will be invoked during transition with current color expression and target expression.
         /// 
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColorTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColorTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
         /// <summary>
         /// Property to animate shadowColor with animator providing current color and target expression.
@@ -169,36 +169,36 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// @param animator function that will be invoked during transition with current color expression and target expression.
         /// 
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
 
         /// <summary>
         /// Sets the maxZoom. E.g. a layer with its maxZoom defined as 4 is visible in zoom levels <= 4
         /// 
         /// @param maxZoom The maxZoom for this layer Sample map https://docs.Mapbox.com/help/tutorials/set-background-layer-visibility-and-size-by-zoom-level/#set-minzoom-and-maxzoomfields
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer MaxZoom(double maxZoom);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer MaxZoom(double maxZoom);
 
         /// <summary>
         /// Sets the minZoom. E.g. a layer with its minZoom defined as 7 is visible in zoom levels >= 7
         /// 
         /// @param minZoom The minZoom for this layer Sample map https://docs.Mapbox.com/help/tutorials/set-background-layer-visibility-and-size-by-zoom-level/#set-minzoom-and-maxzoomfields
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer MinZoom(double minZoom);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer MinZoom(double minZoom);
 
         /// <summary>
         /// Sets the id for a a specific source layer from a vector tile source to be used for this feature layer.
         /// 
         /// @param sourceLayer name of the source layer
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer SourceLayer(string sourceLayer);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer SourceLayer(string sourceLayer);
 
         /// <summary>
         /// Sets the visibility as an  Visibility enum constant
         /// 
         /// @param visibility an Visibility enum constant
-        /// <see cref="Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility"/>
+        /// <see cref="Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility"/>
         /// </summary>
-        new global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer Visibility(global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility);
+        new global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer Visibility(global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility);
     }
 
     /// <summary>
@@ -318,19 +318,19 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// it were collected, the native function pointer Java keeps would no longer point at live
         /// code.
         /// </summary>
-        static Delegate cb_hillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate cb_hillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
         /// <summary>
         /// Creates the delegate on first request and returns the same instance after that. The cast
         /// target must match the parameter list of the n_ method it wraps: environment pointer,
         /// object pointer, one object handle, and an object handle as the result.
         /// </summary>
-        static Delegate GetHillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetHillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_hillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-                cb_hillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+            if (cb_hillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+                cb_hillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
             }
-            return cb_hillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            return cb_hillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
         /// <summary>
@@ -338,13 +338,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// implementation is managed. Both incoming handles belong to the Java caller's frame,
         /// hence DoNotTransfer.
         /// </summary>
-        static IntPtr n_HillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeAccentColor)
+        static IntPtr n_HillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeAccentColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // A zero handle comes out as a null Expression and is passed on to the managed
             // implementation as is.
-            global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? hillshadeAccentColor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_hillshadeAccentColor, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColor (hillshadeAccentColor);
+            global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? hillshadeAccentColor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_hillshadeAccentColor, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColor (hillshadeAccentColor);
             // Java receives a fresh local reference to the result, while the managed wrapper keeps
             // its own.
             return JNIEnv.ToLocalJniHandle (__ret);
@@ -355,17 +355,17 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Kept per instance because the lookup goes through this instance's class_ref. IntPtr.Zero
         /// means the method has not been looked up yet.
         /// </summary>
-        IntPtr id_hillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        IntPtr id_hillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         /// <summary>
         /// Forwards to the Java setter taking an Expression and returns the HillshadeLayer it
         /// yields, so calls can be chained.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeAccentColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeAccentColor)
         {
             // The JNI descriptor must match the Java parameter and return types exactly. A
             // mismatch fails at GetMethodID on the first call, not when the type loads.
-            if (id_hillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_hillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeAccentColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_hillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeAccentColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             // One slot per Java argument. Stack memory is enough because JNI reads the arguments
             // only while the call is in progress.
             JValue* __args = stackalloc JValue [1];
@@ -375,7 +375,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             // TransferLocalRef gives the local reference returned by the call to the wrapper,
             // which then deletes it. The trailing ! only suppresses the nullable warning and does
             // not check the result.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeAccentColor_I;
@@ -398,8 +398,8 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// </summary>
         static IntPtr n_HillshadeAccentColor_I (IntPtr jnienv, IntPtr native__this, int hillshadeAccentColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColor (hillshadeAccentColor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColor (hillshadeAccentColor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -413,7 +413,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// The colour is given as a Java int and sent unchanged. How its bits are read is decided
         /// on the Java side.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor (int hillshadeAccentColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor (int hillshadeAccentColor)
         {
             // The method name is shared by three overloads, so "(I)" in the descriptor is what
             // selects the int version.
@@ -423,7 +423,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             // The int fills the JValue int slot. No reference is created, so nothing has to be
             // deleted after the call.
             __args [0] = new JValue (hillshadeAccentColor);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeAccentColor_Ljava_lang_String_;
@@ -445,11 +445,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// </summary>
         static IntPtr n_HillshadeAccentColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeAccentColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // Copies the Java string into a managed string. A zero handle gives null, which is
             // passed through unchanged.
             string? hillshadeAccentColor = JNIEnv.GetString (native_hillshadeAccentColor, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColor (hillshadeAccentColor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColor (hillshadeAccentColor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -459,7 +459,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Unlike the Expression and int overloads, this one creates a Java string itself and owns
         /// that local reference until the Java call returns.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor (string hillshadeAccentColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColor (string hillshadeAccentColor)
         {
             if (id_hillshadeAccentColor_Ljava_lang_String_ == IntPtr.Zero)
                 id_hillshadeAccentColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hillshadeAccentColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
@@ -470,7 +470,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             __args [0] = new JValue (native_hillshadeAccentColor);
             // The result is stored first, so the argument string stays alive for the whole Java
             // call and is only deleted afterwards.
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
             // Drops only the argument string. The returned wrapper holds its own reference and is
             // not affected.
             JNIEnv.DeleteLocalRef (native_hillshadeAccentColor);
@@ -481,43 +481,43 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Separate cache for the transition callback. The options setter and the block setter
         /// share a name but have different signatures.
         /// </summary>
-        static Delegate cb_hillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        static Delegate cb_hillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+        static Delegate GetHillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
         {
-            if (cb_hillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null) {
-                cb_hillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
+            if (cb_hillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null) {
+                cb_hillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
             }
-            return cb_hillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+            return cb_hillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         }
 
         /// <summary>
         /// Called when Java sets accent-colour transition options on a managed implementation. The
         /// options handle is wrapped without taking ownership.
         /// </summary>
-        static IntPtr n_HillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+        static IntPtr n_HillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColorTransition (options);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColorTransition (options);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        IntPtr id_hillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         /// <summary>
         /// Passes transition options for the accent colour and returns the same chainable layer
         /// type as the value setters.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
         {
-            if (id_hillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-                id_hillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "hillshadeAccentColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+                id_hillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "hillshadeAccentColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             // The cast to Java.Lang.Object is what exposes the Java handle of the options object.
             // A null options value becomes a Java null.
             __args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeAccentColorTransition_Lkotlin_jvm_functions_Function1_;
@@ -536,11 +536,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// </summary>
         static IntPtr n_HillshadeAccentColorTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The block arrives as a Java Function1 handle and is wrapped as IFunction1. A zero
             // handle yields null.
             global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColorTransition (block);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeAccentColorTransition (block);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -550,7 +550,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Block form of the accent-colour transition. The Java side invokes the block, so it has
         /// to be a Java-visible object.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeAccentColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
         {
             if (id_hillshadeAccentColorTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
                 id_hillshadeAccentColorTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "hillshadeAccentColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
@@ -559,45 +559,45 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             // not derive from Java.Lang.Object, because only such objects carry a Java handle to
             // pass.
             __args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeAccentColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         /// <summary>
         /// Exaggeration has no int or String form, only Expression and double, so it has two
         /// delegate caches instead of three.
         /// </summary>
-        static Delegate cb_hillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate cb_hillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetHillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_hillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-                cb_hillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+            if (cb_hillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+                cb_hillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
             }
-            return cb_hillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            return cb_hillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_HillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeExaggeration)
+        static IntPtr n_HillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeExaggeration)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? hillshadeExaggeration = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_hillshadeExaggeration, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeExaggeration (hillshadeExaggeration);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? hillshadeExaggeration = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_hillshadeExaggeration, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeExaggeration (hillshadeExaggeration);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        IntPtr id_hillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         /// <summary>
         /// Expression form of exaggeration, so the value can be computed by the style engine rather
         /// than fixed.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggeration (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeExaggeration)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggeration (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeExaggeration)
         {
-            if (id_hillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_hillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeExaggeration", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_hillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeExaggeration", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             // As with the colour setters, a null Expression becomes a Java null here.
             __args [0] = new JValue (hillshadeExaggeration == null ? IntPtr.Zero : hillshadeExaggeration.Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeExaggeration_D;
@@ -620,8 +620,8 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// </summary>
         static IntPtr n_HillshadeExaggeration_D (IntPtr jnienv, IntPtr native__this, double hillshadeExaggeration)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeExaggeration (hillshadeExaggeration);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeExaggeration (hillshadeExaggeration);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -631,7 +631,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Sets exaggeration as a fixed double. Any value, including negative or NaN, reaches Java
         /// unchanged.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggeration (double hillshadeExaggeration)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggeration (double hillshadeExaggeration)
         {
             // "(D)" selects the double overload. The Expression overload has the same Java name.
             if (id_hillshadeExaggeration_D == IntPtr.Zero)
@@ -640,41 +640,41 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             // The C# type of the argument picks the JValue slot, so it must stay double to match
             // "(D)". A float argument would fill the float slot while Java reads a double.
             __args [0] = new JValue (hillshadeExaggeration);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeExaggeration_D, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeExaggeration_D, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
-        static Delegate cb_hillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        static Delegate cb_hillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+        static Delegate GetHillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
         {
-            if (cb_hillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null) {
+            if (cb_hillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null) {
                 // Transition options for exaggeration use the same handle-in, handle-out delegate
                 // shape as the colour transitions.
-                cb_hillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
+                cb_hillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
             }
-            return cb_hillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+            return cb_hillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         }
 
-        static IntPtr n_HillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+        static IntPtr n_HillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeExaggerationTransition (options);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeExaggerationTransition (options);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        IntPtr id_hillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         /// <summary>
         /// Transition options for exaggeration. A null options object is passed to Java as null.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggerationTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggerationTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
         {
-            if (id_hillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-                id_hillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "hillshadeExaggerationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+                id_hillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "hillshadeExaggerationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeExaggerationTransition_Lkotlin_jvm_functions_Function1_;
@@ -689,9 +689,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
         static IntPtr n_HillshadeExaggerationTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeExaggerationTransition (block);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeExaggerationTransition (block);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -701,46 +701,46 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Block form of the exaggeration transition. The same Java.Lang.Object requirement on the
         /// block applies as for the accent colour.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggerationTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeExaggerationTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
         {
             if (id_hillshadeExaggerationTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
                 id_hillshadeExaggerationTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "hillshadeExaggerationTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeExaggerationTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeExaggerationTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
-        static Delegate cb_hillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate cb_hillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetHillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_hillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-                cb_hillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+            if (cb_hillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+                cb_hillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
             }
-            return cb_hillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            return cb_hillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_HillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeHighlightColor)
+        static IntPtr n_HillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeHighlightColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? hillshadeHighlightColor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_hillshadeHighlightColor, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColor (hillshadeHighlightColor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? hillshadeHighlightColor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_hillshadeHighlightColor, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColor (hillshadeHighlightColor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        IntPtr id_hillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         /// <summary>
         /// Highlight colour as an Expression. It follows the accent-colour pattern, including
         /// sending null as a Java null.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeHighlightColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeHighlightColor)
         {
-            if (id_hillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_hillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeHighlightColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_hillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeHighlightColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (hillshadeHighlightColor == null ? IntPtr.Zero : hillshadeHighlightColor.Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeHighlightColor_I;
@@ -755,8 +755,8 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
         static IntPtr n_HillshadeHighlightColor_I (IntPtr jnienv, IntPtr native__this, int hillshadeHighlightColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColor (hillshadeHighlightColor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColor (hillshadeHighlightColor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -765,7 +765,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// <summary>
         /// Highlight colour as a Java int, sent with no conversion.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor (int hillshadeHighlightColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor (int hillshadeHighlightColor)
         {
             // Descriptor "(I)" separates this from the Expression and String highlight overloads
             // that share the Java name.
@@ -773,7 +773,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
                 id_hillshadeHighlightColor_I = JNIEnv.GetMethodID (class_ref, "hillshadeHighlightColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (hillshadeHighlightColor);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeHighlightColor_Ljava_lang_String_;
@@ -788,9 +788,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
         static IntPtr n_HillshadeHighlightColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeHighlightColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? hillshadeHighlightColor = JNIEnv.GetString (native_hillshadeHighlightColor, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColor (hillshadeHighlightColor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColor (hillshadeHighlightColor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -800,7 +800,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Highlight colour as a string. This overload owns a temporary Java string for the length
         /// of the call.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor (string hillshadeHighlightColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColor (string hillshadeHighlightColor)
         {
             if (id_hillshadeHighlightColor_Ljava_lang_String_ == IntPtr.Zero)
                 id_hillshadeHighlightColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hillshadeHighlightColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
@@ -810,41 +810,41 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_hillshadeHighlightColor);
             // Held in __ret so the delete below can run before returning.
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
             JNIEnv.DeleteLocalRef (native_hillshadeHighlightColor);
             return __ret;
         }
 
-        static Delegate cb_hillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        static Delegate cb_hillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+        static Delegate GetHillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
         {
-            if (cb_hillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null) {
-                cb_hillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
+            if (cb_hillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null) {
+                cb_hillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
             }
-            return cb_hillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+            return cb_hillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         }
 
-        static IntPtr n_HillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+        static IntPtr n_HillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColorTransition (options);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColorTransition (options);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        IntPtr id_hillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         /// <summary>
         /// Highlight-colour transition options. The returned layer allows further chained calls.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
         {
-            if (id_hillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-                id_hillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "hillshadeHighlightColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+                id_hillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "hillshadeHighlightColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeHighlightColorTransition_Lkotlin_jvm_functions_Function1_;
@@ -859,9 +859,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
         static IntPtr n_HillshadeHighlightColorTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColorTransition (block);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeHighlightColorTransition (block);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -871,122 +871,122 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Highlight-colour transition block. The block must derive from Java.Lang.Object, or the
         /// cast below throws.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeHighlightColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
         {
             if (id_hillshadeHighlightColorTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
                 id_hillshadeHighlightColorTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "hillshadeHighlightColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeHighlightColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         /// <summary>
         /// Illumination anchor has an Expression form and a typed-value form, each with its own
         /// cached delegate.
         /// </summary>
-        static Delegate cb_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate cb_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetHillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-                cb_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+            if (cb_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+                cb_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
             }
-            return cb_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            return cb_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_HillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeIlluminationAnchor)
+        static IntPtr n_HillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeIlluminationAnchor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? hillshadeIlluminationAnchor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_hillshadeIlluminationAnchor, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeIlluminationAnchor (hillshadeIlluminationAnchor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? hillshadeIlluminationAnchor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_hillshadeIlluminationAnchor, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeIlluminationAnchor (hillshadeIlluminationAnchor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        IntPtr id_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         /// <summary>
         /// Illumination anchor given as an Expression and forwarded by handle.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationAnchor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeIlluminationAnchor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationAnchor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeIlluminationAnchor)
         {
-            if (id_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeIlluminationAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeIlluminationAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (hillshadeIlluminationAnchor == null ? IntPtr.Zero : hillshadeIlluminationAnchor.Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         /// <summary>
         /// The anchor value is a Java object rather than a primitive, so its callback takes a
         /// handle like the Expression one.
         /// </summary>
-        static Delegate cb_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_;
+        static Delegate cb_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_Handler ()
+        static Delegate GetHillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_Handler ()
         {
-            if (cb_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ == null) {
-                cb_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_);
+            if (cb_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ == null) {
+                cb_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_);
             }
-            return cb_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_;
+            return cb_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_;
         }
 
-        static IntPtr n_HillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeIlluminationAnchor)
+        static IntPtr n_HillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeIlluminationAnchor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // Wraps the incoming anchor handle without ownership. A zero handle reaches the
             // managed implementation as null.
-            global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor? hillshadeIlluminationAnchor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor> (native_hillshadeIlluminationAnchor, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeIlluminationAnchor (hillshadeIlluminationAnchor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor? hillshadeIlluminationAnchor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor> (native_hillshadeIlluminationAnchor, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeIlluminationAnchor (hillshadeIlluminationAnchor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_;
+        IntPtr id_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_;
         /// <summary>
         /// Takes the typed anchor value, which is a Java object passed by handle, not a numeric
         /// constant.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationAnchor (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor hillshadeIlluminationAnchor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationAnchor (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor hillshadeIlluminationAnchor)
         {
-            if (id_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ == IntPtr.Zero)
-                id_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ = JNIEnv.GetMethodID (class_ref, "hillshadeIlluminationAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ == IntPtr.Zero)
+                id_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_ = JNIEnv.GetMethodID (class_ref, "hillshadeIlluminationAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             // The cast to Java.Lang.Object reaches the anchor's Handle. A null anchor becomes a
             // Java null.
             __args [0] = new JValue (hillshadeIlluminationAnchor == null ? IntPtr.Zero : ((global::Java.Lang.Object) hillshadeIlluminationAnchor).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeIlluminationAnchor_Lcom_quavavo_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeIlluminationAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_HillshadeIlluminationAnchor_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
-        static Delegate cb_hillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate cb_hillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetHillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_hillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-                cb_hillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+            if (cb_hillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+                cb_hillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
             }
-            return cb_hillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            return cb_hillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_HillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeIlluminationDirection)
+        static IntPtr n_HillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeIlluminationDirection)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? hillshadeIlluminationDirection = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_hillshadeIlluminationDirection, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeIlluminationDirection (hillshadeIlluminationDirection);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? hillshadeIlluminationDirection = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_hillshadeIlluminationDirection, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeIlluminationDirection (hillshadeIlluminationDirection);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        IntPtr id_hillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         /// <summary>
         /// Illumination direction as an Expression, for values computed by the style engine.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationDirection (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeIlluminationDirection)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationDirection (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeIlluminationDirection)
         {
-            if (id_hillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_hillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeIlluminationDirection", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_hillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeIlluminationDirection", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (hillshadeIlluminationDirection == null ? IntPtr.Zero : hillshadeIlluminationDirection.Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeIlluminationDirection_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeIlluminationDirection_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeIlluminationDirection_D;
@@ -1004,8 +1004,8 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// </summary>
         static IntPtr n_HillshadeIlluminationDirection_D (IntPtr jnienv, IntPtr native__this, double hillshadeIlluminationDirection)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeIlluminationDirection (hillshadeIlluminationDirection);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeIlluminationDirection (hillshadeIlluminationDirection);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -1015,47 +1015,47 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Sets the direction as a fixed double. No wrapping into a range is done here, so 370 is
         /// sent as 370, not 10.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationDirection (double hillshadeIlluminationDirection)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeIlluminationDirection (double hillshadeIlluminationDirection)
         {
             if (id_hillshadeIlluminationDirection_D == IntPtr.Zero)
                 id_hillshadeIlluminationDirection_D = JNIEnv.GetMethodID (class_ref, "hillshadeIlluminationDirection", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             // Must remain a double so it fills the slot that "(D)" tells Java to read.
             __args [0] = new JValue (hillshadeIlluminationDirection);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeIlluminationDirection_D, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeIlluminationDirection_D, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
-        static Delegate cb_hillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate cb_hillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetHillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_hillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-                cb_hillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+            if (cb_hillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+                cb_hillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
             }
-            return cb_hillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            return cb_hillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_HillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeShadowColor)
+        static IntPtr n_HillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeShadowColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? hillshadeShadowColor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_hillshadeShadowColor, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColor (hillshadeShadowColor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? hillshadeShadowColor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_hillshadeShadowColor, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColor (hillshadeShadowColor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        IntPtr id_hillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         /// <summary>
         /// Shadow colour as an Expression. Null goes to Java as null, like the other colour
         /// setters.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression hillshadeShadowColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression hillshadeShadowColor)
         {
-            if (id_hillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_hillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeShadowColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_hillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "hillshadeShadowColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (hillshadeShadowColor == null ? IntPtr.Zero : hillshadeShadowColor.Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeShadowColor_I;
@@ -1070,8 +1070,8 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
         static IntPtr n_HillshadeShadowColor_I (IntPtr jnienv, IntPtr native__this, int hillshadeShadowColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColor (hillshadeShadowColor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColor (hillshadeShadowColor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -1080,13 +1080,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// <summary>
         /// Shadow colour as a Java int, passed through unchanged.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor (int hillshadeShadowColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor (int hillshadeShadowColor)
         {
             if (id_hillshadeShadowColor_I == IntPtr.Zero)
                 id_hillshadeShadowColor_I = JNIEnv.GetMethodID (class_ref, "hillshadeShadowColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (hillshadeShadowColor);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeShadowColor_Ljava_lang_String_;
@@ -1101,9 +1101,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
         static IntPtr n_HillshadeShadowColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_hillshadeShadowColor)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? hillshadeShadowColor = JNIEnv.GetString (native_hillshadeShadowColor, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColor (hillshadeShadowColor);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColor (hillshadeShadowColor);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -1113,50 +1113,50 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Shadow colour as a string. The temporary Java string is created before the call and
         /// deleted after it.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor (string hillshadeShadowColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColor (string hillshadeShadowColor)
         {
             if (id_hillshadeShadowColor_Ljava_lang_String_ == IntPtr.Zero)
                 id_hillshadeShadowColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "hillshadeShadowColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             IntPtr native_hillshadeShadowColor = JNIEnv.NewString (hillshadeShadowColor);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_hillshadeShadowColor);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
             // Deleted only after the call has returned, since Java reads the argument during the
             // call.
             JNIEnv.DeleteLocalRef (native_hillshadeShadowColor);
             return __ret;
         }
 
-        static Delegate cb_hillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        static Delegate cb_hillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-        static Delegate GetHillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+        static Delegate GetHillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
         {
-            if (cb_hillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null) {
-                cb_hillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
+            if (cb_hillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null) {
+                cb_hillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
             }
-            return cb_hillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+            return cb_hillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         }
 
-        static IntPtr n_HillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+        static IntPtr n_HillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColorTransition (options);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColorTransition (options);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_hillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        IntPtr id_hillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         /// <summary>
         /// Shadow-colour transition options, sent by handle.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
         {
-            if (id_hillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-                id_hillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "hillshadeShadowColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_hillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+                id_hillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "hillshadeShadowColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_hillshadeShadowColorTransition_Lkotlin_jvm_functions_Function1_;
@@ -1171,9 +1171,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
         static IntPtr n_HillshadeShadowColorTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColorTransition (block);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.HillshadeShadowColorTransition (block);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -1183,13 +1183,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Shadow-colour transition block. The cast throws InvalidCastException for implementations
         /// that are not Java.Lang.Object.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeShadowColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
         {
             if (id_hillshadeShadowColorTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
                 id_hillshadeShadowColorTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "hillshadeShadowColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_hillshadeShadowColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         /// <summary>
@@ -1210,8 +1210,8 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// </summary>
         static IntPtr n_MaxZoom_D (IntPtr jnienv, IntPtr native__this, double maxZoom)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.MaxZoom (maxZoom);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.MaxZoom (maxZoom);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -1221,13 +1221,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Per the interface documentation, MaxZoom(4) keeps the layer visible at zoom levels up to
         /// and including 4. The value is not clamped here.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer MaxZoom (double maxZoom)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer MaxZoom (double maxZoom)
         {
             if (id_maxZoom_D == IntPtr.Zero)
                 id_maxZoom_D = JNIEnv.GetMethodID (class_ref, "maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (maxZoom);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_minZoom_D;
@@ -1242,8 +1242,8 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
         static IntPtr n_MinZoom_D (IntPtr jnienv, IntPtr native__this, double minZoom)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.MinZoom (minZoom);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.MinZoom (minZoom);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -1254,14 +1254,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Combined with MaxZoom(4), no zoom level is both at least 7 and at most 4. Nothing in
         /// this method rejects that pairing.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer MinZoom (double minZoom)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer MinZoom (double minZoom)
         {
             if (id_minZoom_D == IntPtr.Zero)
                 id_minZoom_D = JNIEnv.GetMethodID (class_ref, "minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             // Must stay a double to match "(D)" in the descriptor above.
             __args [0] = new JValue (minZoom);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate cb_sourceLayer_Ljava_lang_String_;
@@ -1280,9 +1280,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// </summary>
         static IntPtr n_SourceLayer_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceLayer)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             string? sourceLayer = JNIEnv.GetString (native_sourceLayer, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.SourceLayer (sourceLayer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.SourceLayer (sourceLayer);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
@@ -1292,7 +1292,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// Sets the source layer name. Like the other string setters, it owns a temporary Java
         /// string for the call.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer SourceLayer (string sourceLayer)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer SourceLayer (string sourceLayer)
         {
             if (id_sourceLayer_Ljava_lang_String_ == IntPtr.Zero)
                 id_sourceLayer_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
@@ -1300,47 +1300,47 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             IntPtr native_sourceLayer = JNIEnv.NewString (sourceLayer);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_sourceLayer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
             // Frees the argument string only. The returned layer wrapper is unaffected.
             JNIEnv.DeleteLocalRef (native_sourceLayer);
             return __ret;
         }
 
-        static Delegate cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+        static Delegate cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 #pragma warning disable 0169
-        static Delegate GetVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler ()
+        static Delegate GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler ()
         {
-            if (cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == null) {
-                cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_);
+            if (cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == null) {
+                cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_);
             }
-            return cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+            return cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
         }
 
         /// <summary>
         /// Visibility arrives as a Java object handle and is wrapped without ownership.
         /// </summary>
-        static IntPtr n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
+        static IntPtr n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
         {
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? visibility = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer);
-            global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.Visibility (visibility);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHillshadeLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer);
+            global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer __ret = __this.Visibility (visibility);
             return JNIEnv.ToLocalJniHandle (__ret);
         }
 #pragma warning restore 0169
 
-        IntPtr id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+        IntPtr id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
         /// <summary>
         /// Sets visibility with the typed value, forwarded by handle.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer Visibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer Visibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility)
         {
-            if (id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
-                id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
+            if (id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
+                id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;");
             JValue* __args = stackalloc JValue [1];
             // The cast exposes the Java handle of the visibility value. A null value becomes a
             // Java null.
             __args [0] = new JValue (visibility == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
     }

@@ -4,7 +4,7 @@ using Java.Interop;
 using System;
 
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='HillshadeLayerKt']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/HillshadeLayerKt", DoNotGenerateAcw=true)]
@@ -12,7 +12,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='HillshadeLayerKt']/method[@name='hillshadeLayer' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='kotlin.jvm.functions.Function1']]"
 		[Register ("hillshadeLayer", "(Ljava/lang/String;Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer HillshadeLayer (string layerId, string sourceId, global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer HillshadeLayer (string layerId, string sourceId, global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The two Java strings are local references created before the try block; the finally
 			// block deletes them, so they are released whether the call returns or throws.
@@ -30,7 +30,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("hillshadeLayer.(Ljava/lang/String;Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HillshadeLayer;", __args);
 				// TransferLocalRef hands the returned local reference to the managed wrapper,
 				// which then owns and releases it; it must not be deleted here as well.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HillshadeLayer> (__result.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HillshadeLayer> (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_layerId);
 				JNIEnv.DeleteLocalRef (native_sourceId);

@@ -1,10 +1,10 @@
 using System;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/HeatmapLayerDsl", DoNotGenerateAcw=true)]
-	internal class IHeatmapLayerDslInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl {
+	internal class IHeatmapLayerDslInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl {
 
 		/// <summary>
 		/// JNI peer member cache keyed on the Java interface name. The string has to match the Java
@@ -99,31 +99,31 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// signature. The static field also keeps the delegate alive while native code holds a
 		/// pointer to it.
 		/// </summary>
-		static Delegate? cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		static Delegate? cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
 		/// <summary>
 		/// Registration looks these handlers up by name and never calls them directly, so the
 		/// unused-member warning is turned off around them.
 		/// </summary>
-		static Delegate GetFilter_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
 			// The lazy fill has no lock. Two threads racing here can each build a delegate; both
 			// behave the same and one is simply kept.
-			if (cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Filter_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
 		/// <summary>
 		/// Entry point for Java calling into a managed implementation. Both incoming references
 		/// belong to the Java caller, so DoNotTransfer leaves them untouched.
 		/// </summary>
-		static IntPtr n_Filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_filter)
+		static IntPtr n_Filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_filter)
 		{
 			// The null-forgiving operator assumes Java never invokes this with a null receiver.
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null Java argument arrives here as a null Expression and is passed on unchanged.
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? filter = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_filter, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? filter = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_filter, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle produces a new local reference for Java to own. If the
 			// implementation returns null, Java receives a null reference.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Filter (filter));
@@ -135,11 +135,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// Method ID cached per instance, because class_ref can differ between instances. Zero
 		/// means it has not been looked up yet.
 		/// </summary>
-		IntPtr id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer Filter (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? filter)
+		IntPtr id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer Filter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? filter)
 		{
-			if (id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			// One stack slot per argument. The memory is freed when the method returns, so nothing
 			// outlives the call.
 			JValue* __args = stackalloc JValue [1];
@@ -148,63 +148,63 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			// CallObjectMethod returns a fresh local reference, and TransferLocalRef passes
 			// ownership of it to the wrapper, which frees it. The null-forgiving operator assumes
 			// Java returns a non-null layer.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_heatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		static Delegate? cb_heatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-		static Delegate GetHeatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetHeatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_heatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_heatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_heatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_heatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_heatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_heatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_HeatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapColor)
+		static IntPtr n_HeatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapColor)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapColor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_heatmapColor, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapColor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_heatmapColor, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapColor (heatmapColor));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_heatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapColor)
+		IntPtr id_heatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapColor)
 		{
-			if (id_heatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_heatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_heatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_heatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (heatmapColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) heatmapColor).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_heatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		static Delegate? cb_heatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-		static Delegate GetHeatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetHeatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_heatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_heatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_heatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_heatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_heatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_heatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_HeatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapIntensity)
+		static IntPtr n_HeatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapIntensity)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapIntensity = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_heatmapIntensity, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapIntensity = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_heatmapIntensity, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapIntensity (heatmapIntensity));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_heatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapIntensity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapIntensity)
+		IntPtr id_heatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapIntensity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapIntensity)
 		{
-			if (id_heatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_heatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_heatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_heatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (heatmapIntensity == null ? IntPtr.Zero : ((global::Java.Lang.Object) heatmapIntensity).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapIntensity_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -226,14 +226,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// </summary>
 		static IntPtr n_HeatmapIntensity_D (IntPtr jnienv, IntPtr native__this, double heatmapIntensity)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapIntensity (heatmapIntensity));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_heatmapIntensity_D;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapIntensity (double heatmapIntensity)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapIntensity (double heatmapIntensity)
 		{
 			if (id_heatmapIntensity_D == IntPtr.Zero)
 				id_heatmapIntensity_D = JNIEnv.GetMethodID (class_ref, "heatmapIntensity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
@@ -241,39 +241,39 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			// The value is passed as-is, with no range check on this side; any validation belongs
 			// to the Java implementation.
 			__args [0] = new JValue (heatmapIntensity);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapIntensity_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapIntensity_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_heatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		static Delegate? cb_heatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-		static Delegate GetHeatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate GetHeatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_heatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_heatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-			return cb_heatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_heatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_heatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+			return cb_heatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_HeatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_HeatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapIntensityTransition (options));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_heatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		IntPtr id_heatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		/// <summary>
 		/// The parameter is declared non-nullable, yet a null still reaches Java as a null
 		/// reference, because the null check below handles it.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapIntensityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapIntensityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_heatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_heatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "heatmapIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_heatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_heatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "heatmapIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapIntensityTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -291,7 +291,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_HeatmapIntensityTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The block is wrapped without taking ownership. It is only valid for the length of
 			// this callback unless the implementation keeps a reference to it.
 			global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
@@ -304,41 +304,41 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// <summary>
 		/// The block is passed straight to Java, and any invocation of it happens on the Java side.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapIntensityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapIntensityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			if (id_heatmapIntensityTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_heatmapIntensityTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "heatmapIntensityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapIntensityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapIntensityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_heatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		static Delegate? cb_heatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-		static Delegate GetHeatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetHeatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_heatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_heatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_heatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_heatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_heatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_heatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_HeatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapOpacity)
+		static IntPtr n_HeatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapOpacity)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapOpacity = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_heatmapOpacity, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapOpacity = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_heatmapOpacity, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapOpacity (heatmapOpacity));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_heatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapOpacity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapOpacity)
+		IntPtr id_heatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapOpacity)
 		{
-			if (id_heatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_heatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_heatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_heatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (heatmapOpacity == null ? IntPtr.Zero : ((global::Java.Lang.Object) heatmapOpacity).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_heatmapOpacity_D;
@@ -352,48 +352,48 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_HeatmapOpacity_D (IntPtr jnienv, IntPtr native__this, double heatmapOpacity)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapOpacity (heatmapOpacity));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_heatmapOpacity_D;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapOpacity (double heatmapOpacity)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapOpacity (double heatmapOpacity)
 		{
 			if (id_heatmapOpacity_D == IntPtr.Zero)
 				id_heatmapOpacity_D = JNIEnv.GetMethodID (class_ref, "heatmapOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (heatmapOpacity);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapOpacity_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapOpacity_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_heatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		static Delegate? cb_heatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-		static Delegate GetHeatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate GetHeatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_heatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_heatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-			return cb_heatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_heatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_heatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+			return cb_heatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_HeatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_HeatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapOpacityTransition (options));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_heatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapOpacityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		IntPtr id_heatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_heatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_heatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "heatmapOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_heatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_heatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "heatmapOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_heatmapOpacityTransition_Lkotlin_jvm_functions_Function1_;
@@ -407,7 +407,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_HeatmapOpacityTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapOpacityTransition (block));
 			return __ret;
@@ -415,41 +415,41 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 #pragma warning restore 0169
 
 		IntPtr id_heatmapOpacityTransition_Lkotlin_jvm_functions_Function1_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			if (id_heatmapOpacityTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_heatmapOpacityTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "heatmapOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_heatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		static Delegate? cb_heatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-		static Delegate GetHeatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetHeatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_heatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_heatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_heatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_heatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_heatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_heatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_HeatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapRadius)
+		static IntPtr n_HeatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapRadius)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapRadius = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_heatmapRadius, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapRadius = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_heatmapRadius, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapRadius (heatmapRadius));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_heatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapRadius (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapRadius)
+		IntPtr id_heatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapRadius (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapRadius)
 		{
-			if (id_heatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_heatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_heatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_heatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (heatmapRadius == null ? IntPtr.Zero : ((global::Java.Lang.Object) heatmapRadius).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapRadius_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_heatmapRadius_D;
@@ -463,48 +463,48 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_HeatmapRadius_D (IntPtr jnienv, IntPtr native__this, double heatmapRadius)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapRadius (heatmapRadius));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_heatmapRadius_D;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapRadius (double heatmapRadius)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapRadius (double heatmapRadius)
 		{
 			if (id_heatmapRadius_D == IntPtr.Zero)
 				id_heatmapRadius_D = JNIEnv.GetMethodID (class_ref, "heatmapRadius", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (heatmapRadius);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapRadius_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapRadius_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_heatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		static Delegate? cb_heatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-		static Delegate GetHeatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate GetHeatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_heatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_heatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-			return cb_heatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_heatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_heatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+			return cb_heatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_HeatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_HeatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapRadiusTransition (options));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_heatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapRadiusTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		IntPtr id_heatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapRadiusTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_heatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_heatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "heatmapRadiusTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_heatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_heatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "heatmapRadiusTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapRadiusTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_heatmapRadiusTransition_Lkotlin_jvm_functions_Function1_;
@@ -518,7 +518,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_HeatmapRadiusTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			global::Kotlin.Jvm.Functions.IFunction1? block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapRadiusTransition (block));
 			return __ret;
@@ -526,41 +526,41 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 #pragma warning restore 0169
 
 		IntPtr id_heatmapRadiusTransition_Lkotlin_jvm_functions_Function1_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapRadiusTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapRadiusTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			if (id_heatmapRadiusTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 				id_heatmapRadiusTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "heatmapRadiusTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapRadiusTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapRadiusTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
-		static Delegate? cb_heatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		static Delegate? cb_heatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-		static Delegate GetHeatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetHeatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_heatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_heatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-			return cb_heatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_heatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_heatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_HeatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+			return cb_heatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_HeatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapWeight)
+		static IntPtr n_HeatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_heatmapWeight)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapWeight = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_heatmapWeight, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapWeight = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_heatmapWeight, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapWeight (heatmapWeight));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_heatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapWeight (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? heatmapWeight)
+		IntPtr id_heatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapWeight (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapWeight)
 		{
-			if (id_heatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_heatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapWeight", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_heatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_heatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "heatmapWeight", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (heatmapWeight == null ? IntPtr.Zero : ((global::Java.Lang.Object) heatmapWeight).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapWeight_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_heatmapWeight_D;
@@ -574,20 +574,20 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_HeatmapWeight_D (IntPtr jnienv, IntPtr native__this, double heatmapWeight)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.HeatmapWeight (heatmapWeight));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_heatmapWeight_D;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer HeatmapWeight (double heatmapWeight)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer HeatmapWeight (double heatmapWeight)
 		{
 			if (id_heatmapWeight_D == IntPtr.Zero)
 				id_heatmapWeight_D = JNIEnv.GetMethodID (class_ref, "heatmapWeight", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (heatmapWeight);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapWeight_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_heatmapWeight_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_maxZoom_D;
@@ -601,7 +601,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_MaxZoom_D (IntPtr jnienv, IntPtr native__this, double maxZoom)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.MaxZoom (maxZoom));
 			return __ret;
 		}
@@ -612,13 +612,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// maxZoom and minZoom each take a plain double and return the layer for chaining. Neither
 		/// side here checks that minZoom does not exceed maxZoom.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer MaxZoom (double maxZoom)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer MaxZoom (double maxZoom)
 		{
 			if (id_maxZoom_D == IntPtr.Zero)
 				id_maxZoom_D = JNIEnv.GetMethodID (class_ref, "maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (maxZoom);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		static Delegate? cb_minZoom_D;
@@ -632,20 +632,20 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_MinZoom_D (IntPtr jnienv, IntPtr native__this, double minZoom)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.MinZoom (minZoom));
 			return __ret;
 		}
 #pragma warning restore 0169
 
 		IntPtr id_minZoom_D;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer MinZoom (double minZoom)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer MinZoom (double minZoom)
 		{
 			if (id_minZoom_D == IntPtr.Zero)
 				id_minZoom_D = JNIEnv.GetMethodID (class_ref, "minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (minZoom);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -663,7 +663,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		static IntPtr n_SourceLayer_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceLayer)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java string is copied into a managed string. A null Java string becomes null.
 			string? sourceLayer = global::Android.Runtime.JNIEnv.GetString (native_sourceLayer, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.SourceLayer (sourceLayer));
@@ -672,7 +672,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 #pragma warning restore 0169
 
 		IntPtr id_sourceLayer_Ljava_lang_String_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer SourceLayer (string? sourceLayer)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer SourceLayer (string? sourceLayer)
 		{
 			if (id_sourceLayer_Ljava_lang_String_ == IntPtr.Zero)
 				id_sourceLayer_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
@@ -683,7 +683,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			__args [0] = new JValue (native_sourceLayer);
 			// The result is wrapped before the argument reference is deleted. Deleting first would
 			// not affect the result, but the string has to stay live for the whole call.
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer __ret = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer __ret = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 			// Without this delete, each call would leak one local reference until the thread goes
 			// back to Java. On a thread attached from native code, that might not happen for a
 			// long time.
@@ -691,36 +691,36 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			return __ret;
 		}
 
-		static Delegate? cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+		static Delegate? cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 #pragma warning disable 0169
-		static Delegate GetVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler ()
+		static Delegate GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler ()
 		{
-			if (cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == null)
-				cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_);
-			return cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+			if (cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == null)
+				cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_);
+			return cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 		}
 
-		static IntPtr n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
+		static IntPtr n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
 		{
-			global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl __this = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// Unlike the other converters, this one asserts a non-null Visibility even though a
 			// null Java argument is not ruled out before the call.
-			global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer)!;
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer)!;
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Visibility (visibility));
 			return __ret;
 		}
 #pragma warning restore 0169
 
-		IntPtr id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer Visibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility)
+		IntPtr id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer Visibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility)
 		{
-			if (id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
-				id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
+			if (id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
+				id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;");
 			JValue* __args = stackalloc JValue [1];
 			// Visibility is an object, not a primitive enum, so its handle is passed the same way,
 			// and null maps to a null reference.
 			__args [0] = new JValue (visibility == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer> (JNIEnv.CallObjectMethod (Handle, id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef)!;
 		}
 
 	}

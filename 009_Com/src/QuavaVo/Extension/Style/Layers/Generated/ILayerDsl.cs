@@ -2,10 +2,10 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='LayerDsl']"
-	[Register ("com/mapbox/maps/extension/style/layers/generated/LayerDsl", "", "Com.QuavaVo.Extension.Style.Layers.Generated.ILayerDslInvoker")]
+	[Register ("com/mapbox/maps/extension/style/layers/generated/LayerDsl", "", "Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILayerDslInvoker")]
 	public partial interface ILayerDsl : IJavaObject, IDisposable, IJavaPeerable {
 	}
 

@@ -1,11 +1,11 @@
 using Android.Runtime;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
 /// <summary>
 /// Dsl used to build [LineLayer] with DSL builder.
 /// </summary>
-[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/LineLayerDsl", "", "Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker")]
+[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/LineLayerDsl", "", "Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker")]
 public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 
@@ -21,8 +21,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetFilter_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer Filter (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression filter);
+	[global::Android.Runtime.Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer Filter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression filter);
 
 
 	/// <summary>
@@ -35,8 +35,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineBlur (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineBlur);
+	[global::Android.Runtime.Register ("lineBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlur (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineBlur);
 
 
 	/// <summary>
@@ -49,8 +49,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineBlur", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlur_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineBlur (double lineBlur);
+	[global::Android.Runtime.Register ("lineBlur", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlur_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlur (double lineBlur);
 
 
 	/// <summary>
@@ -63,8 +63,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineBlurTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("lineBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlurTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -77,8 +77,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineBlurTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlurTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineBlurTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("lineBlurTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlurTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlurTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -91,8 +91,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineCap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineCap (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineCap);
+	[global::Android.Runtime.Register ("lineCap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineCap (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineCap);
 
 
 	/// <summary>
@@ -105,8 +105,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineCap", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineCap (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap lineCap);
+	[global::Android.Runtime.Register ("lineCap", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineCap (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap lineCap);
 
 
 	/// <summary>
@@ -119,8 +119,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineColor);
+	[global::Android.Runtime.Register ("lineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineColor);
 
 
 	/// <summary>
@@ -133,8 +133,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_IHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColor (int lineColor);
+	[global::Android.Runtime.Register ("lineColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_IHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor (int lineColor);
 
 
 	/// <summary>
@@ -147,8 +147,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_Ljava_lang_String_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColor (string lineColor);
+	[global::Android.Runtime.Register ("lineColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor (string lineColor);
 
 
 	/// <summary>
@@ -161,8 +161,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("lineColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -175,8 +175,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("lineColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -189,8 +189,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineDasharray", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineDasharray (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineDasharray);
+	[global::Android.Runtime.Register ("lineDasharray", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharray (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineDasharray);
 
 
 	/// <summary>
@@ -203,8 +203,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineDasharray", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharray_Ljava_util_List_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineDasharray (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineDasharray);
+	[global::Android.Runtime.Register ("lineDasharray", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharray_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharray (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineDasharray);
 
 
 	/// <summary>
@@ -217,8 +217,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineDasharrayTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("lineDasharrayTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -231,8 +231,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineDasharrayTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharrayTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("lineDasharrayTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharrayTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -245,8 +245,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGapWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGapWidth (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineGapWidth);
+	[global::Android.Runtime.Register ("lineGapWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidth (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineGapWidth);
 
 
 	/// <summary>
@@ -259,8 +259,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGapWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidth_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGapWidth (double lineGapWidth);
+	[global::Android.Runtime.Register ("lineGapWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidth_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidth (double lineGapWidth);
 
 
 	/// <summary>
@@ -273,8 +273,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGapWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("lineGapWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -287,8 +287,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGapWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidthTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("lineGapWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidthTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -301,8 +301,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGradient (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineGradient);
+	[global::Android.Runtime.Register ("lineGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGradient (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineGradient);
 
 
 	/// <summary>
@@ -315,8 +315,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineJoin (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineJoin);
+	[global::Android.Runtime.Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineJoin (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineJoin);
 
 
 	/// <summary>
@@ -329,8 +329,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineJoin (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin lineJoin);
+	[global::Android.Runtime.Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineJoin (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin lineJoin);
 
 
 	/// <summary>
@@ -343,8 +343,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineMiterLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineMiterLimit (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineMiterLimit);
+	[global::Android.Runtime.Register ("lineMiterLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineMiterLimit (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineMiterLimit);
 
 
 	/// <summary>
@@ -357,8 +357,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineMiterLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineMiterLimit_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineMiterLimit (double lineMiterLimit);
+	[global::Android.Runtime.Register ("lineMiterLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineMiterLimit_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineMiterLimit (double lineMiterLimit);
 
 
 	/// <summary>
@@ -371,8 +371,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOffset (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineOffset);
+	[global::Android.Runtime.Register ("lineOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffset (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineOffset);
 
 
 	/// <summary>
@@ -385,8 +385,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOffset", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffset_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOffset (double lineOffset);
+	[global::Android.Runtime.Register ("lineOffset", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffset_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffset (double lineOffset);
 
 
 	/// <summary>
@@ -399,8 +399,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOffsetTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("lineOffsetTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -413,8 +413,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOffsetTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffsetTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("lineOffsetTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffsetTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -427,8 +427,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOpacity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineOpacity);
+	[global::Android.Runtime.Register ("lineOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineOpacity);
 
 
 	/// <summary>
@@ -441,8 +441,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacity_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOpacity (double lineOpacity);
+	[global::Android.Runtime.Register ("lineOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacity_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacity (double lineOpacity);
 
 
 	/// <summary>
@@ -455,8 +455,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("lineOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -469,8 +469,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("lineOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -483,8 +483,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("linePattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LinePattern (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression linePattern);
+	[global::Android.Runtime.Register ("linePattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePattern (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression linePattern);
 
 
 	/// <summary>
@@ -497,8 +497,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("linePattern", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePattern_Ljava_lang_String_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LinePattern (string linePattern);
+	[global::Android.Runtime.Register ("linePattern", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePattern_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePattern (string linePattern);
 
 
 	/// <summary>
@@ -511,8 +511,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("linePatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LinePatternTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("linePatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePatternTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -525,8 +525,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("linePatternTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePatternTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LinePatternTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("linePatternTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePatternTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePatternTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -539,8 +539,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineRoundLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineRoundLimit (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineRoundLimit);
+	[global::Android.Runtime.Register ("lineRoundLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineRoundLimit (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineRoundLimit);
 
 
 	/// <summary>
@@ -553,8 +553,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineRoundLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineRoundLimit_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineRoundLimit (double lineRoundLimit);
+	[global::Android.Runtime.Register ("lineRoundLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineRoundLimit_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineRoundLimit (double lineRoundLimit);
 
 
 	/// <summary>
@@ -567,8 +567,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineSortKey", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineSortKey (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineSortKey);
+	[global::Android.Runtime.Register ("lineSortKey", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineSortKey (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineSortKey);
 
 
 	/// <summary>
@@ -581,8 +581,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineSortKey", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineSortKey_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineSortKey (double lineSortKey);
+	[global::Android.Runtime.Register ("lineSortKey", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineSortKey_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineSortKey (double lineSortKey);
 
 
 	/// <summary>
@@ -595,8 +595,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslate (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineTranslate);
+	[global::Android.Runtime.Register ("lineTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslate (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTranslate);
 
 
 	/// <summary>
@@ -609,8 +609,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslate", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslate_Ljava_util_List_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslate (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineTranslate);
+	[global::Android.Runtime.Register ("lineTranslate", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslate_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslate (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineTranslate);
 
 
 	/// <summary>
@@ -623,8 +623,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineTranslateAnchor);
+	[global::Android.Runtime.Register ("lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTranslateAnchor);
 
 
 	/// <summary>
@@ -637,8 +637,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor lineTranslateAnchor);
+	[global::Android.Runtime.Register ("lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor lineTranslateAnchor);
 
 
 	/// <summary>
@@ -651,8 +651,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("lineTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -665,8 +665,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslateTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("lineTranslateTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -679,8 +679,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTrimOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTrimOffset (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineTrimOffset);
+	[global::Android.Runtime.Register ("lineTrimOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTrimOffset (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTrimOffset);
 
 
 	/// <summary>
@@ -693,8 +693,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTrimOffset", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTrimOffset_Ljava_util_List_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTrimOffset (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineTrimOffset);
+	[global::Android.Runtime.Register ("lineTrimOffset", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTrimOffset_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTrimOffset (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineTrimOffset);
 
 
 	/// <summary>
@@ -707,8 +707,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineWidth (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineWidth);
+	[global::Android.Runtime.Register ("lineWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidth (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineWidth);
 
 
 	/// <summary>
@@ -721,8 +721,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidth_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineWidth (double lineWidth);
+	[global::Android.Runtime.Register ("lineWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidth_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidth (double lineWidth);
 
 
 	/// <summary>
@@ -735,8 +735,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineWidthTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options);
+	[global::Android.Runtime.Register ("lineWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidthTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
 	/// <summary>
@@ -749,8 +749,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidthTransition_Lkotlin_jvm_functions_Function1_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineWidthTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
+	[global::Android.Runtime.Register ("lineWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidthTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidthTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
 	/// <summary>
@@ -763,8 +763,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetMaxZoom_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer MaxZoom (double maxZoom);
+	[global::Android.Runtime.Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetMaxZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer MaxZoom (double maxZoom);
 
 
 	/// <summary>
@@ -777,8 +777,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetMinZoom_DHandler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer MinZoom (double minZoom);
+	[global::Android.Runtime.Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetMinZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer MinZoom (double minZoom);
 
 
 	/// <summary>
@@ -792,8 +792,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetSourceLayer_Ljava_lang_String_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer SourceLayer (string sourceLayer);
+	[global::Android.Runtime.Register ("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetSourceLayer_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer SourceLayer (string sourceLayer);
 
 
 	/// <summary>
@@ -806,8 +806,8 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler:Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
-	global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer Visibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility);
+	[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer Visibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility);
 
 	/// <summary>
 	/// Binds the Java class LineLayerDsl$DefaultImpls, which holds the interface's default method
@@ -824,7 +824,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 		/// the class lookup fails when a member is first resolved. Passing the managed type lets
 		/// the runtime map Java instances of this class back to this wrapper.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/LineLayerDsl$DefaultImpls", typeof (global::Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl.DefaultImpls));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/LineLayerDsl$DefaultImpls", typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl.DefaultImpls));
 		/// <summary>
 		/// The JNI class handle for LineLayerDsl$DefaultImpls, used by binding code that calls
 		/// static or non-virtual members. It hides the inherited class_ref with "new", so each

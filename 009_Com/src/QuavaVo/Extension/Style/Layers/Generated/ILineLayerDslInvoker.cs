@@ -1,14 +1,14 @@
 using System;
 using Android.Runtime;
-using Com.QuavaVo.Extension.Style.Expressions.Generated;
-using Com.QuavaVo.Extension.Style.Layers.Generated;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
-using Com.QuavaVo.Extension.Style.Types;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Types;
 using Java.Lang;
 using Kotlin.Jvm.Functions;
 using System.Collections.Generic;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
 /// <summary>
 /// Invoker for a Java object that implements the LineLayerDsl interface. Every call goes through
@@ -135,29 +135,29 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Cached delegate for the Java-to-managed path of filter. It stays null until the handler
     /// getter first runs.
     /// </summary>
-    static Delegate? cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetFilter_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
         // Lazy creation: CreateDelegate wraps the static callback so managed exceptions are
         // handled at the JNI boundary. The result is kept for later registrations.
-        if (cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Filter_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
     /// <summary>
     /// Callback invoked from Java. The first two arguments are the JNI environment and the
     /// receiver, as in every JNI native method.
     /// </summary>
-    static IntPtr n_Filter_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_filter)
+    static IntPtr n_Filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_filter)
     {
         // DoNotTransfer is used because the receiver handle still belongs to the Java caller, and
         // the wrapper must not release it.
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // The argument handle is borrowed for the same reason. A zero handle gives a null
         // Expression.
-        var filter = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_filter, JniHandleOwnership.DoNotTransfer);
+        var filter = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_filter, JniHandleOwnership.DoNotTransfer);
         // The result is returned as a new local reference, which the Java caller then owns.
         return JNIEnv.ToLocalJniHandle(__this.Filter(filter));
     }
@@ -167,13 +167,13 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID cache for this overload. Zero means it has not been looked up yet. It is an
     /// instance field because the lookup is tied to this instance's class_ref.
     /// </summary>
-    IntPtr id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer Filter(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression filter)
+    IntPtr id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer Filter(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression filter)
     {
         // Look up once per instance. Method IDs stay valid as long as the class is loaded, and the
         // global class_ref keeps it loaded.
-        if (id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         // One argument slot on the stack. It is freed when the method returns, so no unmanaged
         // buffer is leaked.
         JValue* __args = stackalloc JValue[1];
@@ -182,7 +182,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         __args[0] = new JValue(filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
         // TransferLocalRef gives the returned local reference to the managed wrapper, so it is
         // released with the wrapper and not by this method.
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -190,23 +190,23 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Delegate cache for the Expression overload of lineBlur. It follows the same lazy pattern as
     /// filter.
     /// </summary>
-    static Delegate? cb_lineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
     /// <summary>
     /// Java-side entry for the lineBlur(Expression) overload. Both handles are borrowed from the
     /// caller.
     /// </summary>
-    static IntPtr n_LineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineBlur)
+    static IntPtr n_LineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineBlur)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineBlur = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineBlur, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineBlur = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineBlur, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineBlur(lineBlur));
     }
 #pragma warning restore 0169
@@ -215,14 +215,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Cache for the Expression overload of lineBlur. The double overload keeps its own ID because
     /// the JNI signature differs.
     /// </summary>
-    IntPtr id_lineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineBlur(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineBlur)
+    IntPtr id_lineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlur(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineBlur)
     {
-        if (id_lineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineBlur == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineBlur).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -244,7 +244,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// </summary>
     static IntPtr n_LineBlur_D(IntPtr jnienv, IntPtr native__this, double lineBlur)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineBlur(lineBlur));
     }
 #pragma warning restore 0169
@@ -253,7 +253,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineBlur(D). D is the JNI code for a Java double.
     /// </summary>
     IntPtr id_lineBlur_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineBlur(double lineBlur)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlur(double lineBlur)
     {
         if (id_lineBlur_D == IntPtr.Zero)
             id_lineBlur_D = JNIEnv.GetMethodID(class_ref, "lineBlur", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -261,29 +261,29 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         // A primitive double goes straight into the JValue. There is no null case and nothing to
         // delete afterwards.
         __args[0] = new JValue(lineBlur);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineBlur_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineBlur_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for the StyleTransition overload of the blur transition.
     /// </summary>
-    static Delegate? cb_lineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_lineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_lineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_lineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_lineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_lineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_lineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_lineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
     /// <summary>
     /// The options handle is borrowed. A zero handle becomes a null StyleTransition.
     /// </summary>
-    static IntPtr n_LineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineBlurTransition(options));
     }
 #pragma warning restore 0169
@@ -292,16 +292,16 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for the StyleTransition overload. The Function1 overload below shares the Java
     /// name.
     /// </summary>
-    IntPtr id_lineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineBlurTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_lineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlurTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_lineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_lineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_lineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         // Null options are passed to Java as null. Whether Java accepts null depends on the Java
         // method.
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -319,7 +319,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineBlurTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // The Kotlin lambda is wrapped as IFunction1 without taking ownership of its handle.
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineBlurTransition(block));
@@ -331,7 +331,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// kotlin/jvm/functions/Function1, so the Kotlin standard library must be present at run time.
     /// </summary>
     IntPtr id_lineBlurTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineBlurTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlurTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_lineBlurTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_lineBlurTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "lineBlurTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -339,26 +339,26 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         // The block is lent by its existing handle. A managed IFunction1 needs a Java peer for
         // this to be meaningful.
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineBlurTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineBlurTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for the Expression overload of lineCap.
     /// </summary>
-    static Delegate? cb_lineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineCap)
+    static IntPtr n_LineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineCap)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineCap = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineCap, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineCap = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineCap, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineCap(lineCap));
     }
 #pragma warning restore 0169
@@ -366,36 +366,36 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineCap with an Expression. The enum-typed overload uses a separate ID.
     /// </summary>
-    IntPtr id_lineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineCap(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineCap)
+    IntPtr id_lineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineCap(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineCap)
     {
-        if (id_lineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineCap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineCap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineCap == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineCap).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineCap_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for the lineCap overload that takes the generated LineCap type.
     /// </summary>
-    static Delegate? cb_lineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_;
+    static Delegate? cb_lineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_;
 #pragma warning disable 0169
-    static Delegate GetLineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_Handler()
+    static Delegate GetLineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_Handler()
     {
-        if (cb_lineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_ is null)
-            cb_lineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_);
-        return cb_lineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_;
+        if (cb_lineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_ is null)
+            cb_lineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_);
+        return cb_lineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_;
     }
 
     /// <summary>
     /// The LineCap handle is borrowed from Java and wrapped without transfer.
     /// </summary>
-    static IntPtr n_LineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineCap)
+    static IntPtr n_LineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineCap)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineCap = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap>(native_lineCap, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineCap = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap>(native_lineCap, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineCap(lineCap));
     }
 #pragma warning restore 0169
@@ -404,15 +404,15 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for the LineCap-typed overload. Its signature uses the properties package, not the
     /// expressions package.
     /// </summary>
-    IntPtr id_lineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineCap(global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap lineCap)
+    IntPtr id_lineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineCap(global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap lineCap)
     {
-        if (id_lineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_ == IntPtr.Zero)
-            id_lineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_ = JNIEnv.GetMethodID(class_ref, "lineCap", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_ == IntPtr.Zero)
+            id_lineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_ = JNIEnv.GetMethodID(class_ref, "lineCap", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         // LineCap values are Java objects, so null is possible and is sent as a zero handle.
         __args[0] = new JValue(lineCap == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineCap).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineCap_Lcom_quavavo_extension_style_layers_properties_generated_LineCap_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -420,19 +420,19 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Delegate cache for the Expression overload of lineColor. lineColor has three overloads:
     /// Expression, int and String.
     /// </summary>
-    static Delegate? cb_lineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineColor)
+    static IntPtr n_LineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineColor)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineColor = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineColor, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineColor = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineColor, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineColor(lineColor));
     }
 #pragma warning restore 0169
@@ -440,14 +440,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineColor(Expression).
     /// </summary>
-    IntPtr id_lineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineColor)
+    IntPtr id_lineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineColor)
     {
-        if (id_lineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineColor).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -468,13 +468,13 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// </summary>
     static IntPtr n_LineColor_I(IntPtr jnienv, IntPtr native__this, int lineColor)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineColor(lineColor));
     }
 #pragma warning restore 0169
 
     IntPtr id_lineColor_I;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColor(int lineColor)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor(int lineColor)
     {
         if (id_lineColor_I == IntPtr.Zero)
             id_lineColor_I = JNIEnv.GetMethodID(class_ref, "lineColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -482,7 +482,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         // The int is copied into the argument slot. Any packing of channels into it is up to the
         // Java side.
         __args[0] = new JValue(lineColor);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColor_I, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColor_I, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -503,7 +503,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// </summary>
     static IntPtr n_LineColor_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineColor)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // GetString with DoNotTransfer reads the string without deleting the Java reference.
         var lineColor = JNIEnv.GetString(native_lineColor, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineColor(lineColor));
@@ -514,7 +514,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineColor(String).
     /// </summary>
     IntPtr id_lineColor_Ljava_lang_String_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColor(string lineColor)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor(string lineColor)
     {
         if (id_lineColor_Ljava_lang_String_ == IntPtr.Zero)
             id_lineColor_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "lineColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -523,7 +523,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         IntPtr native_lineColor = JNIEnv.NewString(lineColor);
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(native_lineColor);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
         // Delete the argument's local reference after the call. Because the result was already
         // wrapped with its own reference, deleting the argument does not affect it. Skipping this
         // would leak one local slot per call inside a long native frame.
@@ -534,19 +534,19 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Delegate cache for lineColorTransition with StyleTransition options.
     /// </summary>
-    static Delegate? cb_lineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_lineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_lineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_lineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_lineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_lineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_lineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_lineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
-    static IntPtr n_LineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineColorTransition(options));
     }
 #pragma warning restore 0169
@@ -554,14 +554,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineColorTransition(StyleTransition).
     /// </summary>
-    IntPtr id_lineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColorTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_lineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColorTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_lineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_lineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_lineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -579,7 +579,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineColorTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineColorTransition(block));
     }
@@ -589,32 +589,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineColorTransition(Function1).
     /// </summary>
     IntPtr id_lineColorTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColorTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_lineColorTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_lineColorTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "lineColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineDasharray with an Expression.
     /// </summary>
-    static Delegate? cb_lineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineDasharray)
+    static IntPtr n_LineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineDasharray)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineDasharray = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineDasharray, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineDasharray = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineDasharray, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineDasharray(lineDasharray));
     }
 #pragma warning restore 0169
@@ -622,14 +622,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineDasharray(Expression). The List overload below has its own ID.
     /// </summary>
-    IntPtr id_lineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineDasharray(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineDasharray)
+    IntPtr id_lineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharray(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineDasharray)
     {
-        if (id_lineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineDasharray", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineDasharray", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineDasharray == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineDasharray).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineDasharray_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -651,7 +651,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// </summary>
     static IntPtr n_LineDasharray_Ljava_util_List_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineDasharray)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // The elements are Java Double objects, not managed doubles. Each element access crosses
         // JNI.
         var lineDasharray = global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle(native_lineDasharray, JniHandleOwnership.DoNotTransfer);
@@ -668,7 +668,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// The list parameter is nullable. A null list is expected to give a zero handle, which reaches
     /// Java as null.
     /// </summary>
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineDasharray(global::System.Collections.Generic.IList<global::Java.Lang.Double>? lineDasharray)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharray(global::System.Collections.Generic.IList<global::Java.Lang.Double>? lineDasharray)
     {
         if (id_lineDasharray_Ljava_util_List_ == IntPtr.Zero)
             id_lineDasharray_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "lineDasharray", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -678,7 +678,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         IntPtr native_lineDasharray = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle(lineDasharray);
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(native_lineDasharray);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineDasharray_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineDasharray_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
         // Release the list reference after the call, as with the string overloads, so repeated
         // calls do not build up local references.
         JNIEnv.DeleteLocalRef(native_lineDasharray);
@@ -688,19 +688,19 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Delegate cache for lineDasharrayTransition with StyleTransition options.
     /// </summary>
-    static Delegate? cb_lineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_lineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_lineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_lineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_lineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_lineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_lineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_lineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
-    static IntPtr n_LineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineDasharrayTransition(options));
     }
 #pragma warning restore 0169
@@ -708,14 +708,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineDasharrayTransition(StyleTransition).
     /// </summary>
-    IntPtr id_lineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_lineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_lineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_lineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineDasharrayTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_lineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineDasharrayTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineDasharrayTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -733,7 +733,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineDasharrayTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineDasharrayTransition(block));
     }
@@ -743,32 +743,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineDasharrayTransition(Function1).
     /// </summary>
     IntPtr id_lineDasharrayTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_lineDasharrayTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_lineDasharrayTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "lineDasharrayTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineDasharrayTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineDasharrayTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineGapWidth with an Expression.
     /// </summary>
-    static Delegate? cb_lineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineGapWidth)
+    static IntPtr n_LineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineGapWidth)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineGapWidth = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineGapWidth, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineGapWidth = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineGapWidth, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineGapWidth(lineGapWidth));
     }
 #pragma warning restore 0169
@@ -776,14 +776,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineGapWidth(Expression).
     /// </summary>
-    IntPtr id_lineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGapWidth(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineGapWidth)
+    IntPtr id_lineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidth(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineGapWidth)
     {
-        if (id_lineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineGapWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineGapWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineGapWidth == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineGapWidth).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGapWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -801,7 +801,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineGapWidth_D(IntPtr jnienv, IntPtr native__this, double lineGapWidth)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineGapWidth(lineGapWidth));
     }
 #pragma warning restore 0169
@@ -810,32 +810,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineGapWidth(D). The value is sent as a primitive with no reference handling.
     /// </summary>
     IntPtr id_lineGapWidth_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGapWidth(double lineGapWidth)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidth(double lineGapWidth)
     {
         if (id_lineGapWidth_D == IntPtr.Zero)
             id_lineGapWidth_D = JNIEnv.GetMethodID(class_ref, "lineGapWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineGapWidth);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGapWidth_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGapWidth_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineGapWidthTransition with StyleTransition options.
     /// </summary>
-    static Delegate? cb_lineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_lineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_lineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_lineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_lineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_lineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_lineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_lineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
-    static IntPtr n_LineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineGapWidthTransition(options));
     }
 #pragma warning restore 0169
@@ -843,14 +843,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineGapWidthTransition(StyleTransition).
     /// </summary>
-    IntPtr id_lineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_lineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_lineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_lineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineGapWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_lineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineGapWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGapWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -868,7 +868,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineGapWidthTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineGapWidthTransition(block));
     }
@@ -878,13 +878,13 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineGapWidthTransition(Function1).
     /// </summary>
     IntPtr id_lineGapWidthTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_lineGapWidthTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_lineGapWidthTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "lineGapWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGapWidthTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGapWidthTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -892,19 +892,19 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Delegate cache for lineGradient. Only an Expression overload exists here, so there is no
     /// literal form.
     /// </summary>
-    static Delegate? cb_lineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineGradient)
+    static IntPtr n_LineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineGradient)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineGradient = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineGradient, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineGradient = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineGradient, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineGradient(lineGradient));
     }
 #pragma warning restore 0169
@@ -912,33 +912,33 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineGradient(Expression).
     /// </summary>
-    IntPtr id_lineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineGradient(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineGradient)
+    IntPtr id_lineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGradient(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineGradient)
     {
-        if (id_lineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineGradient == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineGradient).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGradient_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineJoin with an Expression.
     /// </summary>
-    static Delegate? cb_lineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineJoin)
+    static IntPtr n_LineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineJoin)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineJoin = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineJoin, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineJoin = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineJoin, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineJoin(lineJoin));
     }
 #pragma warning restore 0169
@@ -946,33 +946,33 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineJoin(Expression).
     /// </summary>
-    IntPtr id_lineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineJoin(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineJoin)
+    IntPtr id_lineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineJoin(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineJoin)
     {
-        if (id_lineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineJoin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineJoin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineJoin == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineJoin).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineJoin_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineJoin with the generated LineJoin type.
     /// </summary>
-    static Delegate? cb_lineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_;
+    static Delegate? cb_lineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_;
 #pragma warning disable 0169
-    static Delegate GetLineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_Handler()
+    static Delegate GetLineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_Handler()
     {
-        if (cb_lineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_ is null)
-            cb_lineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_);
-        return cb_lineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_;
+        if (cb_lineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_ is null)
+            cb_lineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_);
+        return cb_lineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_;
     }
 
-    static IntPtr n_LineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineJoin)
+    static IntPtr n_LineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineJoin)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineJoin = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin>(native_lineJoin, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineJoin = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin>(native_lineJoin, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineJoin(lineJoin));
     }
 #pragma warning restore 0169
@@ -980,33 +980,33 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineJoin(LineJoin). The argument type comes from the properties package.
     /// </summary>
-    IntPtr id_lineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineJoin(global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin lineJoin)
+    IntPtr id_lineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineJoin(global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin lineJoin)
     {
-        if (id_lineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_ == IntPtr.Zero)
-            id_lineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_ = JNIEnv.GetMethodID(class_ref, "lineJoin", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_ == IntPtr.Zero)
+            id_lineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_ = JNIEnv.GetMethodID(class_ref, "lineJoin", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineJoin == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineJoin).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineJoin_Lcom_quavavo_extension_style_layers_properties_generated_LineJoin_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineMiterLimit with an Expression.
     /// </summary>
-    static Delegate? cb_lineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineMiterLimit)
+    static IntPtr n_LineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineMiterLimit)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineMiterLimit = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineMiterLimit, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineMiterLimit = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineMiterLimit, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineMiterLimit(lineMiterLimit));
     }
 #pragma warning restore 0169
@@ -1014,14 +1014,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineMiterLimit(Expression).
     /// </summary>
-    IntPtr id_lineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineMiterLimit(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineMiterLimit)
+    IntPtr id_lineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineMiterLimit(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineMiterLimit)
     {
-        if (id_lineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineMiterLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineMiterLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineMiterLimit == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineMiterLimit).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineMiterLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1039,7 +1039,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineMiterLimit_D(IntPtr jnienv, IntPtr native__this, double lineMiterLimit)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineMiterLimit(lineMiterLimit));
     }
 #pragma warning restore 0169
@@ -1048,32 +1048,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineMiterLimit(D).
     /// </summary>
     IntPtr id_lineMiterLimit_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineMiterLimit(double lineMiterLimit)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineMiterLimit(double lineMiterLimit)
     {
         if (id_lineMiterLimit_D == IntPtr.Zero)
             id_lineMiterLimit_D = JNIEnv.GetMethodID(class_ref, "lineMiterLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineMiterLimit);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineMiterLimit_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineMiterLimit_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineOffset with an Expression.
     /// </summary>
-    static Delegate? cb_lineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineOffset)
+    static IntPtr n_LineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineOffset)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineOffset = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineOffset, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineOffset = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineOffset, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineOffset(lineOffset));
     }
 #pragma warning restore 0169
@@ -1081,14 +1081,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineOffset(Expression).
     /// </summary>
-    IntPtr id_lineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOffset(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineOffset)
+    IntPtr id_lineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffset(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineOffset)
     {
-        if (id_lineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineOffset == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineOffset).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1106,7 +1106,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineOffset_D(IntPtr jnienv, IntPtr native__this, double lineOffset)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineOffset(lineOffset));
     }
 #pragma warning restore 0169
@@ -1115,32 +1115,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineOffset(D). The double goes across as is, with no range check on this side.
     /// </summary>
     IntPtr id_lineOffset_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOffset(double lineOffset)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffset(double lineOffset)
     {
         if (id_lineOffset_D == IntPtr.Zero)
             id_lineOffset_D = JNIEnv.GetMethodID(class_ref, "lineOffset", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineOffset);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOffset_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOffset_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineOffsetTransition with StyleTransition options.
     /// </summary>
-    static Delegate? cb_lineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_lineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_lineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_lineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_lineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_lineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_lineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_lineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
-    static IntPtr n_LineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineOffsetTransition(options));
     }
 #pragma warning restore 0169
@@ -1148,14 +1148,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineOffsetTransition(StyleTransition).
     /// </summary>
-    IntPtr id_lineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_lineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_lineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_lineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineOffsetTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_lineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineOffsetTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOffsetTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1173,7 +1173,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineOffsetTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineOffsetTransition(block));
     }
@@ -1183,32 +1183,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineOffsetTransition(Function1).
     /// </summary>
     IntPtr id_lineOffsetTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_lineOffsetTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_lineOffsetTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "lineOffsetTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOffsetTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOffsetTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineOpacity with an Expression.
     /// </summary>
-    static Delegate? cb_lineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineOpacity)
+    static IntPtr n_LineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineOpacity)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineOpacity = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineOpacity, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineOpacity = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineOpacity, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineOpacity(lineOpacity));
     }
 #pragma warning restore 0169
@@ -1216,14 +1216,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineOpacity(Expression).
     /// </summary>
-    IntPtr id_lineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOpacity(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineOpacity)
+    IntPtr id_lineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacity(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineOpacity)
     {
-        if (id_lineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineOpacity == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineOpacity).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1241,7 +1241,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineOpacity_D(IntPtr jnienv, IntPtr native__this, double lineOpacity)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineOpacity(lineOpacity));
     }
 #pragma warning restore 0169
@@ -1251,32 +1251,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// to Java unchanged.
     /// </summary>
     IntPtr id_lineOpacity_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOpacity(double lineOpacity)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacity(double lineOpacity)
     {
         if (id_lineOpacity_D == IntPtr.Zero)
             id_lineOpacity_D = JNIEnv.GetMethodID(class_ref, "lineOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineOpacity);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOpacity_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOpacity_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineOpacityTransition with StyleTransition options.
     /// </summary>
-    static Delegate? cb_lineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_lineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_lineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_lineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_lineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_lineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_lineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_lineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
-    static IntPtr n_LineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineOpacityTransition(options));
     }
 #pragma warning restore 0169
@@ -1284,14 +1284,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineOpacityTransition(StyleTransition).
     /// </summary>
-    IntPtr id_lineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_lineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_lineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_lineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_lineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1309,7 +1309,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineOpacityTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineOpacityTransition(block));
     }
@@ -1319,32 +1319,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineOpacityTransition(Function1).
     /// </summary>
     IntPtr id_lineOpacityTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_lineOpacityTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_lineOpacityTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "lineOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for linePattern with an Expression.
     /// </summary>
-    static Delegate? cb_linePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_linePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLinePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLinePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_linePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_linePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LinePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_linePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_linePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_linePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LinePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_linePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LinePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_linePattern)
+    static IntPtr n_LinePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_linePattern)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var linePattern = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_linePattern, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var linePattern = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_linePattern, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LinePattern(linePattern));
     }
 #pragma warning restore 0169
@@ -1352,14 +1352,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for linePattern(Expression).
     /// </summary>
-    IntPtr id_linePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LinePattern(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression linePattern)
+    IntPtr id_linePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePattern(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression linePattern)
     {
-        if (id_linePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_linePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "linePattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_linePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_linePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "linePattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(linePattern == null ? IntPtr.Zero : ((global::Java.Lang.Object) linePattern).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_linePattern_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_linePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1377,7 +1377,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LinePattern_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_linePattern)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // The pattern name is copied out of Java. The Java string handle is not released here.
         var linePattern = JNIEnv.GetString(native_linePattern, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LinePattern(linePattern));
@@ -1388,7 +1388,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for linePattern(String).
     /// </summary>
     IntPtr id_linePattern_Ljava_lang_String_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LinePattern(string linePattern)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePattern(string linePattern)
     {
         if (id_linePattern_Ljava_lang_String_ == IntPtr.Zero)
             id_linePattern_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "linePattern", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -1396,7 +1396,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         IntPtr native_linePattern = JNIEnv.NewString(linePattern);
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(native_linePattern);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_linePattern_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_linePattern_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
         // Release the argument string once the call has returned. The returned layer holds its own
         // reference.
         JNIEnv.DeleteLocalRef(native_linePattern);
@@ -1406,19 +1406,19 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Delegate cache for linePatternTransition with StyleTransition options.
     /// </summary>
-    static Delegate? cb_linePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_linePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLinePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLinePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_linePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_linePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LinePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_linePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_linePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_linePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LinePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_linePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
-    static IntPtr n_LinePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LinePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LinePatternTransition(options));
     }
 #pragma warning restore 0169
@@ -1426,14 +1426,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for linePatternTransition(StyleTransition).
     /// </summary>
-    IntPtr id_linePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LinePatternTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_linePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePatternTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_linePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_linePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "linePatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_linePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_linePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "linePatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_linePatternTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_linePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1451,7 +1451,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LinePatternTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LinePatternTransition(block));
     }
@@ -1461,32 +1461,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for linePatternTransition(Function1).
     /// </summary>
     IntPtr id_linePatternTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LinePatternTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePatternTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_linePatternTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_linePatternTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "linePatternTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_linePatternTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_linePatternTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineRoundLimit with an Expression.
     /// </summary>
-    static Delegate? cb_lineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineRoundLimit)
+    static IntPtr n_LineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineRoundLimit)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineRoundLimit = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineRoundLimit, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineRoundLimit = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineRoundLimit, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineRoundLimit(lineRoundLimit));
     }
 #pragma warning restore 0169
@@ -1494,14 +1494,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineRoundLimit(Expression).
     /// </summary>
-    IntPtr id_lineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineRoundLimit(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineRoundLimit)
+    IntPtr id_lineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineRoundLimit(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineRoundLimit)
     {
-        if (id_lineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineRoundLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineRoundLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineRoundLimit == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineRoundLimit).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineRoundLimit_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1519,7 +1519,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineRoundLimit_D(IntPtr jnienv, IntPtr native__this, double lineRoundLimit)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineRoundLimit(lineRoundLimit));
     }
 #pragma warning restore 0169
@@ -1528,32 +1528,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineRoundLimit(D).
     /// </summary>
     IntPtr id_lineRoundLimit_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineRoundLimit(double lineRoundLimit)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineRoundLimit(double lineRoundLimit)
     {
         if (id_lineRoundLimit_D == IntPtr.Zero)
             id_lineRoundLimit_D = JNIEnv.GetMethodID(class_ref, "lineRoundLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineRoundLimit);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineRoundLimit_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineRoundLimit_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineSortKey with an Expression.
     /// </summary>
-    static Delegate? cb_lineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineSortKey)
+    static IntPtr n_LineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineSortKey)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineSortKey = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineSortKey, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineSortKey = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineSortKey, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineSortKey(lineSortKey));
     }
 #pragma warning restore 0169
@@ -1561,14 +1561,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineSortKey(Expression).
     /// </summary>
-    IntPtr id_lineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineSortKey(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineSortKey)
+    IntPtr id_lineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineSortKey(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineSortKey)
     {
-        if (id_lineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineSortKey", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineSortKey", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineSortKey == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineSortKey).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineSortKey_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1586,7 +1586,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineSortKey_D(IntPtr jnienv, IntPtr native__this, double lineSortKey)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineSortKey(lineSortKey));
     }
 #pragma warning restore 0169
@@ -1595,32 +1595,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineSortKey(D).
     /// </summary>
     IntPtr id_lineSortKey_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineSortKey(double lineSortKey)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineSortKey(double lineSortKey)
     {
         if (id_lineSortKey_D == IntPtr.Zero)
             id_lineSortKey_D = JNIEnv.GetMethodID(class_ref, "lineSortKey", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineSortKey);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineSortKey_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineSortKey_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineTranslate with an Expression.
     /// </summary>
-    static Delegate? cb_lineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTranslate)
+    static IntPtr n_LineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTranslate)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineTranslate = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineTranslate, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineTranslate = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineTranslate, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineTranslate(lineTranslate));
     }
 #pragma warning restore 0169
@@ -1628,14 +1628,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineTranslate(Expression).
     /// </summary>
-    IntPtr id_lineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslate(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineTranslate)
+    IntPtr id_lineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslate(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTranslate)
     {
-        if (id_lineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineTranslate == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineTranslate).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslate_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1653,7 +1653,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineTranslate_Ljava_util_List_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTranslate)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // Borrowed Java list of boxed Double. Nothing on this side checks how many elements it
         // has.
         var lineTranslate = global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle(native_lineTranslate, JniHandleOwnership.DoNotTransfer);
@@ -1665,7 +1665,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineTranslate(List).
     /// </summary>
     IntPtr id_lineTranslate_Ljava_util_List_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslate(global::System.Collections.Generic.IList<global::Java.Lang.Double>? lineTranslate)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslate(global::System.Collections.Generic.IList<global::Java.Lang.Double>? lineTranslate)
     {
         if (id_lineTranslate_Ljava_util_List_ == IntPtr.Zero)
             id_lineTranslate_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "lineTranslate", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -1674,7 +1674,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         IntPtr native_lineTranslate = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle(lineTranslate);
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(native_lineTranslate);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslate_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslate_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
         // Deleted after the call so the reference does not outlive it.
         JNIEnv.DeleteLocalRef(native_lineTranslate);
         return __rm;
@@ -1683,19 +1683,19 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Delegate cache for lineTranslateAnchor with an Expression.
     /// </summary>
-    static Delegate? cb_lineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTranslateAnchor)
+    static IntPtr n_LineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTranslateAnchor)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineTranslateAnchor = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineTranslateAnchor, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineTranslateAnchor = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineTranslateAnchor, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineTranslateAnchor(lineTranslateAnchor));
     }
 #pragma warning restore 0169
@@ -1703,33 +1703,33 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineTranslateAnchor(Expression).
     /// </summary>
-    IntPtr id_lineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineTranslateAnchor)
+    IntPtr id_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTranslateAnchor)
     {
-        if (id_lineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineTranslateAnchor == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineTranslateAnchor).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineTranslateAnchor with the generated anchor type.
     /// </summary>
-    static Delegate? cb_lineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_;
+    static Delegate? cb_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_;
 #pragma warning disable 0169
-    static Delegate GetLineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_Handler()
+    static Delegate GetLineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_Handler()
     {
-        if (cb_lineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_ is null)
-            cb_lineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_);
-        return cb_lineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_;
+        if (cb_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_ is null)
+            cb_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_);
+        return cb_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_;
     }
 
-    static IntPtr n_LineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTranslateAnchor)
+    static IntPtr n_LineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTranslateAnchor)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineTranslateAnchor = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor>(native_lineTranslateAnchor, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineTranslateAnchor = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor>(native_lineTranslateAnchor, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineTranslateAnchor(lineTranslateAnchor));
     }
 #pragma warning restore 0169
@@ -1737,33 +1737,33 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineTranslateAnchor(LineTranslateAnchor).
     /// </summary>
-    IntPtr id_lineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor(global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor lineTranslateAnchor)
+    IntPtr id_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor(global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor lineTranslateAnchor)
     {
-        if (id_lineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_ == IntPtr.Zero)
-            id_lineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_ = JNIEnv.GetMethodID(class_ref, "lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_ == IntPtr.Zero)
+            id_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_ = JNIEnv.GetMethodID(class_ref, "lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineTranslateAnchor == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineTranslateAnchor).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_LineTranslateAnchor_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineTranslateTransition with StyleTransition options.
     /// </summary>
-    static Delegate? cb_lineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_lineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_lineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_lineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_lineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_lineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_lineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_lineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
-    static IntPtr n_LineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineTranslateTransition(options));
     }
 #pragma warning restore 0169
@@ -1771,14 +1771,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineTranslateTransition(StyleTransition).
     /// </summary>
-    IntPtr id_lineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_lineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_lineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_lineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_lineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1796,7 +1796,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineTranslateTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineTranslateTransition(block));
     }
@@ -1806,32 +1806,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineTranslateTransition(Function1).
     /// </summary>
     IntPtr id_lineTranslateTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_lineTranslateTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_lineTranslateTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "lineTranslateTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslateTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTranslateTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineTrimOffset with an Expression.
     /// </summary>
-    static Delegate? cb_lineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTrimOffset)
+    static IntPtr n_LineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTrimOffset)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineTrimOffset = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineTrimOffset, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineTrimOffset = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineTrimOffset, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineTrimOffset(lineTrimOffset));
     }
 #pragma warning restore 0169
@@ -1839,14 +1839,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineTrimOffset(Expression).
     /// </summary>
-    IntPtr id_lineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTrimOffset(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineTrimOffset)
+    IntPtr id_lineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTrimOffset(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTrimOffset)
     {
-        if (id_lineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineTrimOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineTrimOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineTrimOffset == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineTrimOffset).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTrimOffset_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1864,7 +1864,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineTrimOffset_Ljava_util_List_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineTrimOffset)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // The list is wrapped without transfer, so the Java caller keeps ownership.
         var lineTrimOffset = global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle(native_lineTrimOffset, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineTrimOffset(lineTrimOffset));
@@ -1875,7 +1875,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineTrimOffset(List).
     /// </summary>
     IntPtr id_lineTrimOffset_Ljava_util_List_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineTrimOffset(global::System.Collections.Generic.IList<global::Java.Lang.Double>? lineTrimOffset)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTrimOffset(global::System.Collections.Generic.IList<global::Java.Lang.Double>? lineTrimOffset)
     {
         if (id_lineTrimOffset_Ljava_util_List_ == IntPtr.Zero)
             id_lineTrimOffset_Ljava_util_List_ = JNIEnv.GetMethodID(class_ref, "lineTrimOffset", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -1883,7 +1883,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         IntPtr native_lineTrimOffset = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle(lineTrimOffset);
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(native_lineTrimOffset);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTrimOffset_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineTrimOffset_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
         // Release it once Java has returned, keeping the local-reference count flat.
         JNIEnv.DeleteLocalRef(native_lineTrimOffset);
         return __rm;
@@ -1892,19 +1892,19 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Delegate cache for lineWidth with an Expression.
     /// </summary>
-    static Delegate? cb_lineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+    static Delegate? cb_lineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-    static Delegate GetLineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler()
+    static Delegate GetLineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler()
     {
-        if (cb_lineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ is null)
-            cb_lineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-        return cb_lineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        if (cb_lineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ is null)
+            cb_lineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+        return cb_lineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
     }
 
-    static IntPtr n_LineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineWidth)
+    static IntPtr n_LineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_(IntPtr jnienv, IntPtr native__this, IntPtr native_lineWidth)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var lineWidth = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression>(native_lineWidth, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var lineWidth = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression>(native_lineWidth, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineWidth(lineWidth));
     }
 #pragma warning restore 0169
@@ -1912,14 +1912,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineWidth(Expression).
     /// </summary>
-    IntPtr id_lineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineWidth(global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineWidth)
+    IntPtr id_lineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidth(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineWidth)
     {
-        if (id_lineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-            id_lineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+            id_lineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID(class_ref, "lineWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineWidth == null ? IntPtr.Zero : ((global::Java.Lang.Object) lineWidth).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -1937,7 +1937,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineWidth_D(IntPtr jnienv, IntPtr native__this, double lineWidth)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.LineWidth(lineWidth));
     }
 #pragma warning restore 0169
@@ -1947,32 +1947,32 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// unchanged.
     /// </summary>
     IntPtr id_lineWidth_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineWidth(double lineWidth)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidth(double lineWidth)
     {
         if (id_lineWidth_D == IntPtr.Zero)
             id_lineWidth_D = JNIEnv.GetMethodID(class_ref, "lineWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(lineWidth);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineWidth_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineWidth_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
     /// <summary>
     /// Delegate cache for lineWidthTransition with StyleTransition options.
     /// </summary>
-    static Delegate? cb_lineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+    static Delegate? cb_lineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-    static Delegate GetLineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler()
+    static Delegate GetLineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler()
     {
-        if (cb_lineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_ is null)
-            cb_lineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-        return cb_lineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        if (cb_lineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ is null)
+            cb_lineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_LineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+        return cb_lineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
     }
 
-    static IntPtr n_LineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+    static IntPtr n_LineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_(IntPtr jnienv, IntPtr native__this, IntPtr native_options)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition>(native_options, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineWidthTransition(options));
     }
 #pragma warning restore 0169
@@ -1980,14 +1980,14 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for lineWidthTransition(StyleTransition).
     /// </summary>
-    IntPtr id_lineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineWidthTransition(global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+    IntPtr id_lineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidthTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
     {
-        if (id_lineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-            id_lineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_lineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+            id_lineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID(class_ref, "lineWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineWidthTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -2005,7 +2005,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_LineWidthTransition_Lkotlin_jvm_functions_Function1_(IntPtr jnienv, IntPtr native__this, IntPtr native_block)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1>(native_block, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.LineWidthTransition(block));
     }
@@ -2015,13 +2015,13 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for lineWidthTransition(Function1).
     /// </summary>
     IntPtr id_lineWidthTransition_Lkotlin_jvm_functions_Function1_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer LineWidthTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidthTransition(global::Kotlin.Jvm.Functions.IFunction1 block)
     {
         if (id_lineWidthTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
             id_lineWidthTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID(class_ref, "lineWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineWidthTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_lineWidthTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -2039,7 +2039,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_MaxZoom_D(IntPtr jnienv, IntPtr native__this, double maxZoom)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.MaxZoom(maxZoom));
     }
 #pragma warning restore 0169
@@ -2049,13 +2049,13 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// is left to Java.
     /// </summary>
     IntPtr id_maxZoom_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer MaxZoom(double maxZoom)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer MaxZoom(double maxZoom)
     {
         if (id_maxZoom_D == IntPtr.Zero)
             id_maxZoom_D = JNIEnv.GetMethodID(class_ref, "maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(maxZoom);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -2073,7 +2073,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_MinZoom_D(IntPtr jnienv, IntPtr native__this, double minZoom)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         return JNIEnv.ToLocalJniHandle(__this.MinZoom(minZoom));
     }
 #pragma warning restore 0169
@@ -2082,13 +2082,13 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for minZoom(D). Like maxZoom, the value is forwarded without a range check.
     /// </summary>
     IntPtr id_minZoom_D;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer MinZoom(double minZoom)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer MinZoom(double minZoom)
     {
         if (id_minZoom_D == IntPtr.Zero)
             id_minZoom_D = JNIEnv.GetMethodID(class_ref, "minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(minZoom);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 
@@ -2106,7 +2106,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
 
     static IntPtr n_SourceLayer_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_sourceLayer)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
         // The layer name is copied to managed code. The Java string handle is not released by this
         // callback.
         var sourceLayer = JNIEnv.GetString(native_sourceLayer, JniHandleOwnership.DoNotTransfer);
@@ -2118,7 +2118,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// Method ID for sourceLayer(String).
     /// </summary>
     IntPtr id_sourceLayer_Ljava_lang_String_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer SourceLayer(string sourceLayer)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer SourceLayer(string sourceLayer)
     {
         if (id_sourceLayer_Ljava_lang_String_ == IntPtr.Zero)
             id_sourceLayer_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
@@ -2126,7 +2126,7 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
         IntPtr native_sourceLayer = JNIEnv.NewString(sourceLayer);
         JValue* __args = stackalloc JValue[1];
         __args[0] = new JValue(native_sourceLayer);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
         // Released only after the result has been wrapped, so the returned layer is not affected.
         JNIEnv.DeleteLocalRef(native_sourceLayer);
         return __rm;
@@ -2135,19 +2135,19 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Delegate cache for visibility, which takes the generated Visibility type.
     /// </summary>
-    static Delegate? cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+    static Delegate? cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 #pragma warning disable 0169
-    static Delegate GetVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler()
+    static Delegate GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler()
     {
-        if (cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ is null)
-            cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_);
-        return cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+        if (cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ is null)
+            cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_);
+        return cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
     }
 
-    static IntPtr n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_(IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
+    static IntPtr n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_(IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
     {
-        var __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-        var visibility = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility>(native_visibility, JniHandleOwnership.DoNotTransfer);
+        var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDsl>(jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+        var visibility = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility>(native_visibility, JniHandleOwnership.DoNotTransfer);
         return JNIEnv.ToLocalJniHandle(__this.Visibility(visibility));
     }
 #pragma warning restore 0169
@@ -2155,15 +2155,15 @@ internal class ILineLayerDslInvoker : global::Java.Lang.Object, ILineLayerDsl
     /// <summary>
     /// Method ID for visibility(Visibility).
     /// </summary>
-    IntPtr id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
-    public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer Visibility(global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility)
+    IntPtr id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer Visibility(global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility)
     {
-        if (id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
-            id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID(class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
+        if (id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
+            id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID(class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;");
         JValue* __args = stackalloc JValue[1];
         // A null Visibility reaches Java as null. How Java treats that depends on the Java method.
         __args[0] = new JValue(visibility == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
-        var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef);
+        var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer>(JNIEnv.CallObjectMethod(Handle, id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef);
         return __rm;
     }
 

@@ -1,14 +1,14 @@
 using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
-using Com.QuavaVo.Extension.Style.Expressions.Generated;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
-using Com.QuavaVo.Extension.Style.Types;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Types;
 using Java.Interop;
 using Kotlin.Jvm.Functions;
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
 /// <summary>
 /// Wraps a Java object that implements RasterLayerDsl so managed code can call it through
@@ -132,7 +132,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 		// TransferLocalRef hands the returned local reference to the managed wrapper, which
 		// releases it. The ! only silences the compiler: if the Java method returns null, the
 		// caller receives null despite the non-nullable return type.
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -147,7 +147,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_minZoom_D = JNIEnv.GetMethodID (class_ref, "minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (minZoom);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -155,18 +155,18 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// descriptor, so each keeps its own field. Pairing a field with another overload's descriptor
 	/// would call the wrong Java method.
 	/// </summary>
-	IntPtr id_rasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	IntPtr id_rasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterBrightnessMax' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe RasterLayer RasterBrightnessMax (Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? rasterBrightnessMax)
+	public unsafe RasterLayer RasterBrightnessMax (Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? rasterBrightnessMax)
 	{
-		if (id_rasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_rasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMax", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_rasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMax", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		// A null Expression is sent as a Java null (IntPtr.Zero), and the Java implementation
 		// decides whether it accepts it. Otherwise the cast to Java.Lang.Object reaches the JNI
 		// handle of the managed peer.
 		__args [0] = new JValue ((rasterBrightnessMax == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterBrightnessMax).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -181,22 +181,22 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterBrightnessMax_D = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMax", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (rasterBrightnessMax);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMax_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMax_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the StyleTransition overload of rasterBrightnessMaxTransition.
 	/// </summary>
-	IntPtr id_rasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	IntPtr id_rasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterBrightnessMaxTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	public unsafe RasterLayer RasterBrightnessMaxTransition (Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe RasterLayer RasterBrightnessMaxTransition (Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		if (id_rasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_rasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMaxTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+			id_rasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMaxTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		// The options object is passed by handle, and null becomes a Java null.
 		__args [0] = new JValue ((options == null) ? IntPtr.Zero : ((Java.Lang.Object) options).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -214,22 +214,22 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 		// explicit cast throws InvalidCastException if the IFunction1 implementation does not
 		// derive from Java.Lang.Object, since only such objects carry a JNI handle.
 		__args [0] = new JValue ((block == null) ? IntPtr.Zero : ((Java.Lang.Object) block).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMaxTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMaxTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the Expression overload of rasterBrightnessMin. A null expression is sent as a
 	/// Java null.
 	/// </summary>
-	IntPtr id_rasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	IntPtr id_rasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterBrightnessMin' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe RasterLayer RasterBrightnessMin (Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? rasterBrightnessMin)
+	public unsafe RasterLayer RasterBrightnessMin (Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? rasterBrightnessMin)
 	{
-		if (id_rasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_rasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_rasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((rasterBrightnessMin == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterBrightnessMin).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -243,21 +243,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterBrightnessMin_D = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMin", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (rasterBrightnessMin);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMin_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMin_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the StyleTransition overload of rasterBrightnessMinTransition.
 	/// </summary>
-	IntPtr id_rasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	IntPtr id_rasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterBrightnessMinTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	public unsafe RasterLayer RasterBrightnessMinTransition (Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe RasterLayer RasterBrightnessMinTransition (Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		if (id_rasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_rasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMinTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+			id_rasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMinTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((options == null) ? IntPtr.Zero : ((Java.Lang.Object) options).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -272,21 +272,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterBrightnessMinTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "rasterBrightnessMinTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((block == null) ? IntPtr.Zero : ((Java.Lang.Object) block).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMinTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterBrightnessMinTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the Expression overload of rasterContrast.
 	/// </summary>
-	IntPtr id_rasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	IntPtr id_rasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterContrast' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe RasterLayer RasterContrast (Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? rasterContrast)
+	public unsafe RasterLayer RasterContrast (Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? rasterContrast)
 	{
-		if (id_rasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_rasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterContrast", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_rasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterContrast", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((rasterContrast == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterContrast).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -300,21 +300,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterContrast_D = JNIEnv.GetMethodID (class_ref, "rasterContrast", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (rasterContrast);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterContrast_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterContrast_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the StyleTransition overload of rasterContrastTransition.
 	/// </summary>
-	IntPtr id_rasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	IntPtr id_rasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterContrastTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	public unsafe RasterLayer RasterContrastTransition (Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe RasterLayer RasterContrastTransition (Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		if (id_rasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_rasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterContrastTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+			id_rasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterContrastTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((options == null) ? IntPtr.Zero : ((Java.Lang.Object) options).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -328,21 +328,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterContrastTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "rasterContrastTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((block == null) ? IntPtr.Zero : ((Java.Lang.Object) block).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterContrastTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterContrastTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the Expression overload of rasterFadeDuration.
 	/// </summary>
-	IntPtr id_rasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	IntPtr id_rasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterFadeDuration' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe RasterLayer RasterFadeDuration (Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? rasterFadeDuration)
+	public unsafe RasterLayer RasterFadeDuration (Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? rasterFadeDuration)
 	{
-		if (id_rasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_rasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterFadeDuration", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_rasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterFadeDuration", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((rasterFadeDuration == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterFadeDuration).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -357,21 +357,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterFadeDuration_D = JNIEnv.GetMethodID (class_ref, "rasterFadeDuration", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (rasterFadeDuration);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterFadeDuration_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterFadeDuration_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the Expression overload of rasterHueRotate.
 	/// </summary>
-	IntPtr id_rasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	IntPtr id_rasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterHueRotate' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe RasterLayer RasterHueRotate (Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? rasterHueRotate)
+	public unsafe RasterLayer RasterHueRotate (Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? rasterHueRotate)
 	{
-		if (id_rasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_rasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterHueRotate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_rasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterHueRotate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((rasterHueRotate == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterHueRotate).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -385,21 +385,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterHueRotate_D = JNIEnv.GetMethodID (class_ref, "rasterHueRotate", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (rasterHueRotate);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterHueRotate_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterHueRotate_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the StyleTransition overload of rasterHueRotateTransition.
 	/// </summary>
-	IntPtr id_rasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	IntPtr id_rasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterHueRotateTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	public unsafe RasterLayer RasterHueRotateTransition (Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe RasterLayer RasterHueRotateTransition (Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		if (id_rasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_rasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterHueRotateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+			id_rasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterHueRotateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((options == null) ? IntPtr.Zero : ((Java.Lang.Object) options).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -413,21 +413,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterHueRotateTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "rasterHueRotateTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((block == null) ? IntPtr.Zero : ((Java.Lang.Object) block).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterHueRotateTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterHueRotateTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the Expression overload of rasterOpacity.
 	/// </summary>
-	IntPtr id_rasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	IntPtr id_rasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterOpacity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe RasterLayer RasterOpacity (Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? rasterOpacity)
+	public unsafe RasterLayer RasterOpacity (Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? rasterOpacity)
 	{
-		if (id_rasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_rasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_rasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((rasterOpacity == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterOpacity).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -441,21 +441,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterOpacity_D = JNIEnv.GetMethodID (class_ref, "rasterOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (rasterOpacity);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterOpacity_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterOpacity_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the StyleTransition overload of rasterOpacityTransition.
 	/// </summary>
-	IntPtr id_rasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	IntPtr id_rasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterOpacityTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	public unsafe RasterLayer RasterOpacityTransition (Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe RasterLayer RasterOpacityTransition (Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		if (id_rasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_rasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+			id_rasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((options == null) ? IntPtr.Zero : ((Java.Lang.Object) options).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -469,51 +469,51 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterOpacityTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "rasterOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((block == null) ? IntPtr.Zero : ((Java.Lang.Object) block).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the Expression overload of rasterResampling. Unlike the numeric properties,
 	/// its other overload takes a RasterResampling object rather than a double.
 	/// </summary>
-	IntPtr id_rasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	IntPtr id_rasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterResampling' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe RasterLayer RasterResampling (Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? rasterResampling)
+	public unsafe RasterLayer RasterResampling (Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? rasterResampling)
 	{
-		if (id_rasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_rasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterResampling", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_rasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterResampling", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((rasterResampling == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterResampling).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the RasterResampling overload. RasterResampling is a Java object here, not a
 	/// managed enum, so it is passed by handle like the Expression overload.
 	/// </summary>
-	IntPtr id_rasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_;
+	IntPtr id_rasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterResampling' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.RasterResampling']]"
-	public unsafe RasterLayer RasterResampling (Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling? rasterResampling)
+	public unsafe RasterLayer RasterResampling (Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling? rasterResampling)
 	{
-		if (id_rasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_ == IntPtr.Zero)
-			id_rasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_ = JNIEnv.GetMethodID (class_ref, "rasterResampling", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_ == IntPtr.Zero)
+			id_rasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_ = JNIEnv.GetMethodID (class_ref, "rasterResampling", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((rasterResampling == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterResampling).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the Expression overload of rasterSaturation.
 	/// </summary>
-	IntPtr id_rasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	IntPtr id_rasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterSaturation' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe RasterLayer RasterSaturation (Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? rasterSaturation)
+	public unsafe RasterLayer RasterSaturation (Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? rasterSaturation)
 	{
-		if (id_rasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_rasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterSaturation", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_rasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "rasterSaturation", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((rasterSaturation == null) ? IntPtr.Zero : ((Java.Lang.Object) rasterSaturation).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -527,21 +527,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterSaturation_D = JNIEnv.GetMethodID (class_ref, "rasterSaturation", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (rasterSaturation);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterSaturation_D, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterSaturation_D, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
 	/// Cached ID for the StyleTransition overload of rasterSaturationTransition.
 	/// </summary>
-	IntPtr id_rasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	IntPtr id_rasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='rasterSaturationTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	public unsafe RasterLayer RasterSaturationTransition (Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe RasterLayer RasterSaturationTransition (Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		if (id_rasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_rasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterSaturationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_rasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+			id_rasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "rasterSaturationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((options == null) ? IntPtr.Zero : ((Java.Lang.Object) options).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -555,7 +555,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 			id_rasterSaturationTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "rasterSaturationTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((block == null) ? IntPtr.Zero : ((Java.Lang.Object) block).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterSaturationTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_rasterSaturationTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -575,7 +575,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 		__args [0] = new JValue (native_sourceLayer);
 		// The result is captured first, so the Java string stays valid for the whole call and is
 		// deleted only afterwards.
-		var __rsval = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
+		var __rsval = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_sourceLayer_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
 		// Deleting the string's local reference at once keeps repeated calls from accumulating
 		// local references in the same native frame.
 		JNIEnv.DeleteLocalRef (native_sourceLayer);
@@ -586,15 +586,15 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// Cached ID for visibility(Visibility). Visibility is passed by handle, and null becomes a
 	/// Java null.
 	/// </summary>
-	IntPtr id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+	IntPtr id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='RasterLayerDsl']/method[@name='visibility' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.Visibility']]"
-	public unsafe RasterLayer Visibility (Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
+	public unsafe RasterLayer Visibility (Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
 	{
-		if (id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
-			id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
+		if (id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
+			id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue ((visibility == null) ? IntPtr.Zero : ((Java.Lang.Object) visibility).Handle);
-		return Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef)!;
+		return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (JNIEnv.CallObjectMethod (Handle, id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	/// <summary>
@@ -625,7 +625,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	{
 		// DoNotTransfer because the JNI arguments are local references owned by the calling native
 		// frame, so the wrapper must not delete them.
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// ToLocalJniHandle returns a new local reference to the result, and JNI releases it once
 		// this native method returns to Java.
 		return JNIEnv.ToLocalJniHandle (__this.MaxZoom (maxZoom));
@@ -650,7 +650,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// </summary>
 	static IntPtr n_MinZoom_D (IntPtr jnienv, IntPtr native__this, double minZoom)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.MinZoom (minZoom));
 	}
 #pragma warning restore 0169
@@ -659,25 +659,25 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// Cached callback delegate for the Expression overload of rasterBrightnessMax. Its shape takes
 	/// an object handle in place of the double.
 	/// </summary>
-	static Delegate? cb_rasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static Delegate? cb_rasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-	static Delegate GetRasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate GetRasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_rasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-			cb_rasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-		return cb_rasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		if (cb_rasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+			cb_rasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+		return cb_rasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
 	/// <summary>
 	/// Forwards the Expression overload. Both the receiver and the argument are looked up without
 	/// taking ownership of the caller's references.
 	/// </summary>
-	static IntPtr n_RasterBrightnessMax_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterBrightnessMax)
+	static IntPtr n_RasterBrightnessMax_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterBrightnessMax)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// A null argument handle yields null, and the managed method receives it as such. There is
 		// no ! here, unlike for __this.
-		var rasterBrightnessMax = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_rasterBrightnessMax, JniHandleOwnership.DoNotTransfer);
+		var rasterBrightnessMax = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_rasterBrightnessMax, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterBrightnessMax (rasterBrightnessMax));
 	}
 #pragma warning restore 0169
@@ -696,7 +696,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterBrightnessMax_D (IntPtr jnienv, IntPtr native__this, double rasterBrightnessMax)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.RasterBrightnessMax (rasterBrightnessMax));
 	}
 #pragma warning restore 0169
@@ -704,20 +704,20 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the StyleTransition overload of rasterBrightnessMaxTransition.
 	/// </summary>
-	static Delegate? cb_rasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	static Delegate? cb_rasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-	static Delegate GetRasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+	static Delegate GetRasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 	{
-		if (cb_rasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-			cb_rasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-		return cb_rasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		if (cb_rasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+			cb_rasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+		return cb_rasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	}
 
-	static IntPtr n_RasterBrightnessMaxTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+	static IntPtr n_RasterBrightnessMaxTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// options may be null when Java passes null, and it is forwarded unchanged.
-		var options = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+		var options = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterBrightnessMaxTransition (options));
 	}
 #pragma warning restore 0169
@@ -736,7 +736,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterBrightnessMaxTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// The Java Function1 is exposed through an IFunction1 peer and may be null, although the
 		// managed parameter is declared non-nullable.
 		var block = Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
@@ -747,19 +747,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the Expression overload of rasterBrightnessMin.
 	/// </summary>
-	static Delegate? cb_rasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static Delegate? cb_rasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-	static Delegate GetRasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate GetRasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_rasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-			cb_rasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-		return cb_rasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		if (cb_rasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+			cb_rasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+		return cb_rasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static IntPtr n_RasterBrightnessMin_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterBrightnessMin)
+	static IntPtr n_RasterBrightnessMin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterBrightnessMin)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var rasterBrightnessMin = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_rasterBrightnessMin, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var rasterBrightnessMin = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_rasterBrightnessMin, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterBrightnessMin (rasterBrightnessMin));
 	}
 #pragma warning restore 0169
@@ -778,7 +778,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterBrightnessMin_D (IntPtr jnienv, IntPtr native__this, double rasterBrightnessMin)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.RasterBrightnessMin (rasterBrightnessMin));
 	}
 #pragma warning restore 0169
@@ -786,19 +786,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the StyleTransition overload of rasterBrightnessMinTransition.
 	/// </summary>
-	static Delegate? cb_rasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	static Delegate? cb_rasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-	static Delegate GetRasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+	static Delegate GetRasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 	{
-		if (cb_rasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-			cb_rasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-		return cb_rasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		if (cb_rasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+			cb_rasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+		return cb_rasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	}
 
-	static IntPtr n_RasterBrightnessMinTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+	static IntPtr n_RasterBrightnessMinTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var options = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var options = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterBrightnessMinTransition (options));
 	}
 #pragma warning restore 0169
@@ -817,7 +817,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterBrightnessMinTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var block = Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterBrightnessMinTransition (block));
 	}
@@ -826,19 +826,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the Expression overload of rasterContrast.
 	/// </summary>
-	static Delegate? cb_rasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static Delegate? cb_rasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-	static Delegate GetRasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate GetRasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_rasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-			cb_rasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-		return cb_rasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		if (cb_rasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+			cb_rasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+		return cb_rasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static IntPtr n_RasterContrast_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterContrast)
+	static IntPtr n_RasterContrast_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterContrast)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var rasterContrast = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_rasterContrast, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var rasterContrast = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_rasterContrast, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterContrast (rasterContrast));
 	}
 #pragma warning restore 0169
@@ -857,7 +857,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterContrast_D (IntPtr jnienv, IntPtr native__this, double rasterContrast)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.RasterContrast (rasterContrast));
 	}
 #pragma warning restore 0169
@@ -865,19 +865,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the StyleTransition overload of rasterContrastTransition.
 	/// </summary>
-	static Delegate? cb_rasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	static Delegate? cb_rasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-	static Delegate GetRasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+	static Delegate GetRasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 	{
-		if (cb_rasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-			cb_rasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-		return cb_rasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		if (cb_rasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+			cb_rasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+		return cb_rasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	}
 
-	static IntPtr n_RasterContrastTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+	static IntPtr n_RasterContrastTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var options = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var options = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterContrastTransition (options));
 	}
 #pragma warning restore 0169
@@ -896,7 +896,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterContrastTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var block = Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterContrastTransition (block));
 	}
@@ -905,19 +905,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the Expression overload of rasterFadeDuration.
 	/// </summary>
-	static Delegate? cb_rasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static Delegate? cb_rasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-	static Delegate GetRasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate GetRasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_rasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-			cb_rasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-		return cb_rasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		if (cb_rasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+			cb_rasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+		return cb_rasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static IntPtr n_RasterFadeDuration_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterFadeDuration)
+	static IntPtr n_RasterFadeDuration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterFadeDuration)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var rasterFadeDuration = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_rasterFadeDuration, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var rasterFadeDuration = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_rasterFadeDuration, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterFadeDuration (rasterFadeDuration));
 	}
 #pragma warning restore 0169
@@ -936,7 +936,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterFadeDuration_D (IntPtr jnienv, IntPtr native__this, double rasterFadeDuration)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.RasterFadeDuration (rasterFadeDuration));
 	}
 #pragma warning restore 0169
@@ -944,19 +944,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the Expression overload of rasterHueRotate.
 	/// </summary>
-	static Delegate? cb_rasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static Delegate? cb_rasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-	static Delegate GetRasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate GetRasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_rasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-			cb_rasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-		return cb_rasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		if (cb_rasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+			cb_rasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+		return cb_rasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static IntPtr n_RasterHueRotate_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterHueRotate)
+	static IntPtr n_RasterHueRotate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterHueRotate)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var rasterHueRotate = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_rasterHueRotate, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var rasterHueRotate = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_rasterHueRotate, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterHueRotate (rasterHueRotate));
 	}
 #pragma warning restore 0169
@@ -975,7 +975,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterHueRotate_D (IntPtr jnienv, IntPtr native__this, double rasterHueRotate)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.RasterHueRotate (rasterHueRotate));
 	}
 #pragma warning restore 0169
@@ -983,19 +983,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the StyleTransition overload of rasterHueRotateTransition.
 	/// </summary>
-	static Delegate? cb_rasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	static Delegate? cb_rasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-	static Delegate GetRasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+	static Delegate GetRasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 	{
-		if (cb_rasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-			cb_rasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-		return cb_rasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		if (cb_rasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+			cb_rasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+		return cb_rasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	}
 
-	static IntPtr n_RasterHueRotateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+	static IntPtr n_RasterHueRotateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var options = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var options = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterHueRotateTransition (options));
 	}
 #pragma warning restore 0169
@@ -1014,7 +1014,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterHueRotateTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var block = Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterHueRotateTransition (block));
 	}
@@ -1023,19 +1023,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the Expression overload of rasterOpacity.
 	/// </summary>
-	static Delegate? cb_rasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static Delegate? cb_rasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-	static Delegate GetRasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate GetRasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_rasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-			cb_rasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-		return cb_rasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		if (cb_rasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+			cb_rasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+		return cb_rasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static IntPtr n_RasterOpacity_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterOpacity)
+	static IntPtr n_RasterOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterOpacity)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var rasterOpacity = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_rasterOpacity, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var rasterOpacity = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_rasterOpacity, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterOpacity (rasterOpacity));
 	}
 #pragma warning restore 0169
@@ -1054,7 +1054,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterOpacity_D (IntPtr jnienv, IntPtr native__this, double rasterOpacity)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.RasterOpacity (rasterOpacity));
 	}
 #pragma warning restore 0169
@@ -1062,19 +1062,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the StyleTransition overload of rasterOpacityTransition.
 	/// </summary>
-	static Delegate? cb_rasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	static Delegate? cb_rasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-	static Delegate GetRasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+	static Delegate GetRasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 	{
-		if (cb_rasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-			cb_rasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-		return cb_rasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		if (cb_rasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+			cb_rasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+		return cb_rasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	}
 
-	static IntPtr n_RasterOpacityTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+	static IntPtr n_RasterOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var options = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var options = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterOpacityTransition (options));
 	}
 #pragma warning restore 0169
@@ -1093,7 +1093,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterOpacityTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var block = Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterOpacityTransition (block));
 	}
@@ -1102,19 +1102,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the Expression overload of rasterResampling.
 	/// </summary>
-	static Delegate? cb_rasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static Delegate? cb_rasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-	static Delegate GetRasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate GetRasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_rasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-			cb_rasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-		return cb_rasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		if (cb_rasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+			cb_rasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+		return cb_rasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static IntPtr n_RasterResampling_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterResampling)
+	static IntPtr n_RasterResampling_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterResampling)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var rasterResampling = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_rasterResampling, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var rasterResampling = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_rasterResampling, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterResampling (rasterResampling));
 	}
 #pragma warning restore 0169
@@ -1122,21 +1122,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the RasterResampling overload of rasterResampling.
 	/// </summary>
-	static Delegate? cb_rasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_;
+	static Delegate? cb_rasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_;
 #pragma warning disable 0169
-	static Delegate GetRasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_Handler ()
+	static Delegate GetRasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_Handler ()
 	{
-		if (cb_rasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_ == null)
-			cb_rasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_);
-		return cb_rasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_;
+		if (cb_rasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_ == null)
+			cb_rasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_);
+		return cb_rasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_;
 	}
 
-	static IntPtr n_RasterResampling_Lcom_quavavo_extension_style_layers_properties_generated_RasterResampling_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterResampling)
+	static IntPtr n_RasterResampling_Lcom_mapbox_maps_extension_style_layers_properties_generated_RasterResampling_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterResampling)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// The argument is wrapped as a RasterResampling peer without taking ownership, and null
 		// stays null.
-		var rasterResampling = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling> (native_rasterResampling, JniHandleOwnership.DoNotTransfer);
+		var rasterResampling = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling> (native_rasterResampling, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterResampling (rasterResampling));
 	}
 #pragma warning restore 0169
@@ -1144,19 +1144,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the Expression overload of rasterSaturation.
 	/// </summary>
-	static Delegate? cb_rasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static Delegate? cb_rasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-	static Delegate GetRasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate GetRasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_rasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-			cb_rasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-		return cb_rasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		if (cb_rasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+			cb_rasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+		return cb_rasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static IntPtr n_RasterSaturation_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterSaturation)
+	static IntPtr n_RasterSaturation_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_rasterSaturation)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var rasterSaturation = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_rasterSaturation, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var rasterSaturation = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_rasterSaturation, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterSaturation (rasterSaturation));
 	}
 #pragma warning restore 0169
@@ -1175,7 +1175,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterSaturation_D (IntPtr jnienv, IntPtr native__this, double rasterSaturation)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.RasterSaturation (rasterSaturation));
 	}
 #pragma warning restore 0169
@@ -1183,19 +1183,19 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for the StyleTransition overload of rasterSaturationTransition.
 	/// </summary>
-	static Delegate? cb_rasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	static Delegate? cb_rasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-	static Delegate GetRasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+	static Delegate GetRasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 	{
-		if (cb_rasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-			cb_rasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-		return cb_rasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		if (cb_rasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+			cb_rasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_RasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+		return cb_rasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	}
 
-	static IntPtr n_RasterSaturationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+	static IntPtr n_RasterSaturationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var options = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var options = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterSaturationTransition (options));
 	}
 #pragma warning restore 0169
@@ -1214,7 +1214,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_RasterSaturationTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var block = Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.RasterSaturationTransition (block));
 	}
@@ -1235,7 +1235,7 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 
 	static IntPtr n_SourceLayer_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_sourceLayer)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// GetString copies the Java string into a managed string without taking ownership of the
 		// argument reference. The ! hides from the compiler that a Java null arrives as null.
 		var sourceLayer = JNIEnv.GetString (native_sourceLayer, JniHandleOwnership.DoNotTransfer)!;
@@ -1246,21 +1246,21 @@ internal class IRasterLayerDslInvoker : Java.Lang.Object, IRasterLayerDsl {
 	/// <summary>
 	/// Cached callback delegate for visibility.
 	/// </summary>
-	static Delegate? cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+	static Delegate? cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 #pragma warning disable 0169
-	static Delegate GetVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler ()
+	static Delegate GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler ()
 	{
-		if (cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == null)
-			cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_);
-		return cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+		if (cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == null)
+			cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_);
+		return cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 	}
 
-	static IntPtr n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
+	static IntPtr n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
 	{
-		var __this = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var __this = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.IRasterLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		// The Visibility argument is wrapped without taking ownership, and a Java null is
 		// forwarded as null.
-		var visibility = Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer);
+		var visibility = Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.Visibility (visibility));
 	}
 #pragma warning restore 0169

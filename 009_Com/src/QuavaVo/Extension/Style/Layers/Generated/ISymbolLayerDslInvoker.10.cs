@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, ISymbolLayerDsl {
 
@@ -16,23 +16,23 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// Creates the JNI callback delegate once and caches it, so Java calls into the .NET
 		/// implementation of this overload reuse one delegate.
 		/// </summary>
-		static Delegate GetTextTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetTextTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_textTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_textTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_));
-			return cb_textTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_textTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_textTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_));
+			return cb_textTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
 		/// <summary>
 		/// Entry point Java calls when a .NET class implements ISymbolLayerDsl: it turns the JNI
 		/// handles into managed objects and forwards the call.
 		/// </summary>
-		static IntPtr n_TextTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textTranslateAnchor)
+		static IntPtr n_TextTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textTranslateAnchor)
 		{
 			// DoNotTransfer because both handles belong to the Java caller; taking ownership would
 			// free references Java still uses.
 			ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textTranslateAnchor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_textTranslateAnchor, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textTranslateAnchor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_textTranslateAnchor, JniHandleOwnership.DoNotTransfer);
 			// The managed result is handed back as a new local reference, because JNI expects a
 			// local reference as the return value of a native method.
 			return JNIEnv.ToLocalJniHandle (__this.TextTranslateAnchor (textTranslateAnchor));
@@ -42,72 +42,72 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		/// Calls the Java builder method and returns the layer it produces; each setter returns a
 		/// SymbolLayer so calls can be chained.
 		/// </summary>
-		public unsafe SymbolLayer TextTranslateAnchor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textTranslateAnchor)
+		public unsafe SymbolLayer TextTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textTranslateAnchor)
 		{
 			// The method ID is looked up once and cached; a zero ID means not looked up yet.
-			if (id_textTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_textTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+			if (id_textTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_textTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 			JValue* __args = stackalloc JValue [1];
 			// A null argument becomes a Java null rather than throwing.
 			__args [0] = new JValue (textTranslateAnchor == null ? IntPtr.Zero : textTranslateAnchor.Handle);
 			// TransferLocalRef lets the wrapper take over and later release the local reference
 			// returned by CallObjectMethod, so this method leaves no JNI reference behind.
-			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textTranslateAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Second overload of textTranslateAnchor; the JNI signature string keeps its method ID and
 		/// callback apart from the Expression form.
 		/// </summary>
-		static Delegate GetTextTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_Handler ()
+		static Delegate GetTextTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_Handler ()
 		{
-			if (cb_textTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_ == null)
-				cb_textTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_));
-			return cb_textTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_;
+			if (cb_textTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_ == null)
+				cb_textTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_));
+			return cb_textTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_;
 		}
 
-		static IntPtr n_TextTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textTranslateAnchor)
+		static IntPtr n_TextTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textTranslateAnchor)
 		{
 			ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor textTranslateAnchor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (native_textTranslateAnchor, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor textTranslateAnchor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (native_textTranslateAnchor, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.TextTranslateAnchor (textTranslateAnchor));
 		}
 
-		public unsafe SymbolLayer TextTranslateAnchor (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor textTranslateAnchor)
+		public unsafe SymbolLayer TextTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor textTranslateAnchor)
 		{
-			if (id_textTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_ == IntPtr.Zero)
-				id_textTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_ = JNIEnv.GetMethodID (class_ref, "textTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+			if (id_textTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_ == IntPtr.Zero)
+				id_textTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_ = JNIEnv.GetMethodID (class_ref, "textTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 			JValue* __args = stackalloc JValue [1];
 			// The cast to Java.Lang.Object reaches Handle on an interface-typed or generated
 			// property value; null still maps to a Java null.
 			__args [0] = new JValue (textTranslateAnchor == null ? IntPtr.Zero : ((global::Java.Lang.Object) textTranslateAnchor).Handle);
-			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textTranslateAnchor_Lcom_quavavo_extension_style_layers_properties_generated_TextTranslateAnchor_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_TextTranslateAnchor_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Sets the transition for text translation from a ready StyleTransition object.
 		/// </summary>
-		static Delegate GetTextTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate GetTextTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_textTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_textTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_));
-			return cb_textTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_textTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_textTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_));
+			return cb_textTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_TextTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_TextTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
 			ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Extension.Style.Types.StyleTransition options = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.TextTranslateTransition (options));
 		}
 
-		public unsafe SymbolLayer TextTranslateTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition options)
+		public unsafe SymbolLayer TextTranslateTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
 		{
-			if (id_textTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_textTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "textTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+			if (id_textTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_textTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "textTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options == null ? IntPtr.Zero : options.Handle);
-			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textTranslateTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -139,27 +139,27 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textTranslateTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate GetTextVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetTextVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_textVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_textVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_));
-			return cb_textVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_textVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_textVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_));
+			return cb_textVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_TextVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textVariableAnchor)
+		static IntPtr n_TextVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textVariableAnchor)
 		{
 			ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textVariableAnchor = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_textVariableAnchor, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textVariableAnchor = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_textVariableAnchor, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.TextVariableAnchor (textVariableAnchor));
 		}
 
-		public unsafe SymbolLayer TextVariableAnchor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textVariableAnchor)
+		public unsafe SymbolLayer TextVariableAnchor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textVariableAnchor)
 		{
-			if (id_textVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_textVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textVariableAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+			if (id_textVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_textVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textVariableAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (textVariableAnchor == null ? IntPtr.Zero : textVariableAnchor.Handle);
-			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textVariableAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textVariableAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetTextVariableAnchor_Ljava_util_List_Handler ()
@@ -198,27 +198,27 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			return __ret;
 		}
 
-		static Delegate GetTextWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetTextWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_textWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_textWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_));
-			return cb_textWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_textWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_textWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_TextWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_));
+			return cb_textWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
-		static IntPtr n_TextWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textWritingMode)
+		static IntPtr n_TextWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textWritingMode)
 		{
 			ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textWritingMode = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_textWritingMode, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textWritingMode = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_textWritingMode, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.TextWritingMode (textWritingMode));
 		}
 
-		public unsafe SymbolLayer TextWritingMode (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textWritingMode)
+		public unsafe SymbolLayer TextWritingMode (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textWritingMode)
 		{
-			if (id_textWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_textWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textWritingMode", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+			if (id_textWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_textWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textWritingMode", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (textWritingMode == null ? IntPtr.Zero : textWritingMode.Handle);
-			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textWritingMode_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_textWritingMode_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate GetTextWritingMode_Ljava_util_List_Handler ()
@@ -257,30 +257,30 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			return __ret;
 		}
 
-		static Delegate GetVisibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_Handler ()
+		static Delegate GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler ()
 		{
-			if (cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == null)
-				cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_));
-			return cb_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_;
+			if (cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == null)
+				cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_));
+			return cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
 		}
 
-		static IntPtr n_Visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
+		static IntPtr n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
 		{
 			ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer);
+			global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.Visibility (visibility));
 		}
 
 		/// <summary>
 		/// Sets layer visibility; a null value is passed through to Java as null.
 		/// </summary>
-		public unsafe SymbolLayer Visibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility visibility)
+		public unsafe SymbolLayer Visibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility)
 		{
-			if (id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
-				id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+			if (id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
+				id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (visibility == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
-			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_visibility_Lcom_quavavo_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<SymbolLayer> (JNIEnv.CallObjectMethod (base.Handle, id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated
 {
     internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, ISymbolLayerDsl {
 #pragma warning disable 0169
@@ -30,7 +30,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// different IDs.
         /// </summary>
         IntPtr id_textField_Ljava_lang_String_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextField (string? textField)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextField (string? textField)
         {
             // The method ID is looked up on first use and then cached per instance, with
             // IntPtr.Zero meaning not yet resolved. The name and descriptor must match the Java
@@ -50,7 +50,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             // TransferLocalRef gives the returned local reference to GetObject, which releases it,
             // so the result needs no DeleteLocalRef here. The result is held in __rm so the
             // argument reference can be released before returning.
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textField_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textField_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_textField);
             return __rm;
         }
@@ -84,7 +84,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 #pragma warning restore 0169
 
         IntPtr id_textField_Lkotlin_jvm_functions_Function1_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextField (global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextField (global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             if (id_textField_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
                 id_textField_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "textField", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
@@ -93,34 +93,34 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             // here. That is why, unlike the string and list overloads, the call result can be
             // returned directly.
             __args [0] = new JValue (block);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textField_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textField_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
         }
 
-        static Delegate? cb_textFont_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate? cb_textFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetTextFont_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetTextFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_textFont_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-                cb_textFont_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextFont_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-            return cb_textFont_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            if (cb_textFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+                cb_textFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+            return cb_textFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_TextFont_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textFont)
+        static IntPtr n_TextFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textFont)
         {
             var __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_textFont, JniHandleOwnership.DoNotTransfer)!;
+            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_textFont, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.ToLocalJniHandle( __this.TextFont (__arg0));
         }
 #pragma warning restore 0169
 
-        IntPtr id_textFont_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextFont (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textFont)
+        IntPtr id_textFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextFont (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textFont)
         {
-            if (id_textFont_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_textFont_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textFont", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+            if (id_textFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_textFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textFont", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (textFont);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textFont_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textFont_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate? cb_textFont_Ljava_util_List_;
@@ -143,7 +143,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 #pragma warning restore 0169
 
         IntPtr id_textFont_Ljava_util_List_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextFont (IList<string>? textFont)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextFont (IList<string>? textFont)
         {
             if (id_textFont_Ljava_util_List_ == IntPtr.Zero)
                 id_textFont_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "textFont", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
@@ -152,36 +152,36 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             IntPtr native_textFont = global::Android.Runtime.JavaList<string>.ToLocalJniHandle (textFont);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_textFont);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textFont_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textFont_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_textFont);
             return __rm;
         }
 
-        static Delegate? cb_textHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate? cb_textHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetTextHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetTextHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_textHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-                cb_textHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-            return cb_textHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            if (cb_textHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+                cb_textHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+            return cb_textHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_TextHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textHaloBlur)
+        static IntPtr n_TextHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textHaloBlur)
         {
             var __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_textHaloBlur, JniHandleOwnership.DoNotTransfer)!;
+            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_textHaloBlur, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.ToLocalJniHandle( __this.TextHaloBlur (__arg0));
         }
 #pragma warning restore 0169
 
-        IntPtr id_textHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextHaloBlur (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textHaloBlur)
+        IntPtr id_textHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextHaloBlur (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textHaloBlur)
         {
-            if (id_textHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_textHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textHaloBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+            if (id_textHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_textHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textHaloBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (textHaloBlur);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate? cb_textHaloBlur_D;
@@ -205,7 +205,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 #pragma warning restore 0169
 
         IntPtr id_textHaloBlur_D;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer TextHaloBlur (double textHaloBlur)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer TextHaloBlur (double textHaloBlur)
         {
             if (id_textHaloBlur_D == IntPtr.Zero)
                 id_textHaloBlur_D = JNIEnv.GetMethodID (class_ref, "textHaloBlur", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
@@ -213,36 +213,36 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             // JValue(double) produces a jdouble matching the "(D)" descriptor. Changing the
             // parameter type needs a matching change to the descriptor.
             __args [0] = new JValue (textHaloBlur);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloBlur_D, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloBlur_D, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
-        static Delegate? cb_textHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        static Delegate? cb_textHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-        static Delegate GetTextHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+        static Delegate GetTextHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
         {
-            if (cb_textHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-                cb_textHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-            return cb_textHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+            if (cb_textHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+                cb_textHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+            return cb_textHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         }
 
-        static IntPtr n_TextHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+        static IntPtr n_TextHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
         {
             var __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
             // The transition options arrive as a caller-owned handle and are wrapped without
             // taking ownership, the same as the expression arguments.
-            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
+            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.ToLocalJniHandle( __this.TextHaloBlurTransition (__arg0));
         }
 #pragma warning restore 0169
 
-        IntPtr id_textHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextHaloBlurTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        IntPtr id_textHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextHaloBlurTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
-            if (id_textHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-                id_textHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "textHaloBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+            if (id_textHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+                id_textHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "textHaloBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (options);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate? cb_textHaloBlurTransition_Lkotlin_jvm_functions_Function1_;
@@ -263,40 +263,40 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 #pragma warning restore 0169
 
         IntPtr id_textHaloBlurTransition_Lkotlin_jvm_functions_Function1_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer TextHaloBlurTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer TextHaloBlurTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             if (id_textHaloBlurTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
                 id_textHaloBlurTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "textHaloBlurTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (block);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloBlurTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloBlurTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
-        static Delegate? cb_textHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate? cb_textHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetTextHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetTextHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_textHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-                cb_textHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-            return cb_textHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            if (cb_textHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+                cb_textHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+            return cb_textHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_TextHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textHaloColor)
+        static IntPtr n_TextHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textHaloColor)
         {
             var __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_textHaloColor, JniHandleOwnership.DoNotTransfer)!;
+            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_textHaloColor, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.ToLocalJniHandle( __this.TextHaloColor (__arg0));
         }
 #pragma warning restore 0169
 
-        IntPtr id_textHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextHaloColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textHaloColor)
+        IntPtr id_textHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextHaloColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textHaloColor)
         {
-            if (id_textHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_textHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textHaloColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+            if (id_textHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_textHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textHaloColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (textHaloColor);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate? cb_textHaloColor_I;
@@ -320,7 +320,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 #pragma warning restore 0169
 
         IntPtr id_textHaloColor_I;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer TextHaloColor (int textHaloColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer TextHaloColor (int textHaloColor)
         {
             if (id_textHaloColor_I == IntPtr.Zero)
                 id_textHaloColor_I = JNIEnv.GetMethodID (class_ref, "textHaloColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
@@ -328,7 +328,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             // JValue(int) matches the "(I)" descriptor. A hex literal such as 0xFFFF0000 is a uint
             // in C#, so passing it requires unchecked((int)0xFFFF0000), which is -65536.
             __args [0] = new JValue (textHaloColor);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColor_I, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
         static Delegate? cb_textHaloColor_Ljava_lang_String_;
@@ -349,7 +349,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 #pragma warning restore 0169
 
         IntPtr id_textHaloColor_Ljava_lang_String_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextHaloColor (string? textHaloColor)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextHaloColor (string? textHaloColor)
         {
             if (id_textHaloColor_Ljava_lang_String_ == IntPtr.Zero)
                 id_textHaloColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "textHaloColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
@@ -358,36 +358,36 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
             IntPtr native_textHaloColor = JNIEnv.NewString (textHaloColor);
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (native_textHaloColor);
-            var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
             JNIEnv.DeleteLocalRef (native_textHaloColor);
             return __rm;
         }
 
-        static Delegate? cb_textHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+        static Delegate? cb_textHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 #pragma warning disable 0169
-        static Delegate GetTextHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+        static Delegate GetTextHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
         {
-            if (cb_textHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-                cb_textHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
-            return cb_textHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+            if (cb_textHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+                cb_textHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
+            return cb_textHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
         }
 
-        static IntPtr n_TextHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+        static IntPtr n_TextHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
         {
             var __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
+            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.ToLocalJniHandle( __this.TextHaloColorTransition (__arg0));
         }
 #pragma warning restore 0169
 
-        IntPtr id_textHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextHaloColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        IntPtr id_textHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextHaloColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
-            if (id_textHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-                id_textHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "textHaloColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+            if (id_textHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+                id_textHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "textHaloColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (options);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
         }
 
         static Delegate? cb_textHaloColorTransition_Lkotlin_jvm_functions_Function1_;
@@ -408,40 +408,40 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 #pragma warning restore 0169
 
         IntPtr id_textHaloColorTransition_Lkotlin_jvm_functions_Function1_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer TextHaloColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer TextHaloColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             if (id_textHaloColorTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
                 id_textHaloColorTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "textHaloColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (block);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
         }
 
-        static Delegate? cb_textHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+        static Delegate? cb_textHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 #pragma warning disable 0169
-        static Delegate GetTextHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+        static Delegate GetTextHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
         {
-            if (cb_textHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-                cb_textHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_);
-            return cb_textHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+            if (cb_textHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+                cb_textHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_TextHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
+            return cb_textHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
         }
 
-        static IntPtr n_TextHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textHaloWidth)
+        static IntPtr n_TextHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_textHaloWidth)
         {
             var __this = global::Java.Lang.Object.GetObject<ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_textHaloWidth, JniHandleOwnership.DoNotTransfer)!;
+            var __arg0 = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_textHaloWidth, JniHandleOwnership.DoNotTransfer)!;
             return JNIEnv.ToLocalJniHandle( __this.TextHaloWidth (__arg0));
         }
 #pragma warning restore 0169
 
-        IntPtr id_textHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? TextHaloWidth (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textHaloWidth)
+        IntPtr id_textHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? TextHaloWidth (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textHaloWidth)
         {
-            if (id_textHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-                id_textHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textHaloWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+            if (id_textHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+                id_textHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "textHaloWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
             JValue* __args = stackalloc JValue [1];
             __args [0] = new JValue (textHaloWidth);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloWidth_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (JNIEnv.CallObjectMethod  (Handle, id_textHaloWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
         }
 
     }

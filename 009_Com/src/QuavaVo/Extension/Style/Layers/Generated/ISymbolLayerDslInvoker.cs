@@ -3,18 +3,18 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
-internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl {
-	static IntPtr id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl {
+	static IntPtr id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='filter' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? Filter (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? filter)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? Filter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? filter)
 	{
 		// The method ID is resolved once and cached in a static field; a zero value means it has
 		// not been looked up yet. Two threads may both look it up, which is harmless because the
 		// same ID is returned.
-		if (id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+		if (id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		// The argument array lives on the stack, so it must not outlive this call; one slot
 		// matches the single parameter in the JNI signature.
 		JValue* __args = stackalloc JValue [1];
@@ -23,7 +23,7 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 		__args [0] = new JValue (filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
 		// TransferLocalRef hands the returned local reference to the wrapper, which releases it;
 		// using DoNotTransfer here would leak a local reference on every call.
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_filter_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	/// <summary>
@@ -52,40 +52,40 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// Java to consume.
 	/// </summary>
 	static nint n_IconAllowOverlap_Z (IntPtr jnienv, IntPtr native__this, bool iconAllowOverlap)
-		=> JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IconAllowOverlap (iconAllowOverlap));
+		=> JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IconAllowOverlap (iconAllowOverlap));
 	/// <summary>
 	/// Each overload keeps its own method ID, because the JNI signature differs even though the
 	/// Java method name is the same.
 	/// </summary>
 	static IntPtr id_iconAllowOverlap_Z;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconAllowOverlap' and count(parameter)=1 and parameter[1][@type='boolean']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconAllowOverlap (bool iconAllowOverlap)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconAllowOverlap (bool iconAllowOverlap)
 	{
 		if (id_iconAllowOverlap_Z == IntPtr.Zero)
 			id_iconAllowOverlap_Z = JNIEnv.GetMethodID (class_ref, "iconAllowOverlap", "(Z)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		// A .NET bool maps directly to the JNI boolean in the "(Z)" signature.
 		__args [0] = new JValue (iconAllowOverlap);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconAllowOverlap_Z, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconAllowOverlap_Z, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
-	static Delegate? cb_iconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-	static Delegate GetIconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate? cb_iconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+	static Delegate GetIconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_iconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-			cb_iconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+		if (cb_iconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+			cb_iconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
 		}
-		return cb_iconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		return cb_iconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
 	/// <summary>
 	/// The argument handle is wrapped with DoNotTransfer because the caller on the Java side owns
 	/// it; the non-null assertion passes a null value through unchanged to the .NET implementation.
 	/// </summary>
-	static nint n_IconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconAllowOverlap)
+	static nint n_IconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconAllowOverlap)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var iconAllowOverlap = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_iconAllowOverlap, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var iconAllowOverlap = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_iconAllowOverlap, JniHandleOwnership.DoNotTransfer);
 		// ToLocalJniHandle produces a reference Java can take ownership of, so the .NET wrapper
 		// keeps its own handle alive.
 		return JNIEnv.ToLocalJniHandle (__this.IconAllowOverlap (iconAllowOverlap!));
@@ -95,32 +95,32 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// Separate from id_iconAllowOverlap_Z, since the Expression overload has a different JNI
 	/// descriptor.
 	/// </summary>
-	static IntPtr id_iconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static IntPtr id_iconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconAllowOverlap' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconAllowOverlap (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? iconAllowOverlap)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconAllowOverlap (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? iconAllowOverlap)
 	{
-		if (id_iconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_iconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "iconAllowOverlap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+		if (id_iconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_iconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "iconAllowOverlap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		// Null is forwarded as a null Java reference so the Java side decides how to treat an
 		// unset value.
 		__args [0] = new JValue (iconAllowOverlap == null ? IntPtr.Zero : ((global::Java.Lang.Object) iconAllowOverlap).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconAllowOverlap_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconAllowOverlap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
-	static Delegate? cb_iconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-	static Delegate GetIconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate? cb_iconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+	static Delegate GetIconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_iconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-			cb_iconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+		if (cb_iconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+			cb_iconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
 		}
-		return cb_iconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		return cb_iconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static nint n_IconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconAnchor)
+	static nint n_IconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconAnchor)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var iconAnchor = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_iconAnchor, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var iconAnchor = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_iconAnchor, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.IconAnchor (iconAnchor!));
 	}
 
@@ -128,30 +128,30 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// Both iconAnchor overloads share a Java name; the descriptor string is what picks the
 	/// Expression version over the IconAnchor enum version.
 	/// </summary>
-	static IntPtr id_iconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static IntPtr id_iconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconAnchor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconAnchor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? iconAnchor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconAnchor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? iconAnchor)
 	{
-		if (id_iconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_iconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "iconAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+		if (id_iconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_iconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "iconAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (iconAnchor == null ? IntPtr.Zero : ((global::Java.Lang.Object) iconAnchor).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconAnchor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
-	static Delegate? cb_iconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_;
-	static Delegate GetIconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_Handler ()
+	static Delegate? cb_iconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_;
+	static Delegate GetIconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_Handler ()
 	{
-		if (cb_iconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_ == null) {
-			cb_iconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_);
+		if (cb_iconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_ == null) {
+			cb_iconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_);
 		}
-		return cb_iconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_;
+		return cb_iconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_;
 	}
 
-	static nint n_IconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconAnchor)
+	static nint n_IconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconAnchor)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var iconAnchor = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (native_iconAnchor, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var iconAnchor = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (native_iconAnchor, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.IconAnchor (iconAnchor!));
 	}
 
@@ -159,42 +159,42 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// Method ID for the IconAnchor-typed overload; it must not be shared with the Expression
 	/// overload's ID.
 	/// </summary>
-	static IntPtr id_iconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_;
+	static IntPtr id_iconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconAnchor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.IconAnchor']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconAnchor (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor? iconAnchor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconAnchor (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor? iconAnchor)
 	{
-		if (id_iconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_ == IntPtr.Zero)
-			id_iconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_ = JNIEnv.GetMethodID (class_ref, "iconAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+		if (id_iconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_ == IntPtr.Zero)
+			id_iconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_ = JNIEnv.GetMethodID (class_ref, "iconAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (iconAnchor == null ? IntPtr.Zero : ((global::Java.Lang.Object) iconAnchor).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconAnchor_Lcom_quavavo_extension_style_layers_properties_generated_IconAnchor_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_IconAnchor_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
-	static Delegate? cb_iconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-	static Delegate GetIconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate? cb_iconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+	static Delegate GetIconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_iconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-			cb_iconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+		if (cb_iconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+			cb_iconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
 		}
-		return cb_iconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		return cb_iconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static nint n_IconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconColor)
+	static nint n_IconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconColor)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var iconColor = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_iconColor, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var iconColor = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_iconColor, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.IconColor (iconColor!));
 	}
 
-	static IntPtr id_iconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static IntPtr id_iconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? iconColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? iconColor)
 	{
-		if (id_iconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_iconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "iconColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+		if (id_iconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_iconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "iconColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (iconColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) iconColor).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColor_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_iconColor_I;
@@ -211,14 +211,14 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// 32-bit range.
 	/// </summary>
 	static nint n_IconColor_I (IntPtr jnienv, IntPtr native__this, int iconColor)
-		=> JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IconColor (iconColor));
+		=> JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IconColor (iconColor));
 	/// <summary>
 	/// Cache for the "(I)" overload, separate from the Expression and String overloads of
 	/// iconColor.
 	/// </summary>
 	static IntPtr id_iconColor_I;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconColor' and count(parameter)=1 and parameter[1][@type='int']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconColor (int iconColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconColor (int iconColor)
 	{
 		if (id_iconColor_I == IntPtr.Zero)
 			id_iconColor_I = JNIEnv.GetMethodID (class_ref, "iconColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
@@ -226,7 +226,7 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 		// The int is boxed into the JNI value as-is, so a colour such as 0xFF0000FF cast to int
 		// keeps its bit pattern.
 		__args [0] = new JValue (iconColor);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColor_I, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColor_I, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_iconColor_Ljava_lang_String_;
@@ -243,14 +243,14 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// </summary>
 	static nint n_IconColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconColor)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var iconColor = JNIEnv.GetString (native_iconColor, JniHandleOwnership.DoNotTransfer)!;
 		return JNIEnv.ToLocalJniHandle (__this.IconColor (iconColor));
 	}
 
 	static IntPtr id_iconColor_Ljava_lang_String_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconColor (string? iconColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconColor (string? iconColor)
 	{
 		if (id_iconColor_Ljava_lang_String_ == IntPtr.Zero)
 			id_iconColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "iconColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
@@ -261,7 +261,7 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 		__args [0] = new JValue (native_iconColor);
 		// The result is held in a local so the string reference can be deleted before returning;
 		// returning directly from the call would skip the cleanup.
-		var __rm = global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 		// This local reference is owned here and must be deleted after the call, because the
 		// callee does not free it; skipping the delete leaks one local reference per call, and the
 		// JNI local reference table is limited.
@@ -269,36 +269,36 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 		return __rm;
 	}
 
-	static Delegate? cb_iconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-	static Delegate GetIconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+	static Delegate? cb_iconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+	static Delegate GetIconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 	{
-		if (cb_iconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null) {
-			cb_iconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
+		if (cb_iconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null) {
+			cb_iconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
 		}
-		return cb_iconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		return cb_iconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	}
 
 	/// <summary>
 	/// Java passes the transition options by reference; they are wrapped without ownership so the
 	/// Java caller keeps them valid.
 	/// </summary>
-	static nint n_IconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+	static nint n_IconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.IconColorTransition (options!));
 	}
 
-	static IntPtr id_iconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	static IntPtr id_iconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconColorTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		if (id_iconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_iconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "iconColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+		if (id_iconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+			id_iconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "iconColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		// A null transition is forwarded as a null Java reference.
 		__args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColorTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_iconColorTransition_Lkotlin_jvm_functions_Function1_;
@@ -316,14 +316,14 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// </summary>
 	static nint n_IconColorTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.IconColorTransition (block!));
 	}
 
 	static IntPtr id_iconColorTransition_Lkotlin_jvm_functions_Function1_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconColorTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 	{
 		if (id_iconColorTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 			id_iconColorTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "iconColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
@@ -331,34 +331,34 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 		// Any managed IFunction1 passed here must be backed by a Java object, since only its
 		// handle crosses to Java.
 		__args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconColorTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
-	static Delegate? cb_iconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
-	static Delegate GetIconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+	static Delegate? cb_iconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+	static Delegate GetIconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 	{
-		if (cb_iconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null) {
-			cb_iconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_);
+		if (cb_iconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null) {
+			cb_iconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
 		}
-		return cb_iconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		return cb_iconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	}
 
-	static nint n_IconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconHaloBlur)
+	static nint n_IconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_iconHaloBlur)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var iconHaloBlur = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (native_iconHaloBlur, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var iconHaloBlur = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_iconHaloBlur, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.IconHaloBlur (iconHaloBlur!));
 	}
 
-	static IntPtr id_iconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+	static IntPtr id_iconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconHaloBlur' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconHaloBlur (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? iconHaloBlur)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconHaloBlur (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? iconHaloBlur)
 	{
-		if (id_iconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_iconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "iconHaloBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+		if (id_iconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+			id_iconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "iconHaloBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (iconHaloBlur == null ? IntPtr.Zero : ((global::Java.Lang.Object) iconHaloBlur).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconHaloBlur_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconHaloBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_iconHaloBlur_D;
@@ -375,44 +375,44 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// values.
 	/// </summary>
 	static nint n_IconHaloBlur_D (IntPtr jnienv, IntPtr native__this, double iconHaloBlur)
-		=> JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IconHaloBlur (iconHaloBlur));
+		=> JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!.IconHaloBlur (iconHaloBlur));
 	static IntPtr id_iconHaloBlur_D;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconHaloBlur' and count(parameter)=1 and parameter[1][@type='double']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconHaloBlur (double iconHaloBlur)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconHaloBlur (double iconHaloBlur)
 	{
 		if (id_iconHaloBlur_D == IntPtr.Zero)
 			id_iconHaloBlur_D = JNIEnv.GetMethodID (class_ref, "iconHaloBlur", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		// The value goes to Java as given, so NaN or negative blur values are not filtered here.
 		__args [0] = new JValue (iconHaloBlur);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconHaloBlur_D, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconHaloBlur_D, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
-	static Delegate? cb_iconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-	static Delegate GetIconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+	static Delegate? cb_iconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+	static Delegate GetIconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 	{
-		if (cb_iconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null) {
-			cb_iconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_);
+		if (cb_iconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null) {
+			cb_iconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_IconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
 		}
-		return cb_iconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		return cb_iconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	}
 
-	static nint n_IconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+	static nint n_IconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var options = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.IconHaloBlurTransition (options!));
 	}
 
-	static IntPtr id_iconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+	static IntPtr id_iconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconHaloBlurTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconHaloBlurTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconHaloBlurTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		if (id_iconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_iconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "iconHaloBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
+		if (id_iconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+			id_iconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "iconHaloBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		__args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconHaloBlurTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconHaloBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 	static Delegate? cb_iconHaloBlurTransition_Lkotlin_jvm_functions_Function1_;
@@ -430,21 +430,21 @@ internal partial class ISymbolLayerDslInvoker : global::Java.Lang.Object, global
 	/// </summary>
 	static nint n_IconHaloBlurTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
 	{
-		global::Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISymbolLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 		var block = global::Java.Lang.Object.GetObject<global::Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer);
 		return JNIEnv.ToLocalJniHandle (__this.IconHaloBlurTransition (block!));
 	}
 
 	static IntPtr id_iconHaloBlurTransition_Lkotlin_jvm_functions_Function1_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SymbolLayerDsl']/method[@name='iconHaloBlurTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer? IconHaloBlurTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer? IconHaloBlurTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 	{
 		if (id_iconHaloBlurTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
 			id_iconHaloBlurTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "iconHaloBlurTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;");
 		JValue* __args = stackalloc JValue [1];
 		// Null blocks become a null Java reference rather than failing on a missing handle.
 		__args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconHaloBlurTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_iconHaloBlurTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef);
 	}
 
 }

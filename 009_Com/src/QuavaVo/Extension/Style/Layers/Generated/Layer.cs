@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	/// <summary>
 	/// The generated layers name their base here; it is the same Java class as Layers.Layer
 	/// and supplies the Java calls behind its abstract members.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/Layer", DoNotGenerateAcw=true)]
-	public abstract partial class Layer : global::Com.QuavaVo.Extension.Style.Layers.Layer {
+	public abstract partial class Layer : global::Com.Mapbox.Maps.Extension.Style.Layers.Layer {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/Layer", typeof (Layer));
 
 		internal static new IntPtr class_ref {
@@ -76,13 +76,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers']/class[@name='Layer']/method[@name='getVisibility' and count(parameter)=0]"
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? Visibility {
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? Visibility {
 			[Register ("getVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "")]
 			get {
 				const string __id = "getVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -90,42 +90,42 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers']/class[@name='Layer']/method[@name='maxZoom' and count(parameter)=1]"
 		[Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/Layer;", "")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer InvokeMaxZoom (double maxZoom)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer InvokeMaxZoom (double maxZoom)
 		{
 			const string __id = "maxZoom.(D)Lcom/mapbox/maps/extension/style/layers/generated/Layer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (maxZoom);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers']/class[@name='Layer']/method[@name='minZoom' and count(parameter)=1]"
 		[Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/Layer;", "")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer InvokeMinZoom (double minZoom)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer InvokeMinZoom (double minZoom)
 		{
 			const string __id = "minZoom.(D)Lcom/mapbox/maps/extension/style/layers/generated/Layer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (minZoom);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers']/class[@name='Layer']/method[@name='visibility' and count(parameter)=1]"
 		[Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/Layer;", "")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer InvokeVisibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer InvokeVisibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
 		{
 			const string __id = "visibility.(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/Layer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((visibility == null) ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (visibility);
 			}

@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/LineLayer", DoNotGenerateAcw=true)]
-	public sealed partial class LineLayer : global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer {
+	public sealed partial class LineLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/LineLayer", typeof (LineLayer));
 
 		internal static new IntPtr class_ref {
@@ -83,7 +83,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='sourceLayer' and count(parameter)=1]"
 		[Register ("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeSourceLayer (string sourceLayer)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeSourceLayer (string sourceLayer)
 		{
 			const string __id = "sourceLayer.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			IntPtr native_sourceLayer = JNIEnv.NewString ((string?)sourceLayer);
@@ -91,20 +91,20 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_sourceLayer);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_sourceLayer);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='getFilter' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Filter {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Filter {
 			[Register ("getFilter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getFilter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -112,27 +112,27 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='filter' and count(parameter)=1]"
 		[Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeFilter (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression filter)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeFilter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression filter)
 		{
 			const string __id = "filter.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((filter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (filter);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='getLineCap' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap? LineCap {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap? LineCap {
 			[Register ("getLineCap", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;", "")]
 			get {
 				const string __id = "getLineCap.()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -140,14 +140,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineCap' and count(parameter)=1]"
 		[Register ("lineCap", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineCap (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineCap lineCap)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineCap (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap lineCap)
 		{
 			const string __id = "lineCap.(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((lineCap == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineCap).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (lineCap);
 			}
@@ -155,27 +155,27 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineCap' and count(parameter)=1]"
 		[Register ("lineCap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineCap (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineCap)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineCap (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineCap)
 		{
 			const string __id = "lineCap.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((lineCap == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineCap).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (lineCap);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='getLineCapAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LineCapAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LineCapAsExpression {
 			[Register ("getLineCapAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getLineCapAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -196,41 +196,41 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineColor' and count(parameter)=1]"
 		[Register ("lineColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineColor (int lineColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineColor (int lineColor)
 		{
 			const string __id = "lineColor.(I)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (lineColor);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineColor' and count(parameter)=1]"
 		[Register ("lineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineColor)
 		{
 			const string __id = "lineColor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((lineColor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineColor).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (lineColor);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='getLineColorAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LineColorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LineColorAsExpression {
 			[Register ("getLineColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getLineColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -251,7 +251,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineDasharray' and count(parameter)=1]"
 		[Register ("lineDasharray", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineDasharray (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineDasharray)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineDasharray (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineDasharray)
 		{
 			const string __id = "lineDasharray.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			IntPtr native_lineDasharray = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle (lineDasharray);
@@ -259,7 +259,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_lineDasharray);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_lineDasharray);
 			}
@@ -267,40 +267,40 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineDasharray' and count(parameter)=1]"
 		[Register ("lineDasharray", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineDasharray (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineDasharray)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineDasharray (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineDasharray)
 		{
 			const string __id = "lineDasharray.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((lineDasharray == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineDasharray).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (lineDasharray);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='getLineDasharrayAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LineDasharrayAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LineDasharrayAsExpression {
 			[Register ("getLineDasharrayAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getLineDasharrayAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='getLineJoin' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin? LineJoin {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin? LineJoin {
 			[Register ("getLineJoin", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;", "")]
 			get {
 				const string __id = "getLineJoin.()Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -308,14 +308,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineJoin' and count(parameter)=1]"
 		[Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineJoin (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineJoin lineJoin)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineJoin (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin lineJoin)
 		{
 			const string __id = "lineJoin.(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((lineJoin == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineJoin).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (lineJoin);
 			}
@@ -323,27 +323,27 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineJoin' and count(parameter)=1]"
 		[Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineJoin (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineJoin)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineJoin (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineJoin)
 		{
 			const string __id = "lineJoin.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((lineJoin == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineJoin).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (lineJoin);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='getLineJoinAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LineJoinAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LineJoinAsExpression {
 			[Register ("getLineJoinAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getLineJoinAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -364,41 +364,41 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineWidth' and count(parameter)=1]"
 		[Register ("lineWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineWidth (double lineWidth)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineWidth (double lineWidth)
 		{
 			const string __id = "lineWidth.(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (lineWidth);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='lineWidth' and count(parameter)=1]"
 		[Register ("lineWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer InvokeLineWidth (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression lineWidth)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer InvokeLineWidth (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineWidth)
 		{
 			const string __id = "lineWidth.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((lineWidth == null) ? IntPtr.Zero : ((global::Java.Lang.Object) lineWidth).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (lineWidth);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LineLayer']/method[@name='getLineWidthAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LineWidthAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LineWidthAsExpression {
 			[Register ("getLineWidthAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getLineWidthAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

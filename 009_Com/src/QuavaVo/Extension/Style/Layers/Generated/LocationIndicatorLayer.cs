@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated
 {
 	/// <summary>
 	/// Managed peer of the Java layer class named in the attribute. DoNotGenerateAcw=true means no
@@ -11,7 +11,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 	/// on the managed side.
 	/// </summary>
 	[global::Android.Runtime.RegisterAttribute("com/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer", DoNotGenerateAcw=true)]
-	public sealed class LocationIndicatorLayer : Com.QuavaVo.Extension.Style.Layers.Generated.Layer
+	public sealed class LocationIndicatorLayer : Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer
 	{
 		/// <summary>
 		/// Gives access to the Java class's companion object, which exposes the layer's default
@@ -19,7 +19,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// constructor is not the way to reach it.
 		/// </summary>
 		[Register ("Companion")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer.LocationIndicatorLayerCompanion Companion {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer.LocationIndicatorLayerCompanion Companion {
 			get {
 				// The id is the static field name, then a dot, then the field's JNI type. Both
 				// halves must match the Java class exactly, or the lookup fails when the property
@@ -31,7 +31,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				// TransferLocalRef hands the field's local reference to the wrapper, which
 				// releases it. The ! only silences the nullable warning and has no effect at run
 				// time.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer.LocationIndicatorLayerCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer.LocationIndicatorLayerCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -153,13 +153,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// The accuracy radius as an expression object. The ! does not make a null result
 		/// impossible.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression AccuracyRadiusAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression AccuracyRadiusAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getAccuracyRadiusAsExpression' and count(parameter)=0]"
 			[Register ("getAccuracyRadiusAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getAccuracyRadiusAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -197,13 +197,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Declared nullable and has no !, so callers must check for null before using the
 		/// expression.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? AccuracyRadiusBorderColorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? AccuracyRadiusBorderColorAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getAccuracyRadiusBorderColorAsExpression' and count(parameter)=0]"
 			[Register ("getAccuracyRadiusBorderColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getAccuracyRadiusBorderColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -211,13 +211,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// The border colour transition as a StyleTransition. A Java null still comes back as null
 		/// despite the !.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition AccuracyRadiusBorderColorTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition AccuracyRadiusBorderColorTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getAccuracyRadiusBorderColorTransition' and count(parameter)=0]"
 			[Register ("getAccuracyRadiusBorderColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getAccuracyRadiusBorderColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -252,26 +252,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// The fill colour as an expression. Unlike the border colour's expression getter, this one
 		/// is not declared nullable.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression AccuracyRadiusColorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression AccuracyRadiusColorAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getAccuracyRadiusColorAsExpression' and count(parameter)=0]"
 			[Register ("getAccuracyRadiusColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getAccuracyRadiusColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		/// <summary>
 		/// The fill colour transition as a StyleTransition, read through a non-virtual Java call.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition AccuracyRadiusColorTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition AccuracyRadiusColorTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getAccuracyRadiusColorTransition' and count(parameter)=0]"
 			[Register ("getAccuracyRadiusColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getAccuracyRadiusColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -279,13 +279,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// The accuracy radius transition as a StyleTransition, read through a non-virtual Java
 		/// call.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition AccuracyRadiusTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition AccuracyRadiusTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getAccuracyRadiusTransition' and count(parameter)=0]"
 			[Register ("getAccuracyRadiusTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getAccuracyRadiusTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -305,13 +305,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// The bearing as an expression, read through a non-virtual Java call.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression BearingAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression BearingAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getBearingAsExpression' and count(parameter)=0]"
 			[Register ("getBearingAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getBearingAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -331,13 +331,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// Declared nullable; check for null before using the expression.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? BearingImageAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? BearingImageAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getBearingImageAsExpression' and count(parameter)=0]"
 			[Register ("getBearingImageAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getBearingImageAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -357,39 +357,39 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// The bearing image size as an expression.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression BearingImageSizeAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression BearingImageSizeAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getBearingImageSizeAsExpression' and count(parameter)=0]"
 			[Register ("getBearingImageSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getBearingImageSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		/// <summary>
 		/// The bearing image size transition as a StyleTransition.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition BearingImageSizeTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition BearingImageSizeTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getBearingImageSizeTransition' and count(parameter)=0]"
 			[Register ("getBearingImageSizeTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getBearingImageSizeTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		/// <summary>
 		/// The bearing transition as a StyleTransition.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition BearingTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition BearingTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getBearingTransition' and count(parameter)=0]"
 			[Register ("getBearingTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getBearingTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -423,26 +423,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// The emphasis circle colour as an expression.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression EmphasisCircleColorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression EmphasisCircleColorAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getEmphasisCircleColorAsExpression' and count(parameter)=0]"
 			[Register ("getEmphasisCircleColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getEmphasisCircleColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		/// <summary>
 		/// The emphasis circle colour transition as a StyleTransition.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition EmphasisCircleColorTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition EmphasisCircleColorTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getEmphasisCircleColorTransition' and count(parameter)=0]"
 			[Register ("getEmphasisCircleColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getEmphasisCircleColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -462,26 +462,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// The emphasis circle radius as an expression.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression EmphasisCircleRadiusAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression EmphasisCircleRadiusAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getEmphasisCircleRadiusAsExpression' and count(parameter)=0]"
 			[Register ("getEmphasisCircleRadiusAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getEmphasisCircleRadiusAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		/// <summary>
 		/// The emphasis circle radius transition as a StyleTransition.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition EmphasisCircleRadiusTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition EmphasisCircleRadiusTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getEmphasisCircleRadiusTransition' and count(parameter)=0]"
 			[Register ("getEmphasisCircleRadiusTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getEmphasisCircleRadiusTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -501,13 +501,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// Declared nullable; callers must handle a null expression.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ImagePitchDisplacementAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ImagePitchDisplacementAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getImagePitchDisplacementAsExpression' and count(parameter)=0]"
 			[Register ("getImagePitchDisplacementAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getImagePitchDisplacementAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -547,13 +547,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// Declared nullable; check for null before use.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression LocationAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression LocationAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getLocationAsExpression' and count(parameter)=0]"
 			[Register ("getLocationAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getLocationAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -573,39 +573,39 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// The indicator opacity as an expression.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression LocationIndicatorOpacityAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression LocationIndicatorOpacityAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getLocationIndicatorOpacityAsExpression' and count(parameter)=0]"
 			[Register ("getLocationIndicatorOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getLocationIndicatorOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		/// <summary>
 		/// The indicator opacity transition as a StyleTransition.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition LocationIndicatorOpacityTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition LocationIndicatorOpacityTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getLocationIndicatorOpacityTransition' and count(parameter)=0]"
 			[Register ("getLocationIndicatorOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getLocationIndicatorOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		/// <summary>
 		/// The location transition as a StyleTransition.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition LocationTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition LocationTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getLocationTransition' and count(parameter)=0]"
 			[Register ("getLocationTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getLocationTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -652,13 +652,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// Declared nullable; check for null before use.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression PerspectiveCompensationAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression PerspectiveCompensationAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getPerspectiveCompensationAsExpression' and count(parameter)=0]"
 			[Register ("getPerspectiveCompensationAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getPerspectiveCompensationAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -678,13 +678,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// Declared nullable; check for null before use.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ShadowImageAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ShadowImageAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getShadowImageAsExpression' and count(parameter)=0]"
 			[Register ("getShadowImageAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getShadowImageAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -704,26 +704,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// Declared nullable; check for null before use.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression ShadowImageSizeAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression ShadowImageSizeAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getShadowImageSizeAsExpression' and count(parameter)=0]"
 			[Register ("getShadowImageSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getShadowImageSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		/// <summary>
 		/// The shadow image size transition as a StyleTransition.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition ShadowImageSizeTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition ShadowImageSizeTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getShadowImageSizeTransition' and count(parameter)=0]"
 			[Register ("getShadowImageSizeTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getShadowImageSizeTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -743,13 +743,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// Declared nullable; check for null before use.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TopImageAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TopImageAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getTopImageAsExpression' and count(parameter)=0]"
 			[Register ("getTopImageAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTopImageAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -769,26 +769,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// <summary>
 		/// Declared nullable; check for null before use.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression TopImageSizeAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression TopImageSizeAsExpression {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getTopImageSizeAsExpression' and count(parameter)=0]"
 			[Register ("getTopImageSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTopImageSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		/// <summary>
 		/// The top image size transition as a StyleTransition.
 		/// </summary>
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition TopImageSizeTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition TopImageSizeTransition {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getTopImageSizeTransition' and count(parameter)=0]"
 			[Register ("getTopImageSizeTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				const string __id = "getTopImageSizeTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
@@ -796,19 +796,19 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Overrides the base member, so the Java getter is called virtually. The ! does not stop a
 		/// null result.
 		/// </summary>
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility Visibility {
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility Visibility {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='getVisibility' and count(parameter)=0]"
 			[Register ("getVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "")]
 			get {
 				const string __id = "getVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;";
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='accuracyRadius' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("accuracyRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe LocationIndicatorLayer InvokeAccuracyRadius (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? accuracyRadius)
+		public unsafe LocationIndicatorLayer InvokeAccuracyRadius (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? accuracyRadius)
 		{
 			// Sets the accuracy radius from an expression and returns the layer so calls can be
 			// chained. A null expression is sent to Java as a null reference.
@@ -826,7 +826,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				// The Java method returns a layer reference. TransferLocalRef lets the wrapper
 				// free that local reference once it has been wrapped, which keeps long chains of
 				// calls from filling the JNI local reference table.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Without this, the GC could finalize the expression wrapper after its handle was
 				// read but before Java used it. Java would then receive a reference that had
@@ -846,12 +846,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (accuracyRadius);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='accuracyRadiusBorderColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("accuracyRadiusBorderColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? accuracyRadiusBorderColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? accuracyRadiusBorderColor)
 		{
 			// Sets the accuracy circle's border colour from an expression. Null becomes a Java
 			// null. The expression wrapper is kept alive in finally for the length of the call.
@@ -860,7 +860,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (accuracyRadiusBorderColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) accuracyRadiusBorderColor).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (accuracyRadiusBorderColor);
 			}
@@ -868,7 +868,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='accuracyRadiusBorderColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("accuracyRadiusBorderColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColor (int accuracyRadiusBorderColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColor (int accuracyRadiusBorderColor)
 		{
 			// Takes a packed ARGB colour int as used on Android. Opaque blue, 0xFF0000FF, does not
 			// fit in a positive int and must be written unchecked((int)0xFF0000FF), which is
@@ -877,12 +877,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (accuracyRadiusBorderColor);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='accuracyRadiusBorderColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("accuracyRadiusBorderColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColor (string? accuracyRadiusBorderColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColor (string? accuracyRadiusBorderColor)
 		{
 			// Takes the colour as a string. The string is copied into a Java string whose local
 			// reference is freed in finally, even if the call throws.
@@ -892,7 +892,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_accuracyRadiusBorderColor);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_accuracyRadiusBorderColor);
 			}
@@ -903,14 +903,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// as a Java null.
 		/// </summary>
 		[global::Android.Runtime.Register ("accuracyRadiusBorderColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "accuracyRadiusBorderColorTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -922,14 +922,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// before any JNI call, and the finally still runs.
 		/// </summary>
 		[global::Android.Runtime.Register ("accuracyRadiusBorderColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusBorderColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "accuracyRadiusBorderColorTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -937,7 +937,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='accuracyRadiusColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("accuracyRadiusColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? accuracyRadiusColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? accuracyRadiusColor)
 		{
 			// Sets the accuracy circle's fill colour from an expression. Null becomes a Java null.
 			// KeepAlive holds the wrapper until Java has returned.
@@ -946,7 +946,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (accuracyRadiusColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) accuracyRadiusColor).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (accuracyRadiusColor);
 			}
@@ -954,7 +954,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='accuracyRadiusColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("accuracyRadiusColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColor (int accuracyRadiusColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColor (int accuracyRadiusColor)
 		{
 			// Fill colour as a packed ARGB int. For example, half-transparent red, 0x80FF0000, is
 			// unchecked((int)0x80FF0000), which is -2130771968.
@@ -962,12 +962,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (accuracyRadiusColor);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='accuracyRadiusColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("accuracyRadiusColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColor (string? accuracyRadiusColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColor (string? accuracyRadiusColor)
 		{
 			// Fill colour as a string. The temporary Java string is released in finally on every
 			// path.
@@ -977,7 +977,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_accuracyRadiusColor);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_accuracyRadiusColor);
 			}
@@ -987,14 +987,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Fill colour transition from a StyleTransition object. Null is sent as a Java null.
 		/// </summary>
 		[global::Android.Runtime.Register ("accuracyRadiusColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "accuracyRadiusColorTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1005,14 +1005,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// the cast throws before the call is made.
 		/// </summary>
 		[global::Android.Runtime.Register ("accuracyRadiusColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "accuracyRadiusColorTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1023,14 +1023,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// null.
 		/// </summary>
 		[global::Android.Runtime.Register ("accuracyRadiusTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "accuracyRadiusTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1041,14 +1041,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Java.Lang.Object fails the cast with InvalidCastException.
 		/// </summary>
 		[global::Android.Runtime.Register ("accuracyRadiusTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeAccuracyRadiusTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "accuracyRadiusTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1056,7 +1056,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='bearing' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("bearing", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe LocationIndicatorLayer InvokeBearing (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? bearing)
+		public unsafe LocationIndicatorLayer InvokeBearing (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? bearing)
 		{
 			// Sets the bearing from an expression and returns the layer for chaining. Null is sent
 			// as a Java null.
@@ -1065,7 +1065,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (bearing == null ? IntPtr.Zero : ((global::Java.Lang.Object) bearing).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (bearing);
 			}
@@ -1081,12 +1081,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (bearing);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='bearingImage' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("bearingImage", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe LocationIndicatorLayer InvokeBearingImage (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? bearingImage)
+		public unsafe LocationIndicatorLayer InvokeBearingImage (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? bearingImage)
 		{
 			// Sets the bearing image from an expression. Null is passed as a Java null.
 			const string __id = "bearingImage.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1094,7 +1094,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (bearingImage == null ? IntPtr.Zero : ((global::Java.Lang.Object) bearingImage).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (bearingImage);
 			}
@@ -1111,7 +1111,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_bearingImage);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_bearingImage);
 			}
@@ -1119,7 +1119,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='bearingImageSize' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("bearingImageSize", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe LocationIndicatorLayer InvokeBearingImageSize (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? bearingImageSize)
+		public unsafe LocationIndicatorLayer InvokeBearingImageSize (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? bearingImageSize)
 		{
 			// Sets the bearing image size from an expression. KeepAlive keeps the wrapper alive
 			// until Java has returned.
@@ -1128,7 +1128,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (bearingImageSize == null ? IntPtr.Zero : ((global::Java.Lang.Object) bearingImageSize).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (bearingImageSize);
 			}
@@ -1143,7 +1143,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (bearingImageSize);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -1151,14 +1151,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// null.
 		/// </summary>
 		[global::Android.Runtime.Register ("bearingImageSizeTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeBearingImageSizeTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeBearingImageSizeTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "bearingImageSizeTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1169,14 +1169,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// from Java.Lang.Object for the cast to succeed.
 		/// </summary>
 		[global::Android.Runtime.Register ("bearingImageSizeTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeBearingImageSizeTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeBearingImageSizeTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "bearingImageSizeTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1186,14 +1186,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Transition for the bearing from a StyleTransition object. Null becomes a Java null.
 		/// </summary>
 		[global::Android.Runtime.Register ("bearingTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeBearingTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeBearingTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "bearingTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1204,14 +1204,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// InvalidCastException before any JNI call.
 		/// </summary>
 		[global::Android.Runtime.Register ("bearingTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeBearingTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeBearingTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "bearingTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1219,7 +1219,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='emphasisCircleColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("emphasisCircleColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? emphasisCircleColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? emphasisCircleColor)
 		{
 			// Sets the emphasis circle colour from an expression. Null is passed as a Java null.
 			const string __id = "emphasisCircleColor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1227,7 +1227,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (emphasisCircleColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) emphasisCircleColor).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (emphasisCircleColor);
 			}
@@ -1235,7 +1235,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='emphasisCircleColor' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Register ("emphasisCircleColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColor (int emphasisCircleColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColor (int emphasisCircleColor)
 		{
 			// Emphasis circle colour as a packed ARGB int. Opaque white, 0xFFFFFFFF, is
 			// unchecked((int)0xFFFFFFFF), which is -1.
@@ -1243,12 +1243,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (emphasisCircleColor);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='emphasisCircleColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("emphasisCircleColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColor (string? emphasisCircleColor)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColor (string? emphasisCircleColor)
 		{
 			// Emphasis circle colour as a string. The temporary Java string is freed in finally.
 			const string __id = "emphasisCircleColor.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1257,7 +1257,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_emphasisCircleColor);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_emphasisCircleColor);
 			}
@@ -1268,14 +1268,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Java null.
 		/// </summary>
 		[global::Android.Runtime.Register ("emphasisCircleColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "emphasisCircleColorTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1286,14 +1286,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Java.Lang.Object.
 		/// </summary>
 		[global::Android.Runtime.Register ("emphasisCircleColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "emphasisCircleColorTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1301,7 +1301,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='emphasisCircleRadius' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("emphasisCircleRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleRadius (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? emphasisCircleRadius)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleRadius (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? emphasisCircleRadius)
 		{
 			// Sets the emphasis circle radius from an expression. Null becomes a Java null, and
 			// the wrapper is kept alive for the call.
@@ -1310,7 +1310,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (emphasisCircleRadius == null ? IntPtr.Zero : ((global::Java.Lang.Object) emphasisCircleRadius).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (emphasisCircleRadius);
 			}
@@ -1318,14 +1318,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='emphasisCircleRadius' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("emphasisCircleRadius", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleRadius (double emphasisCircleRadius)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleRadius (double emphasisCircleRadius)
 		{
 			// Emphasis circle radius as a plain double, passed unchanged with no range check here.
 			const string __id = "emphasisCircleRadius.(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (emphasisCircleRadius);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -1333,14 +1333,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Java null.
 		/// </summary>
 		[global::Android.Runtime.Register ("emphasisCircleRadiusTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleRadiusTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleRadiusTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "emphasisCircleRadiusTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1351,14 +1351,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Java.Lang.Object throws for any other implementation.
 		/// </summary>
 		[global::Android.Runtime.Register ("emphasisCircleRadiusTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleRadiusTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeEmphasisCircleRadiusTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "emphasisCircleRadiusTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1366,7 +1366,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='imagePitchDisplacement' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("imagePitchDisplacement", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeImagePitchDisplacement (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? imagePitchDisplacement)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeImagePitchDisplacement (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? imagePitchDisplacement)
 		{
 			// Sets the image pitch displacement from an expression. Null is sent as a Java null.
 			const string __id = "imagePitchDisplacement.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1374,7 +1374,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (imagePitchDisplacement == null ? IntPtr.Zero : ((global::Java.Lang.Object) imagePitchDisplacement).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (imagePitchDisplacement);
 			}
@@ -1382,7 +1382,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='imagePitchDisplacement' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("imagePitchDisplacement", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeImagePitchDisplacement (double imagePitchDisplacement)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeImagePitchDisplacement (double imagePitchDisplacement)
 		{
 			// Image pitch displacement as a plain double, passed unchanged with no range check
 			// here.
@@ -1390,12 +1390,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (imagePitchDisplacement);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='location' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("location", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe LocationIndicatorLayer InvokeLocation (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? location)
+		public unsafe LocationIndicatorLayer InvokeLocation (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? location)
 		{
 			// Sets the location from an expression. Null is sent as a Java null, and KeepAlive
 			// holds the wrapper until Java returns.
@@ -1404,7 +1404,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (location == null ? IntPtr.Zero : ((global::Java.Lang.Object) location).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (location);
 			}
@@ -1424,7 +1424,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_location);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Frees the temporary Java list's local reference even if the call threw.
 				JNIEnv.DeleteLocalRef (native_location);
@@ -1436,7 +1436,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='locationIndicatorOpacity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("locationIndicatorOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationIndicatorOpacity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? locationIndicatorOpacity)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationIndicatorOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? locationIndicatorOpacity)
 		{
 			// Sets the indicator opacity from an expression. Null becomes a Java null.
 			const string __id = "locationIndicatorOpacity.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1444,7 +1444,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (locationIndicatorOpacity == null ? IntPtr.Zero : ((global::Java.Lang.Object) locationIndicatorOpacity).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (locationIndicatorOpacity);
 			}
@@ -1452,7 +1452,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='locationIndicatorOpacity' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("locationIndicatorOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationIndicatorOpacity (double locationIndicatorOpacity)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationIndicatorOpacity (double locationIndicatorOpacity)
 		{
 			// Opacity as a plain double, passed unchanged; values outside any expected range are
 			// not clamped here.
@@ -1460,7 +1460,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (locationIndicatorOpacity);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -1468,14 +1468,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// null.
 		/// </summary>
 		[global::Android.Runtime.Register ("locationIndicatorOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationIndicatorOpacityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationIndicatorOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "locationIndicatorOpacityTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1486,14 +1486,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Java.Lang.Object.
 		/// </summary>
 		[global::Android.Runtime.Register ("locationIndicatorOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationIndicatorOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationIndicatorOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "locationIndicatorOpacityTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1503,14 +1503,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Transition for the location from a StyleTransition object. Null becomes a Java null.
 		/// </summary>
 		[global::Android.Runtime.Register ("locationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "locationTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1521,14 +1521,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Java.Lang.Object fails the cast.
 		/// </summary>
 		[global::Android.Runtime.Register ("locationTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeLocationTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "locationTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1536,7 +1536,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='maxZoom' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer InvokeMaxZoom (double maxZoom)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer InvokeMaxZoom (double maxZoom)
 		{
 			// Overrides the base setter, so the declared return type is Layer even though the Java
 			// method returns this layer type. Continuing with the specific setters needs a cast or
@@ -1546,12 +1546,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (maxZoom);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='minZoom' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer InvokeMinZoom (double minZoom)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer InvokeMinZoom (double minZoom)
 		{
 			// Same shape as InvokeMaxZoom. The result is typed as Layer, and no ordering against
 			// the maximum zoom is enforced here.
@@ -1559,12 +1559,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (minZoom);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='perspectiveCompensation' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("perspectiveCompensation", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokePerspectiveCompensation (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? perspectiveCompensation)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokePerspectiveCompensation (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? perspectiveCompensation)
 		{
 			// Sets the perspective compensation from an expression. Null becomes a Java null.
 			const string __id = "perspectiveCompensation.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1572,7 +1572,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (perspectiveCompensation == null ? IntPtr.Zero : ((global::Java.Lang.Object) perspectiveCompensation).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (perspectiveCompensation);
 			}
@@ -1580,7 +1580,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='perspectiveCompensation' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("perspectiveCompensation", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokePerspectiveCompensation (double perspectiveCompensation)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokePerspectiveCompensation (double perspectiveCompensation)
 		{
 			// Perspective compensation as a plain double, passed unchanged with no range check
 			// here.
@@ -1588,12 +1588,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (perspectiveCompensation);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='shadowImage' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("shadowImage", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImage (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? shadowImage)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImage (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? shadowImage)
 		{
 			// Sets the shadow image from an expression. Null becomes a Java null.
 			const string __id = "shadowImage.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1601,7 +1601,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (shadowImage == null ? IntPtr.Zero : ((global::Java.Lang.Object) shadowImage).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (shadowImage);
 			}
@@ -1609,7 +1609,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='shadowImage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("shadowImage", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImage (string? shadowImage)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImage (string? shadowImage)
 		{
 			// Shadow image as a string. The Java copy is released in finally.
 			const string __id = "shadowImage.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1618,7 +1618,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_shadowImage);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_shadowImage);
 			}
@@ -1626,7 +1626,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='shadowImageSize' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("shadowImageSize", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImageSize (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? shadowImageSize)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImageSize (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? shadowImageSize)
 		{
 			// Sets the shadow image size from an expression. KeepAlive holds the wrapper until
 			// Java has returned.
@@ -1635,7 +1635,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (shadowImageSize == null ? IntPtr.Zero : ((global::Java.Lang.Object) shadowImageSize).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (shadowImageSize);
 			}
@@ -1643,14 +1643,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='shadowImageSize' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("shadowImageSize", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImageSize (double shadowImageSize)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImageSize (double shadowImageSize)
 		{
 			// Shadow image size as a plain double, passed unchanged with no range check here.
 			const string __id = "shadowImageSize.(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (shadowImageSize);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -1658,14 +1658,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// null.
 		/// </summary>
 		[global::Android.Runtime.Register ("shadowImageSizeTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImageSizeTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImageSizeTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "shadowImageSizeTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1676,14 +1676,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// Java.Lang.Object.
 		/// </summary>
 		[global::Android.Runtime.Register ("shadowImageSizeTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImageSizeTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeShadowImageSizeTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "shadowImageSizeTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1691,7 +1691,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='topImage' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("topImage", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImage (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? topImage)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImage (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? topImage)
 		{
 			// Sets the top image from an expression. Null becomes a Java null.
 			const string __id = "topImage.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1699,7 +1699,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (topImage == null ? IntPtr.Zero : ((global::Java.Lang.Object) topImage).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (topImage);
 			}
@@ -1707,7 +1707,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='topImage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("topImage", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImage (string? topImage)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImage (string? topImage)
 		{
 			// Top image as a string. The temporary Java string is freed in finally on every path.
 			const string __id = "topImage.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1716,7 +1716,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_topImage);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_topImage);
 			}
@@ -1724,7 +1724,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='topImageSize' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[Register ("topImageSize", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImageSize (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? topImageSize)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImageSize (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? topImageSize)
 		{
 			// Sets the top image size from an expression. Null becomes a Java null.
 			const string __id = "topImageSize.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
@@ -1732,7 +1732,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (topImageSize == null ? IntPtr.Zero : ((global::Java.Lang.Object) topImageSize).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (topImageSize);
 			}
@@ -1740,14 +1740,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='topImageSize' and count(parameter)=1 and parameter[1][@type='double']]"
 		[Register ("topImageSize", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImageSize (double topImageSize)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImageSize (double topImageSize)
 		{
 			// Top image size as a plain double, passed unchanged with no range check here.
 			const string __id = "topImageSize.(D)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (topImageSize);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
@@ -1755,14 +1755,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// null.
 		/// </summary>
 		[global::Android.Runtime.Register ("topImageSizeTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImageSizeTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImageSizeTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 		{
 			const string __id = "topImageSizeTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (options);
 			}
@@ -1773,14 +1773,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 		/// throws before the call.
 		/// </summary>
 		[global::Android.Runtime.Register ("topImageSizeTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImageSizeTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer InvokeTopImageSizeTransition (global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "topImageSizeTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LocationIndicatorLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				GC.KeepAlive (block);
 			}
@@ -1788,7 +1788,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer']/method[@name='visibility' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.Visibility']]"
 		[Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/LocationIndicatorLayer;", "")]
-		public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer InvokeVisibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
+		public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer InvokeVisibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
 		{
 			// Overrides the base setter and returns Layer, so a cast is needed to keep chaining
 			// the specific setters. Null is sent as a Java null.
@@ -1797,7 +1797,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (visibility == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
 				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				// Holds the visibility wrapper until the Java call has returned so its reference
 				// is not released mid-call.
@@ -1915,13 +1915,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default accuracy radius as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultAccuracyRadiusAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultAccuracyRadiusAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultAccuracyRadiusAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultAccuracyRadiusAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultAccuracyRadiusAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -1955,26 +1955,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// Declared nullable; check for null before use.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultAccuracyRadiusBorderColorAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultAccuracyRadiusBorderColorAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultAccuracyRadiusBorderColorAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultAccuracyRadiusBorderColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultAccuracyRadiusBorderColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			/// <summary>
 			/// The default border colour transition as a StyleTransition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultAccuracyRadiusBorderColorTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultAccuracyRadiusBorderColorTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultAccuracyRadiusBorderColorTransition' and count(parameter)=0]"
 				[Register ("getDefaultAccuracyRadiusBorderColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultAccuracyRadiusBorderColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2007,39 +2007,39 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default fill colour as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultAccuracyRadiusColorAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultAccuracyRadiusColorAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultAccuracyRadiusColorAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultAccuracyRadiusColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultAccuracyRadiusColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default fill colour transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultAccuracyRadiusColorTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultAccuracyRadiusColorTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultAccuracyRadiusColorTransition' and count(parameter)=0]"
 				[Register ("getDefaultAccuracyRadiusColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultAccuracyRadiusColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default accuracy radius transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultAccuracyRadiusTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultAccuracyRadiusTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultAccuracyRadiusTransition' and count(parameter)=0]"
 				[Register ("getDefaultAccuracyRadiusTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultAccuracyRadiusTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2059,13 +2059,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default bearing as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultBearingAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultBearingAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultBearingAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultBearingAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultBearingAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2085,13 +2085,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// Declared nullable; check for null before use.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultBearingImageAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultBearingImageAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultBearingImageAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultBearingImageAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultBearingImageAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -2111,39 +2111,39 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default bearing image size as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultBearingImageSizeAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultBearingImageSizeAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultBearingImageSizeAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultBearingImageSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultBearingImageSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default bearing image size transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultBearingImageSizeTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultBearingImageSizeTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultBearingImageSizeTransition' and count(parameter)=0]"
 				[Register ("getDefaultBearingImageSizeTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultBearingImageSizeTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default bearing transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultBearingTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultBearingTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultBearingTransition' and count(parameter)=0]"
 				[Register ("getDefaultBearingTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultBearingTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2176,26 +2176,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default emphasis circle colour as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultEmphasisCircleColorAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultEmphasisCircleColorAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultEmphasisCircleColorAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultEmphasisCircleColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultEmphasisCircleColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default emphasis circle colour transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultEmphasisCircleColorTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultEmphasisCircleColorTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultEmphasisCircleColorTransition' and count(parameter)=0]"
 				[Register ("getDefaultEmphasisCircleColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultEmphasisCircleColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2215,26 +2215,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default emphasis circle radius as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultEmphasisCircleRadiusAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultEmphasisCircleRadiusAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultEmphasisCircleRadiusAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultEmphasisCircleRadiusAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultEmphasisCircleRadiusAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default emphasis circle radius transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultEmphasisCircleRadiusTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultEmphasisCircleRadiusTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultEmphasisCircleRadiusTransition' and count(parameter)=0]"
 				[Register ("getDefaultEmphasisCircleRadiusTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultEmphasisCircleRadiusTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2255,13 +2255,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// The default image pitch displacement as an expression. It carries a ! although the
 			/// matching layer getter is nullable; the ! does not change what is returned.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultImagePitchDisplacementAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultImagePitchDisplacementAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultImagePitchDisplacementAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultImagePitchDisplacementAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultImagePitchDisplacementAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2282,13 +2282,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default location as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultLocationAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultLocationAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultLocationAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultLocationAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultLocationAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2308,39 +2308,39 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default indicator opacity as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultLocationIndicatorOpacityAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultLocationIndicatorOpacityAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultLocationIndicatorOpacityAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultLocationIndicatorOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultLocationIndicatorOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default indicator opacity transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultLocationIndicatorOpacityTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultLocationIndicatorOpacityTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultLocationIndicatorOpacityTransition' and count(parameter)=0]"
 				[Register ("getDefaultLocationIndicatorOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultLocationIndicatorOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default location transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultLocationTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultLocationTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultLocationTransition' and count(parameter)=0]"
 				[Register ("getDefaultLocationTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultLocationTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2386,13 +2386,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default perspective compensation as an expression; the ! has no run-time effect.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultPerspectiveCompensationAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultPerspectiveCompensationAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultPerspectiveCompensationAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultPerspectiveCompensationAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultPerspectiveCompensationAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2412,13 +2412,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default shadow image as an expression; a Java null still comes back as null.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultShadowImageAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultShadowImageAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultShadowImageAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultShadowImageAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultShadowImageAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2438,26 +2438,26 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default shadow image size as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultShadowImageSizeAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultShadowImageSizeAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultShadowImageSizeAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultShadowImageSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultShadowImageSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default shadow image size transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultShadowImageSizeTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultShadowImageSizeTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultShadowImageSizeTransition' and count(parameter)=0]"
 				[Register ("getDefaultShadowImageSizeTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultShadowImageSizeTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2477,13 +2477,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default top image as an expression; the ! does not prevent a null result.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTopImageAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTopImageAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultTopImageAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultTopImageAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultTopImageAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
@@ -2503,39 +2503,39 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
 			/// <summary>
 			/// The default top image size as an expression.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTopImageSizeAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTopImageSizeAsExpression {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultTopImageSizeAsExpression' and count(parameter)=0]"
 				[Register ("getDefaultTopImageSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultTopImageSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default top image size transition.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultTopImageSizeTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultTopImageSizeTransition {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultTopImageSizeTransition' and count(parameter)=0]"
 				[Register ("getDefaultTopImageSizeTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultTopImageSizeTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 
 			/// <summary>
 			/// The default visibility, read from the companion through a non-virtual Java call.
 			/// </summary>
-			public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility DefaultVisibility {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility DefaultVisibility {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='LocationIndicatorLayer.Companion']/method[@name='getDefaultVisibility' and count(parameter)=0]"
 				[Register ("getDefaultVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "")]
 				get {
 					const string __id = "getDefaultVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 				}
 			}
 		}

@@ -2,11 +2,11 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='RasterLayer']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/RasterLayer", DoNotGenerateAcw=true)]
-	public sealed partial class RasterLayer : global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer {
+	public sealed partial class RasterLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/RasterLayer", typeof (RasterLayer));
 
 		internal static new IntPtr class_ref {
@@ -83,7 +83,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='RasterLayer']/method[@name='sourceLayer' and count(parameter)=1]"
 		[Register ("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer InvokeSourceLayer (string sourceLayer)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer InvokeSourceLayer (string sourceLayer)
 		{
 			const string __id = "sourceLayer.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;";
 			IntPtr native_sourceLayer = JNIEnv.NewString ((string?)sourceLayer);
@@ -91,7 +91,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_sourceLayer);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_sourceLayer);
 			}
@@ -112,41 +112,41 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='RasterLayer']/method[@name='rasterOpacity' and count(parameter)=1]"
 		[Register ("rasterOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer InvokeRasterOpacity (double rasterOpacity)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer InvokeRasterOpacity (double rasterOpacity)
 		{
 			const string __id = "rasterOpacity.(D)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (rasterOpacity);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='RasterLayer']/method[@name='rasterOpacity' and count(parameter)=1]"
 		[Register ("rasterOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer InvokeRasterOpacity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression rasterOpacity)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer InvokeRasterOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression rasterOpacity)
 		{
 			const string __id = "rasterOpacity.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/RasterLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((rasterOpacity == null) ? IntPtr.Zero : ((global::Java.Lang.Object) rasterOpacity).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.RasterLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.RasterLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (rasterOpacity);
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='RasterLayer']/method[@name='getRasterOpacityAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? RasterOpacityAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? RasterOpacityAsExpression {
 			[Register ("getRasterOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getRasterOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -1,22 +1,22 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.QuavaVo.Extension.Style.Expressions.Generated;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
-using Com.QuavaVo.Extension.Style.Types;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Types;
 using Kotlin.Jvm.Functions;
 using Kotlin.Jvm.Internal;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
 [global::Android.Runtime.RegisterAttribute("com/mapbox/maps/extension/style/layers/generated/SkyLayer", DoNotGenerateAcw=true)]
-public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer {
+public sealed class SkyLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Layer {
 
 
 	[global::Android.Runtime.Register ("Companion")]
-	public static global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer.SkyLayerCompanion Companion {
+	public static global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer.SkyLayerCompanion Companion {
 		get {
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer.SkyLayerCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer$Companion;").Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer.SkyLayerCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer$Companion;").Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -68,12 +68,12 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 	}
 
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Filter {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Filter {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getFilter' and count(parameter)=0]"
 		[Register ("getFilter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getFilter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -122,12 +122,12 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereColorAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereColorAsExpression {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereColorAsExpression' and count(parameter)=0]"
 		[Register ("getSkyAtmosphereColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -149,12 +149,12 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereHaloColorAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereHaloColorAsExpression {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereHaloColorAsExpression' and count(parameter)=0]"
 		[Register ("getSkyAtmosphereHaloColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereHaloColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -167,12 +167,12 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereSunAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereSunAsExpression {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereSunAsExpression' and count(parameter)=0]"
 		[Register ("getSkyAtmosphereSunAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereSunAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -185,21 +185,21 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereSunIntensityAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereSunIntensityAsExpression {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereSunIntensityAsExpression' and count(parameter)=0]"
 		[Register ("getSkyAtmosphereSunIntensityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereSunIntensityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyGradient {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyGradient {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyGradient' and count(parameter)=0]"
 		[Register ("getSkyGradient", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyGradient.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -212,12 +212,12 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyGradientCenterAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyGradientCenterAsExpression {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyGradientCenterAsExpression' and count(parameter)=0]"
 		[Register ("getSkyGradientCenterAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyGradientCenterAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -230,12 +230,12 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyGradientRadiusAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyGradientRadiusAsExpression {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyGradientRadiusAsExpression' and count(parameter)=0]"
 		[Register ("getSkyGradientRadiusAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyGradientRadiusAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -248,61 +248,61 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyOpacityAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyOpacityAsExpression {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyOpacityAsExpression' and count(parameter)=0]"
 		[Register ("getSkyOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition SkyOpacityTransition {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition SkyOpacityTransition {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyOpacityTransition' and count(parameter)=0]"
 		[Register ("getSkyOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType? SkyType {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType? SkyType {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyType' and count(parameter)=0]"
 		[Register ("getSkyType", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyType.()Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyTypeAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyTypeAsExpression {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyTypeAsExpression' and count(parameter)=0]"
 		[Register ("getSkyTypeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyTypeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
-	public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? Visibility {
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? Visibility {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getVisibility' and count(parameter)=0]"
 		[Register ("getVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "")]
 		get {
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='filter' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeFilter (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? filter)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeFilter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? filter)
 	{
 		const string __id = "filter.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (filter);
 		}
@@ -310,36 +310,36 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='maxZoom' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Layer InvokeMaxZoom (double maxZoom)
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer InvokeMaxZoom (double maxZoom)
 	{
 		const string __id = "maxZoom.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (maxZoom);
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='minZoom' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Layer InvokeMinZoom (double minZoom)
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer InvokeMinZoom (double minZoom)
 	{
 		const string __id = "minZoom.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (minZoom);
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyAtmosphereColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyAtmosphereColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyAtmosphereColor)
 	{
 		const string __id = "skyAtmosphereColor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyAtmosphereColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereColor).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyAtmosphereColor);
 		}
@@ -347,18 +347,18 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='int']]"
 	[Register ("skyAtmosphereColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (int skyAtmosphereColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (int skyAtmosphereColor)
 	{
 		const string __id = "skyAtmosphereColor.(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (skyAtmosphereColor);
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	[Register ("skyAtmosphereColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (string? skyAtmosphereColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (string? skyAtmosphereColor)
 	{
 		const string __id = "skyAtmosphereColor.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		IntPtr native_skyAtmosphereColor = JNIEnv.NewString (skyAtmosphereColor);
@@ -366,7 +366,7 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_skyAtmosphereColor);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_skyAtmosphereColor);
 		}
@@ -374,14 +374,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyAtmosphereHaloColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyAtmosphereHaloColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyAtmosphereHaloColor)
 	{
 		const string __id = "skyAtmosphereHaloColor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyAtmosphereHaloColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereHaloColor).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyAtmosphereHaloColor);
 		}
@@ -389,18 +389,18 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='int']]"
 	[Register ("skyAtmosphereHaloColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (int skyAtmosphereHaloColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (int skyAtmosphereHaloColor)
 	{
 		const string __id = "skyAtmosphereHaloColor.(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (skyAtmosphereHaloColor);
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	[Register ("skyAtmosphereHaloColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (string? skyAtmosphereHaloColor)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (string? skyAtmosphereHaloColor)
 	{
 		const string __id = "skyAtmosphereHaloColor.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		IntPtr native_skyAtmosphereHaloColor = JNIEnv.NewString (skyAtmosphereHaloColor);
@@ -408,7 +408,7 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_skyAtmosphereHaloColor);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_skyAtmosphereHaloColor);
 		}
@@ -416,14 +416,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereSun' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyAtmosphereSun", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSun (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyAtmosphereSun)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSun (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyAtmosphereSun)
 	{
 		const string __id = "skyAtmosphereSun.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyAtmosphereSun == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereSun).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyAtmosphereSun);
 		}
@@ -431,7 +431,7 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereSun' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Double&gt;']]"
 	[Register ("skyAtmosphereSun", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSun (global::System.Collections.Generic.IList<global::Java.Lang.Double>? skyAtmosphereSun)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSun (global::System.Collections.Generic.IList<global::Java.Lang.Double>? skyAtmosphereSun)
 	{
 		const string __id = "skyAtmosphereSun.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		IntPtr native_skyAtmosphereSun = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle (skyAtmosphereSun);
@@ -439,7 +439,7 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_skyAtmosphereSun);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_skyAtmosphereSun);
 			global::System.GC.KeepAlive (skyAtmosphereSun);
@@ -448,14 +448,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereSunIntensity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyAtmosphereSunIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSunIntensity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyAtmosphereSunIntensity)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSunIntensity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyAtmosphereSunIntensity)
 	{
 		const string __id = "skyAtmosphereSunIntensity.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyAtmosphereSunIntensity == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereSunIntensity).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyAtmosphereSunIntensity);
 		}
@@ -463,25 +463,25 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereSunIntensity' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("skyAtmosphereSunIntensity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSunIntensity (double skyAtmosphereSunIntensity)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSunIntensity (double skyAtmosphereSunIntensity)
 	{
 		const string __id = "skyAtmosphereSunIntensity.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (skyAtmosphereSunIntensity);
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradient' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradient (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyGradient)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradient (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyGradient)
 	{
 		const string __id = "skyGradient.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyGradient == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradient).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyGradient);
 		}
@@ -489,14 +489,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradientCenter' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyGradientCenter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientCenter (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyGradientCenter)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientCenter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyGradientCenter)
 	{
 		const string __id = "skyGradientCenter.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyGradientCenter == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradientCenter).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyGradientCenter);
 		}
@@ -504,7 +504,7 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradientCenter' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Double&gt;']]"
 	[Register ("skyGradientCenter", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientCenter (global::System.Collections.Generic.IList<global::Java.Lang.Double>? skyGradientCenter)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientCenter (global::System.Collections.Generic.IList<global::Java.Lang.Double>? skyGradientCenter)
 	{
 		const string __id = "skyGradientCenter.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		IntPtr native_skyGradientCenter = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle (skyGradientCenter);
@@ -512,7 +512,7 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_skyGradientCenter);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_skyGradientCenter);
 			global::System.GC.KeepAlive (skyGradientCenter);
@@ -521,14 +521,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradientRadius' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyGradientRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientRadius (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyGradientRadius)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientRadius (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyGradientRadius)
 	{
 		const string __id = "skyGradientRadius.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyGradientRadius == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradientRadius).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyGradientRadius);
 		}
@@ -536,25 +536,25 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradientRadius' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("skyGradientRadius", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientRadius (double skyGradientRadius)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientRadius (double skyGradientRadius)
 	{
 		const string __id = "skyGradientRadius.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (skyGradientRadius);
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyOpacity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyOpacity)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyOpacity)
 	{
 		const string __id = "skyOpacity.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyOpacity == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyOpacity).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyOpacity);
 		}
@@ -562,25 +562,25 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyOpacity' and count(parameter)=1 and parameter[1][@type='double']]"
 	[Register ("skyOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacity (double skyOpacity)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacity (double skyOpacity)
 	{
 		const string __id = "skyOpacity.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (skyOpacity);
 		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyOpacityTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
 	[Register ("skyOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
 		const string __id = "skyOpacityTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (options);
 		}
@@ -588,14 +588,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyOpacityTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1&lt;? super com.mapbox.maps.extension.style.types.StyleTransition, ? extends kotlin.Unit&gt;']]"
 	[Register ("skyOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 	{
 		const string __id = "skyOpacityTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (block);
 		}
@@ -603,14 +603,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyType' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 	[Register ("skyType", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyType (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? skyType)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyType (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyType)
 	{
 		const string __id = "skyType.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyType == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyType).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyType);
 		}
@@ -618,14 +618,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyType' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.SkyType']]"
 	[Register ("skyType", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyType (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType? skyType)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyType (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType? skyType)
 	{
 		const string __id = "skyType.(Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (skyType == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyType).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (skyType);
 		}
@@ -633,14 +633,14 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='visibility' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.Visibility']]"
 	[Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-	public override unsafe global::Com.QuavaVo.Extension.Style.Layers.Layer InvokeVisibility (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer InvokeVisibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
 	{
 		const string __id = "visibility.(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (visibility == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
 			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (visibility);
 		}
@@ -681,11 +681,11 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereColorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereColorAsExpression {
 			[Register ("getDefaultSkyAtmosphereColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -705,11 +705,11 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereHaloColorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereHaloColorAsExpression {
 			[Register ("getDefaultSkyAtmosphereHaloColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereHaloColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -721,11 +721,11 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereSunAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereSunAsExpression {
 			[Register ("getDefaultSkyAtmosphereSunAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereSunAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -737,19 +737,19 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereSunIntensityAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereSunIntensityAsExpression {
 			[Register ("getDefaultSkyAtmosphereSunIntensityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereSunIntensityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradient {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradient {
 			[Register ("getDefaultSkyGradient", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyGradient.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -761,11 +761,11 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradientCenterAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradientCenterAsExpression {
 			[Register ("getDefaultSkyGradientCenterAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyGradientCenterAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -777,11 +777,11 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradientRadiusAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradientRadiusAsExpression {
 			[Register ("getDefaultSkyGradientRadiusAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyGradientRadiusAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -793,43 +793,43 @@ public sealed class SkyLayer : global::Com.QuavaVo.Extension.Style.Layers.Layer 
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyOpacityAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyOpacityAsExpression {
 			[Register ("getDefaultSkyOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? DefaultSkyOpacityTransition {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? DefaultSkyOpacityTransition {
 			[Register ("getDefaultSkyOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType? DefaultSkyType {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType? DefaultSkyType {
 			[Register ("getDefaultSkyType", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyType.()Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultSkyTypeAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyTypeAsExpression {
 			[Register ("getDefaultSkyTypeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyTypeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility? DefaultVisibility {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? DefaultVisibility {
 			[Register ("getDefaultVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "")]
 			get {
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		internal static new IntPtr class_ref {

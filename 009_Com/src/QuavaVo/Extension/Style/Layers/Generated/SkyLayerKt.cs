@@ -1,10 +1,10 @@
 using System;
 using Android.Runtime;
-using Com.QuavaVo.Extension.Style.Layers.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 using Java.Interop;
 using Kotlin.Jvm.Functions;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
     [global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/SkyLayerKt", DoNotGenerateAcw=true)]
     public sealed class SkyLayerKt : global::Java.Lang.Object {
         internal static new IntPtr class_ref {
@@ -49,7 +49,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
         static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/SkyLayerKt", typeof (SkyLayerKt));
 
         [global::Android.Runtime.Register ("skyLayer", "(Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer? SkyLayer (string layerId, global::Kotlin.Jvm.Functions.IFunction1? block)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyLayer (string layerId, global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             // The JNI signature must match the native static method exactly, or the method lookup
             // fails at run time.
@@ -64,7 +64,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
                 var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
                 // The returned local reference is handed over to the managed wrapper, which takes
                 // ownership and releases it; a null result yields null.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 // The Java string was created as a local reference; it must be deleted here even
                 // when the call throws, or local references pile up on this thread.

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 	/// <summary><para>A layer for showing icons and labels.
 	///  </para><para>A symbol layer shows icons and/or text labels from a vector tile source. <code data-lang="android"> 
 	/// val addedLayer = OpacityTransition.Builder()
@@ -12,7 +12,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 	/// iconOpacity(0.9) 
 	/// }, it) }</code></para></summary>
 	/// <java-name>com/mapbox/maps/extension/style/layers/generated/SymbolLayer</java-name>
-	public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer {
+	public sealed partial class SymbolLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer {
 		public sealed partial class SymbolLayerCompanion : global::Java.Lang.Object {
 			/// <summary>
 			/// The descriptor must match the Java constructor exactly. Its only parameter is
@@ -88,7 +88,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Display this icon even if it overlaps with other symbols. The default value is false.
 			///  </para></summary>
 			/// <java-name>getDefaultIconAllowOverlapAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconAllowOverlapAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconAllowOverlapAsExpression {
 				// This descriptor differs from the plain getter only in name and return type. Each
 				// getter resolves its own method ID, so copying one getter to make another
 				// requires changing both strings.
@@ -98,7 +98,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 					// The same default is wrapped as a style expression object. Nothing is cached:
 					// every read makes a fresh JNI call and yields a wrapper that can be null.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -106,14 +106,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Part of the icon placed closest to the anchor.
 			///  </para></summary>
 			/// <java-name>getDefaultIconAnchor</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor DefaultIconAnchor {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor DefaultIconAnchor {
 				[global::Android.Runtime.Register ("getDefaultIconAnchor", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;", "")]
 				get {
 					const string __id = "getDefaultIconAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 					// IconAnchor is a Java class in the properties package, not a C# enum. Callers
 					// get a Java object, which may be null, rather than a switchable value.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -121,17 +121,17 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Part of the icon placed closest to the anchor.
 			///  </para></summary>
 			/// <java-name>getDefaultIconAnchorAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconAnchorAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconAnchorAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconAnchorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconAnchorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			/// <summary><para>Default value of  [IconColor](https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-color)
-			///  The color of the icon. This can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-quavavo/).
+			///  The color of the icon. This can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-mapbox-maps/).
 			///  </para></summary>
 			/// <java-name>getDefaultIconColor</java-name>
 			public unsafe string DefaultIconColor {
@@ -146,7 +146,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			}
 
 			/// <summary><para>The Color value of [IconColor]( https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-color)
-			///  The color of the icon. This can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-quavavo/).
+			///  The color of the icon. This can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-mapbox-maps/).
 			///  </para></summary>
 			/// <java-name>getDefaultIconColorAsColorInt</java-name>
 			public unsafe global::Java.Lang.Integer DefaultIconColorAsColorInt {
@@ -165,15 +165,15 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			}
 
 			/// <summary><para>Expression value of [IconColor]( https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-color)
-			///  The color of the icon. This can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-quavavo/).
+			///  The color of the icon. This can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-mapbox-maps/).
 			///  </para></summary>
 			/// <java-name>getDefaultIconColorAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconColorAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconColorAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -181,7 +181,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  [IconColor](https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-color) transition options.
 			///  </para></summary>
 			/// <java-name>getDefaultIconColorTransition</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultIconColorTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultIconColorTransition {
 				[global::Android.Runtime.Register ("getDefaultIconColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					// Transition defaults appear here only for paint properties: IconColor,
@@ -190,7 +190,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 					// animated between values.
 					const string __id = "getDefaultIconColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -213,12 +213,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Fade out the halo towards the outside.
 			///  </para></summary>
 			/// <java-name>getDefaultIconHaloBlurAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconHaloBlurAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconHaloBlurAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconHaloBlurAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconHaloBlurAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -226,17 +226,17 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  [IconHaloBlur](https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-halo-blur) transition options.
 			///  </para></summary>
 			/// <java-name>getDefaultIconHaloBlurTransition</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultIconHaloBlurTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultIconHaloBlurTransition {
 				[global::Android.Runtime.Register ("getDefaultIconHaloBlurTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultIconHaloBlurTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			/// <summary><para>Default value of  [IconHaloColor](https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-halo-color)
-			///  The color of the icon's halo. Icon halos can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-quavavo/).
+			///  The color of the icon's halo. Icon halos can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-mapbox-maps/).
 			///  </para></summary>
 			/// <java-name>getDefaultIconHaloColor</java-name>
 			public unsafe string DefaultIconHaloColor {
@@ -251,7 +251,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			}
 
 			/// <summary><para>The Color value of [IconHaloColor]( https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-halo-color)
-			///  The color of the icon's halo. Icon halos can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-quavavo/).
+			///  The color of the icon's halo. Icon halos can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-mapbox-maps/).
 			///  </para></summary>
 			/// <java-name>getDefaultIconHaloColorAsColorInt</java-name>
 			public unsafe global::Java.Lang.Integer DefaultIconHaloColorAsColorInt {
@@ -266,15 +266,15 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			}
 
 			/// <summary><para>Expression value of [IconHaloColor]( https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-halo-color)
-			///  The color of the icon's halo. Icon halos can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-quavavo/).
+			///  The color of the icon's halo. Icon halos can only be used with [SDF icons](https://docs.mapbox.com/help/troubleshooting/using-recolorable-images-in-mapbox-maps/).
 			///  </para></summary>
 			/// <java-name>getDefaultIconHaloColorAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconHaloColorAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconHaloColorAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconHaloColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconHaloColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -282,12 +282,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  [IconHaloColor](https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-halo-color) transition options.
 			///  </para></summary>
 			/// <java-name>getDefaultIconHaloColorTransition</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultIconHaloColorTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultIconHaloColorTransition {
 				[global::Android.Runtime.Register ("getDefaultIconHaloColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultIconHaloColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -310,12 +310,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Distance of halo to the icon outline.
 			///  </para></summary>
 			/// <java-name>getDefaultIconHaloWidthAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconHaloWidthAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconHaloWidthAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconHaloWidthAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconHaloWidthAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -323,14 +323,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  [IconHaloWidth](https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-halo-width) transition options.
 			///  </para></summary>
 			/// <java-name>getDefaultIconHaloWidthTransition</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultIconHaloWidthTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultIconHaloWidthTransition {
 				[global::Android.Runtime.Register ("getDefaultIconHaloWidthTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultIconHaloWidthTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 					// The transition default for halo width comes from a separate Java getter from
 					// the width itself. Changing one descriptor does not affect the other.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -351,12 +351,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  If true, other symbols can be visible even if they collide with the icon.
 			///  </para></summary>
 			/// <java-name>getDefaultIconIgnorePlacementAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconIgnorePlacementAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconIgnorePlacementAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconIgnorePlacementAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconIgnorePlacementAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -380,12 +380,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Name of image in sprite to use for drawing an image background. A string with {tokens} replaced, referencing the data property to pull from.
 			///  </para></summary>
 			/// <java-name>getDefaultIconImageAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconImageAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconImageAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconImageAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconImageAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -406,12 +406,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  If true, the icon may be flipped to prevent it from being rendered upside-down.
 			///  </para></summary>
 			/// <java-name>getDefaultIconKeepUprightAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconKeepUprightAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconKeepUprightAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconKeepUprightAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconKeepUprightAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -438,12 +438,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Offset distance of icon from its anchor. Positive values indicate right and down, while negative values indicate left and up. When combined with iconRotate the offset will be as if the rotated direction was up.
 			///  </para></summary>
 			/// <java-name>getDefaultIconOffsetAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconOffsetAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconOffsetAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconOffsetAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconOffsetAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -466,12 +466,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  The opacity at which the icon will be drawn.
 			///  </para></summary>
 			/// <java-name>getDefaultIconOpacityAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconOpacityAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconOpacityAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -479,12 +479,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  [IconOpacity](https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#paint-symbol-icon-opacity) transition options.
 			///  </para></summary>
 			/// <java-name>getDefaultIconOpacityTransition</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultIconOpacityTransition {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultIconOpacityTransition {
 				[global::Android.Runtime.Register ("getDefaultIconOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 				get {
 					const string __id = "getDefaultIconOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -507,12 +507,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  If true, text will display without their corresponding icons when the icon collides with other symbols and the text does not.
 			///  </para></summary>
 			/// <java-name>getDefaultIconOptionalAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconOptionalAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconOptionalAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconOptionalAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconOptionalAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -535,38 +535,38 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Padding value around the icon bounding box used for collision detection.
 			///  </para></summary>
 			/// <java-name>getDefaultIconPaddingAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconPaddingAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconPaddingAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconPaddingAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconPaddingAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			/// <summary><para>Default value of  [IconPitchAlignment](https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#layout-symbol-icon-pitch-alignment)
 			///  </para></summary>
 			/// <java-name>getDefaultIconPitchAlignment</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconPitchAlignment DefaultIconPitchAlignment {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconPitchAlignment DefaultIconPitchAlignment {
 				[global::Android.Runtime.Register ("getDefaultIconPitchAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;", "")]
 				get {
 					const string __id = "getDefaultIconPitchAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 					// IconPitchAlignment is returned as a Java object of its properties class, not
 					// a C# enum, and may be null.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconPitchAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconPitchAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
 			/// <summary><para>Expression value of [IconPitchAlignment]( https://docs.mapbox.com/mapbox-gl-js/style-spec/layers/#layout-symbol-icon-pitch-alignment)
 			///  </para></summary>
 			/// <java-name>getDefaultIconPitchAlignmentAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconPitchAlignmentAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconPitchAlignmentAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconPitchAlignmentAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconPitchAlignmentAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -590,12 +590,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Rotates the icon clockwise.
 			///  </para></summary>
 			/// <java-name>getDefaultIconRotateAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconRotateAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconRotateAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconRotateAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconRotateAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -603,14 +603,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  In combination with `symbol-placement`, determines the rotation behavior of icons.
 			///  </para></summary>
 			/// <java-name>getDefaultIconRotationAlignment</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconRotationAlignment DefaultIconRotationAlignment {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconRotationAlignment DefaultIconRotationAlignment {
 				[global::Android.Runtime.Register ("getDefaultIconRotationAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;", "")]
 				get {
 					const string __id = "getDefaultIconRotationAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 					// IconRotationAlignment is a Java object, not a C# enum. Per the summary, its
 					// effect depends on symbol placement.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconRotationAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconRotationAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -618,12 +618,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  In combination with `symbol-placement`, determines the rotation behavior of icons.
 			///  </para></summary>
 			/// <java-name>getDefaultIconRotationAlignmentAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconRotationAlignmentAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconRotationAlignmentAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconRotationAlignmentAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconRotationAlignmentAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -646,12 +646,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Scale factor for icon. 1 is original size, 3 triples the size, and so on.
 			///  </para></summary>
 			/// <java-name>getDefaultIconSizeAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconSizeAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconSizeAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -659,14 +659,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Scales the icon to fit around the associated text.
 			///  </para></summary>
 			/// <java-name>getDefaultIconTextFit</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit DefaultIconTextFit {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTextFit DefaultIconTextFit {
 				[global::Android.Runtime.Register ("getDefaultIconTextFit", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;", "")]
 				get {
 					const string __id = "getDefaultIconTextFit.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 					// IconTextFit is returned as a Java object of its properties class, and may be
 					// null. It decides whether DefaultIconTextFitPadding has any effect.
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTextFit> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -674,12 +674,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 			///  Scales the icon to fit around the associated text.
 			///  </para></summary>
 			/// <java-name>getDefaultIconTextFitAsExpression</java-name>
-			public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultIconTextFitAsExpression {
+			public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultIconTextFitAsExpression {
 				[global::Android.Runtime.Register ("getDefaultIconTextFitAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 				get {
 					const string __id = "getDefaultIconTextFitAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				}
 			}
 

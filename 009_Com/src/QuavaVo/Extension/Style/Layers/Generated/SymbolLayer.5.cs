@@ -2,12 +2,12 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated {
 
 	/// <summary>
 	/// The piece of SymbolLayer that declares its peer members and the properties the wrapper reads.
 	/// </summary>
-	public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer {
+	public sealed partial class SymbolLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/SymbolLayer", typeof (SymbolLayer));
 
@@ -39,14 +39,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='filter' and count(parameter)=1]"
 		[Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeFilter (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression filter)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeFilter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression filter)
 		{
 			const string __id = "filter.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((filter == null) ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (filter);
 			}
@@ -54,14 +54,14 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='iconAllowOverlap' and count(parameter)=1]"
 		[Register ("iconAllowOverlap", "(Z)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeIconAllowOverlap (bool iconAllowOverlap)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeIconAllowOverlap (bool iconAllowOverlap)
 		{
 			const string __id = "iconAllowOverlap.(Z)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (iconAllowOverlap);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -80,65 +80,65 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconTranslateAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconTranslateAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconTranslateAsExpression {
 			[Register ("getIconTranslateAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getIconTranslateAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconTranslateAnchor' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor? IconTranslateAnchor {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor? IconTranslateAnchor {
 			[Register ("getIconTranslateAnchor", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTranslateAnchor;", "")]
 			get {
 				const string __id = "getIconTranslateAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTranslateAnchor;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTranslateAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconTranslateAnchorAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconTranslateAnchorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconTranslateAnchorAsExpression {
 			[Register ("getIconTranslateAnchorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getIconTranslateAnchorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextAnchor' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor? TextAnchor {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor? TextAnchor {
 			[Register ("getTextAnchor", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;", "")]
 			get {
 				const string __id = "getTextAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextAnchorAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextAnchorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextAnchorAsExpression {
 			[Register ("getTextAnchorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextAnchorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -158,13 +158,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextColorAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextColorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextColorAsExpression {
 			[Register ("getTextColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -184,13 +184,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextFieldAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextFieldAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextFieldAsExpression {
 			[Register ("getTextFieldAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextFieldAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -210,13 +210,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextFontAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextFontAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextFontAsExpression {
 			[Register ("getTextFontAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextFontAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -236,13 +236,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextHaloBlurAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextHaloBlurAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextHaloBlurAsExpression {
 			[Register ("getTextHaloBlurAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextHaloBlurAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -262,13 +262,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextHaloColorAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextHaloColorAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextHaloColorAsExpression {
 			[Register ("getTextHaloColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextHaloColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -288,13 +288,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextHaloWidthAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextHaloWidthAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextHaloWidthAsExpression {
 			[Register ("getTextHaloWidthAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextHaloWidthAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -314,13 +314,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextOffsetAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextOffsetAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextOffsetAsExpression {
 			[Register ("getTextOffsetAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextOffsetAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -340,13 +340,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getTextSizeAsExpression' and count(parameter)=0]"
-		public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TextSizeAsExpression {
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TextSizeAsExpression {
 			[Register ("getTextSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 			get {
 				const string __id = "getTextSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 				try {
 					var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-					return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -354,28 +354,28 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='textSize' and count(parameter)=1]"
 		[Register ("textSize", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeTextSize (double textSize)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeTextSize (double textSize)
 		{
 			const string __id = "textSize.(D)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (textSize);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='textSize' and count(parameter)=1]"
 		[Register ("textSize", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer InvokeTextSize (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression textSize)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer InvokeTextSize (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression textSize)
 		{
 			const string __id = "textSize.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((textSize == null) ? IntPtr.Zero : ((global::Java.Lang.Object) textSize).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (textSize);
 			}

@@ -1,6 +1,6 @@
 using Android.Runtime;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
 public sealed partial class SymbolLayer
 {
@@ -21,10 +21,10 @@ public sealed partial class SymbolLayer
         /// GetObject, which takes ownership of it, so it must not be deleted here. This property
         /// gives the keep-upright default as a style Expression.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DefaultTextKeepUprightAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultTextKeepUprightAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextKeepUprightAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextKeepUprightAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression?> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextKeepUprightAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression?> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextKeepUprightAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -42,10 +42,10 @@ public sealed partial class SymbolLayer
         /// carries no "?", yet the result is not checked, so a null from Java passes straight
         /// through.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextLetterSpacingAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextLetterSpacingAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextLetterSpacingAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextLetterSpacingAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextLetterSpacingAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextLetterSpacingAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -62,10 +62,10 @@ public sealed partial class SymbolLayer
         /// Expression form of the line-height default. Nothing is cached, so every access makes a
         /// fresh JNI call.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextLineHeightAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextLineHeightAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextLineHeightAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextLineHeightAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextLineHeightAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextLineHeightAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -82,10 +82,10 @@ public sealed partial class SymbolLayer
         /// Expression form of the max-angle default. The lookup key includes the return type, so
         /// the "()L...Expression;" part must match the Java method exactly.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextMaxAngleAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextMaxAngleAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextMaxAngleAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextMaxAngleAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextMaxAngleAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextMaxAngleAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -100,10 +100,10 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the max-width default, fetched again on every read.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextMaxWidthAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextMaxWidthAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextMaxWidthAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextMaxWidthAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextMaxWidthAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextMaxWidthAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -121,10 +121,10 @@ public sealed partial class SymbolLayer
         /// Expression form of the offset default. It holds the whole offset as one expression
         /// rather than a list of numbers.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextOffsetAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextOffsetAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextOffsetAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextOffsetAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextOffsetAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextOffsetAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -139,20 +139,20 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the opacity default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextOpacityAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextOpacityAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextOpacityAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// The default transition for text opacity, kept apart from the opacity value. This getter
         /// and DefaultTextOpacity are independent JNI calls.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultTextOpacityTransition {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultTextOpacityTransition {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextOpacityTransition' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -168,10 +168,10 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the text-optional default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextOptionalAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextOptionalAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextOptionalAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextOptionalAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextOptionalAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextOptionalAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -186,29 +186,29 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the padding default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextPaddingAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextPaddingAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextPaddingAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextPaddingAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextPaddingAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextPaddingAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Returns a bound Java object of type TextPitchAlignment, not a C# enum, so it cannot be
         /// switched on or compared as an integer.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextPitchAlignment? DefaultTextPitchAlignment {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextPitchAlignment? DefaultTextPitchAlignment {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextPitchAlignment' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextPitchAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextPitchAlignment;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextPitchAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextPitchAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextPitchAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextPitchAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextPitchAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextPitchAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Expression form of the pitch-alignment default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextPitchAlignmentAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextPitchAlignmentAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextPitchAlignmentAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextPitchAlignmentAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextPitchAlignmentAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextPitchAlignmentAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -224,10 +224,10 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the radial-offset default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextRadialOffsetAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextRadialOffsetAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextRadialOffsetAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextRadialOffsetAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextRadialOffsetAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextRadialOffsetAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -243,29 +243,29 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the rotation default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextRotateAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextRotateAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextRotateAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextRotateAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextRotateAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextRotateAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Bound Java object of type TextRotationAlignment. It is null whenever the Java getter
         /// returns null.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextRotationAlignment? DefaultTextRotationAlignment {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextRotationAlignment? DefaultTextRotationAlignment {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextRotationAlignment' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextRotationAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextRotationAlignment;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextRotationAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextRotationAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextRotationAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextRotationAlignment> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextRotationAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextRotationAlignment;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Expression form of the rotation-alignment default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextRotationAlignmentAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextRotationAlignmentAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextRotationAlignmentAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextRotationAlignmentAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextRotationAlignmentAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextRotationAlignmentAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -280,29 +280,29 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the text-size default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextSizeAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextSizeAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextSizeAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Declared without "?", unlike the enum-typed defaults above, but nothing here checks the
         /// result. If the Java getter returns null, the caller still receives null.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform DefaultTextTransform {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform DefaultTextTransform {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextTransform' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextTransform", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTransform.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTransform.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Expression form of the transform default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextTransformAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextTransformAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextTransformAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextTransformAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTransformAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTransformAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -318,39 +318,39 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Bound Java object of type TextTranslateAnchor. It is typed nullable.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor? DefaultTextTranslateAnchor {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor? DefaultTextTranslateAnchor {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextTranslateAnchor' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextTranslateAnchor", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTranslateAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTranslateAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Expression form of the translate-anchor default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextTranslateAnchorAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextTranslateAnchorAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextTranslateAnchorAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextTranslateAnchorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTranslateAnchorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTranslateAnchorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Expression form of DefaultTextTranslate. It is read through its own Java getter, not
         /// built from the list.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextTranslateAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextTranslateAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextTranslateAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextTranslateAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTranslateAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTranslateAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// The default transition for text translation, paired with DefaultTextOpacityTransition.
         /// It is read by its own JNI call.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition DefaultTextTranslateTransition {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition DefaultTextTranslateTransition {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextTranslateTransition' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextTranslateTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTranslateTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextTranslateTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -366,10 +366,10 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the variable-anchor default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextVariableAnchorAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextVariableAnchorAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextVariableAnchorAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextVariableAnchorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextVariableAnchorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextVariableAnchorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
@@ -384,20 +384,20 @@ public sealed partial class SymbolLayer
         /// <summary>
         /// Expression form of the writing-mode default.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression DefaultTextWritingModeAsExpression {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression DefaultTextWritingModeAsExpression {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultTextWritingModeAsExpression' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultTextWritingModeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextWritingModeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultTextWritingModeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// Declared non-nullable like DefaultTextTransform, with the same lack of any check on the
         /// result. The bound Visibility object is fetched by a fresh JNI call on every read.
         /// </summary>
-        public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility DefaultVisibility {
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility DefaultVisibility {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/class[@name='Companion']/method[@name='getDefaultVisibility' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getDefaultVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "")]
-            get =>  global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get =>  global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 }

@@ -2,16 +2,16 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
 [global::Android.Runtime.RegisterAttribute("com/mapbox/maps/extension/style/layers/generated/SymbolLayer", DoNotGenerateAcw=true)]
-public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.Layers.Generated.Layer {
+public sealed partial class SymbolLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.Layer {
 	[global::Android.Runtime.RegisterAttribute("Companion")]
-	public static global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer.SymbolLayerCompanion Companion {
+	public static global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer.SymbolLayerCompanion Companion {
 		get {
 			// The static Companion field is read fresh on every access, and each read wraps a new
 			// local reference, so callers that use it often may want to keep the result.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer.SymbolLayerCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer$Companion;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer.SymbolLayerCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer$Companion;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -93,7 +93,7 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getFilter' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Filter {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Filter {
 		[global::Android.Runtime.Register ("getFilter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getFilter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -103,7 +103,7 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// GetObject returns null for a null handle, so an unset filter reads as null and not
 			// as an empty expression.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -120,7 +120,7 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconAllowOverlapAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconAllowOverlapAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconAllowOverlapAsExpression {
 		[global::Android.Runtime.Register ("getIconAllowOverlapAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconAllowOverlapAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -128,27 +128,27 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 			// The plain getter and this expression getter read the same property in two forms, so
 			// one of them can be null while the other has a value, depending on how the property
 			// was set.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconAnchor' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor? IconAnchor {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor? IconAnchor {
 		[global::Android.Runtime.Register ("getIconAnchor", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;", "")]
 		get {
 			const string __id = "getIconAnchor.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconAnchorAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconAnchorAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconAnchorAsExpression {
 		[global::Android.Runtime.Register ("getIconAnchorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconAnchorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -177,24 +177,24 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconColorAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconColorAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconColorAsExpression {
 		[global::Android.Runtime.Register ("getIconColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconColorTransition' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? IconColorTransition {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? IconColorTransition {
 		[global::Android.Runtime.Register ("getIconColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 		get {
 			const string __id = "getIconColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// A transition is returned only when one has been set on the layer; otherwise the
 			// result is null.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -211,22 +211,22 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconHaloBlurAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconHaloBlurAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconHaloBlurAsExpression {
 		[global::Android.Runtime.Register ("getIconHaloBlurAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconHaloBlurAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconHaloBlurTransition' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? IconHaloBlurTransition {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? IconHaloBlurTransition {
 		[global::Android.Runtime.Register ("getIconHaloBlurTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 		get {
 			const string __id = "getIconHaloBlurTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -251,22 +251,22 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconHaloColorAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconHaloColorAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconHaloColorAsExpression {
 		[global::Android.Runtime.Register ("getIconHaloColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconHaloColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconHaloColorTransition' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? IconHaloColorTransition {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? IconHaloColorTransition {
 		[global::Android.Runtime.Register ("getIconHaloColorTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 		get {
 			const string __id = "getIconHaloColorTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -281,22 +281,22 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconHaloWidthAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconHaloWidthAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconHaloWidthAsExpression {
 		[global::Android.Runtime.Register ("getIconHaloWidthAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconHaloWidthAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconHaloWidthTransition' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? IconHaloWidthTransition {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? IconHaloWidthTransition {
 		[global::Android.Runtime.Register ("getIconHaloWidthTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 		get {
 			const string __id = "getIconHaloWidthTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -311,12 +311,12 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconIgnorePlacementAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconIgnorePlacementAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconIgnorePlacementAsExpression {
 		[global::Android.Runtime.Register ("getIconIgnorePlacementAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconIgnorePlacementAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -331,12 +331,12 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconImageAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconImageAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconImageAsExpression {
 		[global::Android.Runtime.Register ("getIconImageAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconImageAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -351,12 +351,12 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconKeepUprightAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconKeepUprightAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconKeepUprightAsExpression {
 		[global::Android.Runtime.Register ("getIconKeepUprightAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconKeepUprightAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -373,12 +373,12 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconOffsetAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconOffsetAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconOffsetAsExpression {
 		[global::Android.Runtime.Register ("getIconOffsetAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconOffsetAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -393,22 +393,22 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconOpacityAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconOpacityAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconOpacityAsExpression {
 		[global::Android.Runtime.Register ("getIconOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconOpacityTransition' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Types.StyleTransition? IconOpacityTransition {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? IconOpacityTransition {
 		[global::Android.Runtime.Register ("getIconOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
 		get {
 			const string __id = "getIconOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -423,12 +423,12 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconOptionalAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconOptionalAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconOptionalAsExpression {
 		[global::Android.Runtime.Register ("getIconOptionalAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconOptionalAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -443,34 +443,34 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconPaddingAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconPaddingAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconPaddingAsExpression {
 		[global::Android.Runtime.Register ("getIconPaddingAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconPaddingAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconPitchAlignment' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconPitchAlignment? IconPitchAlignment {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconPitchAlignment? IconPitchAlignment {
 		[global::Android.Runtime.Register ("getIconPitchAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;", "")]
 		get {
 			const string __id = "getIconPitchAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconPitchAlignment;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// Enum-like property values are Java objects wrapped through GetObject, and null is
 			// returned when the property is unset.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconPitchAlignment> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconPitchAlignment> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconPitchAlignmentAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconPitchAlignmentAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconPitchAlignmentAsExpression {
 		[global::Android.Runtime.Register ("getIconPitchAlignmentAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconPitchAlignmentAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -485,32 +485,32 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconRotateAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconRotateAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconRotateAsExpression {
 		[global::Android.Runtime.Register ("getIconRotateAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconRotateAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconRotationAlignment' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconRotationAlignment? IconRotationAlignment {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconRotationAlignment? IconRotationAlignment {
 		[global::Android.Runtime.Register ("getIconRotationAlignment", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;", "")]
 		get {
 			const string __id = "getIconRotationAlignment.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconRotationAlignment;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconRotationAlignment> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconRotationAlignment> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconRotationAlignmentAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconRotationAlignmentAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconRotationAlignmentAsExpression {
 		[global::Android.Runtime.Register ("getIconRotationAlignmentAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconRotationAlignmentAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -525,32 +525,32 @@ public sealed partial class SymbolLayer : global::Com.QuavaVo.Extension.Style.La
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconSizeAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconSizeAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconSizeAsExpression {
 		[global::Android.Runtime.Register ("getIconSizeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconSizeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconTextFit' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit? IconTextFit {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTextFit? IconTextFit {
 		[global::Android.Runtime.Register ("getIconTextFit", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;", "")]
 		get {
 			const string __id = "getIconTextFit.()Lcom/mapbox/maps/extension/style/layers/properties/generated/IconTextFit;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconTextFit> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconTextFit> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayer']/method[@name='getIconTextFitAsExpression' and count(parameter)=0]"
-	public unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IconTextFitAsExpression {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IconTextFitAsExpression {
 		[global::Android.Runtime.Register ("getIconTextFitAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
 		get {
 			const string __id = "getIconTextFitAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }

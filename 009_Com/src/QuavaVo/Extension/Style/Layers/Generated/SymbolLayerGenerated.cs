@@ -7,7 +7,7 @@ using Java.Interop;
 using Kotlin.Collections;
 using Kotlin.Jvm.Functions;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated
 {
     public sealed partial class SymbolLayer
     {
@@ -19,7 +19,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// layer it was called on, so calls can be chained.
         /// </summary>
         [global::Android.Runtime.Register ("textHaloColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextHaloColor (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textHaloColor)
+        public unsafe SymbolLayer? InvokeTextHaloColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textHaloColor)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -86,7 +86,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// side.
         /// </summary>
         [global::Android.Runtime.Register ("textHaloColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextHaloColorTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe SymbolLayer? InvokeTextHaloColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -117,7 +117,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textHaloWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextHaloWidth (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textHaloWidth)
+        public unsafe SymbolLayer? InvokeTextHaloWidth (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textHaloWidth)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -143,7 +143,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textHaloWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextHaloWidthTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe SymbolLayer? InvokeTextHaloWidthTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -185,7 +185,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// bool.
         /// </summary>
         [global::Android.Runtime.Register ("textIgnorePlacement", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextIgnorePlacement (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textIgnorePlacement)
+        public unsafe SymbolLayer? InvokeTextIgnorePlacement (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textIgnorePlacement)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -198,7 +198,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textJustify", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextJustify (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textJustify)
+        public unsafe SymbolLayer? InvokeTextJustify (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textJustify)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -215,7 +215,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         /// same reason as an Expression argument.
         /// </summary>
         [global::Android.Runtime.Register ("textJustify", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextJustify (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify? textJustify)
+        public unsafe SymbolLayer? InvokeTextJustify (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify? textJustify)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -237,7 +237,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textKeepUpright", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextKeepUpright (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textKeepUpright)
+        public unsafe SymbolLayer? InvokeTextKeepUpright (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textKeepUpright)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -250,7 +250,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textLetterSpacing", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextLetterSpacing (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textLetterSpacing)
+        public unsafe SymbolLayer? InvokeTextLetterSpacing (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textLetterSpacing)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -272,7 +272,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textLineHeight", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextLineHeight (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textLineHeight)
+        public unsafe SymbolLayer? InvokeTextLineHeight (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textLineHeight)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -294,7 +294,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textMaxAngle", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextMaxAngle (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textMaxAngle)
+        public unsafe SymbolLayer? InvokeTextMaxAngle (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textMaxAngle)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -316,7 +316,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textMaxWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextMaxWidth (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textMaxWidth)
+        public unsafe SymbolLayer? InvokeTextMaxWidth (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textMaxWidth)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -338,7 +338,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextOffset (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textOffset)
+        public unsafe SymbolLayer? InvokeTextOffset (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textOffset)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -376,7 +376,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextOpacity (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? textOpacity)
+        public unsafe SymbolLayer? InvokeTextOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? textOpacity)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];
@@ -398,7 +398,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Generated
         }
 
         [global::Android.Runtime.Register ("textOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-        public unsafe SymbolLayer? InvokeTextOpacityTransition (global::Com.QuavaVo.Extension.Style.Types.StyleTransition? options)
+        public unsafe SymbolLayer? InvokeTextOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
         {
 	try {
 		var __args = stackalloc JniArgumentValue [1];

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayerKt']"
 [global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/SymbolLayerKt", DoNotGenerateAcw=true)]
@@ -46,7 +46,7 @@ public sealed partial class SymbolLayerKt : global::Java.Lang.Object {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SymbolLayerKt']/method[@name='symbolLayer' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='kotlin.jvm.functions.Function1']]"
 	[Register ("symbolLayer", "(Ljava/lang/String;Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer SymbolLayer (string layerId, string sourceId, global::Kotlin.Jvm.Functions.IFunction1 block)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer SymbolLayer (string layerId, string sourceId, global::Kotlin.Jvm.Functions.IFunction1 block)
 	{
 		const string __id = "symbolLayer.(Ljava/lang/String;Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SymbolLayer;";
 		var native_layerId = JNIEnv.NewString (layerId);
@@ -62,7 +62,7 @@ public sealed partial class SymbolLayerKt : global::Java.Lang.Object {
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// TransferLocalRef gives the returned reference to the wrapper, so it is not deleted
 			// here.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SymbolLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// Frees both string local refs in finally, so they are released even when the call
 			// throws. Each JNI frame has only a limited number of local-reference slots.

@@ -1,7 +1,7 @@
 using Android.Runtime;
-using Com.QuavaVo.Extension.Style.Expressions.Generated;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
-using Com.QuavaVo.Extension.Style.Types;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Types;
 using Java.Interop;
 using Kotlin.Jvm.Functions;
 using Kotlin.Jvm.Internal;
@@ -9,7 +9,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 
-namespace Com.QuavaVo.Extension.Style.Light.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Light.Generated
 {
     /// <summary>
     /// Managed peer of the Java light class. DoNotGenerateAcw means no Java callable wrapper is

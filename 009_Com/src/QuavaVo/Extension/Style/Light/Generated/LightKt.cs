@@ -1,6 +1,6 @@
 using Android.Runtime;
 
-using Com.QuavaVo.Extension.Style;
+using Com.Mapbox.Maps.Extension.Style;
 
 using Java.Interop;
 
@@ -8,7 +8,7 @@ using Kotlin.Jvm.Functions;
 
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Light.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Light.Generated
 {
 	/// <summary>
 	/// Managed peer of a Java class. DoNotGenerateAcw means no Java wrapper class is emitted for
@@ -58,7 +58,7 @@ namespace Com.QuavaVo.Extension.Style.Light.Generated
 		/// be a Java.Lang.Object.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("light", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/light/generated/Light;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Light.Generated.Light? Light(global::Kotlin.Jvm.Functions.IFunction1? block) {
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Light.Generated.Light? Light(global::Kotlin.Jvm.Functions.IFunction1? block) {
 			try	{
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null block is passed to Java as a null reference, not rejected here.
@@ -66,7 +66,7 @@ namespace Com.QuavaVo.Extension.Style.Light.Generated
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("light.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/light/generated/Light;", __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, so it is
 				// released rather than leaked. A null result gives null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Light.Generated.Light> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Light.Generated.Light> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Only the raw handle reached Java. This keeps the managed block, and with it the
 				// Java object, alive until the call has returned.

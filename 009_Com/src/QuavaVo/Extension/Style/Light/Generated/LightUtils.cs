@@ -1,6 +1,6 @@
 using Android.Runtime;
 
-using Com.QuavaVo.Extension.Style;
+using Com.Mapbox.Maps.Extension.Style;
 
 using Java.Interop;
 
@@ -8,7 +8,7 @@ using Kotlin.Jvm.Functions;
 
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Light.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Light.Generated
 {
 	/// <summary>
 	/// Static helpers for reading and replacing a style's light. They are exposed on the class
@@ -49,14 +49,14 @@ namespace Com.QuavaVo.Extension.Style.Light.Generated
 		/// Returns the light currently held by the given style, wrapped as a managed peer.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("getLight", "(Lcom/mapbox/maps/extension/style/StyleInterface;)Lcom/mapbox/maps/extension/style/light/generated/Light;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Light.Generated.Light? GetLight(global::Com.QuavaVo.Extension.Style.IStyleInterface? obj) {
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Light.Generated.Light? GetLight(global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? obj) {
 			try	{
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null style becomes a null Java reference. Any check happens on the Java side.
 				__args [0] = new JniArgumentValue ((obj == null) ? IntPtr.Zero : ((global::Java.Lang.Object) obj).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("getLight.(Lcom/mapbox/maps/extension/style/StyleInterface;)Lcom/mapbox/maps/extension/style/light/generated/Light;", __args);
 				// The wrapper takes over the returned local reference. A null handle yields null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Light.Generated.Light> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Light.Generated.Light> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the style from being collected while Java is still using its handle.
 				global::System.GC.KeepAlive (obj);
@@ -67,7 +67,7 @@ namespace Com.QuavaVo.Extension.Style.Light.Generated
 		/// Replaces the style's light. Both arguments go across as Java references only.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute("setLight", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/StyleContract$StyleLightExtension;)V", "")]
-		public static unsafe void SetLight(global::Com.QuavaVo.Extension.Style.IStyleInterface? obj, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleLightExtension? light) {
+		public static unsafe void SetLight(global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? obj, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension? light) {
 			try	{
 				// The order of the slots must follow the JNI signature: style first, then light.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];

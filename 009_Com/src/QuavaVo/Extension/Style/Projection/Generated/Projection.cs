@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Projection.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Projection.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.projection.generated']/class[@name='Projection']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/projection/generated/Projection", DoNotGenerateAcw=true)]

@@ -4,28 +4,28 @@ using Java.Interop;
 using Java.Lang;
 using Java.Util;
 
-namespace Com.QuavaVo.Extension.Style.Sources.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Sources.Generated
 {
     // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='Encoding']"
     [global::Android.Runtime.Register("com/mapbox/maps/extension/style/sources/generated/Encoding", DoNotGenerateAcw = true)]
     public sealed class Encoding : global::Java.Lang.Enum
     {
         [global::Android.Runtime.Register("MAPBOX")]
-        public static global::Com.QuavaVo.Extension.Style.Sources.Generated.Encoding? Mapbox
+        public static global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding? Mapbox
         {
             get {
                 // Each read goes across JNI and wraps the static field again; the result may be a
                 // different managed object each time, so compare instances with Equals rather than
                 // by reference.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.Encoding>(_members.StaticFields.GetObjectValue("MAPBOX.Lcom/mapbox/maps/extension/style/sources/generated/Encoding;").Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding>(_members.StaticFields.GetObjectValue("MAPBOX.Lcom/mapbox/maps/extension/style/sources/generated/Encoding;").Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register("TERRARIUM")]
-        public static global::Com.QuavaVo.Extension.Style.Sources.Generated.Encoding? Terrarium
+        public static global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding? Terrarium
         {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.Encoding>(_members.StaticFields.GetObjectValue("TERRARIUM.Lcom/mapbox/maps/extension/style/sources/generated/Encoding;").Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding>(_members.StaticFields.GetObjectValue("TERRARIUM.Lcom/mapbox/maps/extension/style/sources/generated/Encoding;").Handle, JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -75,7 +75,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='Encoding']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
         [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/Encoding;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.Encoding? ValueOf (string? value)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding? ValueOf (string? value)
         {
             IntPtr native_value = global::Android.Runtime.JNIEnv.NewString (value);
             try {
@@ -86,7 +86,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated
                 var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/Encoding;", __args);
                 // TransferLocalRef hands the returned local reference to the managed wrapper,
                 // which releases it, so no separate DeleteLocalRef is needed for the result.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.Encoding>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 // The Java string made for the argument is a local reference this method owns;
                 // deleting it in finally keeps local references from piling up in a loop, even
@@ -97,11 +97,11 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='Encoding']/method[@name='values' and count(parameter)=0]"
         [global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/sources/generated/Encoding;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.Encoding?[]? Values ()
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding?[]? Values ()
         {
             // Each call asks Java for a fresh array, so changes to the returned array never affect
             // the set of options.
-            return (global::Com.QuavaVo.Extension.Style.Sources.Generated.Encoding?[]?) global::Android.Runtime.JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/sources/generated/Encoding;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (Com.QuavaVo.Extension.Style.Sources.Generated.Encoding));
+            return (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding?[]?) global::Android.Runtime.JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/sources/generated/Encoding;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (Com.Mapbox.Maps.Extension.Style.Sources.Generated.Encoding));
         }
 
         /// <summary>

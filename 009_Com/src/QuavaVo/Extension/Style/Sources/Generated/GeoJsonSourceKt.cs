@@ -1,6 +1,6 @@
 using System;
 
-namespace Com.QuavaVo.Extension.Style.Sources.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Sources.Generated {
 	[global::Android.Runtime.RegisterAttribute ("com/mapbox/maps/extension/style/sources/generated/GeoJsonSourceKt", DoNotGenerateAcw=true)]
 	public sealed partial class GeoJsonSourceKt : global::Java.Lang.Object {
 		internal static new nint class_ref {
@@ -43,7 +43,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='GeoJsonSourceKt']/method[@name='geoJsonSource' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.RegisterAttribute ("geoJsonSource", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource? GeoJsonSource (string? id)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource? GeoJsonSource (string? id)
 		{
 			IntPtr native_id = global::Android.Runtime.JNIEnv.NewString (id);
 			try {
@@ -56,7 +56,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated {
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("geoJsonSource.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", __args);
 				// TransferLocalRef hands the returned local reference to the wrapper, which
 				// releases it, so no separate DeleteLocalRef is needed for the result.
-				return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The string's local reference is deleted in finally so it is freed even when the
 				// Java call throws; local references are limited per JNI frame.
@@ -66,7 +66,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='GeoJsonSourceKt']/method[@name='geoJsonSource' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.RegisterAttribute ("geoJsonSource", "(Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource? GeoJsonSource (string id, global::Kotlin.Jvm.Functions.IFunction1? block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource? GeoJsonSource (string id, global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			IntPtr native_id = global::Android.Runtime.JNIEnv.NewString (id);
 			try {
@@ -77,7 +77,7 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated {
 				// The signature names Function1, so the block must be a Java-side Function1
 				// object.
 				global::Java.Interop.JniObjectReference __result = _members.StaticMethods.InvokeObjectMethod ("geoJsonSource.(Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", __args);
-				return global::Java.Lang.Object.GetObject<Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_id);
 				// Keeps the managed callback wrapper reachable until the Java call has returned,

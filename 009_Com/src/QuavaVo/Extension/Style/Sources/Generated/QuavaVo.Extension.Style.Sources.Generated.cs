@@ -2,20 +2,20 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 using Com.Mapbox.Geojson;
-using Com.QuavaVo.Extension.Style.Expressions.Generated;
-using Com.QuavaVo.Extension.Style.Types;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps.Extension.Style.Types;
 using Java.Interop;
 using Java.Lang;
 using Kotlin.Jvm.Internal;
 
-namespace Com.QuavaVo.Extension.Style.Sources.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Sources.Generated;
 
 /// <summary>
 /// Managed peer of the Java GeoJsonSource class. Each member forwards to the Java method named in
 /// its Register attribute. The class is sealed, so every call is nonvirtual.
 /// </summary>
 [global::Android.Runtime.Register("com/mapbox/maps/extension/style/sources/generated/GeoJsonSource", DoNotGenerateAcw = true)]
-public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.Generated.Source {
+public sealed class GeoJsonSource : global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Source {
 
 	/// <summary>
 	/// Binds member lookups to the Java class name. The name must match the Register attribute
@@ -28,12 +28,12 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// read through it.
 	/// </summary>
 	[global::Android.Runtime.Register ("Companion")]
-	public static global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.GeoJsonSourceCompanion Companion {
+	public static global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.GeoJsonSourceCompanion Companion {
 		get {
 			// The field descriptor after the dot must be the exact JNI type of the static field.
 			// TransferLocalRef hands the returned local reference to the wrapper, so the wrapper
 			// releases it.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.GeoJsonSourceCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Companion;").Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.GeoJsonSourceCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Companion;").Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 	}
 
@@ -90,7 +90,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// </summary>
 	[global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;)V", "")]
 	[global::System.Obsolete ("deprecated")]
-	public unsafe GeoJsonSource (global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder? builder) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe GeoJsonSource (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder? builder) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A handle can already be set here when the object is being created as the peer of an
 		// existing Java instance. Creating a second Java object would orphan the first one.
@@ -232,11 +232,11 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// <summary>
 	/// Returns the Java PromoteId wrapper, or null.
 	/// </summary>
-	public unsafe global::Com.QuavaVo.Extension.Style.Types.PromoteId? PromoteId {
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.PromoteId? PromoteId {
 		[global::Android.Runtime.Register ("getPromoteId", "()Lcom/mapbox/maps/extension/style/types/PromoteId;", "")]
 		get {
 			const string __id = "getPromoteId.()Lcom/mapbox/maps/extension/style/types/PromoteId;";
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.PromoteId> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.PromoteId> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -255,7 +255,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// Sets inline data on an existing source and returns a GeoJsonSource wrapper for chaining.
 	/// </summary>
 	[global::Android.Runtime.Register ("data", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource InvokeData (string? value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource InvokeData (string? value)
 	{
 		// NewString creates a JNI local reference. It must be released in the finally block below.
 		IntPtr native_value = JNIEnv.NewString (value);
@@ -267,7 +267,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			var __id = "data.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 			// The result takes ownership of the returned local reference.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// Releases the string reference even when the Java call throws. Local references left
 			// behind fill the thread's limited local reference table.
@@ -280,7 +280,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// reference.
 	/// </summary>
 	[global::Android.Runtime.Register ("data", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource InvokeData (string? value, string? dataId)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource InvokeData (string? value, string? dataId)
 	{
 		// Both strings are converted before the try block, so the finally block releases both.
 		IntPtr native_value = JNIEnv.NewString (value);
@@ -291,7 +291,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			__args [1] = new JniArgumentValue (native_dataId);
 			var __id = "data.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_value);
 			JNIEnv.DeleteLocalRef (native_dataId);
@@ -302,7 +302,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// Sets a single feature as the data and returns the source for chaining.
 	/// </summary>
 	[global::Android.Runtime.Register ("feature", "(Lcom/mapbox/geojson/Feature;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource Feature (global::Com.Mapbox.Geojson.Feature? value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource Feature (global::Com.Mapbox.Geojson.Feature? value)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -311,7 +311,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 			var __id = "feature.(Lcom/mapbox/geojson/Feature;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// Keeps the feature wrapper alive until Java has used its handle.
 			global::System.GC.KeepAlive (value);
@@ -323,7 +323,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// alive.
 	/// </summary>
 	[global::Android.Runtime.Register ("feature", "(Lcom/mapbox/geojson/Feature;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource Feature (global::Com.Mapbox.Geojson.Feature? value, string? dataId)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource Feature (global::Com.Mapbox.Geojson.Feature? value, string? dataId)
 	{
 		IntPtr native_dataId = JNIEnv.NewString (dataId);
 		try {
@@ -332,7 +332,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			__args [1] = new JniArgumentValue (native_dataId);
 			var __id = "feature.(Lcom/mapbox/geojson/Feature;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_dataId);
 			global::System.GC.KeepAlive (value);
@@ -343,14 +343,14 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// Sets a feature collection as the data. It has the same ownership rules as Feature.
 	/// </summary>
 	[global::Android.Runtime.Register ("featureCollection", "(Lcom/mapbox/geojson/FeatureCollection;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource FeatureCollection (global::Com.Mapbox.Geojson.FeatureCollection? value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource FeatureCollection (global::Com.Mapbox.Geojson.FeatureCollection? value)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 			var __id = "featureCollection.(Lcom/mapbox/geojson/FeatureCollection;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (value);
 		}
@@ -361,7 +361,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// is kept alive.
 	/// </summary>
 	[global::Android.Runtime.Register ("featureCollection", "(Lcom/mapbox/geojson/FeatureCollection;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource FeatureCollection (global::Com.Mapbox.Geojson.FeatureCollection? value, string? dataId)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource FeatureCollection (global::Com.Mapbox.Geojson.FeatureCollection? value, string? dataId)
 	{
 		IntPtr native_dataId = JNIEnv.NewString (dataId);
 		try {
@@ -370,7 +370,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			__args [1] = new JniArgumentValue (native_dataId);
 			var __id = "featureCollection.(Lcom/mapbox/geojson/FeatureCollection;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_dataId);
 			global::System.GC.KeepAlive (value);
@@ -382,7 +382,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// the interface.
 	/// </summary>
 	[global::Android.Runtime.Register ("geometry", "(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource Geometry (global::Com.Mapbox.Geojson.IGeometry? value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource Geometry (global::Com.Mapbox.Geojson.IGeometry? value)
 	{
 		try {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -391,7 +391,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 			var __id = "geometry.(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::System.GC.KeepAlive (value);
 		}
@@ -401,7 +401,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// A geometry plus data id. The same cast rule applies to the value.
 	/// </summary>
 	[global::Android.Runtime.Register ("geometry", "(Lcom/mapbox/geojson/Geometry;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource Geometry (global::Com.Mapbox.Geojson.IGeometry? value, string? dataId)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource Geometry (global::Com.Mapbox.Geojson.IGeometry? value, string? dataId)
 	{
 		IntPtr native_dataId = JNIEnv.NewString (dataId);
 		try {
@@ -410,7 +410,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			__args [1] = new JniArgumentValue (native_dataId);
 			var __id = "geometry.(Lcom/mapbox/geojson/Geometry;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_dataId);
 			global::System.GC.KeepAlive (value);
@@ -421,20 +421,20 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// The delta is passed as a JNI long (J). No reference is created, so there is no try/finally.
 	/// </summary>
 	[global::Android.Runtime.Register ("prefetchZoomDelta", "(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource InvokePrefetchZoomDelta (long value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource InvokePrefetchZoomDelta (long value)
 	{
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
 		var __id = "prefetchZoomDelta.(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
 	/// <summary>
 	/// Points the source at a URL instead of inline data. The string is freed after the call.
 	/// </summary>
 	[global::Android.Runtime.Register ("url", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource Url (string? value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource Url (string? value)
 	{
 		IntPtr native_value = JNIEnv.NewString (value);
 		try {
@@ -442,7 +442,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			__args [0] = new JniArgumentValue (native_value);
 			var __id = "url.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_value);
 		}
@@ -452,7 +452,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 	/// A URL plus data id. Both local string references are released in the finally block.
 	/// </summary>
 	[global::Android.Runtime.Register ("url", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource Url (string? value, string? dataId)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource Url (string? value, string? dataId)
 	{
 		IntPtr native_value = JNIEnv.NewString (value);
 		IntPtr native_dataId = JNIEnv.NewString (dataId);
@@ -462,7 +462,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 			__args [1] = new JniArgumentValue (native_dataId);
 			var __id = "url.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			JNIEnv.DeleteLocalRef (native_value);
 			JNIEnv.DeleteLocalRef (native_dataId);
@@ -561,7 +561,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// Sets the attribution text. The local string reference is freed after the call.
 		/// </summary>
 		[global::Android.Runtime.Register ("attribution", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Attribution (string? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Attribution (string? value)
 		{
 			IntPtr native_value = JNIEnv.NewString (value);
 			try {
@@ -569,7 +569,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [0] = new JniArgumentValue (native_value);
 				var __id = "attribution.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -579,58 +579,58 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// Primitive setter. The long travels as JNI J, so there is nothing to release.
 		/// </summary>
 		[global::Android.Runtime.Register ("buffer", "(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Buffer (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Buffer (long value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "buffer.(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Produces the GeoJsonSource from the current builder state.
 		/// </summary>
 		[global::Android.Runtime.Register ("build", "()Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource Build ()
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource Build ()
 		{
 			const string __id = "build.()Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource;";
 			// The ! only silences the nullable warning. A null result from Java still comes back
 			// as null.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		/// <summary>
 		/// The bool travels as a JNI boolean (Z).
 		/// </summary>
 		[global::Android.Runtime.Register ("cluster", "(Z)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Cluster (bool value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Cluster (bool value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "cluster.(Z)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Primitive long setter for the cluster zoom limit.
 		/// </summary>
 		[global::Android.Runtime.Register ("clusterMaxZoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterMaxZoom (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterMaxZoom (long value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "clusterMaxZoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Copies a managed dictionary into a Java HashMap for the call.
 		/// </summary>
 		[global::Android.Runtime.Register ("clusterProperties", "(Ljava/util/HashMap;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterProperties (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterProperties (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? value)
 		{
 			// ToLocalJniHandle returns a local reference to the Java map. It must be deleted in
 			// the finally block.
@@ -640,7 +640,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [0] = new JniArgumentValue (native_value);
 				var __id = "clusterProperties.(Ljava/util/HashMap;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Frees the Java map reference whether the call succeeds or throws.
 				JNIEnv.DeleteLocalRef (native_value);
@@ -653,7 +653,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// Adds one cluster property built from a map expression.
 		/// </summary>
 		[global::Android.Runtime.Register ("clusterProperty", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterProperty (string? propertyName, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? mapExpr)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterProperty (string? propertyName, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? mapExpr)
 		{
 			IntPtr native_propertyName = JNIEnv.NewString (propertyName);
 			try {
@@ -663,7 +663,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [1] = new JniArgumentValue ((mapExpr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mapExpr).Handle);
 				var __id = "clusterProperty.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_propertyName);
 				// The expression is kept alive because its own handle was passed without a new
@@ -677,7 +677,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// order follows the Java signature.
 		/// </summary>
 		[global::Android.Runtime.Register ("clusterProperty", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterProperty (string? propertyName, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? operatorExpr, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? mapExpr)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterProperty (string? propertyName, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? operatorExpr, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? mapExpr)
 		{
 			IntPtr native_propertyName = JNIEnv.NewString (propertyName);
 			try {
@@ -689,7 +689,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [2] = new JniArgumentValue ((mapExpr == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mapExpr).Handle);
 				var __id = "clusterProperty.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_propertyName);
 				// Both expression wrappers stay reachable until Java returns.
@@ -702,20 +702,20 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// Primitive long setter. No references are created.
 		/// </summary>
 		[global::Android.Runtime.Register ("clusterRadius", "(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterRadius (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder ClusterRadius (long value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "clusterRadius.(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Sets inline data on the builder. The local string reference is freed after the call.
 		/// </summary>
 		[global::Android.Runtime.Register ("data", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Data (string? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Data (string? value)
 		{
 			IntPtr native_value = JNIEnv.NewString (value);
 			try {
@@ -723,7 +723,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [0] = new JniArgumentValue (native_value);
 				var __id = "data.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -733,7 +733,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// Inline data plus data id. Both strings are freed in the finally block.
 		/// </summary>
 		[global::Android.Runtime.Register ("data", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Data (string? value, string? dataId)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Data (string? value, string? dataId)
 		{
 			IntPtr native_value = JNIEnv.NewString (value);
 			IntPtr native_dataId = JNIEnv.NewString (dataId);
@@ -743,7 +743,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [1] = new JniArgumentValue (native_dataId);
 				var __id = "data.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				JNIEnv.DeleteLocalRef (native_dataId);
@@ -755,14 +755,14 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// KeepAlive is needed.
 		/// </summary>
 		[global::Android.Runtime.Register ("feature", "(Lcom/mapbox/geojson/Feature;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Feature (global::Com.Mapbox.Geojson.Feature? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Feature (global::Com.Mapbox.Geojson.Feature? value)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __id = "feature.(Lcom/mapbox/geojson/Feature;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (value);
 			}
@@ -772,7 +772,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// A feature plus data id. The string reference is deleted and the feature is kept alive.
 		/// </summary>
 		[global::Android.Runtime.Register ("feature", "(Lcom/mapbox/geojson/Feature;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Feature (global::Com.Mapbox.Geojson.Feature? value, string? dataId)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Feature (global::Com.Mapbox.Geojson.Feature? value, string? dataId)
 		{
 			IntPtr native_dataId = JNIEnv.NewString (dataId);
 			try {
@@ -781,7 +781,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [1] = new JniArgumentValue (native_dataId);
 				var __id = "feature.(Lcom/mapbox/geojson/Feature;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_dataId);
 				global::System.GC.KeepAlive (value);
@@ -792,14 +792,14 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// Sets a feature collection on the builder. It has the same rules as Feature.
 		/// </summary>
 		[global::Android.Runtime.Register ("featureCollection", "(Lcom/mapbox/geojson/FeatureCollection;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder FeatureCollection (global::Com.Mapbox.Geojson.FeatureCollection? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder FeatureCollection (global::Com.Mapbox.Geojson.FeatureCollection? value)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __id = "featureCollection.(Lcom/mapbox/geojson/FeatureCollection;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (value);
 			}
@@ -810,7 +810,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// alive.
 		/// </summary>
 		[global::Android.Runtime.Register ("featureCollection", "(Lcom/mapbox/geojson/FeatureCollection;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder FeatureCollection (global::Com.Mapbox.Geojson.FeatureCollection? value, string? dataId)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder FeatureCollection (global::Com.Mapbox.Geojson.FeatureCollection? value, string? dataId)
 		{
 			IntPtr native_dataId = JNIEnv.NewString (dataId);
 			try {
@@ -819,7 +819,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [1] = new JniArgumentValue (native_dataId);
 				var __id = "featureCollection.(Lcom/mapbox/geojson/FeatureCollection;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_dataId);
 				global::System.GC.KeepAlive (value);
@@ -830,20 +830,20 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// The bool is passed as a JNI boolean.
 		/// </summary>
 		[global::Android.Runtime.Register ("generateId", "(Z)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder GenerateId (bool value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder GenerateId (bool value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "generateId.(Z)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Sets a geometry on the builder.
 		/// </summary>
 		[global::Android.Runtime.Register ("geometry", "(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Geometry (global::Com.Mapbox.Geojson.IGeometry? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Geometry (global::Com.Mapbox.Geojson.IGeometry? value)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -852,7 +852,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [0] = new JniArgumentValue (value == null ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __id = "geometry.(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (value);
 			}
@@ -862,7 +862,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// A geometry plus data id. The same cast rule applies.
 		/// </summary>
 		[global::Android.Runtime.Register ("geometry", "(Lcom/mapbox/geojson/Geometry;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Geometry (global::Com.Mapbox.Geojson.IGeometry? value, string? dataId)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Geometry (global::Com.Mapbox.Geojson.IGeometry? value, string? dataId)
 		{
 			IntPtr native_dataId = JNIEnv.NewString (dataId);
 			try {
@@ -871,7 +871,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [1] = new JniArgumentValue (native_dataId);
 				var __id = "geometry.(Lcom/mapbox/geojson/Geometry;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_dataId);
 				global::System.GC.KeepAlive (value);
@@ -882,39 +882,39 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// The bool is passed as a JNI boolean.
 		/// </summary>
 		[global::Android.Runtime.Register ("lineMetrics", "(Z)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder LineMetrics (bool value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder LineMetrics (bool value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "lineMetrics.(Z)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Primitive long setter for the zoom limit.
 		/// </summary>
 		[global::Android.Runtime.Register ("maxzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Maxzoom (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Maxzoom (long value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "maxzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Primitive long setter. It mirrors InvokePrefetchZoomDelta on the source.
 		/// </summary>
 		[global::Android.Runtime.Register ("prefetchZoomDelta", "(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder PrefetchZoomDelta (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder PrefetchZoomDelta (long value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "prefetchZoomDelta.(J)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
@@ -922,14 +922,14 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// the call.
 		/// </summary>
 		[global::Android.Runtime.Register ("promoteId", "(Lcom/mapbox/maps/extension/style/types/PromoteId;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder PromoteId (global::Com.QuavaVo.Extension.Style.Types.PromoteId? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder PromoteId (global::Com.Mapbox.Maps.Extension.Style.Types.PromoteId? value)
 		{
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __id = "promoteId.(Lcom/mapbox/maps/extension/style/types/PromoteId;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (value);
 			}
@@ -939,20 +939,20 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// The double travels as JNI D. No references are created.
 		/// </summary>
 		[global::Android.Runtime.Register ("tolerance", "(D)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Tolerance (double value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Tolerance (double value)
 		{
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __id = "tolerance.(D)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <summary>
 		/// Sets a URL on the builder. The local string reference is freed after the call.
 		/// </summary>
 		[global::Android.Runtime.Register ("url", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Url (string? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Url (string? value)
 		{
 			IntPtr native_value = JNIEnv.NewString (value);
 			try {
@@ -960,7 +960,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [0] = new JniArgumentValue (native_value);
 				var __id = "url.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -970,7 +970,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 		/// A URL plus data id. Both strings are freed in the finally block.
 		/// </summary>
 		[global::Android.Runtime.Register ("url", "(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder Url (string? value, string? dataId)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder Url (string? value, string? dataId)
 		{
 			IntPtr native_value = JNIEnv.NewString (value);
 			IntPtr native_dataId = JNIEnv.NewString (dataId);
@@ -980,7 +980,7 @@ public sealed class GeoJsonSource : global::Com.QuavaVo.Extension.Style.Sources.
 				__args [1] = new JniArgumentValue (native_dataId);
 				var __id = "url.(Ljava/lang/String;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/GeoJsonSource$Builder;";
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.GeoJsonSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				JNIEnv.DeleteLocalRef (native_dataId);

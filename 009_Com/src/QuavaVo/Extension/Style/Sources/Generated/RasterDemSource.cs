@@ -6,7 +6,7 @@ using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
 
-namespace Com.QuavaVo.Extension.Style.Sources.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Sources.Generated {
     /// <summary>
     /// Binds the existing Java class. DoNotGenerateAcw stops a Java callable wrapper from being
     /// generated, so this type only wraps objects the Java side creates or that the constructors

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Sources.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Sources.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='Scheme']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/sources/generated/Scheme", DoNotGenerateAcw=true)]

@@ -2,14 +2,14 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Sources.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Sources.Generated {
 
 	/// <summary>
 	/// The generated sources name their base here; it is the same Java class as
 	/// Sources.Source, which holds the members.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/sources/Source", DoNotGenerateAcw=true)]
-	public abstract partial class Source : global::Com.QuavaVo.Extension.Style.Sources.Source {
+	public abstract partial class Source : global::Com.Mapbox.Maps.Extension.Style.Sources.Source {
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/sources/Source", typeof (Source));
 
 		internal static new IntPtr class_ref {

@@ -4,16 +4,16 @@ using System.Runtime.CompilerServices;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Sources.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Sources.Generated;
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']"
 [global::Android.Runtime.Register("com/mapbox/maps/extension/style/sources/generated/VectorSource", DoNotGenerateAcw=true)]
-public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.Style.Sources.Generated.Source
+public sealed unsafe partial class VectorSource : global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Source
 {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/field[@name='Companion']"
 	[global::Android.Runtime.Register ("Companion")]
-	public static global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.VectorSourceCompanion Companion {
+	public static global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.VectorSourceCompanion Companion {
 		get {
 			const string __id = "Companion.Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Companion;";
 		// The static Java field Companion is read on every access, and nothing is cached on this
@@ -21,7 +21,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		var __v = _members.StaticFields.GetObjectValue (__id);
 			// TransferLocalRef releases the local reference from the field read once the wrapper
 			// holds its own.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.VectorSourceCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.VectorSourceCompanion> (__v.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -75,7 +75,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/constructor[@name='VectorSource' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.sources.generated.VectorSource.Builder']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register (".ctor", "(Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;)V", "")]
-	public unsafe VectorSource (global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder builder) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe VectorSource (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder builder) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// The base constructor ran with IntPtr.Zero and DoNotTransfer, so a nonzero Handle here
 		// means this peer was already bound to a Java object during base construction. Returning
@@ -219,7 +219,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/property[@name='promoteId']"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
-	public global::Com.QuavaVo.Extension.Style.Types.PromoteId? PromoteId {
+	public global::Com.Mapbox.Maps.Extension.Style.Types.PromoteId? PromoteId {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("getPromoteId", "()Lcom/mapbox/maps/extension/style/types/PromoteId;", "")]
 		get {
@@ -228,13 +228,13 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// A Java null comes back as null. Otherwise the result is a PromoteId wrapper around
 			// the Java object.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Types.PromoteId> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.PromoteId> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/property[@name='scheme']"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
-	public global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme? Scheme {
+	public global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme? Scheme {
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("getScheme", "()Lcom/mapbox/maps/extension/style/sources/generated/Scheme;", "")]
 		get {
@@ -243,7 +243,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// Scheme is a Java object here, not a C# enum, so comparisons go through the Java
 			// object rather than an integer value.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -318,7 +318,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='maxOverscaleFactorForParentTiles' and count(parameter)=1 and parameter[1][@type='long']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("maxOverscaleFactorForParentTiles", "(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokeMaxOverscaleFactorForParentTiles (long value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokeMaxOverscaleFactorForParentTiles (long value)
 	{
 		const string __id = "maxOverscaleFactorForParentTiles.(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		// One stack slot per Java parameter. The count must match the parameters in the signature
@@ -332,25 +332,25 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// If the Java method returns the same object this peer wraps, GetObject hands back the
 		// existing peer instead of a new wrapper. The trailing ! only silences nullability
 		// analysis. A null Java result would still come back as null.
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='maxzoom' and count(parameter)=1 and parameter[1][@type='long']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("maxzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokeMaxzoom (long value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokeMaxzoom (long value)
 	{
 		const string __id = "maxzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='minimumTileUpdateInterval' and count(parameter)=1 and parameter[1][@type='double']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("minimumTileUpdateInterval", "(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokeMinimumTileUpdateInterval (double value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokeMinimumTileUpdateInterval (double value)
 	{
 		const string __id = "minimumTileUpdateInterval.(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -358,61 +358,61 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// validation is up to the Java method.
 		__args [0] = new JniArgumentValue (value);
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='minzoom' and count(parameter)=1 and parameter[1][@type='long']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("minzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokeMinzoom (long value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokeMinzoom (long value)
 	{
 		const string __id = "minzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='prefetchZoomDelta' and count(parameter)=1 and parameter[1][@type='long']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("prefetchZoomDelta", "(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokePrefetchZoomDelta (long value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokePrefetchZoomDelta (long value)
 	{
 		const string __id = "prefetchZoomDelta.(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='tileNetworkRequestsDelay' and count(parameter)=1 and parameter[1][@type='double']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("tileNetworkRequestsDelay", "(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokeTileNetworkRequestsDelay (double value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokeTileNetworkRequestsDelay (double value)
 	{
 		const string __id = "tileNetworkRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='tileRequestsDelay' and count(parameter)=1 and parameter[1][@type='double']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("tileRequestsDelay", "(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokeTileRequestsDelay (double value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokeTileRequestsDelay (double value)
 	{
 		const string __id = "tileRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		__args [0] = new JniArgumentValue (value);
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='tiles' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.String&gt;']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("tiles", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokeTiles (global::System.Collections.Generic.IList<string>? value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokeTiles (global::System.Collections.Generic.IList<string>? value)
 	{
 		const string __id = "tiles.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		// ToLocalJniHandle gives a Java list local reference for value, and a null value gives a
@@ -423,7 +423,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (native_value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		} finally {
 			// Releasing the local reference here matters when this runs many times on a thread
 			// that stays in managed code. JNI local reference tables are limited, and undeleted
@@ -438,7 +438,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='url' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("url", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource? InvokeUrl (string? value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource? InvokeUrl (string? value)
 	{
 		const string __id = "url.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		// NewString creates a new Java string as a local reference. A null value yields
@@ -450,7 +450,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 			// Unlike the other Invoke methods, this one has no null-forgiving operator and its
 			// return type admits null. Callers must check the result before chaining.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 			// value is a managed string, and Java only ever saw the separate Java string made from
 			// it. That Java string's local reference is the only thing to release, so no KeepAlive
@@ -462,14 +462,14 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource']/method[@name='volatile' and count(parameter)=1 and parameter[1][@type='boolean']]"
 	[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 	[Register ("volatile", "(Z)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-	public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource InvokeVolatile (bool value)
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource InvokeVolatile (bool value)
 	{
 		const string __id = "volatile.(Z)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 		// bool marshals as a JNI jboolean (Z).
 		__args [0] = new JniArgumentValue (value);
 		var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-		return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 	}
 
 
@@ -574,7 +574,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='attribution' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("attribution", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder Attribution (string? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder Attribution (string? value)
 		{
 			const string __id = "attribution.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			// A null value gives a Java null argument.
@@ -585,7 +585,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// Each setter returns the Builder given back by Java, so calls chain. If that is
 				// the same Java object, GetObject returns this same wrapper.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -594,7 +594,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='bounds' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Double&gt;']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("bounds", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder Bounds (global::System.Collections.Generic.IList<global::Java.Lang.Double>? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder Bounds (global::System.Collections.Generic.IList<global::Java.Lang.Double>? value)
 		{
 			const string __id = "bounds.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			// The Java list local reference is owned here and deleted in the finally block. A null
@@ -604,7 +604,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				// KeepAlive keeps value reachable until the Java call has returned.
@@ -615,7 +615,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='build' and count(parameter)=0]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("build", "()Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource Build ()
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource Build ()
 		{
 			const string __id = "build.()Lcom/mapbox/maps/extension/style/sources/generated/VectorSource;";
 
@@ -624,13 +624,13 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 			// The ! only silences nullability analysis. A null from Java would still be returned
 			// as null.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource> (__rm.Handle, JniHandleOwnership.TransferLocalRef)!;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='maxOverscaleFactorForParentTiles' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("maxOverscaleFactorForParentTiles", "(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder MaxOverscaleFactorForParentTiles (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder MaxOverscaleFactorForParentTiles (long value)
 		{
 			const string __id = "maxOverscaleFactorForParentTiles.(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
@@ -638,62 +638,62 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 			// method.
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='maxzoom' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("maxzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder Maxzoom (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder Maxzoom (long value)
 		{
 			const string __id = "maxzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='minimumTileUpdateInterval' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("minimumTileUpdateInterval", "(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder MinimumTileUpdateInterval (double value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder MinimumTileUpdateInterval (double value)
 		{
 			const string __id = "minimumTileUpdateInterval.(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// double marshals unchanged as jdouble.
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='minzoom' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("minzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder Minzoom (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder Minzoom (long value)
 		{
 			const string __id = "minzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='prefetchZoomDelta' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("prefetchZoomDelta", "(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder PrefetchZoomDelta (long value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder PrefetchZoomDelta (long value)
 		{
 			const string __id = "prefetchZoomDelta.(J)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='promoteId' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.PromoteId']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("promoteId", "(Lcom/mapbox/maps/extension/style/types/PromoteId;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder PromoteId (global::Com.QuavaVo.Extension.Style.Types.PromoteId? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder PromoteId (global::Com.Mapbox.Maps.Extension.Style.Types.PromoteId? value)
 		{
 			const string __id = "promoteId.(Lcom/mapbox/maps/extension/style/types/PromoteId;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			try {
@@ -702,7 +702,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				// KeepAlive in the finally block is what keeps that handle valid during the call.
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Without this, value could be collected after its Handle was read but before Java
 				// has used it.
@@ -713,7 +713,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='scheme' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.sources.generated.Scheme']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("scheme", "(Lcom/mapbox/maps/extension/style/sources/generated/Scheme;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder Scheme (global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder Scheme (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme? value)
 		{
 			const string __id = "scheme.(Lcom/mapbox/maps/extension/style/sources/generated/Scheme;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			try {
@@ -722,7 +722,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				// Java null.
 				__args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (value);
 			}
@@ -731,31 +731,31 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='tileNetworkRequestsDelay' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("tileNetworkRequestsDelay", "(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder TileNetworkRequestsDelay (double value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder TileNetworkRequestsDelay (double value)
 		{
 			const string __id = "tileNetworkRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='tileRequestsDelay' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("tileRequestsDelay", "(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder TileRequestsDelay (double value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder TileRequestsDelay (double value)
 		{
 			const string __id = "tileRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='tileSet' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.sources.TileSet']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("tileSet", "(Lcom/mapbox/maps/extension/style/sources/TileSet;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder? TileSet (global::Com.QuavaVo.Extension.Style.Sources.TileSet? tileSet)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder? TileSet (global::Com.Mapbox.Maps.Extension.Style.Sources.TileSet? tileSet)
 		{
 			const string __id = "tileSet.(Lcom/mapbox/maps/extension/style/sources/TileSet;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			try {
@@ -766,7 +766,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
 				// This overload's return type allows null, unlike the other setters, so callers
 				// should check before chaining.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (tileSet);
 			}
@@ -775,7 +775,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='tileSet' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.util.List&lt;java.lang.String&gt;'] and parameter[3][@type='kotlin.jvm.functions.Function1']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("tileSet", "(Ljava/lang/String;Ljava/util/List;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder TileSet (string? tilejson, global::System.Collections.Generic.IList<string>? tiles, global::Kotlin.Jvm.Functions.IFunction1? block)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder TileSet (string? tilejson, global::System.Collections.Generic.IList<string>? tiles, global::Kotlin.Jvm.Functions.IFunction1? block)
 		{
 			const string __id = "tileSet.(Ljava/lang/String;Ljava/util/List;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			// Both local references are created before the try block. The finally block deletes
@@ -792,7 +792,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				// for it, so it is kept alive instead.
 				__args [2] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_tilejson);
 				JNIEnv.DeleteLocalRef (native_tiles);
@@ -806,7 +806,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='tiles' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.String&gt;']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("tiles", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder Tiles (global::System.Collections.Generic.IList<string>? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder Tiles (global::System.Collections.Generic.IList<string>? value)
 		{
 			const string __id = "tiles.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			// The list local reference is freed in the finally block even if the Java call throws.
@@ -815,7 +815,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				global::System.GC.KeepAlive (value);
@@ -825,7 +825,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='url' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("url", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder Url (string? value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder Url (string? value)
 		{
 			const string __id = "url.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			// A null value becomes a Java null argument. The local string reference is deleted in
@@ -835,7 +835,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -844,14 +844,14 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Builder']/method[@name='volatile' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 		[Register ("volatile", "(Z)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;", "")]
-		public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder Volatile (bool value)
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder Volatile (bool value)
 		{
 			const string __id = "volatile.(Z)Lcom/mapbox/maps/extension/style/sources/generated/VectorSource$Builder;";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// bool marshals as jboolean (Z).
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.VectorSource.Builder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 	}
@@ -991,7 +991,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.mapbox.maps.extension.style.sources.generated']/class[@name='VectorSource.Companion']/property[@name='defaultScheme']"
 		[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
-		public global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme? DefaultScheme {
+		public global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme? DefaultScheme {
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessageAttribute ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "jnimarshalmethod-gen")]
 			[Register ("getDefaultScheme", "()Lcom/mapbox/maps/extension/style/sources/generated/Scheme;", "")]
 			get {
@@ -1000,7 +1000,7 @@ public sealed unsafe partial class VectorSource : global::Com.QuavaVo.Extension.
 				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod (__id, this, null);
 				// The default scheme is returned as a Scheme wrapper around the Java object, or
 				// null if Java returns null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 

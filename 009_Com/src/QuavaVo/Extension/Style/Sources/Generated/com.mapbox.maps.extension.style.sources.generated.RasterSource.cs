@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.QuavaVo.Extension.Style.Sources;
+using Com.Mapbox.Maps.Extension.Style.Sources;
 using Kotlin.Jvm.Functions;
 using Kotlin.Jvm.Internal;
 
-namespace Com.QuavaVo.Extension.Style.Sources.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Sources.Generated;
 
 /// <summary>
 /// A set of constantsreferring to available attributes for a source of type &lt;code>raster&lt;/code>.
@@ -13,15 +13,15 @@ namespace Com.QuavaVo.Extension.Style.Sources.Generated;
 /// Usage: This class should be used with the style DSL only.
 /// </summary>
 [global::Android.Runtime.Register("com/mapbox/maps/extension/style/sources/generated/RasterSource", DoNotGenerateAcw = true)]
-public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.Sources.Source
+public sealed unsafe class RasterSource : global::Com.Mapbox.Maps.Extension.Style.Sources.Source
 {
     [global::Android.Runtime.Register("Companion")]
-    public static new global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.RasterSourceCompanion Companion
+    public static new global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.RasterSourceCompanion Companion
     {
         // The field key takes the form "name.descriptor". The descriptor must name the nested
         // Companion class with its '$' separator, or the static field lookup fails at runtime.
         // TransferLocalRef gives the returned local reference to the wrapper.
-        get => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.RasterSourceCompanion>(_members.StaticFields.GetObjectValue("Companion.Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Companion;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+        get => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.RasterSourceCompanion>(_members.StaticFields.GetObjectValue("Companion.Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Companion;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
     }
 
     internal static new global::System.IntPtr class_ref
@@ -68,7 +68,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
 
     [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1422:Validate platform compatibility", Justification = "Workaround for Mono behavioral deviation.")]
     [global::Android.Runtime.Register (".ctor", "(Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;)V", "")]
-    public unsafe RasterSource (global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder builder) : base (
+    public unsafe RasterSource (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder builder) : base (
         IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
     {
         // A non-zero handle means the Java side is activating this peer for an object it already
@@ -206,13 +206,13 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
     /// This reads the tile coordinate scheme. It is a Java object wrapper, not a C# enum, so the
     /// unset case is null.
     /// </summary>
-    public global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme? Scheme {
+    public global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme? Scheme {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Interoperability", "CA1422:Validate platform compatibility", Justification = "Workaround for Mono behavioral deviation.")]
         [global::Android.Runtime.Register ("getScheme", "()Lcom/mapbox/maps/extension/style/sources/generated/Scheme;", "")]
         get {
             // GetObject may return a wrapper it already holds for the same Java object, so two
             // calls can yield the same instance.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getScheme.()Lcom/mapbox/maps/extension/style/sources/generated/Scheme;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getScheme.()Lcom/mapbox/maps/extension/style/sources/generated/Scheme;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
     }
 
@@ -302,67 +302,67 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
     /// Callers should use the return value for chaining and not assume which object it is.
     /// </summary>
     [global::Android.Runtime.Register ("maxOverscaleFactorForParentTiles", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeMaxOverscaleFactorForParentTiles (long value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeMaxOverscaleFactorForParentTiles (long value)
     {
         var __args = stackalloc JniArgumentValue [1];
         // The managed long maps to Java's "J" type in the signature. Both are 64-bit, so the value
         // passes through without narrowing.
         __args [0] = new JniArgumentValue (value);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxOverscaleFactorForParentTiles.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxOverscaleFactorForParentTiles.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     [global::Android.Runtime.Register ("maxzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeMaxzoom (long value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeMaxzoom (long value)
     {
         var __args = stackalloc JniArgumentValue [1];
         __args [0] = new JniArgumentValue (value);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     [global::Android.Runtime.Register ("minimumTileUpdateInterval", "(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeMinimumTileUpdateInterval (double value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeMinimumTileUpdateInterval (double value)
     {
         var __args = stackalloc JniArgumentValue [1];
         // The double maps to the Java "D" type. Any double, including NaN or a negative value, is
         // passed through without checks.
         __args [0] = new JniArgumentValue (value);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("minimumTileUpdateInterval.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("minimumTileUpdateInterval.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     [global::Android.Runtime.Register ("minzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeMinzoom (long value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeMinzoom (long value)
     {
         var __args = stackalloc JniArgumentValue [1];
         __args [0] = new JniArgumentValue (value);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("minzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("minzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     [global::Android.Runtime.Register ("prefetchZoomDelta", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokePrefetchZoomDelta (long value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokePrefetchZoomDelta (long value)
     {
         var __args = stackalloc JniArgumentValue [1];
         __args [0] = new JniArgumentValue (value);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("prefetchZoomDelta.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("prefetchZoomDelta.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     [global::Android.Runtime.Register ("tileNetworkRequestsDelay", "(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeTileNetworkRequestsDelay (double value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeTileNetworkRequestsDelay (double value)
     {
         var __args = stackalloc JniArgumentValue [1];
         __args [0] = new JniArgumentValue (value);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileNetworkRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileNetworkRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     [global::Android.Runtime.Register ("tileRequestsDelay", "(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeTileRequestsDelay (double value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeTileRequestsDelay (double value)
     {
         var __args = stackalloc JniArgumentValue [1];
         __args [0] = new JniArgumentValue (value);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     [global::Android.Runtime.Register ("tiles", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeTiles (global::System.Collections.Generic.IList<string?> value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeTiles (global::System.Collections.Generic.IList<string?> value)
     {
         // The managed list is copied into a new Java list, and the handle returned is a local
         // reference. It is deleted in finally, after the Java call has finished with it.
@@ -370,7 +370,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
         try {
             var __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (native_value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tiles.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tiles.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         } finally {
             // The local reference is deleted only after the call returns. Java receives the list
             // during the call, so deleting it earlier would pass a dangling reference.
@@ -381,7 +381,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
     }
 
     [global::Android.Runtime.Register ("url", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeUrl (string value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeUrl (string value)
     {
         // NewString creates a local reference that the finally block releases. The returned
         // RasterSource holds its own reference, so the release does not affect the result.
@@ -389,19 +389,19 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
         try {
             var __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (native_value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("url.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("url.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         } finally {
             global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
         }
     }
 
     [global::Android.Runtime.Register ("volatile", "(Z)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-    public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource InvokeVolatile (bool value)
+    public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource InvokeVolatile (bool value)
     {
         var __args = stackalloc JniArgumentValue [1];
         // The bool maps to the Java "Z" type in the signature.
         __args [0] = new JniArgumentValue (value);
-        return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("volatile.(Z)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+        return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("volatile.(Z)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
     }
 
     /// <summary>
@@ -409,7 +409,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
     /// string must keep the slash-separated Java package path, or no method or field can be
     /// resolved.
     /// </summary>
-    static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/sources/generated/RasterSource", typeof (global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource));
+    static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/sources/generated/RasterSource", typeof (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource));
 
     /// <summary>
     /// A set of constantsreferring to available attributes for a source of type &lt;code>raster&lt;/code>.
@@ -484,7 +484,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
         }
 
         [global::Android.Runtime.Register ("attribution", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder Attribution (string value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder Attribution (string value)
         {
             // NewString creates a local reference, which the finally block deletes on both the
             // success and exception paths.
@@ -494,14 +494,14 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
                 __args [0] = new JniArgumentValue (native_value);
                 // The return value is the builder as Java returns it. Continue the chain from it
                 // and not from a saved earlier reference.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("attribution.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("attribution.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
             }
         }
 
         [global::Android.Runtime.Register ("bounds", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder Bounds (global::System.Collections.Generic.IList<global::Java.Lang.Double?> value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder Bounds (global::System.Collections.Generic.IList<global::Java.Lang.Double?> value)
         {
             // Bounds are expected as four doubles: sw.lng, sw.lat, ne.lng, ne.lat. For example,
             // [-10, -5, 10, 5] covers 20 degrees of longitude and 10 of latitude. The count is not
@@ -510,7 +510,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_value);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("bounds.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("bounds.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
                 // This keeps the managed list reachable until the Java list copied from it has
@@ -520,69 +520,69 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
         }
 
         [global::Android.Runtime.Register ("build", "()Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource Build ()
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource Build ()
         {
             // Build takes no arguments. The returned RasterSource is wrapped from a new local
             // reference, which the wrapper takes over.
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("build.()Lcom/mapbox/maps/extension/style/sources/generated/RasterSource;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("maxOverscaleFactorForParentTiles", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder MaxOverscaleFactorForParentTiles (long value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder MaxOverscaleFactorForParentTiles (long value)
         {
             var __args = stackalloc JniArgumentValue [1];
             // The long is passed as the Java "J" type. No range check is made on the managed side.
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxOverscaleFactorForParentTiles.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxOverscaleFactorForParentTiles.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("maxzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder Maxzoom (long value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder Maxzoom (long value)
         {
             var __args = stackalloc JniArgumentValue [1];
             // The value is not checked against minzoom here; an inverted range is passed to Java
             // as given.
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("maxzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("minimumTileUpdateInterval", "(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder MinimumTileUpdateInterval (double value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder MinimumTileUpdateInterval (double value)
         {
             var __args = stackalloc JniArgumentValue [1];
             // The value is in seconds and not checked here. Zero or a negative value goes to Java
             // unchanged.
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("minimumTileUpdateInterval.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("minimumTileUpdateInterval.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("minzoom", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder Minzoom (long value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder Minzoom (long value)
         {
             var __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("minzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("minzoom.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("prefetchZoomDelta", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder PrefetchZoomDelta (long value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder PrefetchZoomDelta (long value)
         {
             var __args = stackalloc JniArgumentValue [1];
             // The value is a delta relative to the required zoom. For example, a required zoom of
             // 3 with a delta of 1 allows requests up to zoom 4.
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("prefetchZoomDelta.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("prefetchZoomDelta.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("scheme", "(Lcom/mapbox/maps/extension/style/sources/generated/Scheme;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder Scheme (global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme? value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder Scheme (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme? value)
         {
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 // A null scheme is sent as a Java null reference. This does not clear the scheme
                 // on the managed side; the outcome is decided in Java.
                 __args [0] = new JniArgumentValue ((value == null) ? IntPtr.Zero : ((global::Java.Lang.Object) value).Handle);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("scheme.(Lcom/mapbox/maps/extension/style/sources/generated/Scheme;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("scheme.(Lcom/mapbox/maps/extension/style/sources/generated/Scheme;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 // The Scheme wrapper must outlive the call, because only its handle went into the
                 // argument array.
@@ -591,37 +591,37 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
         }
 
         [global::Android.Runtime.Register ("tileNetworkRequestsDelay", "(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder TileNetworkRequestsDelay (double value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder TileNetworkRequestsDelay (double value)
         {
             var __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileNetworkRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileNetworkRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("tileRequestsDelay", "(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder TileRequestsDelay (double value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder TileRequestsDelay (double value)
         {
             var __args = stackalloc JniArgumentValue [1];
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileRequestsDelay.(D)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("tileSet", "(Lcom/mapbox/maps/extension/style/sources/TileSet;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder TileSet (global::Com.QuavaVo.Extension.Style.Sources.TileSet? tileSet)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder TileSet (global::Com.Mapbox.Maps.Extension.Style.Sources.TileSet? tileSet)
         {
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 // A null TileSet is passed as a null reference. The managed wrapper is kept alive
                 // by the finally block until the call returns.
                 __args [0] = new JniArgumentValue ((tileSet == null) ? IntPtr.Zero : ((global::Java.Lang.Object) tileSet).Handle);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileSet.(Lcom/mapbox/maps/extension/style/sources/TileSet;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileSet.(Lcom/mapbox/maps/extension/style/sources/TileSet;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::System.GC.KeepAlive (tileSet);
             }
         }
 
         [global::Android.Runtime.Register ("tileSet", "(Ljava/lang/String;Ljava/util/List;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder TileSet (string? tilejson, global::System.Collections.Generic.IList<string?>? tiles, global::Kotlin.Jvm.Functions.IFunction1? block)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder TileSet (string? tilejson, global::System.Collections.Generic.IList<string?>? tiles, global::Kotlin.Jvm.Functions.IFunction1? block)
         {
             // Both arguments are converted before the try block. A failure during the list
             // conversion would leave the string reference undeleted, so the order of these two
@@ -635,7 +635,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
                 // The block is passed by its existing handle with no copy. It therefore has to
                 // stay reachable until the call ends, which the KeepAlive below ensures.
                 __args [2] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileSet.(Ljava/lang/String;Ljava/util/List;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileSet.(Ljava/lang/String;Ljava/util/List;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 // Both local references created above are released here whatever the outcome. A
                 // null argument yields a zero handle, so deleting it releases nothing.
@@ -649,16 +649,16 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
         }
 
         [global::Android.Runtime.Register ("tileSize", "(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder TileSize (long value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder TileSize (long value)
         {
             var __args = stackalloc JniArgumentValue [1];
             // The long is passed as the Java "J" type. The value is not validated here.
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileSize.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tileSize.(J)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         [global::Android.Runtime.Register ("tiles", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder Tiles (global::System.Collections.Generic.IList<string?> value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder Tiles (global::System.Collections.Generic.IList<string?> value)
         {
             // The list is copied into a new Java list. An empty list is still passed through, even
             // though the property documentation requires tiles to be non-empty.
@@ -666,7 +666,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_value);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tiles.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("tiles.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
                 global::System.GC.KeepAlive (value);
@@ -674,7 +674,7 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
         }
 
         [global::Android.Runtime.Register ("url", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder Url (string value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder Url (string value)
         {
             // The string is released after the call. The URL format rule in the Url property
             // documentation is not checked here.
@@ -682,26 +682,26 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_value);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("url.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("url.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
             }
         }
 
         [global::Android.Runtime.Register ("volatile", "(Z)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", "")]
-        public unsafe global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder Volatile (bool value)
+        public unsafe global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder Volatile (bool value)
         {
             var __args = stackalloc JniArgumentValue [1];
             // The bool is passed as the Java "Z" type.
             __args [0] = new JniArgumentValue (value);
-            return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("volatile.(Z)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+            return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("volatile.(Z)Lcom/mapbox/maps/extension/style/sources/generated/RasterSource$Builder;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         /// <summary>
         /// The '$' marks the Java nested class Builder. It is a separate JNI class from
         /// RasterSource, so it needs its own member table.
         /// </summary>
-        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/sources/generated/RasterSource$Builder", typeof (global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.Builder));
+        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/sources/generated/RasterSource$Builder", typeof (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.Builder));
     }
 
     /// <summary>
@@ -790,12 +790,12 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
             get => global::Java.Lang.Object.GetObject<global::Java.Lang.Long>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDefaultPrefetchZoomDelta.()Ljava/lang/Long;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
         }
 
-        public global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme? DefaultScheme
+        public global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme? DefaultScheme
         {
             // The returned Scheme is a wrapped Java object. Compare values with Equals rather than
             // ==, since wrappers for the same value need not be the same instance.
             [global::Android.Runtime.Register ("getDefaultScheme", "()Lcom/mapbox/maps/extension/style/sources/generated/Scheme;", "")]
-            get => global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Sources.Generated.Scheme>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDefaultScheme.()Lcom/mapbox/maps/extension/style/sources/generated/Scheme;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+            get => global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.Scheme>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getDefaultScheme.()Lcom/mapbox/maps/extension/style/sources/generated/Scheme;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
         }
 
         public global::Java.Lang.Double? DefaultTileNetworkRequestsDelay
@@ -821,6 +821,6 @@ public sealed unsafe class RasterSource : global::Com.QuavaVo.Extension.Style.So
         /// This table is keyed by the nested Companion class. The Companion property at the top of
         /// the file hands out instances whose calls resolve through it.
         /// </summary>
-        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/sources/generated/RasterSource$Companion", typeof (global::Com.QuavaVo.Extension.Style.Sources.Generated.RasterSource.RasterSourceCompanion));
+        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/sources/generated/RasterSource$Companion", typeof (global::Com.Mapbox.Maps.Extension.Style.Sources.Generated.RasterSource.RasterSourceCompanion));
     }
 }

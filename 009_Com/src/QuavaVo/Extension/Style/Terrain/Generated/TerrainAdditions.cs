@@ -1,11 +1,11 @@
 using System;
 using Android.Runtime;
 using Java.Lang;
-using Com.QuavaVo.Extension.Style.Expressions.Generated;
-using Com.QuavaVo.Extension.Style.Types;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps.Extension.Style.Types;
 using Kotlin.Jvm.Functions;
 
-namespace Com.QuavaVo.Extension.Style.Terrain.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Terrain.Generated
 {
 	/// <summary>
 	/// Invoker used when a Java object implementing TerrainDslReceiver reaches .NET without a
@@ -85,24 +85,24 @@ namespace Com.QuavaVo.Extension.Style.Terrain.Generated
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
 
-		static Delegate cb_exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		static Delegate cb_exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		/// <summary>
 		/// The delegate is created lazily and cached in a static, so JNI registration reuses one
 		/// instance and the GC cannot collect it while Java can still call it. The check is not
 		/// locked. Two threads may both create one, but only the last assignment is kept.
 		/// </summary>
-		static Delegate GetExaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_Handler ()
+		static Delegate GetExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
 		{
-			if (cb_exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ == null)
-				cb_exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_));
-			return cb_exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+			if (cb_exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
+				cb_exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_Exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_));
+			return cb_exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		}
 
 		/// <summary>
 		/// Entry point Java calls into. JNI owns the incoming references, so both wrappers use
 		/// DoNotTransfer and must not release them.
 		/// </summary>
-		static IntPtr n_Exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_exaggeration)
+		static IntPtr n_Exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_exaggeration)
 		{
 			var __this = global::Java.Lang.Object.GetObject<ITerrainDslReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var exaggeration = global::Java.Lang.Object.GetObject<Expression> (native_exaggeration, JniHandleOwnership.DoNotTransfer);
@@ -112,20 +112,20 @@ namespace Com.QuavaVo.Extension.Style.Terrain.Generated
 			return __ret;
 		}
 
-		IntPtr id_exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_;
+		IntPtr id_exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
 		public unsafe Terrain Exaggeration (Expression exaggeration)
 		{
 			// The method ID is looked up once per instance and then reused. A zero value means
 			// "not yet resolved", not "missing". A failed lookup throws from GetMethodID instead
 			// of caching zero.
-			if (id_exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-				id_exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "exaggeration", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;");
+			if (id_exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
+				id_exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "exaggeration", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;");
 			JValue* __args = stackalloc JValue [1];
 			// A null managed argument is passed as a Java null, not rejected here.
 			__args [0] = new JValue (exaggeration == null ? IntPtr.Zero : exaggeration.Handle);
 			// TransferLocalRef makes the resulting wrapper own the local reference returned by
 			// CallObjectMethod and release it. Using DoNotTransfer would leak it.
-			return global::Java.Lang.Object.GetObject<Terrain> (JNIEnv.CallObjectMethod (Handle, id_exaggeration_Lcom_quavavo_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<Terrain> (JNIEnv.CallObjectMethod (Handle, id_exaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_exaggeration_D;
@@ -156,15 +156,15 @@ namespace Com.QuavaVo.Extension.Style.Terrain.Generated
 			return global::Java.Lang.Object.GetObject<Terrain> (JNIEnv.CallObjectMethod (Handle, id_exaggeration_D, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
-		static Delegate cb_exaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
-		static Delegate GetExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_Handler ()
+		static Delegate cb_exaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
+		static Delegate GetExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
 		{
-			if (cb_exaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == null)
-				cb_exaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_ExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_));
-			return cb_exaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+			if (cb_exaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
+				cb_exaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate (new _JniMarshal_PPL_L (n_ExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_));
+			return cb_exaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		}
 
-		static IntPtr n_ExaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
+		static IntPtr n_ExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
 		{
 			var __this = global::Java.Lang.Object.GetObject<ITerrainDslReceiver> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			var options = global::Java.Lang.Object.GetObject<StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer);
@@ -172,14 +172,14 @@ namespace Com.QuavaVo.Extension.Style.Terrain.Generated
 			return __ret;
 		}
 
-		IntPtr id_exaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_;
+		IntPtr id_exaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
 		public unsafe Terrain ExaggerationTransition (StyleTransition options)
 		{
-			if (id_exaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ == IntPtr.Zero)
-				id_exaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "exaggerationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;");
+			if (id_exaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
+				id_exaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "exaggerationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (options == null ? IntPtr.Zero : options.Handle);
-			return global::Java.Lang.Object.GetObject<Terrain> (JNIEnv.CallObjectMethod (Handle, id_exaggerationTransition_Lcom_quavavo_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<Terrain> (JNIEnv.CallObjectMethod (Handle, id_exaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_exaggerationTransition_Lkotlin_jvm_functions_Function1_;
@@ -493,7 +493,7 @@ namespace Com.QuavaVo.Extension.Style.Terrain.Generated
 		}
 
 		[Register ("terrain", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Terrain.Generated.Terrain Terrain (string sourceId)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain Terrain (string sourceId)
 		{
 			const string __id = "terrain.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;";
 			// The Java string must stay alive until the static call returns. It is deleted only in
@@ -503,14 +503,14 @@ namespace Com.QuavaVo.Extension.Style.Terrain.Generated
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_sourceId);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Terrain.Generated.Terrain> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_sourceId);
 			}
 		}
 
 		[Register ("terrain", "(Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Terrain.Generated.Terrain Terrain (string sourceId, IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain Terrain (string sourceId, IFunction1 block)
 		{
 			const string __id = "terrain.(Ljava/lang/String;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;";
 			IntPtr native_sourceId = JNIEnv.NewString (sourceId);
@@ -519,7 +519,7 @@ namespace Com.QuavaVo.Extension.Style.Terrain.Generated
 				__args [0] = new global::Java.Interop.JniArgumentValue (native_sourceId);
 				__args [1] = new global::Java.Interop.JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Terrain.Generated.Terrain> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_sourceId);
 				// The local string reference is released and the block kept reachable on every

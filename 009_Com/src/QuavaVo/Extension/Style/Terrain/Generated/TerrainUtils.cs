@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Extension.Style.Terrain.Generated;
+namespace Com.Mapbox.Maps.Extension.Style.Terrain.Generated;
 
 [global::Android.Runtime.Register("com/mapbox/maps/extension/style/terrain/generated/TerrainUtils", DoNotGenerateAcw=true)]
 public sealed class TerrainUtils : global::Java.Lang.Object
@@ -39,7 +39,7 @@ public sealed class TerrainUtils : global::Java.Lang.Object
 	}
 
 	[global::Android.Runtime.Register ("getTerrain", "(Lcom/mapbox/maps/extension/style/StyleInterface;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "")]
-	public static unsafe global::Com.QuavaVo.Extension.Style.Terrain.Generated.Terrain? GetTerrain (global::Com.QuavaVo.Extension.Style.IStyleInterface? obj, string? sourceId)
+	public static unsafe global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain? GetTerrain (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? obj, string? sourceId)
 	{
 		// A Java string is created for the source id; the finally block deletes this local
 		// reference on every path, including when the call throws.
@@ -55,7 +55,7 @@ public sealed class TerrainUtils : global::Java.Lang.Object
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("getTerrain.(Lcom/mapbox/maps/extension/style/StyleInterface;Ljava/lang/String;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", __args);
 			// The returned local reference is handed to the managed wrapper, which takes ownership
 			// and releases it; a null Java result gives null.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Terrain.Generated.Terrain> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		} finally {
 			global::Android.Runtime.JNIEnv.DeleteLocalRef (native_sourceId);
 			// Keeps the managed wrapper reachable until the native call returns, so its Java peer
@@ -65,7 +65,7 @@ public sealed class TerrainUtils : global::Java.Lang.Object
 	}
 
 	[global::Android.Runtime.Register ("removeTerrain", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "")]
-	public static unsafe void RemoveTerrain (global::Com.QuavaVo.Extension.Style.IStyleInterface? obj)
+	public static unsafe void RemoveTerrain (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? obj)
 	{
 		try {
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
@@ -77,7 +77,7 @@ public sealed class TerrainUtils : global::Java.Lang.Object
 	}
 
 	[global::Android.Runtime.Register ("setTerrain", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension;)V", "")]
-	public static unsafe void SetTerrain (global::Com.QuavaVo.Extension.Style.IStyleInterface? obj, global::Com.QuavaVo.Extension.Style.IStyleContract.IStyleTerrainExtension? terrain)
+	public static unsafe void SetTerrain (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? obj, global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension? terrain)
 	{
 		try {
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [2];

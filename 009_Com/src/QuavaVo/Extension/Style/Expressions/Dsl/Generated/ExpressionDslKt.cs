@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Expressions.Dsl.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/expressions/dsl/generated/ExpressionDslKt", DoNotGenerateAcw=true)]
@@ -60,7 +60,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='abs' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("abs", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Abs (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Abs (double value)
 		{
 			// The text after the dot is the JNI descriptor: "(D)" takes one double, and the part
 			// after ")" is the return type. It must match the Java method exactly, or the lookup
@@ -75,13 +75,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			// TransferLocalRef gives the local reference returned by Java to the wrapper, which
 			// then owns and deletes it. Deleting __rm here as well would free the same reference
 			// twice.
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='abs' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("abs", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Abs (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Abs (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Abs(null) resolves to this overload, because null cannot convert to double. A null
 			// block is then sent to Java as a null reference.
@@ -96,7 +96,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				// any Java call is made. A null block is sent as a null Java reference.
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// KeepAlive holds the managed peer of block until the Java call has returned.
 				// Without it the peer could be collected right after its handle is read, and Java
@@ -108,20 +108,20 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='accumulated' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("accumulated", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Accumulated ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Accumulated ()
 		{
 			const string __id = "accumulated.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			// Passing null as the argument pointer is correct only because the descriptor "()"
 			// declares no parameters. Adding a parameter to the descriptor requires an argument
 			// block of matching length.
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='acos' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("acos", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Acos (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Acos (double value)
 		{
 			// Same shape as Abs(double): a value-only argument holds no JNI reference, so no
 			// try/finally is needed and nothing is released after the call.
@@ -132,13 +132,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			// as a C# double.
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='acos' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("acos", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Acos (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Acos (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Acos(null) binds here, because the double overload cannot take null.
 			const string __id = "acos.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -147,7 +147,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -156,7 +156,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='all' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("all", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? All (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? All (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// This is the only All overload, so All(null) compiles and sends a null reference to
 			// Java.
@@ -166,7 +166,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -175,7 +175,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='any' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("any", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Any (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Any (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Any has a single overload taking the block, so the parameter's nullability is the
 			// only guard, and it is not enforced here.
@@ -185,7 +185,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -194,7 +194,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='array' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("array", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Array (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Array (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The method name Array hides System.Array inside this class. This is one reason every
 			// type in the file is written with global::.
@@ -204,7 +204,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -213,7 +213,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='asin' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("asin", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Asin (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Asin (double value)
 		{
 			// The value is passed by value as a JNI double, so the call has no resources to
 			// release.
@@ -222,13 +222,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='asin' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("asin", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Asin (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Asin (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Asin(null) resolves here rather than to Asin(double).
 			const string __id = "asin.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -237,7 +237,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -246,7 +246,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='at' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[global::Android.Runtime.Register ("at", "(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? At (double index, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? array)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? At (double index, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? array)
 		{
 			// The descriptor lists the double first and the Expression second, and the argument
 			// slots below must keep that order.
@@ -263,7 +263,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				// to be a Java.Lang.Object-backed peer.
 				__args [1] = new JniArgumentValue ((array == null) ? IntPtr.Zero : ((global::Java.Lang.Object) array).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Only the reference argument needs KeepAlive; the double index holds no managed
 				// object.
@@ -274,7 +274,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='at' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("at", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? At (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? At (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// At(null) binds here, because the two-parameter overload cannot be called with one
 			// argument.
@@ -284,7 +284,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -293,7 +293,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='atan' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("atan", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Atan (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Atan (double value)
 		{
 			// Value-only overload; no try/finally is needed because a double carries no JNI
 			// reference.
@@ -302,13 +302,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='atan' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("atan", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Atan (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Atan (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Atan(null) resolves to this block overload.
 			const string __id = "atan.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -317,7 +317,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -326,7 +326,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='boolean' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("boolean", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Boolean (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Boolean (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The name Boolean hides System.Boolean inside this class, so plain Boolean here means
 			// this method.
@@ -336,7 +336,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -345,7 +345,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='ceil' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("ceil", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Ceil (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Ceil (double value)
 		{
 			// Ceil(double) passes the value through unchanged; Ceil(2.3) sends 2.3, not a rounded
 			// number.
@@ -354,13 +354,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='ceil' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("ceil", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Ceil (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Ceil (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Ceil(null) binds here, since null cannot be a double.
 			const string __id = "ceil.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -369,7 +369,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -378,7 +378,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='coalesce' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("coalesce", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Coalesce (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Coalesce (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Coalesce has a single overload, so a null block compiles and reaches Java as a null
 			// reference.
@@ -388,7 +388,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -397,7 +397,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='collator' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("collator", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Collator (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Collator (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The block is only passed along as a reference. Whether and when Java invokes it is
 			// up to the Java method, not to this wrapper.
@@ -407,7 +407,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -416,7 +416,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='color' and count(parameter)=1 and parameter[1][@type='int']]"
 		[global::Android.Runtime.Register ("color", "(I)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Color (int intColor)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Color (int intColor)
 		{
 			// The int is sent unchanged as a JNI int ("I"), and the Java side decides how to read
 			// its bits. Color(-1) sends all 32 bits set.
@@ -425,13 +425,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (intColor);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='concat' and count(parameter)=1 and parameter[1][@type='java.lang.String...']]"
 		[global::Android.Runtime.Register ("concat", "([Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Concat (params string?[]? values)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Concat (params string?[]? values)
 		{
 			// Concat("a", "b") builds a two-element Java String[]. Concat() with no arguments
 			// sends an empty array, not null.
@@ -446,7 +446,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				// the finally.
 				__args [0] = new JniArgumentValue (native_values);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The copy-back and the delete run only for a non-null array, so a null values
 				// array is never written to.
@@ -466,7 +466,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='concat' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("concat", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Concat (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Concat (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Concat(null) does not compile, because null fits both string[] and IFunction1.
 			// Callers must cast to choose one.
@@ -476,7 +476,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -485,7 +485,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='cos' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("cos", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Cos (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Cos (double value)
 		{
 			// Value-only overload; Cos(0) sends 0.0, and nothing needs releasing afterwards.
 			const string __id = "cos.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -493,13 +493,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='cos' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("cos", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Cos (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Cos (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Cos(null) resolves to this overload.
 			const string __id = "cos.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -508,7 +508,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -517,7 +517,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='distance' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.GeoJson']]"
 		[global::Android.Runtime.Register ("distance", "(Lcom/mapbox/geojson/GeoJson;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Distance (global::Com.Mapbox.Geojson.IGeoJson? geojson)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Distance (global::Com.Mapbox.Geojson.IGeoJson? geojson)
 		{
 			// IGeoJson is an interface, so the cast to Java.Lang.Object fails for any
 			// implementation that is not a Java peer.
@@ -527,7 +527,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((geojson == null) ? IntPtr.Zero : ((global::Java.Lang.Object) geojson).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the geojson peer alive until Java has finished using its handle.
 				global::System.GC.KeepAlive (geojson);
@@ -537,19 +537,19 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='distanceFromCenter' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("distanceFromCenter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? DistanceFromCenter ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DistanceFromCenter ()
 		{
 			// Takes no arguments, so nothing is allocated or released. Each call goes to Java
 			// afresh, and nothing is cached here.
 			const string __id = "distanceFromCenter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='division' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[global::Android.Runtime.Register ("division", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Division (double first, double second)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Division (double first, double second)
 		{
 			// Argument order follows the descriptor "(DD)": Division(10, 4) sends 10 as first and
 			// 4 as second. Swapping them builds a different expression.
@@ -561,13 +561,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			__args [0] = new JniArgumentValue (first);
 			__args [1] = new JniArgumentValue (second);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='division' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("division", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Division (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Division (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Division(null) binds here, because the two-double overload cannot take one argument.
 			const string __id = "division.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -576,7 +576,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -585,7 +585,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='downcase' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("downcase", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Downcase (string? value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Downcase (string? value)
 		{
 			// Downcase(null) does not compile, because null fits both string and IFunction1.
 			const string __id = "downcase.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -597,7 +597,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Runs whether or not the Java call throws, so the string reference never outlives
 				// this method.
@@ -608,7 +608,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='downcase' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("downcase", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Downcase (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Downcase (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// This overload is selected only with an IFunction1 argument or an explicit cast.
 			const string __id = "downcase.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -617,7 +617,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -626,18 +626,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='e' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("e", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? E ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? E ()
 		{
 			// Takes no arguments and holds no references, so there is no try/finally.
 			const string __id = "e.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='eq' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("eq", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Eq (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Eq (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Eq has a single overload, so the block's nullability is not enforced on the C# side.
 			const string __id = "eq.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -646,7 +646,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -655,7 +655,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='featureState' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("featureState", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? FeatureState (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? FeatureState (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The block is the only argument, and it is released from KeepAlive only after Java
 			// returns.
@@ -665,7 +665,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -674,7 +674,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='floor' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("floor", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Floor (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Floor (double value)
 		{
 			// Floor(double) passes the value unchanged; Floor(-1.5) sends -1.5.
 			const string __id = "floor.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -682,13 +682,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='floor' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("floor", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Floor (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Floor (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Floor(null) resolves to this overload.
 			const string __id = "floor.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -697,7 +697,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -706,7 +706,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='format' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("format", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Format (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Format (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Format takes only a block, so null is accepted by the compiler and sent as a null
 			// reference.
@@ -716,7 +716,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -725,18 +725,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='geometryType' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("geometryType", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? GeometryType ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? GeometryType ()
 		{
 			// Zero-argument call; the null argument pointer matches the "()" descriptor.
 			const string __id = "geometryType.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='get' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("get", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Get (string? key)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Get (string? key)
 		{
 			// Get(null) does not compile, because null fits both the string and the IFunction1
 			// overloads.
@@ -748,7 +748,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_key);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_key);
 			}
@@ -757,7 +757,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='get' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[global::Android.Runtime.Register ("get", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Get (string? key, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? expression)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Get (string? key, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? expression)
 		{
 			// The key comes first and the Expression second, matching the order in the descriptor.
 			const string __id = "get.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -770,7 +770,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				__args [0] = new JniArgumentValue (native_key);
 				__args [1] = new JniArgumentValue ((expression == null) ? IntPtr.Zero : ((global::Java.Lang.Object) expression).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// The key is deleted and the Expression kept alive in the same finally, so both
 				// stay valid until the call returns.
@@ -782,7 +782,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='get' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("get", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Get (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Get (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Reached with an IFunction1 argument or an explicit cast from null.
 			const string __id = "get.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -791,7 +791,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -800,7 +800,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='gt' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("gt", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Gt (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Gt (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Gt has a single overload, so a null block reaches Java as a null reference.
 			const string __id = "gt.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -809,7 +809,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -818,7 +818,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='gte' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("gte", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Gte (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Gte (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Same argument handling as Gt: one reference slot, kept alive until the call returns.
 			const string __id = "gte.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -827,7 +827,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -836,7 +836,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='has' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("has", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Has (string? @string)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Has (string? @string)
 		{
 			// The parameter name is the keyword string, written verbatim with @; native_string is
 			// the matching JNI handle.
@@ -848,7 +848,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_string);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_string);
 			}
@@ -857,7 +857,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='has' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[global::Android.Runtime.Register ("has", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Has (string? @string, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? expression)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Has (string? @string, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? expression)
 		{
 			// Has(key, expression) orders its arguments as the descriptor does: string first, then
 			// Expression.
@@ -869,7 +869,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				__args [0] = new JniArgumentValue (native_string);
 				__args [1] = new JniArgumentValue ((expression == null) ? IntPtr.Zero : ((global::Java.Lang.Object) expression).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Deleting native_string before KeepAlive is harmless, because both happen after
 				// the Java call has returned.
@@ -881,7 +881,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='has' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("has", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Has (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Has (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Has(null) is ambiguous between this overload and Has(string), so callers must cast.
 			const string __id = "has.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -890,7 +890,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -899,30 +899,30 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='heatmapDensity' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("heatmapDensity", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? HeatmapDensity ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? HeatmapDensity ()
 		{
 			// Zero-argument builder; nothing is allocated on the managed side.
 			const string __id = "heatmapDensity.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='id' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("id", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Id ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Id ()
 		{
 			// The C# method Id and the constant __id differ only in case, and they are different
 			// identifiers.
 			const string __id = "id.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='image' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("image", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Image (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Image (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Image has a single overload, taking the block.
 			const string __id = "image.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -931,7 +931,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -940,7 +940,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='inExpression' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[global::Android.Runtime.Register ("inExpression", "(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? InExpression (double needle, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? haystack)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? InExpression (double needle, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? haystack)
 		{
 			// InExpression(3, hay) picks this overload and sends 3.0 as a JNI double.
 			const string __id = "inExpression.(DLcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -952,7 +952,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				// Java.Lang.Object-backed Expression.
 				__args [1] = new JniArgumentValue ((haystack == null) ? IntPtr.Zero : ((global::Java.Lang.Object) haystack).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Only haystack needs KeepAlive; the double needle holds no object.
 				global::System.GC.KeepAlive (haystack);
@@ -962,7 +962,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='inExpression' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
 		[global::Android.Runtime.Register ("inExpression", "(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? InExpression (string? needle, global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? haystack)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? InExpression (string? needle, global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? haystack)
 		{
 			// InExpression(null, hay) resolves here, because a double needle cannot be null.
 			const string __id = "inExpression.(Ljava/lang/String;Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -974,7 +974,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				__args [0] = new JniArgumentValue (native_needle);
 				__args [1] = new JniArgumentValue ((haystack == null) ? IntPtr.Zero : ((global::Java.Lang.Object) haystack).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Both cleanups run after the call, so the needle and the haystack stay valid
 				// throughout it.
@@ -986,7 +986,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='inExpression' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("inExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? InExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? InExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The one-argument overload; it is chosen whenever a single IFunction1 is passed.
 			const string __id = "inExpression.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -995,7 +995,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1004,7 +1004,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='indexOf' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("indexOf", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IndexOf (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IndexOf (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// IndexOf has a single overload, taking the block.
 			const string __id = "indexOf.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1013,7 +1013,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1022,7 +1022,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='interpolate' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("interpolate", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Interpolate (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Interpolate (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Interpolate takes only the block, so any configuration travels inside it.
 			const string __id = "interpolate.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1031,7 +1031,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1040,7 +1040,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='isSupportedScript' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("isSupportedScript", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IsSupportedScript (string? script)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IsSupportedScript (string? script)
 		{
 			// IsSupportedScript(null) is ambiguous with the block overload and needs a cast.
 			const string __id = "isSupportedScript.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1052,7 +1052,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_script);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_script);
 			}
@@ -1061,7 +1061,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='isSupportedScript' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("isSupportedScript", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? IsSupportedScript (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? IsSupportedScript (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Chosen only for IFunction1 arguments or an explicitly typed null.
 			const string __id = "isSupportedScript.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1070,7 +1070,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1079,7 +1079,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='length' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("length", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Length (string? @string)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Length (string? @string)
 		{
 			// Like Has, the parameter uses the verbatim @string name; the JNI handle is
 			// native_string.
@@ -1091,7 +1091,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_string);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_string);
 			}
@@ -1100,7 +1100,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='length' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("length", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Length (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Length (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Length(null) is ambiguous between the string and the block overloads.
 			const string __id = "length.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1109,7 +1109,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1118,7 +1118,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='letExpression' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("letExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LetExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LetExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// LetExpression has a single overload, so the block is the only input.
 			const string __id = "letExpression.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1127,7 +1127,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1136,18 +1136,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='lineProgress' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("lineProgress", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? LineProgress ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? LineProgress ()
 		{
 			// Zero-argument builder; nothing to release.
 			const string __id = "lineProgress.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("literal", "(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Literal (bool value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Literal (bool value)
 		{
 			// The bool is sent as a JNI boolean ("Z"), so only true or false reaches Java.
 			const string __id = "literal.(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1155,13 +1155,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("literal", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Literal (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Literal (double value)
 		{
 			// float arguments also land here, since float converts to double but not to long.
 			// Literal(0.5f) sends 0.5 through "(D)".
@@ -1170,13 +1170,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("literal", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Literal (string? value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Literal (string? value)
 		{
 			// A bare Literal(null) does not compile, because null fits the string, dictionary and
 			// list overloads equally well. Callers must cast it to pick one.
@@ -1187,7 +1187,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -1196,7 +1196,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='java.util.HashMap']]"
 		[global::Android.Runtime.Register ("literal", "(Ljava/util/HashMap;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Literal (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Literal (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object?>? value)
 		{
 			// The Java method is declared to take a HashMap, and the descriptor must keep saying
 			// HashMap. Widening it to Map would change the lookup key and break the call.
@@ -1209,7 +1209,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				// Keeps the caller's dictionary reachable until the Java call and the cleanup
@@ -1221,7 +1221,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
 		[global::Android.Runtime.Register ("literal", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Literal (global::System.Collections.Generic.IList<global::Java.Lang.Object?>? value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Literal (global::System.Collections.Generic.IList<global::Java.Lang.Object?>? value)
 		{
 			// The descriptor names java.util.List, so any IList the caller passes is turned into a
 			// Java List reference before the call.
@@ -1234,7 +1234,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 				// Keeps the caller's list reachable until the Java call and the delete above have
@@ -1246,7 +1246,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='literal' and count(parameter)=1 and parameter[1][@type='long']]"
 		[global::Android.Runtime.Register ("literal", "(J)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Literal (long value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Literal (long value)
 		{
 			// C# overload resolution picks this overload for int arguments, because int to long is
 			// a better conversion than int to double. Literal(5) sends 5L through "(J)", while
@@ -1256,13 +1256,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='ln' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("ln", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Ln (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Ln (double value)
 		{
 			// Value-only overload; Ln(0) sends 0.0 without any check here.
 			const string __id = "ln.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1270,13 +1270,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='ln' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("ln", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Ln (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Ln (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Ln(null) resolves here, because the double overload cannot accept null.
 			const string __id = "ln.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1285,7 +1285,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1294,19 +1294,19 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='ln2' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("ln2", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Ln2 ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Ln2 ()
 		{
 			// Ln2 takes no arguments; the "()" descriptor is why a null argument pointer is
 			// allowed.
 			const string __id = "ln2.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='log10' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("log10", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Log10 (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Log10 (double value)
 		{
 			// Value-only overload; a negative value is sent unchanged.
 			const string __id = "log10.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1314,13 +1314,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='log10' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("log10", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Log10 (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Log10 (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Log10(null) binds to this block overload.
 			const string __id = "log10.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1329,7 +1329,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1338,7 +1338,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='log2' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("log2", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Log2 (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Log2 (double value)
 		{
 			// Sends the double unchanged; no JNI references are created.
 			const string __id = "log2.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1346,13 +1346,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='log2' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("log2", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Log2 (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Log2 (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Log2(null) resolves here.
 			const string __id = "log2.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1361,7 +1361,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1370,7 +1370,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='lt' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("lt", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Lt (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Lt (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Lt has only the block overload, so null compiles and is sent as a null reference.
 			const string __id = "lt.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1379,7 +1379,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1388,7 +1388,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='lte' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("lte", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Lte (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Lte (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Same shape as Lt: one reference slot, kept alive until Java returns.
 			const string __id = "lte.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1397,7 +1397,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1406,7 +1406,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='match' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("match", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Match (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Match (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Match takes only the block.
 			const string __id = "match.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1415,7 +1415,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1424,7 +1424,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='max' and count(parameter)=1 and parameter[1][@type='double...']]"
 		[global::Android.Runtime.Register ("max", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Max (params double[]? values)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Max (params double[]? values)
 		{
 			// Max(1, 5, 3) sends a three-element Java double[]. Max() sends an empty array, not
 			// null.
@@ -1437,7 +1437,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_values);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (values != null) {
 					// Copies the Java array back over the caller's doubles, so any change made on
@@ -1452,7 +1452,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='max' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("max", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Max (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Max (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Max(null) is ambiguous between double[] and IFunction1 and needs a cast.
 			const string __id = "max.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1461,7 +1461,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1470,7 +1470,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='min' and count(parameter)=1 and parameter[1][@type='double...']]"
 		[global::Android.Runtime.Register ("min", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Min (params double[]? values)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Min (params double[]? values)
 		{
 			// Min(2, 8) sends two doubles; Min() sends an empty array.
 			const string __id = "min.([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1480,7 +1480,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_values);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (values != null) {
 					// Writes the Java array back into the caller's array after the call.
@@ -1494,7 +1494,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='min' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("min", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Min (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Min (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Min(null) needs a cast to pick between this overload and the array overload.
 			const string __id = "min.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1503,7 +1503,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1512,7 +1512,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='mod' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[global::Android.Runtime.Register ("mod", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Mod (double first, double second)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Mod (double first, double second)
 		{
 			// Mod(7, 3) sends 7 as first and 3 as second; the operand order follows "(DD)".
 			const string __id = "mod.(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1522,13 +1522,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			__args [0] = new JniArgumentValue (first);
 			__args [1] = new JniArgumentValue (second);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='mod' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("mod", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Mod (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Mod (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Mod(null) binds here, because the other overload needs two doubles.
 			const string __id = "mod.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1537,7 +1537,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1546,7 +1546,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='neq' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("neq", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Neq (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Neq (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Neq has a single overload, taking the block.
 			const string __id = "neq.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1555,7 +1555,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1564,7 +1564,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='not' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[global::Android.Runtime.Register ("not", "(Z)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Not (bool @bool)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Not (bool @bool)
 		{
 			// The parameter is the keyword bool, written verbatim. It is sent as a JNI boolean
 			// ("Z").
@@ -1573,13 +1573,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (@bool);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='not' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("not", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Not (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Not (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Not(null) resolves here, because a bool parameter cannot take null.
 			const string __id = "not.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1588,7 +1588,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1597,7 +1597,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='number' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("number", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Number (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Number (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Number has a single overload; null compiles and is passed through as a null
 			// reference.
@@ -1607,7 +1607,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1616,7 +1616,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='numberFormat' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression'] and parameter[2][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("numberFormat", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? NumberFormat (global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? input, global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? NumberFormat (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? input, global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The input Expression comes first and the block second, matching the descriptor
 			// order.
@@ -1628,7 +1628,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				__args [0] = new JniArgumentValue ((input == null) ? IntPtr.Zero : ((global::Java.Lang.Object) input).Handle);
 				__args [1] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Both peers are kept alive until after the call, so neither handle can be
 				// released while Java uses it.
@@ -1640,7 +1640,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='objectExpression' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("objectExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ObjectExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ObjectExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// ObjectExpression takes only the block.
 			const string __id = "objectExpression.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1649,7 +1649,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1658,29 +1658,29 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='pi' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("pi", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Pi ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Pi ()
 		{
 			// Pi takes no arguments and is not cached here; every call goes to Java.
 			const string __id = "pi.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='pitch' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("pitch", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Pitch ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Pitch ()
 		{
 			// Zero-argument builder; nothing to release.
 			const string __id = "pitch.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='pow' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[global::Android.Runtime.Register ("pow", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Pow (double first, double second)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Pow (double first, double second)
 		{
 			// Pow(2, 10) sends 2 as first and 10 as second. Reversing them builds a different
 			// expression.
@@ -1690,13 +1690,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			__args [0] = new JniArgumentValue (first);
 			__args [1] = new JniArgumentValue (second);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='pow' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("pow", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Pow (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Pow (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Pow(null) binds here, because the other overload needs two doubles.
 			const string __id = "pow.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1705,7 +1705,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1714,7 +1714,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='product' and count(parameter)=1 and parameter[1][@type='double...']]"
 		[global::Android.Runtime.Register ("product", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Product (params double[]? @double)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Product (params double[]? @double)
 		{
 			// The parameter is named with the keyword double, written verbatim. The handle keeps a
 			// double underscore because it prefixes native_ to "_double".
@@ -1726,7 +1726,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native__double);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (@double != null) {
 					// Copies the Java array back into the caller's array after the call.
@@ -1740,7 +1740,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='product' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("product", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Product (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Product (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Product(null) is ambiguous with the array overload and needs a cast.
 			const string __id = "product.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1749,7 +1749,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1758,18 +1758,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='properties' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("properties", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Properties ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Properties ()
 		{
 			// Zero-argument builder; the null argument pointer matches "()".
 			const string __id = "properties.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='resolvedLocale' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("resolvedLocale", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ResolvedLocale (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ResolvedLocale (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// ResolvedLocale takes only the block.
 			const string __id = "resolvedLocale.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1778,7 +1778,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1787,7 +1787,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='rgb' and count(parameter)=3 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double']]"
 		[global::Android.Runtime.Register ("rgb", "(DDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Rgb (double red, double green, double blue)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Rgb (double red, double green, double blue)
 		{
 			// The descriptor "(DDD)" fixes the order red, green, blue. Rgb(255, 0, 0) sends 255.0,
 			// 0.0, 0.0 in that order.
@@ -1799,13 +1799,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			__args [1] = new JniArgumentValue (green);
 			__args [2] = new JniArgumentValue (blue);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='rgb' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("rgb", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Rgb (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Rgb (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Rgb(null) resolves here, because the other overload needs three doubles.
 			const string __id = "rgb.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1814,7 +1814,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1823,7 +1823,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='rgba' and count(parameter)=4 and parameter[1][@type='double'] and parameter[2][@type='double'] and parameter[3][@type='double'] and parameter[4][@type='double']]"
 		[global::Android.Runtime.Register ("rgba", "(DDDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Rgba (double red, double green, double blue, double alpha)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Rgba (double red, double green, double blue, double alpha)
 		{
 			// The descriptor "(DDDD)" places alpha last, after the three colour channels.
 			const string __id = "rgba.(DDDD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1835,13 +1835,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			// Alpha must stay in slot 3; moving it would shift every channel.
 			__args [3] = new JniArgumentValue (alpha);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='rgba' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("rgba", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Rgba (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Rgba (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Rgba(null) binds to this block overload.
 			const string __id = "rgba.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1850,7 +1850,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1859,7 +1859,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='round' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("round", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Round (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Round (double value)
 		{
 			// Sends the double unchanged; Round(2.5) sends 2.5.
 			const string __id = "round.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1867,13 +1867,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='round' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("round", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Round (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Round (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Round(null) resolves here.
 			const string __id = "round.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1882,7 +1882,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1891,7 +1891,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='sin' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("sin", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sin (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sin (double value)
 		{
 			// Value-only overload; nothing needs releasing.
 			const string __id = "sin.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1899,13 +1899,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='sin' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("sin", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sin (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sin (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Sin(null) binds here.
 			const string __id = "sin.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1914,7 +1914,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1923,18 +1923,18 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='skyRadialProgress' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("skyRadialProgress", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SkyRadialProgress ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyRadialProgress ()
 		{
 			// Zero-argument builder; the result comes straight from the Java call.
 			const string __id = "skyRadialProgress.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='slice' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("slice", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Slice (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Slice (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Slice takes only the block.
 			const string __id = "slice.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1943,7 +1943,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1952,7 +1952,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='sqrt' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("sqrt", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sqrt (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sqrt (double value)
 		{
 			// A negative value is passed unchanged.
 			const string __id = "sqrt.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1960,13 +1960,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='sqrt' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("sqrt", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sqrt (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sqrt (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Sqrt(null) resolves to this overload.
 			const string __id = "sqrt.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1975,7 +1975,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -1984,7 +1984,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='step' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("step", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Step (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Step (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Step takes only the block.
 			const string __id = "step.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -1993,7 +1993,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2002,7 +2002,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='string' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("string", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? String (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? String (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// The name String hides System.String inside this class, which is why the string
 			// keyword or global:: is used for the type.
@@ -2012,7 +2012,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2021,7 +2021,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='subtract' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("subtract", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Subtract (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Subtract (double value)
 		{
 			// Subtract(5) calls this one-argument form and sends only 5.0. Subtract(5, 2) goes to
 			// the two-argument overload instead.
@@ -2030,13 +2030,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='subtract' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[global::Android.Runtime.Register ("subtract", "(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Subtract (double first, double second)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Subtract (double first, double second)
 		{
 			// Subtract(5, 2) sends 5 as first and 2 as second, matching "(DD)".
 			const string __id = "subtract.(DD)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2045,13 +2045,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			__args [0] = new JniArgumentValue (first);
 			__args [1] = new JniArgumentValue (second);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='subtract' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("subtract", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Subtract (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Subtract (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Subtract(null) binds here, because both other overloads take doubles.
 			const string __id = "subtract.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2060,7 +2060,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2069,7 +2069,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='sum' and count(parameter)=1 and parameter[1][@type='double...']]"
 		[global::Android.Runtime.Register ("sum", "([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sum (params double[]? @double)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sum (params double[]? @double)
 		{
 			// Sum(1, 2, 3) sends a three-element double[]; Sum() sends an empty array.
 			const string __id = "sum.([D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2079,7 +2079,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native__double);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (@double != null) {
 					// Copies the Java array back into the caller's array before the local
@@ -2094,7 +2094,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='sum' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("sum", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Sum (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Sum (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Sum(null) is ambiguous with the array overload and needs a cast.
 			const string __id = "sum.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2103,7 +2103,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2112,7 +2112,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='switchCase' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("switchCase", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? SwitchCase (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SwitchCase (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// SwitchCase takes only the block.
 			const string __id = "switchCase.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2121,7 +2121,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2130,7 +2130,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='tan' and count(parameter)=1 and parameter[1][@type='double']]"
 		[global::Android.Runtime.Register ("tan", "(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Tan (double value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Tan (double value)
 		{
 			// Value-only overload; nothing to release.
 			const string __id = "tan.(D)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2138,13 +2138,13 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (value);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='tan' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("tan", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Tan (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Tan (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Tan(null) resolves here.
 			const string __id = "tan.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2153,7 +2153,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2162,7 +2162,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='toBoolean' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("toBoolean", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToBoolean (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToBoolean (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// ToBoolean takes only the block.
 			const string __id = "toBoolean.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2171,7 +2171,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2180,7 +2180,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='toColor' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("toColor", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToColor (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToColor (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// ToColor takes only the block.
 			const string __id = "toColor.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2189,7 +2189,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2198,7 +2198,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='toNumber' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("toNumber", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToNumber (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToNumber (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// ToNumber takes only the block.
 			const string __id = "toNumber.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2207,7 +2207,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2216,7 +2216,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='toRgba' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("toRgba", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToRgba (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToRgba (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// ToRgba takes only the block.
 			const string __id = "toRgba.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2225,7 +2225,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2234,7 +2234,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='toString' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("toString", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? ToString (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? ToString (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// This static ToString(block) is an overload, not an override. Calling ToString() with
 			// no arguments on an instance still reaches the inherited method.
@@ -2244,7 +2244,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2253,7 +2253,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='typeofExpression' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("typeofExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? TypeofExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? TypeofExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// TypeofExpression takes only the block.
 			const string __id = "typeofExpression.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2262,7 +2262,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2271,7 +2271,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='upcase' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("upcase", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Upcase (string? value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Upcase (string? value)
 		{
 			// Upcase(null) is ambiguous between the string and the block overloads.
 			const string __id = "upcase.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2282,7 +2282,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -2291,7 +2291,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='upcase' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("upcase", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Upcase (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Upcase (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Chosen for IFunction1 arguments or an explicitly typed null.
 			const string __id = "upcase.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2300,7 +2300,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2309,7 +2309,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='varExpression' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("varExpression", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? VarExpression (string? value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? VarExpression (string? value)
 		{
 			// VarExpression(null) needs a cast to choose between the string and the block
 			// overloads.
@@ -2322,7 +2322,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_value);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
@@ -2331,7 +2331,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='varExpression' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
 		[global::Android.Runtime.Register ("varExpression", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? VarExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? VarExpression (global::Kotlin.Jvm.Functions.IFunction1 block)
 		{
 			// Selected only with an IFunction1 argument.
 			const string __id = "varExpression.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
@@ -2340,7 +2340,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((block == null) ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::System.GC.KeepAlive (block);
 			}
@@ -2349,7 +2349,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='within' and count(parameter)=1 and parameter[1][@type='com.mapbox.geojson.Geometry']]"
 		[global::Android.Runtime.Register ("within", "(Lcom/mapbox/geojson/Geometry;)Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Within (global::Com.Mapbox.Geojson.IGeometry? geometry)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Within (global::Com.Mapbox.Geojson.IGeometry? geometry)
 		{
 			// IGeometry is an interface, so the cast fails for any implementation that is not a
 			// Java peer.
@@ -2359,7 +2359,7 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue ((geometry == null) ? IntPtr.Zero : ((global::Java.Lang.Object) geometry).Handle);
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Keeps the geometry peer alive until Java has finished with its handle.
 				global::System.GC.KeepAlive (geometry);
@@ -2369,12 +2369,12 @@ namespace Com.QuavaVo.Extension.Style.Expressions.Dsl.Generated {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.expressions.dsl.generated']/class[@name='ExpressionDslKt']/method[@name='zoom' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("zoom", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression? Zoom ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Zoom ()
 		{
 			// Zero-argument builder; each call goes to Java and nothing is cached here.
 			const string __id = "zoom.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;";
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-			return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 	}

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.properties.generated']/class[@name='Anchor']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/properties/generated/Anchor", DoNotGenerateAcw=true)]

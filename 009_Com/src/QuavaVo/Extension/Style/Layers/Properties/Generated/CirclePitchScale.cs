@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 
 	/// <summary>
 	/// <java-name>com/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale</java-name>
@@ -16,13 +16,13 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("MAP")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale Map {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale Map {
 			// Each read fetches the static Java field afresh over JNI, so cache the result if it
 			// is read in a hot path.
 			get {
 				// The local reference from the field read is handed to GetObject, which takes
 				// ownership and releases it; it must not be deleted here as well.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -31,11 +31,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("VIEWPORT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale Viewport {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale Viewport {
 			get {
 				// The field name and the type signature after the dot must match the Java enum
 				// exactly, or the lookup fails at run time.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -99,7 +99,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.CirclePitchScale</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale ValueOf (string value)
 		{
 			// The managed string is copied into a new Java string whose local reference this
 			// method owns.
@@ -111,7 +111,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;", __args);
 				// For a name that is not a constant, Java's valueOf throws, and the exception
 				// surfaces here rather than a null return.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Runs even when valueOf throws, so the Java string's local reference is freed on
 				// every path.
@@ -127,11 +127,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.CirclePitchScale[]</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale[] Values ()
 		{
 			// Java's values() returns a new array on each call; GetArray copies it into a managed
 			// array and releases the Java one.
-			return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CirclePitchScale));
+			return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/CirclePitchScale;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CirclePitchScale));
 		}
 
 		/// <summary>

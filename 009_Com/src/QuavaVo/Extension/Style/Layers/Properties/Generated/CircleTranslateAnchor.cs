@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 
 	/// <summary>
 	/// <java-name>com/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor</java-name>
@@ -16,11 +16,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("MAP")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor Map {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor Map {
 			get {
 				// A new lookup runs on every read, so repeated reads may return distinct wrappers
 				// over the same Java constant.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -29,11 +29,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("VIEWPORT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor Viewport {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor Viewport {
 			get {
 				// The field key joins the Java name and its type descriptor; both must match the
 				// Java class.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.CircleTranslateAnchor</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor ValueOf (string value)
 		{
 			// Creates a Java string from the argument; the finally block below frees its local
 			// reference.
@@ -108,7 +108,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;", __args);
 				// An unknown name makes Java throw, and the error reaches the caller as an
 				// exception.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Frees the argument string whether or not the call succeeded, so repeated lookups
 				// do not exhaust the local reference table.
@@ -124,11 +124,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.CircleTranslateAnchor[]</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor[] Values ()
 		{
 			// The managed array is a fresh copy in Java declaration order; changing it does not
 			// touch the Java enum.
-			return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor));
+			return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/CircleTranslateAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.CircleTranslateAnchor));
 		}
 
 		/// <summary>

@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
     /// <summary>
     /// Managed peer of the Java enum TextAnchor; DoNotGenerateAcw means no Java callable wrapper is
     /// emitted, so the Java class must already exist in the bound SDK.
@@ -10,68 +10,68 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// members by these strings.
         /// </summary>
         [global::Android.Runtime.Register ("BOTTOM")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor Bottom {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor Bottom {
             get {
                 // Each read fetches the static field through JNI and wraps the returned local
                 // reference; TransferLocalRef hands that reference to the wrapper, which releases
                 // it, so the caller must not delete it.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("BOTTOM_LEFT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor BottomLeft {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor BottomLeft {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM_LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM_LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("BOTTOM_RIGHT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor BottomRight {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor BottomRight {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM_RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM_RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("CENTER")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor Center {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor Center {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("CENTER.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("CENTER.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("LEFT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor Left {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor Left {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("RIGHT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor Right {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor Right {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("TOP")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor Top {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor Top {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("TOP.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("TOP.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("TOP_LEFT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor TopLeft {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor TopLeft {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("TOP_LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("TOP_LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("TOP_RIGHT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor TopRight {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor TopRight {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("TOP_RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (_members.StaticFields.GetObjectValue ("TOP_RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -79,7 +79,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// All JNI lookups in this class go through this cache keyed by the Java class name; a
         /// wrong name here makes every field and method access fail at runtime.
         /// </summary>
-        private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/TextAnchor", typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor));
+        private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/TextAnchor", typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor));
 
         /// <summary>
         /// Raw handle of the Java class, taken from the cached peer type rather than looked up
@@ -136,7 +136,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// name makes Java's valueOf throw, and that surfaces as a Java exception.
         /// </summary>
         [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor ValueOf (string value)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor ValueOf (string value)
         {
             // The managed string becomes a new JNI local reference that this method owns, so it
             // must be freed whichever way the call ends.
@@ -147,7 +147,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
                 global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 args [0] = new global::Java.Interop.JniArgumentValue (native_value);
                 var result = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;", args);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             } finally {
                 // The finally block frees the argument string even when valueOf throws, so
                 // repeated failed lookups do not pile up local references.
@@ -160,12 +160,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// fresh wrappers around the elements.
         /// </summary>
         [global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor[] Values ()
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor[] Values ()
         {
             var result = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/TextAnchor;", null);
             // GetArray copies the Java array into a typed managed array and releases the array's
             // local reference.
-            return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor[]) global::Android.Runtime.JNIEnv.GetArray (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextAnchor));
+            return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor[]) global::Android.Runtime.JNIEnv.GetArray (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextAnchor));
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
     /// <summary>
     /// Managed peer of the Java enum TextJustify, with the same binding pattern as the other text
     /// enums: the Java class must exist and the Register strings must match Java names.
@@ -6,32 +6,32 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
     [global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/properties/generated/TextJustify", DoNotGenerateAcw = true)]
     public sealed class TextJustify : global::Java.Lang.Enum {
         [global::Android.Runtime.Register ("AUTO")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify Auto {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify Auto {
             get {
                 // A fresh JNI read of the static field; the wrapper takes ownership of the local
                 // reference, so repeated reads stay balanced.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify> (_members.StaticFields.GetObjectValue ("AUTO.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify> (_members.StaticFields.GetObjectValue ("AUTO.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("CENTER")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify Center {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify Center {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify> (_members.StaticFields.GetObjectValue ("CENTER.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify> (_members.StaticFields.GetObjectValue ("CENTER.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("LEFT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify Left {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify Left {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify> (_members.StaticFields.GetObjectValue ("LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify> (_members.StaticFields.GetObjectValue ("LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("RIGHT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify Right {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify Right {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify> (_members.StaticFields.GetObjectValue ("RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify> (_members.StaticFields.GetObjectValue ("RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -39,7 +39,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// JNI member cache for TextJustify; field and method signatures below are resolved against
         /// this class name.
         /// </summary>
-        private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/TextJustify", typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify));
+        private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/TextJustify", typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify));
 
         internal static nint class_ref {
             get { return _members.JniPeerType.PeerReference.Handle; }
@@ -85,7 +85,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// Takes the Java constant name, such as "AUTO"; an unmatched name throws on the Java side.
         /// </summary>
         [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify ValueOf (string value)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify ValueOf (string value)
         {
             // This local reference belongs to this method and is freed in finally.
             nint native_value = global::Android.Runtime.JNIEnv.NewString (value);
@@ -93,7 +93,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
                 global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 args [0] = new global::Java.Interop.JniArgumentValue (native_value);
                 var result = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;", args);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             } finally {
                 // Runs on success and on a thrown Java exception alike.
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
@@ -104,10 +104,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// All constants in Java declaration order, copied into a new managed array on each call.
         /// </summary>
         [global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify[] Values ()
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify[] Values ()
         {
             var result = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/TextJustify;", null);
-            return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify[]) global::Android.Runtime.JNIEnv.GetArray (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextJustify));
+            return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify[]) global::Android.Runtime.JNIEnv.GetArray (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextJustify));
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
     /// <summary>
     /// Managed peer of the Java enum TextTransform, which covers the label case options; the Java
     /// class must exist because no wrapper is generated.
@@ -6,32 +6,32 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
     [global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/properties/generated/TextTransform", DoNotGenerateAcw = true)]
     public sealed class TextTransform : global::Java.Lang.Enum {
         [global::Android.Runtime.Register ("LOWERCASE")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform Lowercase {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform Lowercase {
             get {
                 // A JNI read of the static field; the returned local reference is handed to the
                 // wrapper to release.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform> (_members.StaticFields.GetObjectValue ("LOWERCASE.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform> (_members.StaticFields.GetObjectValue ("LOWERCASE.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("NONE")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform None {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform None {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform> (_members.StaticFields.GetObjectValue ("NONE.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform> (_members.StaticFields.GetObjectValue ("NONE.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("UPPERCASE")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform Uppercase {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform Uppercase {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform> (_members.StaticFields.GetObjectValue ("UPPERCASE.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform> (_members.StaticFields.GetObjectValue ("UPPERCASE.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         /// <summary>
         /// Member cache keyed by the Java class name, used by every field and method access below.
         /// </summary>
-        private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/TextTransform", typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform));
+        private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/TextTransform", typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform));
 
         internal static nint class_ref {
             get { return _members.JniPeerType.PeerReference.Handle; }
@@ -77,7 +77,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// Lookup by constant name, such as "UPPERCASE"; an unknown name throws on the Java side.
         /// </summary>
         [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform ValueOf (string value)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform ValueOf (string value)
         {
             // This reference is owned here and freed in finally even if valueOf throws.
             nint native_value = global::Android.Runtime.JNIEnv.NewString (value);
@@ -85,7 +85,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
                 global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 args [0] = new global::Java.Interop.JniArgumentValue (native_value);
                 var result = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;", args);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
             }
@@ -95,10 +95,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// All constants in declaration order; each call builds a fresh array.
         /// </summary>
         [global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform[] Values ()
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform[] Values ()
         {
             var result = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTransform;", null);
-            return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform[]) global::Android.Runtime.JNIEnv.GetArray (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTransform));
+            return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform[]) global::Android.Runtime.JNIEnv.GetArray (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTransform));
         }
     }
 }

@@ -1,4 +1,4 @@
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
     /// <summary>
     /// Managed peer of the Java enum TextTranslateAnchor, which has only MAP and VIEWPORT; its
     /// Register names must match Java.
@@ -6,18 +6,18 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
     [global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor", DoNotGenerateAcw = true)]
     public sealed class TextTranslateAnchor : global::Java.Lang.Enum {
         [global::Android.Runtime.Register ("MAP")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor Map {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor Map {
             get {
                 // The static field is fetched over JNI on every read, and the wrapper takes the
                 // local reference.
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
         [global::Android.Runtime.Register ("VIEWPORT")]
-        public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor Viewport {
+        public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor Viewport {
             get {
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             }
         }
 
@@ -25,7 +25,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// JNI member cache; every signature string in this class is resolved against this class
         /// name.
         /// </summary>
-        private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor", typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor));
+        private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor", typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor));
 
         internal static nint class_ref {
             get { return _members.JniPeerType.PeerReference.Handle; }
@@ -71,7 +71,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// Expects the Java constant name, "MAP" or "VIEWPORT"; any other name throws from Java.
         /// </summary>
         [global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor ValueOf (string value)
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor ValueOf (string value)
         {
             // Local reference owned by this method and released in finally.
             nint native_value = global::Android.Runtime.JNIEnv.NewString (value);
@@ -79,7 +79,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
                 global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue [1];
                 args [0] = new global::Java.Interop.JniArgumentValue (native_value);
                 var result = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", args);
-                return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor> (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
             } finally {
                 global::Android.Runtime.JNIEnv.DeleteLocalRef (native_value);
             }
@@ -89,10 +89,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
         /// Both constants in declaration order, copied into a new managed array on each call.
         /// </summary>
         [global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", "")]
-        public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor[] Values ()
+        public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor[] Values ()
         {
             var result = _members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/TextTranslateAnchor;", null);
-            return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor[]) global::Android.Runtime.JNIEnv.GetArray (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor));
+            return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor[]) global::Android.Runtime.JNIEnv.GetArray (result.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.TextTranslateAnchor));
         }
     }
 }

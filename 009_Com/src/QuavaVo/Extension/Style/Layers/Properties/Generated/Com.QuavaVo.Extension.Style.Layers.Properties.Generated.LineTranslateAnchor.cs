@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 	/// <summary>
 	/// Managed peer for a Java enum; DoNotGenerateAcw means no Java callable wrapper is emitted, so
 	/// the Java class must already exist in the bound library.
@@ -15,12 +15,12 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 	public sealed class LineTranslateAnchor : global::Java.Lang.Enum {
 
 		[global::Android.Runtime.RegisterAttribute ("MAP")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor Map {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor Map {
 			get {
 				// Each read fetches the static field through JNI and wraps it; TransferLocalRef
 				// hands the local reference to the wrapper so it is released there rather than
 				// leaked.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -29,9 +29,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// fails at run time.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("VIEWPORT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor Viewport {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor Viewport {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		/// <summary>
@@ -96,7 +96,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor ValueOf (string value)
 		{
 			// A Java string is created for the argument; its local reference belongs to this
 			// method and is deleted in the finally block even when valueOf throws.
@@ -110,21 +110,21 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// Java valueOf matches constant names exactly, so "VIEWPORT" resolves while a
 				// differently cased or unknown name raises a Java exception.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor[] Values ()
 		{
 			const string __id = "values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// Copies the Java array into a new managed array, so changing it does not alter
 				// the enum's constants.
-				return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor));
+				return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor));
 			} finally {
 			}
 		}

@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 	/// <summary>
 	/// Managed peer for a Java enum; DoNotGenerateAcw means no Java wrapper is generated, so the
 	/// Java class must come from the bound library.
@@ -15,11 +15,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 	public sealed class ModelType : global::Java.Lang.Enum {
 
 		[global::Android.Runtime.RegisterAttribute ("COMMON_3D")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType Common3d {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType Common3d {
 			get {
 				// A new wrapper is looked up on each read; TransferLocalRef gives it ownership of
 				// the local reference so the reference is not leaked.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType> (_members.StaticFields.GetObjectValue ("COMMON_3D.Lcom/mapbox/maps/extension/style/layers/properties/generated/ModelType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType> (_members.StaticFields.GetObjectValue ("COMMON_3D.Lcom/mapbox/maps/extension/style/layers/properties/generated/ModelType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -28,9 +28,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// type signature.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("LOCATION_INDICATOR")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType LocationIndicator {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType LocationIndicator {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType> (_members.StaticFields.GetObjectValue ("LOCATION_INDICATOR.Lcom/mapbox/maps/extension/style/layers/properties/generated/ModelType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType> (_members.StaticFields.GetObjectValue ("LOCATION_INDICATOR.Lcom/mapbox/maps/extension/style/layers/properties/generated/ModelType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		/// <summary>
@@ -93,7 +93,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/ModelType;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType ValueOf (string value)
 		{
 			// The local reference created here is owned by this method and released in finally on
 			// both success and failure.
@@ -105,20 +105,20 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// Names are compared exactly as declared, so "COMMON_3D" works while "common_3d"
 				// raises a Java exception.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/ModelType;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType[] Values ()
 		{
 			const string __id = "values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/ModelType;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// Gives a fresh managed copy of the constants, so callers may modify it freely.
-				return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ModelType));
+				return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ModelType));
 			} finally {
 			}
 		}

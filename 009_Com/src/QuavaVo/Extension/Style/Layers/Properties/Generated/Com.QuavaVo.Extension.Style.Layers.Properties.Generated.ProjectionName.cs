@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 	/// <summary>
 	/// Managed peer for a Java enum; with DoNotGenerateAcw no Java wrapper is emitted, so the Java
 	/// class must already exist.
@@ -15,11 +15,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 	public sealed class ProjectionName : global::Java.Lang.Enum {
 
 		[global::Android.Runtime.RegisterAttribute ("GLOBE")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName Globe {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName Globe {
 			get {
 				// Reads the static field over JNI on every access; TransferLocalRef lets the
 				// wrapper release the local reference.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName> (_members.StaticFields.GetObjectValue ("GLOBE.Lcom/mapbox/maps/extension/style/layers/properties/generated/ProjectionName;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName> (_members.StaticFields.GetObjectValue ("GLOBE.Lcom/mapbox/maps/extension/style/layers/properties/generated/ProjectionName;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -27,9 +27,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// Must match the Java constant name exactly, or the field lookup fails at run time.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("MERCATOR")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName Mercator {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName Mercator {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName> (_members.StaticFields.GetObjectValue ("MERCATOR.Lcom/mapbox/maps/extension/style/layers/properties/generated/ProjectionName;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName> (_members.StaticFields.GetObjectValue ("MERCATOR.Lcom/mapbox/maps/extension/style/layers/properties/generated/ProjectionName;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		/// <summary>
@@ -91,7 +91,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/ProjectionName;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName ValueOf (string value)
 		{
 			// This local reference is owned here and must be deleted in finally even if valueOf
 			// throws.
@@ -103,21 +103,21 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// Lookup is exact and case-sensitive: "MERCATOR" resolves, while "mercator" or an
 				// unknown name raises a Java exception.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/ProjectionName;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName[] Values ()
 		{
 			const string __id = "values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/ProjectionName;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// Each call builds a new managed array from the Java one, so changes do not reach
 				// back to Java.
-				return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.ProjectionName));
+				return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.ProjectionName));
 			} finally {
 			}
 		}

@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 	/// <summary>
 	/// Managed peer for a Java enum; DoNotGenerateAcw means the Java class must come from the bound
 	/// library instead of a generated wrapper.
@@ -15,11 +15,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 	public sealed class RasterResampling : global::Java.Lang.Enum {
 
 		[global::Android.Runtime.RegisterAttribute ("LINEAR")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling Linear {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling Linear {
 			get {
 				// A JNI fetch on each read; ownership of the local reference moves to the wrapper
 				// through TransferLocalRef.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling> (_members.StaticFields.GetObjectValue ("LINEAR.Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling> (_members.StaticFields.GetObjectValue ("LINEAR.Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -27,9 +27,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// The name must match the Java constant for the signature-based lookup below to work.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("NEAREST")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling Nearest {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling Nearest {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling> (_members.StaticFields.GetObjectValue ("NEAREST.Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling> (_members.StaticFields.GetObjectValue ("NEAREST.Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		/// <summary>
@@ -91,7 +91,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling ValueOf (string value)
 		{
 			// Owned local reference, released in finally on both success and failure.
 			IntPtr native_value = JNIEnv.NewString (value);
@@ -102,20 +102,20 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// Exact, case-sensitive name match: "NEAREST" works, while "nearest" raises a Java
 				// exception.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling[] Values ()
 		{
 			const string __id = "values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/RasterResampling;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// Returns a fresh managed copy; changing it leaves the enum's constants untouched.
-				return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.RasterResampling));
+				return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.RasterResampling));
 			} finally {
 			}
 		}

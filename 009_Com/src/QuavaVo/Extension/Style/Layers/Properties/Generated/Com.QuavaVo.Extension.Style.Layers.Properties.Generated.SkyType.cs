@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 	/// <summary>
 	/// Managed peer for a Java enum; under DoNotGenerateAcw the Java class must already exist in
 	/// the bound library.
@@ -15,11 +15,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 	public sealed class SkyType : global::Java.Lang.Enum {
 
 		[global::Android.Runtime.RegisterAttribute ("ATMOSPHERE")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType Atmosphere {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType Atmosphere {
 			get {
 				// Each read does a JNI field fetch; TransferLocalRef hands the local reference to
 				// the wrapper so it is not leaked.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType> (_members.StaticFields.GetObjectValue ("ATMOSPHERE.Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType> (_members.StaticFields.GetObjectValue ("ATMOSPHERE.Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -27,9 +27,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// Must match the Java constant name, because the lookup uses the name plus the signature.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("GRADIENT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType Gradient {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType Gradient {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType> (_members.StaticFields.GetObjectValue ("GRADIENT.Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType> (_members.StaticFields.GetObjectValue ("GRADIENT.Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		/// <summary>
@@ -91,7 +91,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType ValueOf (string value)
 		{
 			// Owned local reference, deleted in finally even when valueOf throws.
 			IntPtr native_value = JNIEnv.NewString (value);
@@ -102,20 +102,20 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// Exact-name lookup: "GRADIENT" resolves, while a lowercase or unknown name raises
 				// a Java exception.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType[] Values ()
 		{
 			const string __id = "values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// A new managed array on each call, so callers may modify it without side effects.
-				return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SkyType));
+				return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType));
 			} finally {
 			}
 		}

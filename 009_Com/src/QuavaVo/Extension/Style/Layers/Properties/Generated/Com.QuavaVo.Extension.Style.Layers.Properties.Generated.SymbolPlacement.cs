@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 	/// <summary>
 	/// Managed peer for a Java enum with three constants; DoNotGenerateAcw means the Java class
 	/// must be supplied by the bound library.
@@ -15,11 +15,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 	public sealed class SymbolPlacement : global::Java.Lang.Enum {
 
 		[global::Android.Runtime.RegisterAttribute ("LINE")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement Line {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement Line {
 			get {
 				// A JNI static field read on every access; TransferLocalRef gives the wrapper
 				// ownership of the local reference.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (_members.StaticFields.GetObjectValue ("LINE.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (_members.StaticFields.GetObjectValue ("LINE.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -28,9 +28,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// LINE_CENTER.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("LINE_CENTER")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement LineCenter {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement LineCenter {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (_members.StaticFields.GetObjectValue ("LINE_CENTER.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (_members.StaticFields.GetObjectValue ("LINE_CENTER.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -39,9 +39,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// class path must both be exact.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("POINT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement Point {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement Point {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (_members.StaticFields.GetObjectValue ("POINT.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (_members.StaticFields.GetObjectValue ("POINT.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		/// <summary>
@@ -105,7 +105,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement ValueOf (string value)
 		{
 			// The local reference belongs to this method and is deleted in finally on every path.
 			IntPtr native_value = JNIEnv.NewString (value);
@@ -116,21 +116,21 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// Exact constant-name match: "LINE_CENTER" resolves, while "line-center" or
 				// "LineCenter" raises a Java exception.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement[] Values ()
 		{
 			const string __id = "values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolPlacement;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// Copies the Java array into a fresh managed array of this type, one element per
 				// constant, so changes do not affect Java.
-				return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolPlacement));
+				return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolPlacement));
 			} finally {
 			}
 		}

@@ -6,7 +6,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 	/// <summary>
 	/// Managed peer for a Java enum with three constants; DoNotGenerateAcw means the Java class
 	/// must exist in the bound library.
@@ -15,11 +15,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 	public sealed class SymbolZOrder : global::Java.Lang.Enum {
 
 		[global::Android.Runtime.RegisterAttribute ("AUTO")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder Auto {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder Auto {
 			get {
 				// Each read fetches the field through JNI; TransferLocalRef prevents leaking the
 				// local reference.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (_members.StaticFields.GetObjectValue ("AUTO.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (_members.StaticFields.GetObjectValue ("AUTO.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -28,9 +28,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// with the signature.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("SOURCE")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder Source {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder Source {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (_members.StaticFields.GetObjectValue ("SOURCE.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (_members.StaticFields.GetObjectValue ("SOURCE.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -39,9 +39,9 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// lookup to succeed.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("VIEWPORT_Y")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder ViewportY {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder ViewportY {
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (_members.StaticFields.GetObjectValue ("VIEWPORT_Y.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (_members.StaticFields.GetObjectValue ("VIEWPORT_Y.Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 		/// <summary>
@@ -104,7 +104,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder ValueOf (string value)
 		{
 			// This method owns the local reference and releases it in finally even if valueOf
 			// throws.
@@ -116,21 +116,21 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// Case-sensitive name lookup: "VIEWPORT_Y" works, while "viewport-y" or an unknown
 				// name raises a Java exception.
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
 			} finally {
 				JNIEnv.DeleteLocalRef (native_value);
 			}
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder[] Values ()
 		{
 			const string __id = "values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/SymbolZOrder;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
 				// Returns a new managed array on each call, so changing it leaves the Java
 				// constants untouched.
-				return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.SymbolZOrder));
+				return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder[]) JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SymbolZOrder));
 			} finally {
 			}
 		}

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 
 	/// <summary>
 	/// <java-name>com/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor</java-name>
@@ -16,11 +16,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("MAP")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor Map {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor Map {
 			get {
 				// The returned local reference is owned by GetObject from here on; deleting it
 				// again would release it twice.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -29,11 +29,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("VIEWPORT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor Viewport {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor Viewport {
 			get {
 				// Reads the static Java field over JNI on every call instead of holding a cached
 				// value.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.FillExtrusionTranslateAnchor</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor ValueOf (string value)
 		{
 			// The Java copy of the argument gets a local reference that this method owns until the
 			// finally block.
@@ -107,7 +107,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;", __args);
 				// A name with no matching constant makes Java throw, so this never returns a
 				// wrapper for an unknown name.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Always releases the argument string, including when valueOf throws.
 				JNIEnv.DeleteLocalRef (native_value);
@@ -122,11 +122,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.FillExtrusionTranslateAnchor[]</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor[] Values ()
 		{
 			// Each call builds a new managed array from a new Java array, so callers may change it
 			// freely.
-			return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor));
+			return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/FillExtrusionTranslateAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillExtrusionTranslateAnchor));
 		}
 
 		/// <summary>

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 
 	/// <summary>
 	/// <java-name>com/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor</java-name>
@@ -16,10 +16,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("MAP")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor Map {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor Map {
 			get {
 				// GetObject takes ownership of the field's local reference and frees it.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -28,11 +28,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("VIEWPORT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor Viewport {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor Viewport {
 			get {
 				// The field name and signature must match the Java enum, or the read fails at run
 				// time.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -94,7 +94,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.FillTranslateAnchor</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor ValueOf (string value)
 		{
 			// Allocates a Java string for the argument that must be freed below.
 			IntPtr native_value = JNIEnv.NewString (value);
@@ -104,7 +104,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// JNI needs the exact descriptor to find the static method.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;", __args);
 				// Unknown names make Java throw; the exception propagates to the caller.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Releases the argument reference on every path, so repeated calls do not fill the
 				// local reference table.
@@ -120,10 +120,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.FillTranslateAnchor[]</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor[] Values ()
 		{
 			// Returns a managed copy in Java declaration order, rebuilt on every call.
-			return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor));
+			return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/FillTranslateAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.FillTranslateAnchor));
 		}
 
 		/// <summary>

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 
 	/// <summary>
 	/// <java-name>com/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor</java-name>
@@ -16,10 +16,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("MAP")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor Map {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor Map {
 			get {
 				// The constant's local reference passes to GetObject, which releases it.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor> (_members.StaticFields.GetObjectValue ("MAP.Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -28,10 +28,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("VIEWPORT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor Viewport {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor Viewport {
 			get {
 				// Fetched over JNI each time; cache it if it is read often.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor> (_members.StaticFields.GetObjectValue ("VIEWPORT.Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.HillshadeIlluminationAnchor</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor ValueOf (string value)
 		{
 			// Local Java string created for the call, owned until the finally block.
 			IntPtr native_value = JNIEnv.NewString (value);
@@ -101,7 +101,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// Static call, so no instance is needed; the descriptor must match Java exactly.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;", __args);
 				// Java throws for a name with no matching constant instead of returning null.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Runs on both success and exception to free the argument string.
 				JNIEnv.DeleteLocalRef (native_value);
@@ -116,10 +116,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.HillshadeIlluminationAnchor[]</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor[] Values ()
 		{
 			// A fresh managed copy of the constants, in Java declaration order.
-			return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor));
+			return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/HillshadeIlluminationAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.HillshadeIlluminationAnchor));
 		}
 
 		/// <summary>

@@ -2,7 +2,7 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 
 	/// <summary>
 	/// <java-name>com/mapbox/maps/extension/style/layers/properties/generated/IconAnchor</java-name>
@@ -16,11 +16,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("BOTTOM")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor Bottom {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor Bottom {
 			get {
 				// Each of these properties reads the static Java field named in its key and wraps
 				// it; the local reference passes to GetObject.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -29,11 +29,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("BOTTOM_LEFT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor BottomLeft {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor BottomLeft {
 			get {
 				// The key joins the Java constant name and type descriptor; the underscore form
 				// here must match Java, not the C# name.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM_LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM_LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -42,10 +42,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("BOTTOM_RIGHT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor BottomRight {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor BottomRight {
 			get {
 				// Same pattern: a new JNI field read on every access, with no caching.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM_RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("BOTTOM_RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -54,10 +54,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("CENTER")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor Center {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor Center {
 			get {
 				// Reads the CENTER field on every access.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("CENTER.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("CENTER.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -66,10 +66,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("LEFT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor Left {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor Left {
 			get {
 				// The field key must name the Java constant exactly.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -78,10 +78,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("RIGHT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor Right {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor Right {
 			get {
 				// GetObject owns the reference from this point.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -90,10 +90,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("TOP")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor Top {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor Top {
 			get {
 				// Fetches the constant over JNI each time.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("TOP.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("TOP.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -102,11 +102,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("TOP_LEFT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor TopLeft {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor TopLeft {
 			get {
 				// The Java name keeps its underscore while the property name drops it; only the
 				// Java name is used here.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("TOP_LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("TOP_LEFT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -115,10 +115,10 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <jni-field-signature>Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;</jni-field-signature>
 		/// </summary>
 		[global::Android.Runtime.Register ("TOP_RIGHT")]
-		public static global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor TopRight {
+		public static global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor TopRight {
 			get {
 				// The Java name keeps its underscore; only the key must match Java.
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("TOP_RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (_members.StaticFields.GetObjectValue ("TOP_RIGHT.Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;").Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -178,7 +178,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.IconAnchor</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor ValueOf (string value)
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor ValueOf (string value)
 		{
 			// The argument becomes a Java string that is freed in the finally block.
 			IntPtr native_value = JNIEnv.NewString (value);
@@ -188,7 +188,7 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 				// The name must be the Java constant name, such as the underscore form, or Java
 				// throws.
 				var __rm = _members.StaticMethods.InvokeObjectMethod ("valueOf.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;", __args);
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				// Frees the argument reference even when the lookup throws.
 				JNIEnv.DeleteLocalRef (native_value);
@@ -203,11 +203,11 @@ namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
 		/// <java-type>com.mapbox.maps.extension.style.layers.properties.generated.IconAnchor[]</java-type>
 		/// </returns>
 		[global::Android.Runtime.Register ("values", "()[Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;", "")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor[] Values ()
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor[] Values ()
 		{
 			// Returns a new managed array of all nine constants on each call, in Java declaration
 			// order.
-			return (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.IconAnchor));
+			return (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor[]) JNIEnv.GetArray (_members.StaticMethods.InvokeObjectMethod ("values.()[Lcom/mapbox/maps/extension/style/layers/properties/generated/IconAnchor;", null).Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.IconAnchor));
 		}
 
 		/// <summary>

@@ -3,9 +3,9 @@ using System.ComponentModel;
 using System.Diagnostics;
 using Android.Runtime;
 using Java.Interop;
-using Com.QuavaVo.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated
 {
 	/// <summary>
 	/// Binds the Java enum with four constants; the JNI name is the only link to the Java class.

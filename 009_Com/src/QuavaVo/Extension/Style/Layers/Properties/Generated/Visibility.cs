@@ -2,24 +2,24 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 
-namespace Com.QuavaVo.Extension.Style.Layers.Properties.Generated {
+namespace Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.properties.generated']/class[@name='Visibility']"
 	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/properties/generated/Visibility", DoNotGenerateAcw=true)]
 	public sealed partial class Visibility : global::Java.Lang.Enum {
 		[global::Android.Runtime.Register ("VISIBLE")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility Visible {
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility Visible {
 			get {
 				const string __id = "VISIBLE.Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
 		[global::Android.Runtime.Register ("NONE")]
-		public static unsafe global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility None {
+		public static unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility None {
 			get {
 				const string __id = "NONE.Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;";
-				return global::Java.Lang.Object.GetObject<global::Com.QuavaVo.Extension.Style.Layers.Properties.Generated.Visibility> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (_members.StaticFields.GetObjectValue (__id).Handle, JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
