@@ -13,24 +13,24 @@ namespace Com.Mapbox.Maps
 		/// so renaming the Java side or changing the parameter types breaks dispatch from native
 		/// callbacks.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onDidFailLoadingStyle", "(Ljava/lang/String;)V", "GetOnDidFailLoadingStyle_Ljava_lang_String_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onDidFailLoadingStyle", "(Ljava/lang/String;)V", "GetOnDidFailLoadingStyle_Ljava_lang_String_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnDidFailLoadingStyle (string message);
 
 		/// <summary>
 		/// The Style argument arrives as a Java object and is wrapped as a managed peer before this
 		/// method runs, so the signature string must keep naming com/mapbox/maps/Style.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onDidFinishLoadingStyle", "(Lcom/mapbox/maps/Style;)V", "GetOnDidFinishLoadingStyle_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onDidFinishLoadingStyle", "(Lcom/mapbox/maps/Style;)V", "GetOnDidFinishLoadingStyle_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnDidFinishLoadingStyle (global::Com.Mapbox.Maps.Style style);
 
-		[global::Android.Runtime.RegisterAttribute ("onDidFullyLoadStyle", "(Lcom/mapbox/maps/Style;)V", "GetOnDidFullyLoadStyle_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onDidFullyLoadStyle", "(Lcom/mapbox/maps/Style;)V", "GetOnDidFullyLoadStyle_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnDidFullyLoadStyle (global::Com.Mapbox.Maps.Style style);
 
 		/// <summary>
 		/// A single Java string carries the missing image id, and it is marshalled to a managed
 		/// string before the implementation sees it.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onStyleImageMissing", "(Ljava/lang/String;)V", "GetOnStyleImageMissing_Ljava_lang_String_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onStyleImageMissing", "(Ljava/lang/String;)V", "GetOnStyleImageMissing_Ljava_lang_String_Handler:Com.Mapbox.Maps.ISnapshotStyleListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnStyleImageMissing (string imageId);
 
 		/// <summary>

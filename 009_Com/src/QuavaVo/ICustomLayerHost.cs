@@ -15,16 +15,16 @@ namespace Com.Mapbox.Maps {
 		/// </summary>
 		private static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/CustomLayerHost", typeof (ICustomLayerHost), isInterface: true);
 		/// <java-name>contextLost</java-name>
-		[global::Android.Runtime.Register ("contextLost", "()V", "GetContextLostHandler:Com.Mapbox.Maps.ICustomLayerHostInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("contextLost", "()V", "GetContextLostHandler:Com.Mapbox.Maps.ICustomLayerHostInvoker, MapboxMaps.Binding.Android")]
 		void ContextLost ();
 		/// <java-name>deinitialize</java-name>
-		[global::Android.Runtime.Register ("deinitialize", "()V", "GetDeinitializeHandler:Com.Mapbox.Maps.ICustomLayerHostInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("deinitialize", "()V", "GetDeinitializeHandler:Com.Mapbox.Maps.ICustomLayerHostInvoker, MapboxMaps.Binding.Android")]
 		void Deinitialize ();
 		/// <java-name>initialize</java-name>
-		[global::Android.Runtime.Register ("initialize", "()V", "GetInitializeHandler:Com.Mapbox.Maps.ICustomLayerHostInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("initialize", "()V", "GetInitializeHandler:Com.Mapbox.Maps.ICustomLayerHostInvoker, MapboxMaps.Binding.Android")]
 		void Initialize ();
 		/// <java-name>render</java-name>
-		[global::Android.Runtime.Register ("render", "(Lcom/mapbox/maps/CustomLayerRenderParameters;)V", "GetRender_Lcom_mapbox_maps_CustomLayerRenderParameters_Handler:Com.Mapbox.Maps.ICustomLayerHostInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("render", "(Lcom/mapbox/maps/CustomLayerRenderParameters;)V", "GetRender_Lcom_mapbox_maps_CustomLayerRenderParameters_Handler:Com.Mapbox.Maps.ICustomLayerHostInvoker, MapboxMaps.Binding.Android")]
 		void Render (global::Com.Mapbox.Maps.CustomLayerRenderParameters p0);
 		private static Delegate? cb_prerender_Lcom_mapbox_maps_CustomLayerRenderParameters_;
 #pragma warning disable 0169
@@ -52,7 +52,7 @@ namespace Com.Mapbox.Maps {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='CustomLayerHost']/method[@name='prerender' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CustomLayerRenderParameters']]"
-		[global::Android.Runtime.Register ("prerender", "(Lcom/mapbox/maps/CustomLayerRenderParameters;)Lcom/mapbox/maps/CustomLayerRenderConfiguration;", "GetPrerender_Lcom_mapbox_maps_CustomLayerRenderParameters_Handler:Com.Mapbox.Maps.ICustomLayerHost, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("prerender", "(Lcom/mapbox/maps/CustomLayerRenderParameters;)Lcom/mapbox/maps/CustomLayerRenderConfiguration;", "GetPrerender_Lcom_mapbox_maps_CustomLayerRenderParameters_Handler:Com.Mapbox.Maps.ICustomLayerHost, MapboxMaps.Binding.Android")]
 		public unsafe CustomLayerRenderConfiguration Prerender (global::Com.Mapbox.Maps.CustomLayerRenderParameters parameters)
 		{
 			const string __id = "prerender.(Lcom/mapbox/maps/CustomLayerRenderParameters;)Lcom/mapbox/maps/CustomLayerRenderConfiguration;";
@@ -92,7 +92,7 @@ namespace Com.Mapbox.Maps {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='CustomLayerHost']/method[@name='renderToTile' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CanonicalTileID']]"
-		[global::Android.Runtime.Register ("renderToTile", "(Lcom/mapbox/maps/CanonicalTileID;)V", "GetRenderToTile_Lcom_mapbox_maps_CanonicalTileID_Handler:Com.Mapbox.Maps.ICustomLayerHost, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("renderToTile", "(Lcom/mapbox/maps/CanonicalTileID;)V", "GetRenderToTile_Lcom_mapbox_maps_CanonicalTileID_Handler:Com.Mapbox.Maps.ICustomLayerHost, MapboxMaps.Binding.Android")]
 		public unsafe void RenderToTile (global::Com.Mapbox.Maps.CanonicalTileID? tileID)
 		{
 			const string __id = "renderToTile.(Lcom/mapbox/maps/CanonicalTileID;)V";

@@ -14,6 +14,6 @@ namespace Com.Mapbox.Maps;
 public interface IFetchTileFunctionCallback : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='FetchTileFunctionCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.CanonicalTileID']]"
-	[Register ("run", "(Lcom/mapbox/maps/CanonicalTileID;)V", "GetRun_Lcom_mapbox_maps_CanonicalTileID_Handler:Com.Mapbox.Maps.IFetchTileFunctionCallbackInvoker, QuavaVo.Binding.Android")]
+	[Register ("run", "(Lcom/mapbox/maps/CanonicalTileID;)V", "GetRun_Lcom_mapbox_maps_CanonicalTileID_Handler:Com.Mapbox.Maps.IFetchTileFunctionCallbackInvoker, MapboxMaps.Binding.Android")]
 	void Run (global::Com.Mapbox.Maps.CanonicalTileID? p0);
 }

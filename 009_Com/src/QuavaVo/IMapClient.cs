@@ -13,10 +13,10 @@ namespace Com.Mapbox.Maps;
 public interface IMapClient : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapClient']/method[@name='scheduleRepaint' and count(parameter)=0]"
-	[Register ("scheduleRepaint", "()V", "GetScheduleRepaintHandler:Com.Mapbox.Maps.IMapClientInvoker, QuavaVo.Binding.Android")]
+	[Register ("scheduleRepaint", "()V", "GetScheduleRepaintHandler:Com.Mapbox.Maps.IMapClientInvoker, MapboxMaps.Binding.Android")]
 	void ScheduleRepaint ();
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='MapClient']/method[@name='scheduleTask' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.Task']]"
-	[Register ("scheduleTask", "(Lcom/mapbox/maps/Task;)V", "GetScheduleTask_Lcom_mapbox_maps_Task_Handler:Com.Mapbox.Maps.IMapClientInvoker, QuavaVo.Binding.Android")]
+	[Register ("scheduleTask", "(Lcom/mapbox/maps/Task;)V", "GetScheduleTask_Lcom_mapbox_maps_Task_Handler:Com.Mapbox.Maps.IMapClientInvoker, MapboxMaps.Binding.Android")]
 	void ScheduleTask (global::Com.Mapbox.Maps.ITask? p0);
 }

@@ -16,14 +16,14 @@ namespace Com.Mapbox.Maps;
 public interface IObservableInterface : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='ObservableInterface']/method[@name='subscribe' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.Observer'] and parameter[2][@type='java.util.List&lt;java.lang.String&gt;']]"
-	[Register ("subscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "GetSubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_Handler:Com.Mapbox.Maps.IObservableInterfaceInvoker, QuavaVo.Binding.Android")]
+	[Register ("subscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "GetSubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_Handler:Com.Mapbox.Maps.IObservableInterfaceInvoker, MapboxMaps.Binding.Android")]
 	void Subscribe (global::Com.Mapbox.Maps.IObserver? p0, IList<string>? p1);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='ObservableInterface']/method[@name='unsubscribe' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.Observer']]"
-	[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;)V", "GetUnsubscribe_Lcom_mapbox_maps_Observer_Handler:Com.Mapbox.Maps.IObservableInterfaceInvoker, QuavaVo.Binding.Android")]
+	[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;)V", "GetUnsubscribe_Lcom_mapbox_maps_Observer_Handler:Com.Mapbox.Maps.IObservableInterfaceInvoker, MapboxMaps.Binding.Android")]
 	void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='ObservableInterface']/method[@name='unsubscribe' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.Observer'] and parameter[2][@type='java.util.List&lt;java.lang.String&gt;']]"
-	[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "GetUnsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_Handler:Com.Mapbox.Maps.IObservableInterfaceInvoker, QuavaVo.Binding.Android")]
+	[Register ("unsubscribe", "(Lcom/mapbox/maps/Observer;Ljava/util/List;)V", "GetUnsubscribe_Lcom_mapbox_maps_Observer_Ljava_util_List_Handler:Com.Mapbox.Maps.IObservableInterfaceInvoker, MapboxMaps.Binding.Android")]
 	void Unsubscribe (global::Com.Mapbox.Maps.IObserver? p0, IList<string>? p1);
 }

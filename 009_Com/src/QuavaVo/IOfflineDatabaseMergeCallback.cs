@@ -14,6 +14,6 @@ namespace Com.Mapbox.Maps;
 public interface IOfflineDatabaseMergeCallback : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='OfflineDatabaseMergeCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='com.mapbox.bindgen.Expected']]"
-	[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Maps.IOfflineDatabaseMergeCallbackInvoker, QuavaVo.Binding.Android")]
+	[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Maps.IOfflineDatabaseMergeCallbackInvoker, MapboxMaps.Binding.Android")]
 	void Run (global::Com.Mapbox.Bindgen.Expected? p0);
 }

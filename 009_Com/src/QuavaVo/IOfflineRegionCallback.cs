@@ -11,7 +11,7 @@ namespace Com.Mapbox.Maps {
 	[Obsolete ("This class is obsoleted in this android platform")]
 	public interface IOfflineRegionCallback : IJavaObject, IDisposable, Java.Interop.IJavaPeerable {
 
-		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Maps.IOfflineRegionCallbackInvoker, QuavaVo.Binding.Android")]
+		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Maps.IOfflineRegionCallbackInvoker, MapboxMaps.Binding.Android")]
 		void Run (global::Com.Mapbox.Bindgen.Expected? p0);
 
 	}

@@ -14,13 +14,13 @@ namespace Com.Mapbox.Maps {
 		/// <summary>
 		/// The argument is a Java long carrying the limit value reported by the native side.
 		/// </summary>
-		[Register ("mapboxTileCountLimitExceeded", "(J)V", "GetMapboxTileCountLimitExceeded_JHandler:Com.Mapbox.Maps.IOfflineRegionObserverInvoker, QuavaVo.Binding.Android")]
+		[Register ("mapboxTileCountLimitExceeded", "(J)V", "GetMapboxTileCountLimitExceeded_JHandler:Com.Mapbox.Maps.IOfflineRegionObserverInvoker, MapboxMaps.Binding.Android")]
 		void MapboxTileCountLimitExceeded (long p0);
 
-		[Register ("responseError", "(Lcom/mapbox/maps/ResponseError;)V", "GetResponseError_Lcom_mapbox_maps_ResponseError_Handler:Com.Mapbox.Maps.IOfflineRegionObserverInvoker, QuavaVo.Binding.Android")]
+		[Register ("responseError", "(Lcom/mapbox/maps/ResponseError;)V", "GetResponseError_Lcom_mapbox_maps_ResponseError_Handler:Com.Mapbox.Maps.IOfflineRegionObserverInvoker, MapboxMaps.Binding.Android")]
 		void ResponseError (global::Com.Mapbox.Maps.ResponseError? p0);
 
-		[Register ("statusChanged", "(Lcom/mapbox/maps/OfflineRegionStatus;)V", "GetStatusChanged_Lcom_mapbox_maps_OfflineRegionStatus_Handler:Com.Mapbox.Maps.IOfflineRegionObserverInvoker, QuavaVo.Binding.Android")]
+		[Register ("statusChanged", "(Lcom/mapbox/maps/OfflineRegionStatus;)V", "GetStatusChanged_Lcom_mapbox_maps_OfflineRegionStatus_Handler:Com.Mapbox.Maps.IOfflineRegionObserverInvoker, MapboxMaps.Binding.Android")]
 		void StatusChanged (global::Com.Mapbox.Maps.OfflineRegionStatus? p0);
 
 	}

@@ -9,7 +9,7 @@ namespace Com.Mapbox.Maps {
 	[Register ("com/mapbox/maps/PlaybackFinished", "", "Com.Mapbox.Maps.IPlaybackFinishedInvoker")]
 	public interface IPlaybackFinished : IJavaObject, IDisposable, Java.Interop.IJavaPeerable {
 
-		[Register ("run", "()V", "GetRunHandler:Com.Mapbox.Maps.IPlaybackFinishedInvoker, QuavaVo.Binding.Android")]
+		[Register ("run", "()V", "GetRunHandler:Com.Mapbox.Maps.IPlaybackFinishedInvoker, MapboxMaps.Binding.Android")]
 		void Run ();
 
 	}

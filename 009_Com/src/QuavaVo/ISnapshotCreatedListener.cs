@@ -9,7 +9,7 @@ namespace Com.Mapbox.Maps {
 	[Register ("com/mapbox/maps/SnapshotCreatedListener", "", "Com.Mapbox.Maps.ISnapshotCreatedListenerInvoker")]
 	public interface ISnapshotCreatedListener : IJavaObject, IDisposable, Java.Interop.IJavaPeerable {
 
-		[Register ("onSnapshotResult", "(Lcom/mapbox/maps/MapSnapshotInterface;)V", "GetOnSnapshotResult_Lcom_mapbox_maps_MapSnapshotInterface_Handler:Com.Mapbox.Maps.ISnapshotCreatedListenerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onSnapshotResult", "(Lcom/mapbox/maps/MapSnapshotInterface;)V", "GetOnSnapshotResult_Lcom_mapbox_maps_MapSnapshotInterface_Handler:Com.Mapbox.Maps.ISnapshotCreatedListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnSnapshotResult (global::Com.Mapbox.Maps.IMapSnapshotInterface? snapshot);
 
 	}

@@ -11,7 +11,7 @@ namespace Com.Mapbox.Maps;
 public interface ITask : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Task']/method[@name='run' and count(parameter)=0]"
-	[Register ("run", "()V", "GetRunHandler:Com.Mapbox.Maps.ITaskInvoker, QuavaVo.Binding.Android")]
+	[Register ("run", "()V", "GetRunHandler:Com.Mapbox.Maps.ITaskInvoker, MapboxMaps.Binding.Android")]
 	void Run ();
 
 }

@@ -1506,7 +1506,7 @@ namespace Com.Mapbox.Maps {
 		public interface IOnStyleLoaded : IJavaObject, IDisposable, IJavaPeerable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps']/interface[@name='Style']/interface[@name='OnStyleLoaded']/method[@name='onStyleLoaded' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.Style']]"
-			[global::Android.Runtime.Register ("onStyleLoaded", "(Lcom/mapbox/maps/Style;)V", "GetOnStyleLoaded_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.Style/IOnStyleLoadedInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("onStyleLoaded", "(Lcom/mapbox/maps/Style;)V", "GetOnStyleLoaded_Lcom_mapbox_maps_Style_Handler:Com.Mapbox.Maps.Style/IOnStyleLoadedInvoker, MapboxMaps.Binding.Android")]
 			void OnStyleLoaded (global::Com.Mapbox.Maps.Style style);
 
 		}

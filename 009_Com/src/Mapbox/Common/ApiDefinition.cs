@@ -13,7 +13,7 @@ namespace Com.Mapbox.Common {
 	public partial interface IFlushOperationResultCallback : IJavaObject {
 		// abstract void run(com.mapbox.bindgen.Expected<java.lang.String,FlushOperationError> result)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='FlushOperationResultCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='com.mapbox.bindgen.Expected&lt;java.lang.String,FlushOperationError&gt;']"
-		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IFlushOperationResultCallbackInvoker, QuavaVo.Binding.Android")]
+		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IFlushOperationResultCallbackInvoker, MapboxMaps.Binding.Android")]
 		unsafe void Run (global::Com.Mapbox.Bindgen.Expected p0);
 	}
 
@@ -141,7 +141,7 @@ namespace Com.Mapbox.Common {
 	public partial interface IGetLifecycleMonitoringStateCallback : IJavaObject {
 		// abstract void run(com.mapbox.bindgen.Expected<java.lang.String,LifecycleMonitoringState> result)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='GetLifecycleMonitoringStateCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='com.mapbox.bindgen.Expected&lt;java.lang.String,LifecycleMonitoringState&gt;']"
-		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleMonitoringStateCallbackInvoker, QuavaVo.Binding.Android")]
+		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleMonitoringStateCallbackInvoker, MapboxMaps.Binding.Android")]
 		unsafe void Run (global::Com.Mapbox.Bindgen.Expected p0);
 	}
 
@@ -239,7 +239,7 @@ namespace Com.Mapbox.Common {
 	public partial interface IGetLifecycleStateCallback : IJavaObject {
 		// abstract void run(com.mapbox.bindgen.Expected<Void,LifecycleState> result)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='GetLifecycleStateCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='com.mapbox.bindgen.Expected&lt;Void,LifecycleState&gt;']"
-		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleStateCallbackInvoker, QuavaVo.Binding.Android")]
+		[Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleStateCallbackInvoker, MapboxMaps.Binding.Android")]
 		unsafe void Run (global::Com.Mapbox.Bindgen.Expected p0);
 	}
 
@@ -336,7 +336,7 @@ namespace Com.Mapbox.Common {
 	public partial interface IHttpResponseCallback : IJavaObject {
 		// abstract void run(HttpResponse response)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='HttpResponseCallback']/method[@name='run' and count(parameter)=1 and parameter[1][@type='HttpResponse']"
-		[Register ("run", "(Lcom/mapbox/common/HttpResponse;)V", "GetRun_Lcom_mapbox_common_HttpResponse_Handler:Com.Mapbox.Common.IHttpResponseCallbackInvoker, QuavaVo.Binding.Android")]
+		[Register ("run", "(Lcom/mapbox/common/HttpResponse;)V", "GetRun_Lcom_mapbox_common_HttpResponse_Handler:Com.Mapbox.Common.IHttpResponseCallbackInvoker, MapboxMaps.Binding.Android")]
 		unsafe void Run (global::Com.Mapbox.Common.HttpResponse p0);
 	}
 
@@ -436,17 +436,17 @@ namespace Com.Mapbox.Common {
 	public partial interface IHttpServiceInterceptorInterface : IJavaObject {
 		// abstract DownloadOptions onDownload(DownloadOptions options)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='HttpServiceInterceptorInterface']/method[@name='onDownload' and count(parameter)=1 and parameter[1][@type='DownloadOptions']"
-		[Register ("onDownload", "(Lcom/mapbox/common/DownloadOptions;)Lcom/mapbox/common/DownloadOptions;", "GetOnDownload_Lcom_mapbox_common_DownloadOptions_Handler:Com.Mapbox.Common.IHttpServiceInterceptorInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("onDownload", "(Lcom/mapbox/common/DownloadOptions;)Lcom/mapbox/common/DownloadOptions;", "GetOnDownload_Lcom_mapbox_common_DownloadOptions_Handler:Com.Mapbox.Common.IHttpServiceInterceptorInterfaceInvoker, MapboxMaps.Binding.Android")]
 		unsafe global::Com.Mapbox.Common.DownloadOptions? OnDownload (global::Com.Mapbox.Common.DownloadOptions? p0);
 
 		// abstract HttpRequest onRequest(HttpRequest request)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='HttpServiceInterceptorInterface']/method[@name='onRequest' and count(parameter)=1 and parameter[1][@type='HttpRequest']"
-		[Register ("onRequest", "(Lcom/mapbox/common/HttpRequest;)Lcom/mapbox/common/HttpRequest;", "GetOnRequest_Lcom_mapbox_common_HttpRequest_Handler:Com.Mapbox.Common.IHttpServiceInterceptorInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("onRequest", "(Lcom/mapbox/common/HttpRequest;)Lcom/mapbox/common/HttpRequest;", "GetOnRequest_Lcom_mapbox_common_HttpRequest_Handler:Com.Mapbox.Common.IHttpServiceInterceptorInterfaceInvoker, MapboxMaps.Binding.Android")]
 		unsafe global::Com.Mapbox.Common.HttpRequest? OnRequest (global::Com.Mapbox.Common.HttpRequest? p0);
 
 		// abstract HttpResponse onResponse(HttpResponse response)
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.common']/interface[@name='HttpServiceInterceptorInterface']/method[@name='onResponse' and count(parameter)=1 and parameter[1][@type='HttpResponse']"
-		[Register ("onResponse", "(Lcom/mapbox/common/HttpResponse;)Lcom/mapbox/common/HttpResponse;", "GetOnResponse_Lcom_mapbox_common_HttpResponse_Handler:Com.Mapbox.Common.IHttpServiceInterceptorInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("onResponse", "(Lcom/mapbox/common/HttpResponse;)Lcom/mapbox/common/HttpResponse;", "GetOnResponse_Lcom_mapbox_common_HttpResponse_Handler:Com.Mapbox.Common.IHttpServiceInterceptorInterfaceInvoker, MapboxMaps.Binding.Android")]
 		unsafe global::Com.Mapbox.Common.HttpResponse? OnResponse (global::Com.Mapbox.Common.HttpResponse? p0);
 	}
 

@@ -8,14 +8,14 @@ namespace Com.Mapbox.Common
 		/// <summary>
 		/// "(Z)V" carries the new charging state as a primitive boolean on every change.
 		/// </summary>
-		[global::Android.Runtime.Register ("onBatteryChargingStatusChanged", "(Z)V", "GetOnBatteryChargingStatusChanged_ZHandler:Com.Mapbox.Common.IBatteryMonitorObserverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("onBatteryChargingStatusChanged", "(Z)V", "GetOnBatteryChargingStatusChanged_ZHandler:Com.Mapbox.Common.IBatteryMonitorObserverInvoker, MapboxMaps.Binding.Android")]
 		void OnBatteryChargingStatusChanged (bool p0);
 
 		/// <summary>
 		/// Errors come as a nullable string rather than an exception, so implementations must
 		/// handle a null message.
 		/// </summary>
-		[global::Android.Runtime.Register ("onBatteryStatusError", "(Ljava/lang/String;)V", "GetOnBatteryStatusError_Ljava_lang_String_Handler:Com.Mapbox.Common.IBatteryMonitorObserverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("onBatteryStatusError", "(Ljava/lang/String;)V", "GetOnBatteryStatusError_Ljava_lang_String_Handler:Com.Mapbox.Common.IBatteryMonitorObserverInvoker, MapboxMaps.Binding.Android")]
 		void OnBatteryStatusError (string? p0);
 	}
 }

@@ -9,7 +9,7 @@ namespace Com.Mapbox.Common
 		/// The configuration result is delivered as a nullable bindgen Expected holding either a
 		/// value or an error.
 		/// </summary>
-		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IConfigurationServiceGetConfigCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IConfigurationServiceGetConfigCallbackInvoker, MapboxMaps.Binding.Android")]
 		void Run (global::Com.Mapbox.Bindgen.Expected? p0);
 	}
 }

@@ -9,7 +9,7 @@ namespace Com.Mapbox.Common
 		/// Receives a nullable DownloadStatus object rather than an Expected wrapper, unlike the
 		/// other run callbacks.
 		/// </summary>
-		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/common/DownloadStatus;)V", "GetRun_Lcom_mapbox_common_DownloadStatus_Handler:Com.Mapbox.Common.IDownloadStatusCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/common/DownloadStatus;)V", "GetRun_Lcom_mapbox_common_DownloadStatus_Handler:Com.Mapbox.Common.IDownloadStatusCallbackInvoker, MapboxMaps.Binding.Android")]
 		void Run (global::Com.Mapbox.Common.DownloadStatus? p0);
 	}
 }

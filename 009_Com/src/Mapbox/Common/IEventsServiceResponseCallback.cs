@@ -9,7 +9,7 @@ namespace Com.Mapbox.Common
 		/// Receives a nullable EventsServiceError; the binding does not show whether null means the
 		/// send succeeded.
 		/// </summary>
-		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/common/EventsServiceError;)V", "GetRun_Lcom_mapbox_common_EventsServiceError_Handler:Com.Mapbox.Common.IEventsServiceResponseCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/common/EventsServiceError;)V", "GetRun_Lcom_mapbox_common_EventsServiceError_Handler:Com.Mapbox.Common.IEventsServiceResponseCallbackInvoker, MapboxMaps.Binding.Android")]
 		void Run (global::Com.Mapbox.Common.EventsServiceError? p0);
 	}
 }

@@ -9,7 +9,7 @@ namespace Com.Mapbox.Common
 		/// The monitoring state arrives wrapped in a nullable bindgen Expected rather than as a
 		/// plain enum value.
 		/// </summary>
-		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleMonitoringStateCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleMonitoringStateCallbackInvoker, MapboxMaps.Binding.Android")]
 		void Run (global::Com.Mapbox.Bindgen.Expected? p0);
 	}
 }

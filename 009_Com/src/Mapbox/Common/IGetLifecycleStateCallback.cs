@@ -9,7 +9,7 @@ namespace Com.Mapbox.Common
 		/// The lifecycle state arrives wrapped in a nullable bindgen Expected, separate from the
 		/// monitoring-state callback.
 		/// </summary>
-		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleStateCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IGetLifecycleStateCallbackInvoker, MapboxMaps.Binding.Android")]
 		void Run (global::Com.Mapbox.Bindgen.Expected? p0);
 	}
 }

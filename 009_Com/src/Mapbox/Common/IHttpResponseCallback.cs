@@ -9,7 +9,7 @@ namespace Com.Mapbox.Common
 		/// Receives the nullable HttpResponse for a request started through Request on the HTTP
 		/// service.
 		/// </summary>
-		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/common/HttpResponse;)V", "GetRun_Lcom_mapbox_common_HttpResponse_Handler:Com.Mapbox.Common.IHttpResponseCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/common/HttpResponse;)V", "GetRun_Lcom_mapbox_common_HttpResponse_Handler:Com.Mapbox.Common.IHttpResponseCallbackInvoker, MapboxMaps.Binding.Android")]
 		void Run (global::Com.Mapbox.Common.HttpResponse? p0);
 	}
 }

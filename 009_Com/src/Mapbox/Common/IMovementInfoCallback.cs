@@ -9,7 +9,7 @@ namespace Com.Mapbox.Common
 		/// Movement info arrives wrapped in a nullable bindgen Expected holding either a value or
 		/// an error.
 		/// </summary>
-		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IMovementInfoCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("run", "(Lcom/mapbox/bindgen/Expected;)V", "GetRun_Lcom_mapbox_bindgen_Expected_Handler:Com.Mapbox.Common.IMovementInfoCallbackInvoker, MapboxMaps.Binding.Android")]
 		void Run (global::Com.Mapbox.Bindgen.Expected? p0);
 	}
 }

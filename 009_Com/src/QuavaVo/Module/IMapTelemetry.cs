@@ -49,7 +49,7 @@ namespace Com.Mapbox.Maps.Module {
 		public unsafe bool UserTelemetryRequestState {
 			// Unlike the other members, this handler is found on IMapTelemetry itself rather than
 			// on the invoker.
-			[Register ("getUserTelemetryRequestState", "()Z", "GetGetUserTelemetryRequestStateHandler:Com.Mapbox.Maps.Module.IMapTelemetry, QuavaVo.Binding.Android")]
+			[Register ("getUserTelemetryRequestState", "()Z", "GetGetUserTelemetryRequestStateHandler:Com.Mapbox.Maps.Module.IMapTelemetry, MapboxMaps.Binding.Android")]
 			get {
 				const string __id = "getUserTelemetryRequestState.()Z";
 				// A virtual call, so a Java implementation's override is the one that runs.
@@ -60,40 +60,40 @@ namespace Com.Mapbox.Maps.Module {
 		/// <java-name>
 		/// setUserTelemetryRequestState
 		/// </java-name>
-		[Register ("setUserTelemetryRequestState", "(Z)V", "GetSetUserTelemetryRequestState_ZHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, QuavaVo.Binding.Android")]
+		[Register ("setUserTelemetryRequestState", "(Z)V", "GetSetUserTelemetryRequestState_ZHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, MapboxMaps.Binding.Android")]
 		void SetUserTelemetryRequestState (bool p0);
 
 		/// <java-name>
 		/// onAppUserTurnstileEvent
 		/// </java-name>
-		[Register ("onAppUserTurnstileEvent", "()V", "GetOnAppUserTurnstileEventHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, QuavaVo.Binding.Android")]
+		[Register ("onAppUserTurnstileEvent", "()V", "GetOnAppUserTurnstileEventHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, MapboxMaps.Binding.Android")]
 		void OnAppUserTurnstileEvent ();
 
 		/// <param name="p0">The performance data to send.</param>
 		/// <java-name>
 		/// onPerformanceEvent
 		/// </java-name>
-		[Register ("onPerformanceEvent", "(Landroid/os/Bundle;)V", "GetOnPerformanceEvent_Landroid_os_Bundle_Handler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, QuavaVo.Binding.Android")]
+		[Register ("onPerformanceEvent", "(Landroid/os/Bundle;)V", "GetOnPerformanceEvent_Landroid_os_Bundle_Handler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, MapboxMaps.Binding.Android")]
 		void OnPerformanceEvent (global::Android.OS.Bundle p0);
 
 		/// <java-name>
 		/// disableTelemetrySession
 		/// </java-name>
-		[Register ("disableTelemetrySession", "()V", "GetDisableTelemetrySessionHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, QuavaVo.Binding.Android")]
+		[Register ("disableTelemetrySession", "()V", "GetDisableTelemetrySessionHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, MapboxMaps.Binding.Android")]
 		void DisableTelemetrySession ();
 
 		/// <java-name>
 		/// setSessionIdRotationInterval
 		/// </java-name>
 		[Obsolete ("deprecated")]
-		[Register ("setSessionIdRotationInterval", "(I)Z", "GetSetSessionIdRotationInterval_IHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, QuavaVo.Binding.Android")]
+		[Register ("setSessionIdRotationInterval", "(I)Z", "GetSetSessionIdRotationInterval_IHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, MapboxMaps.Binding.Android")]
 		bool SetSessionIdRotationInterval (int p0);
 
 		/// <java-name>
 		/// setDebugLoggingEnabled
 		/// </java-name>
 		[Obsolete ("deprecated")]
-		[Register ("setDebugLoggingEnabled", "(Z)V", "GetSetDebugLoggingEnabled_ZHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, QuavaVo.Binding.Android")]
+		[Register ("setDebugLoggingEnabled", "(Z)V", "GetSetDebugLoggingEnabled_ZHandler:Com.Mapbox.Maps.Module.IMapTelemetryInvoker, MapboxMaps.Binding.Android")]
 		void SetDebugLoggingEnabled (bool p0);
 	}
 }

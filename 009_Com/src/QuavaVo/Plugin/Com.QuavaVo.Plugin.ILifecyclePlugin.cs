@@ -12,10 +12,10 @@ namespace Com.Mapbox.Maps.Plugin
 		/// onStart and onStop take no arguments, so a managed implementation gets no information
 		/// about which map or owner raised them.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onStart", "()V", "GetOnStartHandler:Com.Mapbox.Maps.Plugin.ILifecyclePluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onStart", "()V", "GetOnStartHandler:Com.Mapbox.Maps.Plugin.ILifecyclePluginInvoker, MapboxMaps.Binding.Android")]
 		void OnStart ();
 
-		[global::Android.Runtime.RegisterAttribute ("onStop", "()V", "GetOnStopHandler:Com.Mapbox.Maps.Plugin.ILifecyclePluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onStop", "()V", "GetOnStopHandler:Com.Mapbox.Maps.Plugin.ILifecyclePluginInvoker, MapboxMaps.Binding.Android")]
 		void OnStop ();
 
 		/// <summary>

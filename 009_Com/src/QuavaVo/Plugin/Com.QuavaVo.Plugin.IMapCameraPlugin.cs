@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin
 		/// The first five doubles are passed by value. The last parameter is an array of boxed Java
 		/// Double values whose meaning the binding does not name, so its elements may be null.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onCameraMove", "(DDDDD[Ljava/lang/Double;)V", "GetOnCameraMove_DDDDDarrayLjava_lang_Double_Handler:Com.Mapbox.Maps.Plugin.IMapCameraPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onCameraMove", "(DDDDD[Ljava/lang/Double;)V", "GetOnCameraMove_DDDDDarrayLjava_lang_Double_Handler:Com.Mapbox.Maps.Plugin.IMapCameraPluginInvoker, MapboxMaps.Binding.Android")]
 		void OnCameraMove (double lat, double lon, double zoom, double pitch, double bearing, global::Java.Lang.Double[] p5);
 
 		/// <summary>

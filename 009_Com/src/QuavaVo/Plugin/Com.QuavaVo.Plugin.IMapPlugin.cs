@@ -12,17 +12,17 @@ namespace Com.Mapbox.Maps.Plugin
 		/// cleanup and initialize are the plugin's setup and teardown hooks, and the shown code
 		/// imposes no call order on them.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("cleanup", "()V", "GetCleanupHandler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("cleanup", "()V", "GetCleanupHandler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, MapboxMaps.Binding.Android")]
 		void Cleanup ();
 
-		[global::Android.Runtime.RegisterAttribute ("initialize", "()V", "GetInitializeHandler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("initialize", "()V", "GetInitializeHandler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, MapboxMaps.Binding.Android")]
 		void Initialize ();
 
 		/// <summary>
 		/// The delegate provider is handed over as an interface peer, and any implementation must
 		/// wrap a Java object for the handle to be valid.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V", "GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler:Com.Mapbox.Maps.Plugin.IMapPluginInvoker, MapboxMaps.Binding.Android")]
 		void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider delegateProvider);
 
 		/// <summary>

@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin
 		/// Width and height are Java ints passed straight through, and the shown code puts no check
 		/// or range on them, so zero or negative sizes reach the implementation unchanged.
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute ("onSizeChanged", "(II)V", "GetOnSizeChanged_IIHandler:Com.Mapbox.Maps.Plugin.IMapSizePluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.RegisterAttribute ("onSizeChanged", "(II)V", "GetOnSizeChanged_IIHandler:Com.Mapbox.Maps.Plugin.IMapSizePluginInvoker, MapboxMaps.Binding.Android")]
 		void OnSizeChanged (int width, int height);
 
 		/// <summary>

@@ -8,7 +8,7 @@ namespace Com.Mapbox.Maps.Plugin {
 	[Register ("com/mapbox/maps/plugin/ContextBinder", "", "Com.Mapbox.Maps.Plugin.IContextBinderInvoker")]
 	public partial interface IContextBinder : IJavaObject, IDisposable, IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='ContextBinder']/method[@name='bind' and count(parameter)=3]"
-		[Register ("bind", "(Landroid/content/Context;Landroid/util/AttributeSet;F)V", "GetBind_Landroid_content_Context_Landroid_util_AttributeSet_FHandler:Com.Mapbox.Maps.Plugin.IContextBinderInvoker, QuavaVo.Binding.Android")]
+		[Register ("bind", "(Landroid/content/Context;Landroid/util/AttributeSet;F)V", "GetBind_Landroid_content_Context_Landroid_util_AttributeSet_FHandler:Com.Mapbox.Maps.Plugin.IContextBinderInvoker, MapboxMaps.Binding.Android")]
 		void Bind (global::Android.Content.Context context, global::Android.Util.IAttributeSet? attrs, float pixelRatio);
 
 	}

@@ -8,7 +8,7 @@ namespace Com.Mapbox.Maps.Plugin {
 	[Register ("com/mapbox/maps/plugin/MapStyleObserverPlugin", "", "Com.Mapbox.Maps.Plugin.IMapStyleObserverPluginInvoker")]
 	public partial interface IMapStyleObserverPlugin : IJavaObject, IDisposable, IJavaPeerable {
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin']/interface[@name='MapStyleObserverPlugin']/method[@name='onStyleChanged' and count(parameter)=1]"
-		[Register ("onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetOnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Plugin.IMapStyleObserverPluginInvoker, QuavaVo.Binding.Android")]
+		[Register ("onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetOnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Plugin.IMapStyleObserverPluginInvoker, MapboxMaps.Binding.Android")]
 		void OnStyleChanged (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface styleDelegate);
 
 	}

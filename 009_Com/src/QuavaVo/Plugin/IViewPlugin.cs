@@ -20,14 +20,14 @@ namespace Com.Mapbox.Maps.Plugin
         /// invoker's connector, so changing either the name or the parameter list detaches .NET
         /// overrides from Java calls.
         /// </summary>
-        [Register("bind", "(Landroid/widget/FrameLayout;Landroid/util/AttributeSet;F)Landroid/view/View;", "GetBind_Landroid_widget_FrameLayout_Landroid_util_AttributeSet_FHandler:Com.Mapbox.Maps.Plugin.IViewPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("bind", "(Landroid/widget/FrameLayout;Landroid/util/AttributeSet;F)Landroid/view/View;", "GetBind_Landroid_widget_FrameLayout_Landroid_util_AttributeSet_FHandler:Com.Mapbox.Maps.Plugin.IViewPluginInvoker, MapboxMaps.Binding.Android")]
         View? Bind(FrameLayout mapView, IAttributeSet attrs, float pixelRatio);
 
         /// <summary>
         /// Receives the view returned by Bind; takes a non-null View here, while the static helper
         /// below accepts null.
         /// </summary>
-        [Register("onPluginView", "(Landroid/view/View;)V", "GetOnPluginView_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.IViewPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("onPluginView", "(Landroid/view/View;)V", "GetOnPluginView_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.IViewPluginInvoker, MapboxMaps.Binding.Android")]
         void OnPluginView(View view);
 
         /// <summary>

@@ -15,6 +15,6 @@ public interface IOnFpsChangedListener : global::Android.Runtime.IJavaObject, gl
 	/// <para>Called on frames per second (FPS) change.</para>
 	/// <para tool="javadoc-to-mdoc">Called on frames per second (FPS) change.</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("onFpsChanged", "(D)V", "GetOnFpsChanged_DHandler:Com.Mapbox.Maps.Renderer.IOnFpsChangedListenerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("onFpsChanged", "(D)V", "GetOnFpsChanged_DHandler:Com.Mapbox.Maps.Renderer.IOnFpsChangedListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnFpsChanged (double fps);
 }

@@ -15,6 +15,6 @@ public interface IRendererSetupErrorListener : global::Android.Runtime.IJavaObje
 	/// <para>Called if setup finished with error.</para>
 	/// <para tool="javadoc-to-mdoc">Called if setup finished with error.</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("onError", "(Lcom/mapbox/maps/renderer/RendererError;)V", "GetOnError_Lcom_mapbox_maps_renderer_RendererError_Handler:Com.Mapbox.Maps.Renderer.IRendererSetupErrorListenerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("onError", "(Lcom/mapbox/maps/renderer/RendererError;)V", "GetOnError_Lcom_mapbox_maps_renderer_RendererError_Handler:Com.Mapbox.Maps.Renderer.IRendererSetupErrorListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnError (global::Com.Mapbox.Maps.Renderer.RendererError error);
 }

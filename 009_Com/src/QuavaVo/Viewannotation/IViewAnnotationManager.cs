@@ -65,23 +65,23 @@ public interface IViewAnnotationManager : global::Android.Runtime.IJavaObject, g
 	/// same Java view instance, not on an equal one.
 	/// </summary>
 	global::System.Collections.Generic.IDictionary<global::Android.Views.View, global::Com.Mapbox.Maps.ViewAnnotationOptions> Annotations {
-		[global::Android.Runtime.Register ("getAnnotations", "()Ljava/util/Map;", "GetGetAnnotationsHandler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("getAnnotations", "()Ljava/util/Map;", "GetGetAnnotationsHandler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
 	global::Com.Mapbox.Maps.Viewannotation.ViewAnnotationUpdateMode ViewAnnotationUpdateMode {
-		[global::Android.Runtime.Register ("getViewAnnotationUpdateMode", "()Lcom/mapbox/maps/viewannotation/ViewAnnotationUpdateMode;", "GetGetViewAnnotationUpdateModeHandler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("getViewAnnotationUpdateMode", "()Lcom/mapbox/maps/viewannotation/ViewAnnotationUpdateMode;", "GetGetViewAnnotationUpdateModeHandler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[global::Android.Runtime.Register ("setViewAnnotationUpdateMode", "(Lcom/mapbox/maps/viewannotation/ViewAnnotationUpdateMode;)V", "GetSetViewAnnotationUpdateMode_Lcom_mapbox_maps_viewannotation_ViewAnnotationUpdateMode_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("setViewAnnotationUpdateMode", "(Lcom/mapbox/maps/viewannotation/ViewAnnotationUpdateMode;)V", "GetSetViewAnnotationUpdateMode_Lcom_mapbox_maps_viewannotation_ViewAnnotationUpdateMode_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
-	[global::Android.Runtime.Register ("addOnViewAnnotationUpdatedListener", "(Lcom/mapbox/maps/viewannotation/OnViewAnnotationUpdatedListener;)V", "GetAddOnViewAnnotationUpdatedListener_Lcom_mapbox_maps_viewannotation_OnViewAnnotationUpdatedListener_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("addOnViewAnnotationUpdatedListener", "(Lcom/mapbox/maps/viewannotation/OnViewAnnotationUpdatedListener;)V", "GetAddOnViewAnnotationUpdatedListener_Lcom_mapbox_maps_viewannotation_OnViewAnnotationUpdatedListener_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	void AddOnViewAnnotationUpdatedListener (global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener listener);
 
-	[global::Android.Runtime.Register ("addViewAnnotation", "(Landroid/view/View;Lcom/mapbox/maps/ViewAnnotationOptions;)V", "GetAddViewAnnotation_Landroid_view_View_Lcom_mapbox_maps_ViewAnnotationOptions_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("addViewAnnotation", "(Landroid/view/View;Lcom/mapbox/maps/ViewAnnotationOptions;)V", "GetAddViewAnnotation_Landroid_view_View_Lcom_mapbox_maps_ViewAnnotationOptions_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	void AddViewAnnotation (global::Android.Views.View view, global::Com.Mapbox.Maps.ViewAnnotationOptions options);
 
-	[global::Android.Runtime.Register ("addViewAnnotation", "(ILcom/mapbox/maps/ViewAnnotationOptions;)Landroid/view/View;", "GetAddViewAnnotation_ILcom_mapbox_maps_ViewAnnotationOptions_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("addViewAnnotation", "(ILcom/mapbox/maps/ViewAnnotationOptions;)Landroid/view/View;", "GetAddViewAnnotation_ILcom_mapbox_maps_ViewAnnotationOptions_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	global::Android.Views.View AddViewAnnotation (int resId, global::Com.Mapbox.Maps.ViewAnnotationOptions options);
 
 	/// <summary>
@@ -89,47 +89,47 @@ public interface IViewAnnotationManager : global::Android.Runtime.IJavaObject, g
 	/// asyncInflateCallback, whereas the resId overload above inflates at once and returns the
 	/// view.
 	/// </summary>
-	[global::Android.Runtime.Register ("addViewAnnotation", "(ILcom/mapbox/maps/ViewAnnotationOptions;Landroidx/asynclayoutinflater/view/AsyncLayoutInflater;Lkotlin/jvm/functions/Function1;)V", "GetAddViewAnnotation_ILcom_mapbox_maps_ViewAnnotationOptions_Landroidx_asynclayoutinflater_view_AsyncLayoutInflater_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("addViewAnnotation", "(ILcom/mapbox/maps/ViewAnnotationOptions;Landroidx/asynclayoutinflater/view/AsyncLayoutInflater;Lkotlin/jvm/functions/Function1;)V", "GetAddViewAnnotation_ILcom_mapbox_maps_ViewAnnotationOptions_Landroidx_asynclayoutinflater_view_AsyncLayoutInflater_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	void AddViewAnnotation (int resId, global::Com.Mapbox.Maps.ViewAnnotationOptions options, global::AndroidX.AsyncLayoutInflater.View.AsyncLayoutInflater asyncInflater, global::Kotlin.Jvm.Functions.IFunction1 asyncInflateCallback);
 
 	/// <summary>
 	/// p2 and p3 are boxed Java Doubles, so null can be passed for either one. The parameter names
 	/// stand as generated.
 	/// </summary>
-	[global::Android.Runtime.Register ("cameraForAnnotations", "(Ljava/util/List;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForAnnotations_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("cameraForAnnotations", "(Ljava/util/List;Lcom/mapbox/maps/EdgeInsets;Ljava/lang/Double;Ljava/lang/Double;)Lcom/mapbox/maps/CameraOptions;", "GetCameraForAnnotations_Ljava_util_List_Lcom_mapbox_maps_EdgeInsets_Ljava_lang_Double_Ljava_lang_Double_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.CameraOptions CameraForAnnotations (global::System.Collections.Generic.IList<global::Android.Views.View> annotations, global::Com.Mapbox.Maps.EdgeInsets edgeInsets, global::Java.Lang.Double? p2, global::Java.Lang.Double? p3);
 
-	[global::Android.Runtime.Register ("getViewAnnotationByFeatureId", "(Ljava/lang/String;)Landroid/view/View;", "GetGetViewAnnotationByFeatureId_Ljava_lang_String_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("getViewAnnotationByFeatureId", "(Ljava/lang/String;)Landroid/view/View;", "GetGetViewAnnotationByFeatureId_Ljava_lang_String_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	global::Android.Views.View GetViewAnnotationByFeatureId (string featureId);
 
 	/// <summary>
 	/// This returns null when no annotation matches the feature id. Callers must check the result
 	/// before using it.
 	/// </summary>
-	[global::Android.Runtime.Register ("getViewAnnotationOptionsByFeatureId", "(Ljava/lang/String;)Lcom/mapbox/maps/ViewAnnotationOptions;", "GetGetViewAnnotationOptionsByFeatureId_Ljava_lang_String_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("getViewAnnotationOptionsByFeatureId", "(Ljava/lang/String;)Lcom/mapbox/maps/ViewAnnotationOptions;", "GetGetViewAnnotationOptionsByFeatureId_Ljava_lang_String_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.ViewAnnotationOptions? GetViewAnnotationOptionsByFeatureId (string featureId);
 
-	[global::Android.Runtime.Register ("getViewAnnotationOptionsByView", "(Landroid/view/View;)Lcom/mapbox/maps/ViewAnnotationOptions;", "GetGetViewAnnotationOptionsByView_Landroid_view_View_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("getViewAnnotationOptionsByView", "(Landroid/view/View;)Lcom/mapbox/maps/ViewAnnotationOptions;", "GetGetViewAnnotationOptionsByView_Landroid_view_View_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.ViewAnnotationOptions? GetViewAnnotationOptionsByView (global::Android.Views.View? view);
 
-	[global::Android.Runtime.Register ("removeAllViewAnnotations", "()V", "GetRemoveAllViewAnnotationsHandler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("removeAllViewAnnotations", "()V", "GetRemoveAllViewAnnotationsHandler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	void RemoveAllViewAnnotations ();
 
-	[global::Android.Runtime.Register ("removeOnViewAnnotationUpdatedListener", "(Lcom/mapbox/maps/viewannotation/OnViewAnnotationUpdatedListener;)V", "GetRemoveOnViewAnnotationUpdatedListener_Lcom_mapbox_maps_viewannotation_OnViewAnnotationUpdatedListener_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("removeOnViewAnnotationUpdatedListener", "(Lcom/mapbox/maps/viewannotation/OnViewAnnotationUpdatedListener;)V", "GetRemoveOnViewAnnotationUpdatedListener_Lcom_mapbox_maps_viewannotation_OnViewAnnotationUpdatedListener_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	void RemoveOnViewAnnotationUpdatedListener (global::Com.Mapbox.Maps.Viewannotation.IOnViewAnnotationUpdatedListener listener);
 
 	/// <summary>
 	/// The return value shows whether the view was removed, so false, not an exception, is what
 	/// reports an unknown view.
 	/// </summary>
-	[global::Android.Runtime.Register ("removeViewAnnotation", "(Landroid/view/View;)Z", "GetRemoveViewAnnotation_Landroid_view_View_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("removeViewAnnotation", "(Landroid/view/View;)Z", "GetRemoveViewAnnotation_Landroid_view_View_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	bool RemoveViewAnnotation (global::Android.Views.View view);
 
 	/// <summary>
 	/// As with removal, false here reports that the view was not updated. Callers check the result
 	/// and get no exception.
 	/// </summary>
-	[global::Android.Runtime.Register ("updateViewAnnotation", "(Landroid/view/View;Lcom/mapbox/maps/ViewAnnotationOptions;)Z", "GetUpdateViewAnnotation_Landroid_view_View_Lcom_mapbox_maps_ViewAnnotationOptions_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("updateViewAnnotation", "(Landroid/view/View;Lcom/mapbox/maps/ViewAnnotationOptions;)Z", "GetUpdateViewAnnotation_Landroid_view_View_Lcom_mapbox_maps_ViewAnnotationOptions_Handler:Com.Mapbox.Maps.Viewannotation.IViewAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 	bool UpdateViewAnnotation (global::Android.Views.View view, global::Com.Mapbox.Maps.ViewAnnotationOptions options);
 
 	[global::Android.Runtime.Register ("Companion")]

@@ -9,14 +9,14 @@ namespace Com.Mapbox.Annotation.Module
 		/// This binds a Java annotation interface, so these members read annotation element values
 		/// rather than performing work; "()Z" returns a primitive boolean.
 		/// </summary>
-		[global::Android.Runtime.Register ("enableConfiguration", "()Z", "GetEnableConfigurationHandler:Com.Mapbox.Annotation.Module.IMapboxModuleInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("enableConfiguration", "()Z", "GetEnableConfigurationHandler:Com.Mapbox.Annotation.Module.IMapboxModuleInvoker, MapboxMaps.Binding.Android")]
 		bool EnableConfiguration ();
 
 		/// <summary>
 		/// The managed name Type matches the Java element "type"; renaming it would break the
 		/// handler name that the Register attribute looks up.
 		/// </summary>
-		[global::Android.Runtime.Register ("type", "()Lcom/mapbox/annotation/module/MapboxModuleType;", "GetTypeHandler:Com.Mapbox.Annotation.Module.IMapboxModuleInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("type", "()Lcom/mapbox/annotation/module/MapboxModuleType;", "GetTypeHandler:Com.Mapbox.Annotation.Module.IMapboxModuleInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Annotation.Module.MapboxModuleType Type ();
 	}
 }

@@ -16,7 +16,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 		public interface IStyleLayerExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleLayerExtension']/method[@name='bindTo' and count(parameter)=2 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface'] and parameter[2][@type='com.mapbox.maps.LayerPosition']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/LayerPosition;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleLayerExtensionInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;Lcom/mapbox/maps/LayerPosition;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Lcom_mapbox_maps_LayerPosition_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleLayerExtensionInvoker, MapboxMaps.Binding.Android")]
 			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate, global::Com.Mapbox.Maps.LayerPosition? position);
 
 			/// <summary>
@@ -79,7 +79,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 		public interface IStyleAtmosphereExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleAtmosphereExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleAtmosphereExtensionInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleAtmosphereExtensionInvoker, MapboxMaps.Binding.Android")]
 			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
@@ -252,7 +252,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 			/// </summary>
 			Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleAtmosphereExtension? Atmosphere {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getAtmosphere' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getAtmosphere", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension;", "GetGetAtmosphereHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getAtmosphere", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleAtmosphereExtension;", "GetGetAtmosphereHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
@@ -263,7 +263,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 			/// </summary>
 			System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleImageExtension>? Images {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getImages' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getImages", "()Ljava/util/List;", "GetGetImagesHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getImages", "()Ljava/util/List;", "GetGetImagesHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
@@ -273,31 +273,31 @@ namespace Com.Mapbox.Maps.Extension.Style {
 			/// </summary>
 			System.Collections.Generic.IList<global::Kotlin.Pair>? Layers {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getLayers' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getLayers", "()Ljava/util/List;", "GetGetLayersHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getLayers", "()Ljava/util/List;", "GetGetLayersHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
 			Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleLightExtension? Light {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getLight' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getLight", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleLightExtension;", "GetGetLightHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getLight", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleLightExtension;", "GetGetLightHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
 			System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleModelExtension>? Models {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getModels' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getModels", "()Ljava/util/List;", "GetGetModelsHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getModels", "()Ljava/util/List;", "GetGetModelsHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
 			Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleProjectionExtension? Projection {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getProjection' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getProjection", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleProjectionExtension;", "GetGetProjectionHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getProjection", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleProjectionExtension;", "GetGetProjectionHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
 			System.Collections.Generic.IList<global::Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleSourceExtension>? Sources {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getSources' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getSources", "()Ljava/util/List;", "GetGetSourcesHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getSources", "()Ljava/util/List;", "GetGetSourcesHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
@@ -307,13 +307,13 @@ namespace Com.Mapbox.Maps.Extension.Style {
 			/// </summary>
 			string? StyleUri {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getStyleUri' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getStyleUri", "()Ljava/lang/String;", "GetGetStyleUriHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getStyleUri", "()Ljava/lang/String;", "GetGetStyleUriHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
 			Com.Mapbox.Maps.Extension.Style.IStyleContract.IStyleTerrainExtension? Terrain {
 				// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleExtension']/method[@name='getTerrain' and count(parameter)=0]"
-				[global::Android.Runtime.Register ("getTerrain", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension;", "GetGetTerrainHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, QuavaVo.Binding.Android")]
+				[global::Android.Runtime.Register ("getTerrain", "()Lcom/mapbox/maps/extension/style/StyleContract$StyleTerrainExtension;", "GetGetTerrainHandler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleExtensionInvoker, MapboxMaps.Binding.Android")]
 				get;
 			}
 
@@ -682,7 +682,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 		public interface IStyleImageExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleImageExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleImageExtensionInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleImageExtensionInvoker, MapboxMaps.Binding.Android")]
 			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
@@ -913,7 +913,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 		public interface IStyleLightExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleLightExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleLightExtensionInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleLightExtensionInvoker, MapboxMaps.Binding.Android")]
 			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
@@ -1025,7 +1025,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 		public interface IStyleModelExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleModelExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleModelExtensionInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleModelExtensionInvoker, MapboxMaps.Binding.Android")]
 			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
@@ -1131,7 +1131,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 		public interface IStyleProjectionExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleProjectionExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleProjectionExtensionInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleProjectionExtensionInvoker, MapboxMaps.Binding.Android")]
 			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
@@ -1239,7 +1239,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 		public interface IStyleSourceExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleSourceExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleSourceExtensionInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleSourceExtensionInvoker, MapboxMaps.Binding.Android")]
 			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 
@@ -1346,7 +1346,7 @@ namespace Com.Mapbox.Maps.Extension.Style {
 		public interface IStyleTerrainExtension : global::Android.Runtime.IJavaObject, IDisposable {
 
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style']/interface[@name='StyleContract$StyleTerrainExtension']/method[@name='bindTo' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.StyleInterface']]"
-			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleTerrainExtensionInvoker, QuavaVo.Binding.Android")]
+			[global::Android.Runtime.Register ("bindTo", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V", "GetBindTo_Lcom_mapbox_maps_extension_style_StyleInterface_Handler:Com.Mapbox.Maps.Extension.Style.IStyleContract/IStyleTerrainExtensionInvoker, MapboxMaps.Binding.Android")]
 			void BindTo (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? @delegate);
 		}
 

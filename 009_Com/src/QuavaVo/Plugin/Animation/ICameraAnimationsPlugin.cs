@@ -19,19 +19,19 @@ namespace Com.Mapbox.Maps.Plugin.Animation
         /// </summary>
         ScreenCoordinate Anchor
         {
-            [Register("getAnchor", "()Lcom/mapbox/maps/ScreenCoordinate;", "GetGetAnchorHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("getAnchor", "()Lcom/mapbox/maps/ScreenCoordinate;", "GetGetAnchorHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
             get;
 
-            [Register("setAnchor", "(Lcom/mapbox/maps/ScreenCoordinate;)V", "GetSetAnchor_Lcom_mapbox_maps_ScreenCoordinate_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("setAnchor", "(Lcom/mapbox/maps/ScreenCoordinate;)V", "GetSetAnchor_Lcom_mapbox_maps_ScreenCoordinate_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         bool DebugMode
         {
-            [Register("getDebugMode", "()Z", "GetGetDebugModeHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("getDebugMode", "()Z", "GetGetDebugModeHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
             get;
 
-            [Register("setDebugMode", "(Z)V", "GetSetDebugMode_ZHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("setDebugMode", "(Z)V", "GetSetDebugMode_ZHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -40,132 +40,132 @@ namespace Com.Mapbox.Maps.Plugin.Animation
         /// The anchor listener uses the nullable variant because the anchor can be unset, while
         /// center, zoom, bearing, pitch and padding listeners always receive a value.
         /// </summary>
-        [Register ("addCameraAnchorChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorNullableChangeListener;)V", "GetAddCameraAnchorChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorNullableChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("addCameraAnchorChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorNullableChangeListener;)V", "GetAddCameraAnchorChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorNullableChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void AddCameraAnchorChangeListener(ICameraAnimatorNullableChangeListener listener);
 
-        [Register ("addCameraAnimationsLifecycleListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimationsLifecycleListener;)V", "GetAddCameraAnimationsLifecycleListener_Lcom_mapbox_maps_plugin_animation_CameraAnimationsLifecycleListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("addCameraAnimationsLifecycleListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimationsLifecycleListener;)V", "GetAddCameraAnimationsLifecycleListener_Lcom_mapbox_maps_plugin_animation_CameraAnimationsLifecycleListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void AddCameraAnimationsLifecycleListener(ICameraAnimationsLifecycleListener listener);
 
-        [Register ("addCameraBearingChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraBearingChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("addCameraBearingChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraBearingChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void AddCameraBearingChangeListener(ICameraAnimatorChangeListener listener);
 
-        [Register ("addCameraCenterChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraCenterChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("addCameraCenterChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraCenterChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void AddCameraCenterChangeListener(ICameraAnimatorChangeListener listener);
 
-        [Register ("addCameraPaddingChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraPaddingChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("addCameraPaddingChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraPaddingChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void AddCameraPaddingChangeListener(ICameraAnimatorChangeListener listener);
 
-        [Register ("addCameraPitchChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraPitchChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("addCameraPitchChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraPitchChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void AddCameraPitchChangeListener(ICameraAnimatorChangeListener listener);
 
-        [Register ("addCameraZoomChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraZoomChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("addCameraZoomChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetAddCameraZoomChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void AddCameraZoomChangeListener(ICameraAnimatorChangeListener listener);
 
         /// <summary>
         /// The Java signature takes two doubles and returns a double. The parameter order, amount
         /// before currentZoom, must be kept.
         /// </summary>
-        [Register ("calculateScaleBy", "(DD)D", "GetCalculateScaleBy_DDHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("calculateScaleBy", "(DD)D", "GetCalculateScaleBy_DDHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         double CalculateScaleBy(double amount, double currentZoom);
 
         /// <summary>
         /// Cancels running animators except those whose owner appears in the list. An empty list
         /// excludes no owners from cancellation.
         /// </summary>
-        [Register ("cancelAllAnimators", "(Ljava/util/List;)V", "GetCancelAllAnimators_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("cancelAllAnimators", "(Ljava/util/List;)V", "GetCancelAllAnimators_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void CancelAllAnimators(IList<string> exceptOwnerList);
 
         /// <summary>
         /// The block is a Kotlin Function1 that the native side calls to configure the
         /// ValueAnimator it creates.
         /// </summary>
-        [Register ("createAnchorAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreateAnchorAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("createAnchorAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreateAnchorAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         global::Android.Animation.ValueAnimator CreateAnchorAnimator(CameraAnimatorOptions options, global::Kotlin.Jvm.Functions.IFunction1 block);
 
         /// <summary>
         /// useShortestPath maps to the JNI boolean "Z" that sits between the options and the block
         /// in the Java signature. The position of every parameter must follow that signature.
         /// </summary>
-        [Register ("createBearingAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;ZLkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreateBearingAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_ZLkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("createBearingAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;ZLkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreateBearingAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_ZLkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         global::Android.Animation.ValueAnimator CreateBearingAnimator(CameraAnimatorOptions options, bool useShortestPath, global::Kotlin.Jvm.Functions.IFunction1 block);
 
-        [Register ("createCenterAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreateCenterAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("createCenterAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreateCenterAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         global::Android.Animation.ValueAnimator CreateCenterAnimator(CameraAnimatorOptions options, global::Kotlin.Jvm.Functions.IFunction1 block);
 
-        [Register ("createPaddingAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreatePaddingAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("createPaddingAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreatePaddingAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         global::Android.Animation.ValueAnimator CreatePaddingAnimator(CameraAnimatorOptions options, global::Kotlin.Jvm.Functions.IFunction1 block);
 
-        [Register ("createPitchAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreatePitchAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("createPitchAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreatePitchAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         global::Android.Animation.ValueAnimator CreatePitchAnimator(CameraAnimatorOptions options, global::Kotlin.Jvm.Functions.IFunction1 block);
 
-        [Register ("createZoomAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreateZoomAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("createZoomAnimator", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorOptions;Lkotlin/jvm/functions/Function1;)Landroid/animation/ValueAnimator;", "GetCreateZoomAnimator_Lcom_mapbox_maps_plugin_animation_CameraAnimatorOptions_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         global::Android.Animation.ValueAnimator CreateZoomAnimator(CameraAnimatorOptions options, global::Kotlin.Jvm.Functions.IFunction1 block);
 
         /// <summary>
         /// Returns a cancelable handle for the started animation. Keep it if the animation might
         /// need to be stopped early.
         /// </summary>
-        [Register ("easeTo", "(Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetEaseTo_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("easeTo", "(Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetEaseTo_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         ICancelable EaseTo(CameraOptions cameraOptions, MapAnimationOptions animationOptions);
 
-        [Register ("flyTo", "(Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetFlyTo_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("flyTo", "(Lcom/mapbox/maps/CameraOptions;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetFlyTo_Lcom_mapbox_maps_CameraOptions_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         ICancelable FlyTo(CameraOptions cameraOptions, MapAnimationOptions animationOptions);
 
-        [Register ("moveBy", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetMoveBy_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("moveBy", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetMoveBy_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         ICancelable MoveBy(ScreenCoordinate screenCoordinate, MapAnimationOptions animationOptions);
 
-        [Register ("pitchBy", "(DLcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetPitchBy_DLcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("pitchBy", "(DLcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetPitchBy_DLcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         ICancelable PitchBy(double pitch, MapAnimationOptions animationOptions);
 
         /// <summary>
         /// The params array is marshalled to a Java ValueAnimator array. Calling with no arguments
         /// sends an empty array.
         /// </summary>
-        [Register ("playAnimatorsSequentially", "([Landroid/animation/ValueAnimator;)V", "GetPlayAnimatorsSequentially_arrayLandroid_animation_ValueAnimator_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("playAnimatorsSequentially", "([Landroid/animation/ValueAnimator;)V", "GetPlayAnimatorsSequentially_arrayLandroid_animation_ValueAnimator_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void PlayAnimatorsSequentially(params global::Android.Animation.ValueAnimator[] animators);
 
-        [Register ("playAnimatorsTogether", "([Landroid/animation/ValueAnimator;)V", "GetPlayAnimatorsTogether_arrayLandroid_animation_ValueAnimator_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("playAnimatorsTogether", "([Landroid/animation/ValueAnimator;)V", "GetPlayAnimatorsTogether_arrayLandroid_animation_ValueAnimator_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void PlayAnimatorsTogether(params global::Android.Animation.ValueAnimator[] animators);
 
-        [Register ("registerAnimators", "([Landroid/animation/ValueAnimator;)V", "GetRegisterAnimators_arrayLandroid_animation_ValueAnimator_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("registerAnimators", "([Landroid/animation/ValueAnimator;)V", "GetRegisterAnimators_arrayLandroid_animation_ValueAnimator_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void RegisterAnimators(params global::Android.Animation.ValueAnimator[] cameraAnimators);
         
         /// <summary>
         /// Removal should pass the same listener instance that was added, since the Java side
         /// identifies the listener by its object.
         /// </summary>
-        [Register ("removeCameraAnchorChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorNullableChangeListener;)V", "GetRemoveCameraAnchorChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorNullableChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("removeCameraAnchorChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorNullableChangeListener;)V", "GetRemoveCameraAnchorChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorNullableChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void RemoveCameraAnchorChangeListener(ICameraAnimatorNullableChangeListener listener);
 
-        [Register ("removeCameraAnimationsLifecycleListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimationsLifecycleListener;)V", "GetRemoveCameraAnimationsLifecycleListener_Lcom_mapbox_maps_plugin_animation_CameraAnimationsLifecycleListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("removeCameraAnimationsLifecycleListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimationsLifecycleListener;)V", "GetRemoveCameraAnimationsLifecycleListener_Lcom_mapbox_maps_plugin_animation_CameraAnimationsLifecycleListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void RemoveCameraAnimationsLifecycleListener(ICameraAnimationsLifecycleListener listener);
 
-        [Register ("removeCameraBearingChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraBearingChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("removeCameraBearingChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraBearingChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void RemoveCameraBearingChangeListener(ICameraAnimatorChangeListener listener);
 
-        [Register ("removeCameraCenterChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraCenterChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("removeCameraCenterChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraCenterChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void RemoveCameraCenterChangeListener(ICameraAnimatorChangeListener listener);
 
-        [Register ("removeCameraPaddingChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraPaddingChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("removeCameraPaddingChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraPaddingChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void RemoveCameraPaddingChangeListener(ICameraAnimatorChangeListener listener);
 
-        [Register ("removeCameraPitchChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraPitchChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("removeCameraPitchChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraPitchChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void RemoveCameraPitchChangeListener(ICameraAnimatorChangeListener listener);
 
-        [Register ("removeCameraZoomChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraZoomChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("removeCameraZoomChangeListener", "(Lcom/mapbox/maps/plugin/animation/CameraAnimatorChangeListener;)V", "GetRemoveCameraZoomChangeListener_Lcom_mapbox_maps_plugin_animation_CameraAnimatorChangeListener_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void RemoveCameraZoomChangeListener(ICameraAnimatorChangeListener listener);
         
-        [Register ("rotateBy", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetRotateBy_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("rotateBy", "(Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetRotateBy_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         ICancelable RotateBy(ScreenCoordinate first, ScreenCoordinate second, MapAnimationOptions animationOptions);
         
-        [Register ("scaleBy", "(DLcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetScaleBy_DLcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("scaleBy", "(DLcom/mapbox/maps/ScreenCoordinate;Lcom/mapbox/maps/plugin/animation/MapAnimationOptions;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetScaleBy_DLcom_mapbox_maps_ScreenCoordinate_Lcom_mapbox_maps_plugin_animation_MapAnimationOptions_Handler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         ICancelable ScaleBy(double amount, ScreenCoordinate screenCoordinate, MapAnimationOptions animationOptions);
         
         /// <summary>
         /// Unlike the register methods, this takes a plain array plus a flag rather than params,
         /// because the Java method has a trailing boolean after the array.
         /// </summary>
-        [Register ("unregisterAnimators", "([Landroid/animation/ValueAnimator;Z)V", "GetUnregisterAnimators_arrayLandroid_animation_ValueAnimator_ZHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, QuavaVo.Binding.Android")]
+        [Register ("unregisterAnimators", "([Landroid/animation/ValueAnimator;Z)V", "GetUnregisterAnimators_arrayLandroid_animation_ValueAnimator_ZHandler:Com.Mapbox.Maps.Plugin.Animation.ICameraAnimationsPluginInvoker, MapboxMaps.Binding.Android")]
         void UnregisterAnimators(global::Android.Animation.ValueAnimator[] cameraAnimators, bool cancelAnimators);
     
     

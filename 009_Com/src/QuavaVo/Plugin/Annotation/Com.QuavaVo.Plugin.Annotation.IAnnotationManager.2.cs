@@ -17,115 +17,115 @@ namespace Com.Mapbox.Maps.Plugin.Annotation {
 		// Returns a non-generic IList of the Java annotation objects. The Java generic type T is
 		// erased in this binding, so callers have to cast each element themselves.
 		IList? Annotations {
-			[Register ("getAnnotations", "()Ljava/util/List;", "GetGetAnnotationsHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+			[Register ("getAnnotations", "()Ljava/util/List;", "GetGetAnnotationsHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 			get;
 		}
 
 		// The listener lists are exposed as raw Java lists. Adding or removing listeners should go
 		// through the Add/Remove methods, which return a boolean telling whether the list changed.
 		IList? ClickListeners {
-			[Register ("getClickListeners", "()Ljava/util/List;", "GetGetClickListenersHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+			[Register ("getClickListeners", "()Ljava/util/List;", "GetGetClickListenersHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 			get;
 		}
 
 		// Not nullable, unlike the list getters, so the binding expects the manager to always have
 		// a delegate provider.
 		Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider DelegateProvider {
-			[Register ("getDelegateProvider", "()Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;", "GetGetDelegateProviderHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+			[Register ("getDelegateProvider", "()Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;", "GetGetDelegateProviderHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 			get;
 		}
 
 		IList? DragListeners {
-			[Register ("getDragListeners", "()Ljava/util/List;", "GetGetDragListenersHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+			[Register ("getDragListeners", "()Ljava/util/List;", "GetGetDragListenersHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 			get;
 		}
 
 		// Named in the singular to match the Java getter getInteractionListener, but it still
 		// returns the whole list of interaction listeners.
 		IList? InteractionListener {
-			[Register ("getInteractionListener", "()Ljava/util/List;", "GetGetInteractionListenerHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+			[Register ("getInteractionListener", "()Ljava/util/List;", "GetGetInteractionListenerHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 			get;
 		}
 
 		IList? LongClickListeners {
-			[Register ("getLongClickListeners", "()Ljava/util/List;", "GetGetLongClickListenersHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+			[Register ("getLongClickListeners", "()Ljava/util/List;", "GetGetLongClickListenersHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='addClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.annotation.OnAnnotationClickListener&lt;T&gt;']]"
-		[Register ("addClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationClickListener;)Z", "GetAddClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("addClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationClickListener;)Z", "GetAddClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		bool AddClickListener (Java.Lang.Object u);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='addDragListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.annotation.OnAnnotationDragListener&lt;? extends T&gt;']]"
-		[Register ("addDragListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationDragListener;)Z", "GetAddDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("addDragListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationDragListener;)Z", "GetAddDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		bool AddDragListener (Java.Lang.Object d);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='addInteractionListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.annotation.OnAnnotationInteractionListener&lt;T&gt;']]"
-		[Register ("addInteractionListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener;)Z", "GetAddInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("addInteractionListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener;)Z", "GetAddInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		bool AddInteractionListener (Java.Lang.Object i);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='addLongClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.annotation.OnAnnotationLongClickListener&lt;T&gt;']]"
-		[Register ("addLongClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationLongClickListener;)Z", "GetAddLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("addLongClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationLongClickListener;)Z", "GetAddLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		bool AddLongClickListener (Java.Lang.Object v);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='create' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;S&gt;']]"
-		[Register ("create", "(Ljava/util/List;)Ljava/util/List;", "GetCreate_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("create", "(Ljava/util/List;)Ljava/util/List;", "GetCreate_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		IList? Create (IList? options);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='create' and count(parameter)=1 and parameter[1][@type='S']]"
-		[Register ("create", "(Lcom/mapbox/maps/plugin/annotation/AnnotationOptions;)Lcom/mapbox/maps/plugin/annotation/Annotation;", "GetCreate_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("create", "(Lcom/mapbox/maps/plugin/annotation/AnnotationOptions;)Lcom/mapbox/maps/plugin/annotation/Annotation;", "GetCreate_Lcom_mapbox_maps_plugin_annotation_AnnotationOptions_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		Java.Lang.Object? Create (Java.Lang.Object option);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='delete' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;T&gt;']]"
-		[Register ("delete", "(Ljava/util/List;)V", "GetDelete_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("delete", "(Ljava/util/List;)V", "GetDelete_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void Delete (IList? annotations);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='delete' and count(parameter)=1 and parameter[1][@type='T']]"
-		[Register ("delete", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetDelete_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("delete", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetDelete_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void Delete (Java.Lang.Object annotation);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='deleteAll' and count(parameter)=0]"
-		[Register ("deleteAll", "()V", "GetDeleteAllHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("deleteAll", "()V", "GetDeleteAllHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void DeleteAll ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='enableDataDrivenProperty' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-		[Register ("enableDataDrivenProperty", "(Ljava/lang/String;)V", "GetEnableDataDrivenProperty_Ljava_lang_String_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("enableDataDrivenProperty", "(Ljava/lang/String;)V", "GetEnableDataDrivenProperty_Ljava_lang_String_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void EnableDataDrivenProperty (string property);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='onDestroy' and count(parameter)=0]"
-		[Register ("onDestroy", "()V", "GetOnDestroyHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onDestroy", "()V", "GetOnDestroyHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void OnDestroy ();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='onSizeChanged' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
-		[Register ("onSizeChanged", "(II)V", "GetOnSizeChanged_IIHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onSizeChanged", "(II)V", "GetOnSizeChanged_IIHandler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void OnSizeChanged (int width, int height);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='removeClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.annotation.OnAnnotationClickListener&lt;T&gt;']]"
-		[Register ("removeClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationClickListener;)Z", "GetRemoveClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("removeClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationClickListener;)Z", "GetRemoveClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationClickListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		bool RemoveClickListener (Java.Lang.Object u);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='removeDragListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.annotation.OnAnnotationDragListener&lt;? extends T&gt;']]"
-		[Register ("removeDragListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationDragListener;)Z", "GetRemoveDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("removeDragListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationDragListener;)Z", "GetRemoveDragListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationDragListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		bool RemoveDragListener (Java.Lang.Object d);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='removeInteractionListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.annotation.OnAnnotationInteractionListener&lt;T&gt;']]"
-		[Register ("removeInteractionListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener;)Z", "GetRemoveInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("removeInteractionListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationInteractionListener;)Z", "GetRemoveInteractionListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationInteractionListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		bool RemoveInteractionListener (Java.Lang.Object i);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='removeLongClickListener' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.annotation.OnAnnotationLongClickListener&lt;T&gt;']]"
-		[Register ("removeLongClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationLongClickListener;)Z", "GetRemoveLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("removeLongClickListener", "(Lcom/mapbox/maps/plugin/annotation/OnAnnotationLongClickListener;)Z", "GetRemoveLongClickListener_Lcom_mapbox_maps_plugin_annotation_OnAnnotationLongClickListener_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		bool RemoveLongClickListener (Java.Lang.Object v);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='selectAnnotation' and count(parameter)=1 and parameter[1][@type='T']]"
-		[Register ("selectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("selectAnnotation", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetSelectAnnotation_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void SelectAnnotation (Java.Lang.Object annotation);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='update' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;T&gt;']]"
-		[Register ("update", "(Ljava/util/List;)V", "GetUpdate_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("update", "(Ljava/util/List;)V", "GetUpdate_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void Update (IList? annotations);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationManager']/method[@name='update' and count(parameter)=1 and parameter[1][@type='T']]"
-		[Register ("update", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetUpdate_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, QuavaVo.Binding.Android")]
+		[Register ("update", "(Lcom/mapbox/maps/plugin/annotation/Annotation;)V", "GetUpdate_Lcom_mapbox_maps_plugin_annotation_Annotation_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManagerInvoker, MapboxMaps.Binding.Android")]
 		void Update (Java.Lang.Object annotation);
 
 		// Static helpers that the Java compiler generates for default interface methods.

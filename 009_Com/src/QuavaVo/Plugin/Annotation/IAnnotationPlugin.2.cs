@@ -21,7 +21,7 @@ namespace Com.Mapbox.Maps.Plugin.Annotation
 		[Obsolete("deprecated")]
 		[global::Android.Runtime.Register("createAnnotationManager", "(Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin" +
 			"/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManag" +
-			"er;", "GetCreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
+			"er;", "GetCreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? CreateAnnotationManager(global::Android.Views.View? mapView, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig);
 
 		/// <summary>
@@ -31,7 +31,7 @@ namespace Com.Mapbox.Maps.Plugin.Annotation
 		/// createAnnotationManager
 		/// </java-name>
 		[global::Android.Runtime.Register("createAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/anno" +
-			"tation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;", "GetCreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
+			"tation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;", "GetCreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager CreateAnnotationManager(global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig);
 
 		/// <summary>
@@ -40,7 +40,7 @@ namespace Com.Mapbox.Maps.Plugin.Annotation
 		/// <java-name>
 		/// removeAnnotationManager
 		/// </java-name>
-		[global::Android.Runtime.Register("removeAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationManager;)V", "GetRemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register("removeAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationManager;)V", "GetRemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveAnnotationManager(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager annotationManager);
 
 		/// <summary>

@@ -11,7 +11,7 @@ public partial interface IAttributionPlugin : Com.Mapbox.Maps.Plugin.Attribution
 	/// Non-nullable getter bound to "getMapAttributionDelegate". Each read goes through JNI.
 	/// </summary>
 	Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegate MapAttributionDelegate {
-		[Register ("getMapAttributionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapAttributionDelegate;", "GetGetMapAttributionDelegateHandler:Com.Mapbox.Maps.Plugin.Attribution.IAttributionPluginInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMapAttributionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapAttributionDelegate;", "GetGetMapAttributionDelegateHandler:Com.Mapbox.Maps.Plugin.Attribution.IAttributionPluginInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
@@ -19,7 +19,7 @@ public partial interface IAttributionPlugin : Com.Mapbox.Maps.Plugin.Attribution
 	/// Replaces the dialog manager the plugin uses. The argument crosses as a Java
 	/// AttributionDialogManager reference.
 	/// </summary>
-	[Register ("setCustomAttributionDialogManager", "(Lcom/mapbox/maps/plugin/attribution/AttributionDialogManager;)V", "GetSetCustomAttributionDialogManager_Lcom_mapbox_maps_plugin_attribution_AttributionDialogManager_Handler:Com.Mapbox.Maps.Plugin.Attribution.IAttributionPluginInvoker, QuavaVo.Binding.Android")]
+	[Register ("setCustomAttributionDialogManager", "(Lcom/mapbox/maps/plugin/attribution/AttributionDialogManager;)V", "GetSetCustomAttributionDialogManager_Lcom_mapbox_maps_plugin_attribution_AttributionDialogManager_Handler:Com.Mapbox.Maps.Plugin.Attribution.IAttributionPluginInvoker, MapboxMaps.Binding.Android")]
 	void SetCustomAttributionDialogManager (global::Com.Mapbox.Maps.Plugin.Attribution.IAttributionDialogManager? dialogManager);
 
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/attribution/AttributionPlugin$DefaultImpls", DoNotGenerateAcw=true)]

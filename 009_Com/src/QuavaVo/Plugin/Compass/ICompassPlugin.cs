@@ -9,16 +9,16 @@ public partial interface ICompassPlugin : Com.Mapbox.Maps.Plugin.Compass.Generat
 {
 	/// <summary>Adds a callback which is invoked when the compass is clicked.</summary>
 	/// <param name="onClickListener">listener to add for click events on compass view</param>
-	[global::Android.Runtime.Register ("addCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetAddCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("addCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetAddCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, MapboxMaps.Binding.Android")]
 	void AddCompassClickListener (global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener? onClickListener);
 
 	/// <summary>This method will be invoked when the compass view is clicked.</summary>
-	[global::Android.Runtime.Register ("onCompassClicked", "()V", "GetOnCompassClickedHandler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("onCompassClicked", "()V", "GetOnCompassClickedHandler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, MapboxMaps.Binding.Android")]
 	void OnCompassClicked ();
 
 	/// <summary>Removes the compass view click listener.</summary>
 	/// <param name="onClickListener">listener to remove</param>
-	[global::Android.Runtime.Register ("removeCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetRemoveCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("removeCompassClickListener", "(Lcom/mapbox/maps/plugin/compass/OnCompassClickListener;)V", "GetRemoveCompassClickListener_Lcom_mapbox_maps_plugin_compass_OnCompassClickListener_Handler:Com.Mapbox.Maps.Plugin.Compass.ICompassPluginInvoker, MapboxMaps.Binding.Android")]
 	void RemoveCompassClickListener (global::Com.Mapbox.Maps.Plugin.Compass.IOnCompassClickListener? onClickListener);
 
 	[global::Android.Runtime.Register ("com/mapbox/maps/plugin/compass/CompassPlugin$DefaultImpls", DoNotGenerateAcw=true)]

@@ -19,18 +19,18 @@ public interface IMapAttributionDelegate : global::Android.Runtime.IJavaObject, 
 	/// <summary>
 	/// Returns a Java String as a .NET string and needs a Context from the caller.
 	/// </summary>
-	[Register ("buildMapBoxFeedbackUrl", "(Landroid/content/Context;)Ljava/lang/String;", "GetBuildMapBoxFeedbackUrl_Landroid_content_Context_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegateInvoker, QuavaVo.Binding.Android")]
+	[Register ("buildMapBoxFeedbackUrl", "(Landroid/content/Context;)Ljava/lang/String;", "GetBuildMapBoxFeedbackUrl_Landroid_content_Context_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegateInvoker, MapboxMaps.Binding.Android")]
 	string BuildMapBoxFeedbackUrl (Context context);
 
 	/// <summary>
 	/// The Java List result is exposed as an IList of Attribution.
 	/// </summary>
-	[Register ("parseAttributions", "(Landroid/content/Context;Lcom/mapbox/maps/plugin/attribution/AttributionParserConfig;)Ljava/util/List;", "GetParseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegateInvoker, QuavaVo.Binding.Android")]
+	[Register ("parseAttributions", "(Landroid/content/Context;Lcom/mapbox/maps/plugin/attribution/AttributionParserConfig;)Ljava/util/List;", "GetParseAttributions_Landroid_content_Context_Lcom_mapbox_maps_plugin_attribution_AttributionParserConfig_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegateInvoker, MapboxMaps.Binding.Android")]
 	IList<Com.Mapbox.Maps.Plugin.Attribution.Attribution> ParseAttributions (Context context, AttributionParserConfig config);
 
 	/// <summary>
 	/// Bound as a method rather than a property because the Java name has no "get" prefix.
 	/// </summary>
-	[Register ("telemetry", "()Lcom/mapbox/maps/module/MapTelemetry;", "GetTelemetryHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegateInvoker, QuavaVo.Binding.Android")]
+	[Register ("telemetry", "()Lcom/mapbox/maps/module/MapTelemetry;", "GetTelemetryHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapAttributionDelegateInvoker, MapboxMaps.Binding.Android")]
 	IMapTelemetry Telemetry ();
 }

@@ -13,22 +13,22 @@ namespace Com.Mapbox.Maps.Plugin.Delegates;
 public interface IMapDelegateProvider : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 {
 	IMapAttributionDelegate MapAttributionDelegate {
-		[Register ("getMapAttributionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapAttributionDelegate;", "GetGetMapAttributionDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMapAttributionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapAttributionDelegate;", "GetGetMapAttributionDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
 	IMapCameraManagerDelegate MapCameraManagerDelegate {
-		[Register ("getMapCameraManagerDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapCameraManagerDelegate;", "GetGetMapCameraManagerDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMapCameraManagerDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapCameraManagerDelegate;", "GetGetMapCameraManagerDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
 	IMapFeatureQueryDelegate MapFeatureQueryDelegate {
-		[Register ("getMapFeatureQueryDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapFeatureQueryDelegate;", "GetGetMapFeatureQueryDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMapFeatureQueryDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapFeatureQueryDelegate;", "GetGetMapFeatureQueryDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
 	IMapListenerDelegate MapListenerDelegate {
-		[Register ("getMapListenerDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapListenerDelegate;", "GetGetMapListenerDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMapListenerDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapListenerDelegate;", "GetGetMapListenerDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
@@ -37,17 +37,17 @@ public interface IMapDelegateProvider : global::Android.Runtime.IJavaObject, glo
 	/// type name.
 	/// </summary>
 	IMapPluginProviderDelegate MapPluginProviderDelegate {
-		[Register ("getMapPluginProviderDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapPluginProviderDelegate;", "GetGetMapPluginProviderDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMapPluginProviderDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapPluginProviderDelegate;", "GetGetMapPluginProviderDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
 	IMapProjectionDelegate MapProjectionDelegate {
-		[Register ("getMapProjectionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapProjectionDelegate;", "GetGetMapProjectionDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMapProjectionDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapProjectionDelegate;", "GetGetMapProjectionDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
 	IMapTransformDelegate MapTransformDelegate {
-		[Register ("getMapTransformDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapTransformDelegate;", "GetGetMapTransformDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMapTransformDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapTransformDelegate;", "GetGetMapTransformDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
@@ -56,7 +56,7 @@ public interface IMapDelegateProvider : global::Android.Runtime.IJavaObject, glo
 	/// name follows the Java getter, not the type.
 	/// </summary>
 	IMapStyleStateDelegate StyleStateDelegate {
-		[Register ("getStyleStateDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapStyleStateDelegate;", "GetGetStyleStateDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+		[Register ("getStyleStateDelegate", "()Lcom/mapbox/maps/plugin/delegates/MapStyleStateDelegate;", "GetGetStyleStateDelegateHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
@@ -65,6 +65,6 @@ public interface IMapDelegateProvider : global::Android.Runtime.IJavaObject, glo
 	/// Bound as a method, not a property, because it takes an argument; the style is passed to the
 	/// callback instead of being returned.
 	/// </summary>
-	[Register ("getStyle", "(Lkotlin/jvm/functions/Function1;)V", "GetGetStyle_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, QuavaVo.Binding.Android")]
+	[Register ("getStyle", "(Lkotlin/jvm/functions/Function1;)V", "GetGetStyle_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProviderInvoker, MapboxMaps.Binding.Android")]
 	void GetStyle (IFunction1 callback);
 }

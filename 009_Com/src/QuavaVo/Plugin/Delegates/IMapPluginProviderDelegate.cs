@@ -13,7 +13,7 @@ namespace Com.Mapbox.Maps.Plugin.Delegates {
 		/// the result comes back as Java.Lang.Object and must be cast to the expected plugin type
 		/// by the caller.
 		/// </summary>
-		[Register ("getPlugin", "(Ljava/lang/String;)Lcom/mapbox/maps/plugin/MapPlugin;", "GetGetPlugin_Ljava_lang_String_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapPluginProviderDelegateInvoker, QuavaVo.Binding.Android")]
+		[Register ("getPlugin", "(Ljava/lang/String;)Lcom/mapbox/maps/plugin/MapPlugin;", "GetGetPlugin_Ljava_lang_String_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapPluginProviderDelegateInvoker, MapboxMaps.Binding.Android")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T extends com.mapbox.maps.plugin.MapPlugin"})]
 		global::Java.Lang.Object GetPlugin (string id);
 

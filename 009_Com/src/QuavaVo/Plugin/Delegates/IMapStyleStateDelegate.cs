@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin.Delegates {
 		/// Read-only here: only a getter is registered, mapping to the Java isFullyLoaded method.
 		/// </summary>
 		bool IsFullyLoaded {
-			[Register ("isFullyLoaded", "()Z", "GetIsFullyLoadedHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapStyleStateDelegateInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("isFullyLoaded", "()Z", "GetIsFullyLoadedHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapStyleStateDelegateInvoker, MapboxMaps.Binding.Android")] get;
 		}
 
 	}

@@ -12,8 +12,8 @@ namespace Com.Mapbox.Maps.Plugin.Delegates {
 		/// Both getter and setter are registered, so callers can set this flag as well as read it.
 		/// </summary>
 		bool GestureInProgress {
-			[Register ("isGestureInProgress", "()Z", "GetIsGestureInProgressHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
-			[Register ("setGestureInProgress", "(Z)V", "GetSetGestureInProgress_ZHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("isGestureInProgress", "()Z", "GetIsGestureInProgressHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")] get;
+			[Register ("setGestureInProgress", "(Z)V", "GetSetGestureInProgress_ZHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")] set;
 		}
 
 		/// <summary>
@@ -21,11 +21,11 @@ namespace Com.Mapbox.Maps.Plugin.Delegates {
 		/// interface.
 		/// </summary>
 		global::Com.Mapbox.Maps.MapOptions MapOptions {
-			[Register ("getMapOptions", "()Lcom/mapbox/maps/MapOptions;", "GetGetMapOptionsHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMapOptions", "()Lcom/mapbox/maps/MapOptions;", "GetGetMapOptionsHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")] get;
 		}
 
 		global::Com.Mapbox.Maps.Size Size {
-			[Register ("getSize", "()Lcom/mapbox/maps/Size;", "GetGetSizeHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getSize", "()Lcom/mapbox/maps/Size;", "GetGetSizeHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")] get;
 		}
 
 		/// <summary>
@@ -33,21 +33,21 @@ namespace Com.Mapbox.Maps.Plugin.Delegates {
 		/// property.
 		/// </summary>
 		bool UserAnimationInProgress {
-			[Register ("isUserAnimationInProgress", "()Z", "GetIsUserAnimationInProgressHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] get;
-			[Register ("setUserAnimationInProgress", "(Z)V", "GetSetUserAnimationInProgress_ZHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("isUserAnimationInProgress", "()Z", "GetIsUserAnimationInProgressHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")] get;
+			[Register ("setUserAnimationInProgress", "(Z)V", "GetSetUserAnimationInProgress_ZHandler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")] set;
 		}
 
 		/// <summary>
 		/// These three setters have no matching getters in this interface, so the current mode
 		/// cannot be read back through it.
 		/// </summary>
-		[Register ("setConstrainMode", "(Lcom/mapbox/maps/ConstrainMode;)V", "GetSetConstrainMode_Lcom_mapbox_maps_ConstrainMode_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
+		[Register ("setConstrainMode", "(Lcom/mapbox/maps/ConstrainMode;)V", "GetSetConstrainMode_Lcom_mapbox_maps_ConstrainMode_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")]
 		void SetConstrainMode (global::Com.Mapbox.Maps.ConstrainMode constrainMode);
 
-		[Register ("setNorthOrientation", "(Lcom/mapbox/maps/NorthOrientation;)V", "GetSetNorthOrientation_Lcom_mapbox_maps_NorthOrientation_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
+		[Register ("setNorthOrientation", "(Lcom/mapbox/maps/NorthOrientation;)V", "GetSetNorthOrientation_Lcom_mapbox_maps_NorthOrientation_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")]
 		void SetNorthOrientation (global::Com.Mapbox.Maps.NorthOrientation northOrientation);
 
-		[Register ("setViewportMode", "(Lcom/mapbox/maps/ViewportMode;)V", "GetSetViewportMode_Lcom_mapbox_maps_ViewportMode_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, QuavaVo.Binding.Android")]
+		[Register ("setViewportMode", "(Lcom/mapbox/maps/ViewportMode;)V", "GetSetViewportMode_Lcom_mapbox_maps_ViewportMode_Handler:Com.Mapbox.Maps.Plugin.Delegates.IMapTransformDelegateInvoker, MapboxMaps.Binding.Android")]
 		void SetViewportMode (global::Com.Mapbox.Maps.ViewportMode viewportMode);
 
 	}

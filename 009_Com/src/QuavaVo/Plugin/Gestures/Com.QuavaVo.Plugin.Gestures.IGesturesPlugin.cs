@@ -8,69 +8,69 @@ namespace Com.Mapbox.Maps.Plugin.Gestures {
 		/// Returns null when no gestures manager is set; callers have to check before use.
 		/// </summary>
 		global::Com.Mapbox.Android.Gestures.AndroidGesturesManager? GesturesManager {
-			[global::Android.Runtime.Register ("getGesturesManager", "()Lcom/mapbox/android/gestures/AndroidGesturesManager;", "GetGetGesturesManagerHandler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")] get;
+			[global::Android.Runtime.Register ("getGesturesManager", "()Lcom/mapbox/android/gestures/AndroidGesturesManager;", "GetGetGesturesManagerHandler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")] get;
 		}
-		[global::Android.Runtime.Register ("addOnFlingListener", "(Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V", "GetAddOnFlingListener_Lcom_mapbox_maps_plugin_gestures_OnFlingListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("addOnFlingListener", "(Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V", "GetAddOnFlingListener_Lcom_mapbox_maps_plugin_gestures_OnFlingListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void AddOnFlingListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListener onFlingListener);
-		[global::Android.Runtime.Register ("addOnMapClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V", "GetAddOnMapClickListener_Lcom_mapbox_maps_plugin_gestures_OnMapClickListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("addOnMapClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V", "GetAddOnMapClickListener_Lcom_mapbox_maps_plugin_gestures_OnMapClickListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void AddOnMapClickListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener onMapClickListener);
-		[global::Android.Runtime.Register ("addOnMapLongClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V", "GetAddOnMapLongClickListener_Lcom_mapbox_maps_plugin_gestures_OnMapLongClickListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("addOnMapLongClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V", "GetAddOnMapLongClickListener_Lcom_mapbox_maps_plugin_gestures_OnMapLongClickListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void AddOnMapLongClickListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener onMapLongClickListener);
-		[global::Android.Runtime.Register ("addOnMoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V", "GetAddOnMoveListener_Lcom_mapbox_maps_plugin_gestures_OnMoveListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("addOnMoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V", "GetAddOnMoveListener_Lcom_mapbox_maps_plugin_gestures_OnMoveListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void AddOnMoveListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener onMoveListener);
-		[global::Android.Runtime.Register ("addOnRotateListener", "(Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V", "GetAddOnRotateListener_Lcom_mapbox_maps_plugin_gestures_OnRotateListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("addOnRotateListener", "(Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V", "GetAddOnRotateListener_Lcom_mapbox_maps_plugin_gestures_OnRotateListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void AddOnRotateListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener onRotateListener);
-		[global::Android.Runtime.Register ("addOnScaleListener", "(Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V", "GetAddOnScaleListener_Lcom_mapbox_maps_plugin_gestures_OnScaleListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("addOnScaleListener", "(Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V", "GetAddOnScaleListener_Lcom_mapbox_maps_plugin_gestures_OnScaleListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void AddOnScaleListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener onScaleListener);
-		[global::Android.Runtime.Register ("addOnShoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V", "GetAddOnShoveListener_Lcom_mapbox_maps_plugin_gestures_OnShoveListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("addOnShoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V", "GetAddOnShoveListener_Lcom_mapbox_maps_plugin_gestures_OnShoveListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void AddOnShoveListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener onShoveListener);
 		/// <summary>
 		/// The owner string acts as a key. Only the same string passed to
 		/// RemoveProtectedAnimationOwner undoes this call.
 		/// </summary>
-		[global::Android.Runtime.Register ("addProtectedAnimationOwner", "(Ljava/lang/String;)V", "GetAddProtectedAnimationOwner_Ljava_lang_String_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("addProtectedAnimationOwner", "(Ljava/lang/String;)V", "GetAddProtectedAnimationOwner_Ljava_lang_String_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void AddProtectedAnimationOwner (string owner);
 		/// <summary>
 		/// The return value tells the view whether the event was consumed. Callers forward it as
 		/// their own result so the event is not handled twice.
 		/// </summary>
-		[global::Android.Runtime.Register ("onGenericMotionEvent", "(Landroid/view/MotionEvent;)Z", "GetOnGenericMotionEvent_Landroid_view_MotionEvent_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("onGenericMotionEvent", "(Landroid/view/MotionEvent;)Z", "GetOnGenericMotionEvent_Landroid_view_MotionEvent_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		bool OnGenericMotionEvent (global::Android.Views.MotionEvent e);
 		/// <summary>
 		/// Forward each touch event from the hosting view in order. The returned flag reports
 		/// whether the plugin consumed the event.
 		/// </summary>
-		[global::Android.Runtime.Register ("onTouchEvent", "(Landroid/view/MotionEvent;)Z", "GetOnTouchEvent_Landroid_view_MotionEvent_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("onTouchEvent", "(Landroid/view/MotionEvent;)Z", "GetOnTouchEvent_Landroid_view_MotionEvent_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		bool OnTouchEvent (global::Android.Views.MotionEvent motionEvent);
 		/// <summary>
 		/// Removal matches the same Java peer that was added. A different wrapper around the same
 		/// callback may not be found.
 		/// </summary>
-		[global::Android.Runtime.Register ("removeOnFlingListener", "(Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V", "GetRemoveOnFlingListener_Lcom_mapbox_maps_plugin_gestures_OnFlingListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("removeOnFlingListener", "(Lcom/mapbox/maps/plugin/gestures/OnFlingListener;)V", "GetRemoveOnFlingListener_Lcom_mapbox_maps_plugin_gestures_OnFlingListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveOnFlingListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListener onFlingListener);
-		[global::Android.Runtime.Register ("removeOnMapClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V", "GetRemoveOnMapClickListener_Lcom_mapbox_maps_plugin_gestures_OnMapClickListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("removeOnMapClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapClickListener;)V", "GetRemoveOnMapClickListener_Lcom_mapbox_maps_plugin_gestures_OnMapClickListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveOnMapClickListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListener onMapClickListener);
-		[global::Android.Runtime.Register ("removeOnMapLongClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V", "GetRemoveOnMapLongClickListener_Lcom_mapbox_maps_plugin_gestures_OnMapLongClickListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("removeOnMapLongClickListener", "(Lcom/mapbox/maps/plugin/gestures/OnMapLongClickListener;)V", "GetRemoveOnMapLongClickListener_Lcom_mapbox_maps_plugin_gestures_OnMapLongClickListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveOnMapLongClickListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListener onMapLongClickListener);
-		[global::Android.Runtime.Register ("removeOnMoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V", "GetRemoveOnMoveListener_Lcom_mapbox_maps_plugin_gestures_OnMoveListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("removeOnMoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnMoveListener;)V", "GetRemoveOnMoveListener_Lcom_mapbox_maps_plugin_gestures_OnMoveListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveOnMoveListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListener listener);
-		[global::Android.Runtime.Register ("removeOnRotateListener", "(Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V", "GetRemoveOnRotateListener_Lcom_mapbox_maps_plugin_gestures_OnRotateListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("removeOnRotateListener", "(Lcom/mapbox/maps/plugin/gestures/OnRotateListener;)V", "GetRemoveOnRotateListener_Lcom_mapbox_maps_plugin_gestures_OnRotateListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveOnRotateListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListener listener);
-		[global::Android.Runtime.Register ("removeOnScaleListener", "(Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V", "GetRemoveOnScaleListener_Lcom_mapbox_maps_plugin_gestures_OnScaleListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("removeOnScaleListener", "(Lcom/mapbox/maps/plugin/gestures/OnScaleListener;)V", "GetRemoveOnScaleListener_Lcom_mapbox_maps_plugin_gestures_OnScaleListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveOnScaleListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListener listener);
-		[global::Android.Runtime.Register ("removeOnShoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V", "GetRemoveOnShoveListener_Lcom_mapbox_maps_plugin_gestures_OnShoveListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("removeOnShoveListener", "(Lcom/mapbox/maps/plugin/gestures/OnShoveListener;)V", "GetRemoveOnShoveListener_Lcom_mapbox_maps_plugin_gestures_OnShoveListener_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveOnShoveListener (global::Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListener listener);
 		/// <summary>
 		/// Must be given the exact string that was passed to AddProtectedAnimationOwner.
 		/// </summary>
-		[global::Android.Runtime.Register ("removeProtectedAnimationOwner", "(Ljava/lang/String;)V", "GetRemoveProtectedAnimationOwner_Ljava_lang_String_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("removeProtectedAnimationOwner", "(Ljava/lang/String;)V", "GetRemoveProtectedAnimationOwner_Ljava_lang_String_Handler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void RemoveProtectedAnimationOwner (string owner);
 		/// <summary>
 		/// Swaps in a different gestures manager. The two flags control whether the plugin's own
 		/// default listeners get attached and whether the default mutually exclusive gesture sets
 		/// get applied. Passing false leaves that wiring to the caller.
 		/// </summary>
-		[global::Android.Runtime.Register ("setGesturesManager", "(Lcom/mapbox/android/gestures/AndroidGesturesManager;ZZ)V", "GetSetGesturesManager_Lcom_mapbox_android_gestures_AndroidGesturesManager_ZZHandler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("setGesturesManager", "(Lcom/mapbox/android/gestures/AndroidGesturesManager;ZZ)V", "GetSetGesturesManager_Lcom_mapbox_android_gestures_AndroidGesturesManager_ZZHandler:Com.Mapbox.Maps.Plugin.Gestures.IGesturesPluginInvoker, MapboxMaps.Binding.Android")]
 		void SetGesturesManager (global::Com.Mapbox.Android.Gestures.AndroidGesturesManager? internalGesturesManager, bool attachDefaultListeners, bool setDefaultMutuallyExclusives);
 
 		/// <summary>

@@ -13,7 +13,7 @@ public interface IOnFlingListener : IJavaObject, IDisposable, IJavaPeerable
 	/// The descriptor "()V" means no arguments and no return value, so the fling callback carries
 	/// no gesture data.
 	/// </summary>
-	[Register ("onFling", "()V", "GetOnFlingHandler:Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onFling", "()V", "GetOnFlingHandler:Com.Mapbox.Maps.Plugin.Gestures.IOnFlingListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnFling ();
 
 }

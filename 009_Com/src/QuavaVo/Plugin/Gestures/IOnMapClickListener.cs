@@ -18,7 +18,7 @@ public interface IOnMapClickListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onMapClick
 	/// </java-name>
-	[Register ("onMapClick", "(Lcom/mapbox/geojson/Point;)Z", "GetOnMapClick_Lcom_mapbox_geojson_Point_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMapClick", "(Lcom/mapbox/geojson/Point;)Z", "GetOnMapClick_Lcom_mapbox_geojson_Point_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMapClickListenerInvoker, MapboxMaps.Binding.Android")]
 	bool OnMapClick (global::Com.Mapbox.Geojson.Point point);
 
 }

@@ -18,7 +18,7 @@ public interface IOnMapLongClickListener : IJavaObject, IDisposable, IJavaPeerab
 	/// <java-name>
 	/// onMapLongClick
 	/// </java-name>
-	[Register ("onMapLongClick", "(Lcom/mapbox/geojson/Point;)Z", "GetOnMapLongClick_Lcom_mapbox_geojson_Point_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMapLongClick", "(Lcom/mapbox/geojson/Point;)Z", "GetOnMapLongClick_Lcom_mapbox_geojson_Point_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMapLongClickListenerInvoker, MapboxMaps.Binding.Android")]
 	bool OnMapLongClick (global::Com.Mapbox.Geojson.Point point);
 
 }

@@ -18,7 +18,7 @@ public interface IOnMoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onMove
 	/// </java-name>
-	[Register ("onMove", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)Z", "GetOnMove_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMove", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)Z", "GetOnMove_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, MapboxMaps.Binding.Android")]
 	bool OnMove (global::Com.Mapbox.Android.Gestures.MoveGestureDetector detector);
 
 	/// <summary>
@@ -27,7 +27,7 @@ public interface IOnMoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onMoveBegin
 	/// </java-name>
-	[Register ("onMoveBegin", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)V", "GetOnMoveBegin_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMoveBegin", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)V", "GetOnMoveBegin_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnMoveBegin (global::Com.Mapbox.Android.Gestures.MoveGestureDetector detector);
 
 	/// <summary>
@@ -36,7 +36,7 @@ public interface IOnMoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onMoveEnd
 	/// </java-name>
-	[Register ("onMoveEnd", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)V", "GetOnMoveEnd_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onMoveEnd", "(Lcom/mapbox/android/gestures/MoveGestureDetector;)V", "GetOnMoveEnd_Lcom_mapbox_android_gestures_MoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnMoveListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnMoveEnd (global::Com.Mapbox.Android.Gestures.MoveGestureDetector detector);
 
 }

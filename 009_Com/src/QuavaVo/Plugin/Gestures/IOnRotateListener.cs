@@ -15,7 +15,7 @@ public interface IOnRotateListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onRotate
 	/// </java-name>
-	[Register ("onRotate", "(Lcom/mapbox/android/gestures/RotateGestureDetector;)V", "GetOnRotate_Lcom_mapbox_android_gestures_RotateGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onRotate", "(Lcom/mapbox/android/gestures/RotateGestureDetector;)V", "GetOnRotate_Lcom_mapbox_android_gestures_RotateGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnRotate (global::Com.Mapbox.Android.Gestures.RotateGestureDetector detector);
 
 	/// <summary>
@@ -24,7 +24,7 @@ public interface IOnRotateListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onRotateBegin
 	/// </java-name>
-	[Register ("onRotateBegin", "(Lcom/mapbox/android/gestures/RotateGestureDetector;)V", "GetOnRotateBegin_Lcom_mapbox_android_gestures_RotateGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onRotateBegin", "(Lcom/mapbox/android/gestures/RotateGestureDetector;)V", "GetOnRotateBegin_Lcom_mapbox_android_gestures_RotateGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnRotateBegin (global::Com.Mapbox.Android.Gestures.RotateGestureDetector detector);
 
 	/// <summary>
@@ -33,7 +33,7 @@ public interface IOnRotateListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onRotateEnd
 	/// </java-name>
-	[Register ("onRotateEnd", "(Lcom/mapbox/android/gestures/RotateGestureDetector;)V", "GetOnRotateEnd_Lcom_mapbox_android_gestures_RotateGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onRotateEnd", "(Lcom/mapbox/android/gestures/RotateGestureDetector;)V", "GetOnRotateEnd_Lcom_mapbox_android_gestures_RotateGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnRotateListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnRotateEnd (global::Com.Mapbox.Android.Gestures.RotateGestureDetector detector);
 
 }

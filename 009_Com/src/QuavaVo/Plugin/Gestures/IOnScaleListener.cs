@@ -15,7 +15,7 @@ public interface IOnScaleListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onScale
 	/// </java-name>
-	[Register ("onScale", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScale_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onScale", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScale_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnScale (global::Com.Mapbox.Android.Gestures.StandardScaleGestureDetector detector);
 
 	/// <summary>
@@ -24,7 +24,7 @@ public interface IOnScaleListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onScaleBegin
 	/// </java-name>
-	[Register ("onScaleBegin", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScaleBegin_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onScaleBegin", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScaleBegin_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnScaleBegin (global::Com.Mapbox.Android.Gestures.StandardScaleGestureDetector detector);
 
 	/// <summary>
@@ -33,7 +33,7 @@ public interface IOnScaleListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onScaleEnd
 	/// </java-name>
-	[Register ("onScaleEnd", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScaleEnd_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onScaleEnd", "(Lcom/mapbox/android/gestures/StandardScaleGestureDetector;)V", "GetOnScaleEnd_Lcom_mapbox_android_gestures_StandardScaleGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnScaleListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnScaleEnd (global::Com.Mapbox.Android.Gestures.StandardScaleGestureDetector detector);
 
 }

@@ -15,7 +15,7 @@ public interface IOnShoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onShove
 	/// </java-name>
-	[Register ("onShove", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShove_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onShove", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShove_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnShove (global::Com.Mapbox.Android.Gestures.ShoveGestureDetector detector);
 
 	/// <summary>
@@ -24,7 +24,7 @@ public interface IOnShoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onShoveBegin
 	/// </java-name>
-	[Register ("onShoveBegin", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShoveBegin_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onShoveBegin", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShoveBegin_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnShoveBegin (global::Com.Mapbox.Android.Gestures.ShoveGestureDetector detector);
 
 	/// <summary>
@@ -33,7 +33,7 @@ public interface IOnShoveListener : IJavaObject, IDisposable, IJavaPeerable
 	/// <java-name>
 	/// onShoveEnd
 	/// </java-name>
-	[Register ("onShoveEnd", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShoveEnd_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onShoveEnd", "(Lcom/mapbox/android/gestures/ShoveGestureDetector;)V", "GetOnShoveEnd_Lcom_mapbox_android_gestures_ShoveGestureDetector_Handler:Com.Mapbox.Maps.Plugin.Gestures.IOnShoveListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnShoveEnd (global::Com.Mapbox.Android.Gestures.ShoveGestureDetector detector);
 
 }

@@ -16,7 +16,7 @@ public interface ITopPriorityAsyncMapClickListener : IJavaObject, IDisposable, I
 	/// <java-name>
 	/// asyncHandleClick
 	/// </java-name>
-	[Register ("asyncHandleClick", "(Lcom/mapbox/geojson/Point;Lkotlin/jvm/functions/Function0;)V", "GetAsyncHandleClick_Lcom_mapbox_geojson_Point_Lkotlin_jvm_functions_Function0_Handler:Com.Mapbox.Maps.Plugin.Gestures.ITopPriorityAsyncMapClickListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("asyncHandleClick", "(Lcom/mapbox/geojson/Point;Lkotlin/jvm/functions/Function0;)V", "GetAsyncHandleClick_Lcom_mapbox_geojson_Point_Lkotlin_jvm_functions_Function0_Handler:Com.Mapbox.Maps.Plugin.Gestures.ITopPriorityAsyncMapClickListenerInvoker, MapboxMaps.Binding.Android")]
 	void AsyncHandleClick (global::Com.Mapbox.Geojson.Point point, global::Kotlin.Jvm.Functions.IFunction0 continueToNextListener);
 
 }

@@ -15,7 +15,7 @@ public interface ILocationCompassCalibrationListener : IJavaObject, IDisposable,
 	/// <java-name>
 	/// onCompassCalibrationNeeded
 	/// </java-name>
-	[Register ("onCompassCalibrationNeeded", "()V", "GetOnCompassCalibrationNeededHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationCompassCalibrationListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onCompassCalibrationNeeded", "()V", "GetOnCompassCalibrationNeededHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationCompassCalibrationListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnCompassCalibrationNeeded ();
 
 }

@@ -14,14 +14,14 @@ public interface ILocationProvider : IJavaObject, IDisposable, IJavaPeerable
 	/// Each registration is expected to be paired with a later call to UnRegisterLocationConsumer
 	/// with the same consumer.
 	/// </summary>
-	[Register ("registerLocationConsumer", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationConsumer;)V", "GetRegisterLocationConsumer_Lcom_mapbox_maps_plugin_locationcomponent_LocationConsumer_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProviderInvoker, QuavaVo.Binding.Android")]
+	[Register ("registerLocationConsumer", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationConsumer;)V", "GetRegisterLocationConsumer_Lcom_mapbox_maps_plugin_locationcomponent_LocationConsumer_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProviderInvoker, MapboxMaps.Binding.Android")]
 	void RegisterLocationConsumer (global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer locationConsumer);
 
 	/// <summary>
 	/// Takes the same consumer instance that was registered earlier. Both methods share the
 	/// ILocationConsumer type in their JNI descriptors.
 	/// </summary>
-	[Register ("unRegisterLocationConsumer", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationConsumer;)V", "GetUnRegisterLocationConsumer_Lcom_mapbox_maps_plugin_locationcomponent_LocationConsumer_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProviderInvoker, QuavaVo.Binding.Android")]
+	[Register ("unRegisterLocationConsumer", "(Lcom/mapbox/maps/plugin/locationcomponent/LocationConsumer;)V", "GetUnRegisterLocationConsumer_Lcom_mapbox_maps_plugin_locationcomponent_LocationConsumer_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationProviderInvoker, MapboxMaps.Binding.Android")]
 	void UnRegisterLocationConsumer (global::Com.Mapbox.Maps.Plugin.Locationcomponent.ILocationConsumer locationConsumer);
 
 }

@@ -13,7 +13,7 @@ public interface IOnIndicatorAccuracyRadiusChangedListener : IJavaObject, IDispo
 	/// The descriptor "(D)V" carries the radius as one Java double mapped to a C# double, with a
 	/// void return.
 	/// </summary>
-	[Register ("onIndicatorAccuracyRadiusChanged", "(D)V", "GetOnIndicatorAccuracyRadiusChanged_DHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onIndicatorAccuracyRadiusChanged", "(D)V", "GetOnIndicatorAccuracyRadiusChanged_DHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorAccuracyRadiusChangedListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnIndicatorAccuracyRadiusChanged (double radius);
 
 }

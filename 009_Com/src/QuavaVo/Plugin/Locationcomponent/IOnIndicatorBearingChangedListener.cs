@@ -13,7 +13,7 @@ public interface IOnIndicatorBearingChangedListener : IJavaObject, IDisposable, 
 	/// The bearing arrives as a single Java double, as declared by the "(D)V" descriptor, and the
 	/// callback returns nothing.
 	/// </summary>
-	[Register ("onIndicatorBearingChanged", "(D)V", "GetOnIndicatorBearingChanged_DHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorBearingChangedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onIndicatorBearingChanged", "(D)V", "GetOnIndicatorBearingChanged_DHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorBearingChangedListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnIndicatorBearingChanged (double bearing);
 
 }

@@ -13,7 +13,7 @@ public interface IOnIndicatorPositionChangedListener : IJavaObject, IDisposable,
 	/// Receives the indicator position as a geojson Point, matching the Java Point type in the JNI
 	/// descriptor.
 	/// </summary>
-	[Register ("onIndicatorPositionChanged", "(Lcom/mapbox/geojson/Point;)V", "GetOnIndicatorPositionChanged_Lcom_mapbox_geojson_Point_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorPositionChangedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onIndicatorPositionChanged", "(Lcom/mapbox/geojson/Point;)V", "GetOnIndicatorPositionChanged_Lcom_mapbox_geojson_Point_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.IOnIndicatorPositionChangedListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnIndicatorPositionChanged (global::Com.Mapbox.Geojson.Point point);
 
 }

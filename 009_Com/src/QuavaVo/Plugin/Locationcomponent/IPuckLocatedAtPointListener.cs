@@ -12,7 +12,7 @@ public interface IPuckLocatedAtPointListener : IJavaObject, IDisposable, IJavaPe
 	/// <summary>
 	/// The "(Z)V" descriptor delivers the answer as a single Java boolean mapped to a C# bool.
 	/// </summary>
-	[Register ("onResult", "(Z)V", "GetOnResult_ZHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.IPuckLocatedAtPointListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onResult", "(Z)V", "GetOnResult_ZHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.IPuckLocatedAtPointListenerInvoker, MapboxMaps.Binding.Android")]
 	void OnResult (bool isPuckLocatedAtPoint);
 
 }

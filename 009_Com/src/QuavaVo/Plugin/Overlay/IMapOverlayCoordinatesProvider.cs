@@ -13,7 +13,7 @@ namespace Com.Mapbox.Maps.Plugin.Overlay {
         /// Read only; the list comes from the Java side on each get.
         /// </summary>
         IList<Com.Mapbox.Geojson.Point> ShownCoordinates {
-            [Register("getShownCoordinates", "()Ljava/util/List;", "GetGetShownCoordinatesHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayCoordinatesProviderInvoker, QuavaVo.Binding.Android")]
+            [Register("getShownCoordinates", "()Ljava/util/List;", "GetGetShownCoordinatesHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayCoordinatesProviderInvoker, MapboxMaps.Binding.Android")]
             get;
         }
     }

@@ -15,40 +15,40 @@ namespace Com.Mapbox.Maps.Plugin.Overlay
 		/// </summary>
 		global::Com.Mapbox.Maps.EdgeInsets EdgeInsets {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='getEdgeInsets' and count(parameter)=0]"
-			[Register("getEdgeInsets", "()Lcom/mapbox/maps/EdgeInsets;", "GetGetEdgeInsetsHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+			[Register("getEdgeInsets", "()Lcom/mapbox/maps/EdgeInsets;", "GetGetEdgeInsetsHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='reframe' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.overlay.OnReframeFinished']]"
-		[Register("reframe", "(Lcom/mapbox/maps/plugin/overlay/OnReframeFinished;)V", "GetReframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("reframe", "(Lcom/mapbox/maps/plugin/overlay/OnReframeFinished;)V", "GetReframe_Lcom_mapbox_maps_plugin_overlay_OnReframeFinished_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 		void Reframe(global::Com.Mapbox.Maps.Plugin.Overlay.IOnReframeFinished onReframeFinished);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='registerMapOverlayCoordinatesProvider' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.plugin.overlay.MapOverlayCoordinatesProvider']]"
-		[Register("registerMapOverlayCoordinatesProvider", "(Lcom/mapbox/maps/plugin/overlay/MapOverlayCoordinatesProvider;)V", "GetRegisterMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("registerMapOverlayCoordinatesProvider", "(Lcom/mapbox/maps/plugin/overlay/MapOverlayCoordinatesProvider;)V", "GetRegisterMapOverlayCoordinatesProvider_Lcom_mapbox_maps_plugin_overlay_MapOverlayCoordinatesProvider_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 		void RegisterMapOverlayCoordinatesProvider(global::Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayCoordinatesProvider provider);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='registerOverlay' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
-		[Register("registerOverlay", "(Landroid/view/View;)V", "GetRegisterOverlay_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("registerOverlay", "(Landroid/view/View;)V", "GetRegisterOverlay_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 		void RegisterOverlay(global::Android.Views.View overlay);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='registerOverlays' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;android.view.View&gt;']]"
-		[Register("registerOverlays", "(Ljava/util/List;)V", "GetRegisterOverlays_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("registerOverlays", "(Ljava/util/List;)V", "GetRegisterOverlays_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 		void RegisterOverlays(global::System.Collections.Generic.IList<global::Android.Views.View> overlays);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='setDisplayingAreaMargins' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
-		[Register("setDisplayingAreaMargins", "(IIII)V", "GetSetDisplayingAreaMargins_IIIIHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("setDisplayingAreaMargins", "(IIII)V", "GetSetDisplayingAreaMargins_IIIIHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 		void SetDisplayingAreaMargins(int marginTop, int marginLeft, int marginBottom, int marginRight);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='unregisterMapOverlayCoordinatesProvider' and count(parameter)=0]"
-		[Register("unregisterMapOverlayCoordinatesProvider", "()V", "GetUnregisterMapOverlayCoordinatesProviderHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("unregisterMapOverlayCoordinatesProvider", "()V", "GetUnregisterMapOverlayCoordinatesProviderHandler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 		void UnregisterMapOverlayCoordinatesProvider();
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='unregisterOverlay' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
-		[Register("unregisterOverlay", "(Landroid/view/View;)V", "GetUnregisterOverlay_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("unregisterOverlay", "(Landroid/view/View;)V", "GetUnregisterOverlay_Landroid_view_View_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 		void UnregisterOverlay(global::Android.Views.View overlay);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.overlay']/interface[@name='MapOverlayPlugin']/method[@name='unregisterOverlays' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;android.view.View&gt;']]"
-		[Register("unregisterOverlays", "(Ljava/util/List;)V", "GetUnregisterOverlays_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, QuavaVo.Binding.Android")]
+		[Register("unregisterOverlays", "(Ljava/util/List;)V", "GetUnregisterOverlays_Ljava_util_List_Handler:Com.Mapbox.Maps.Plugin.Overlay.IMapOverlayPluginInvoker, MapboxMaps.Binding.Android")]
 		void UnregisterOverlays(global::System.Collections.Generic.IList<global::Android.Views.View> overlays);
 
 		[global::Android.Runtime.Register("com/mapbox/maps/plugin/overlay/MapOverlayPlugin$DefaultImpls", DoNotGenerateAcw=true)]

@@ -13,7 +13,7 @@ namespace Com.Mapbox.Maps.Plugin.Overlay {
         /// The JNI signature takes com.mapbox.maps.CameraOptions, so the parameter type must stay
         /// the bound CameraOptions class.
         /// </summary>
-        [Register("onReframeFinished", "(Lcom/mapbox/maps/CameraOptions;)V", "GetOnReframeFinished_Lcom_mapbox_maps_CameraOptions_Handler:Com.Mapbox.Maps.Plugin.Overlay.IOnReframeFinishedInvoker, QuavaVo.Binding.Android")]
+        [Register("onReframeFinished", "(Lcom/mapbox/maps/CameraOptions;)V", "GetOnReframeFinished_Lcom_mapbox_maps_CameraOptions_Handler:Com.Mapbox.Maps.Plugin.Overlay.IOnReframeFinishedInvoker, MapboxMaps.Binding.Android")]
         void OnReframeFinished(CameraOptions cameraOptions);
     }
 }

@@ -14,9 +14,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar {
         /// to bind it.
         /// </summary>
         float DistancePerPixel {
-            [Register("getDistancePerPixel", "()F", "GetGetDistancePerPixelHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getDistancePerPixel", "()F", "GetGetDistancePerPixelHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setDistancePerPixel", "(F)V", "GetSetDistancePerPixel_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setDistancePerPixel", "(F)V", "GetSetDistancePerPixel_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -25,23 +25,23 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar {
         /// them as they are.
         /// </summary>
         bool Enable {
-            [Register("getEnable", "()Z", "GetGetEnableHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getEnable", "()Z", "GetGetEnableHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setEnable", "(Z)V", "GetSetEnable_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setEnable", "(Z)V", "GetSetEnable_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float MapViewWidth {
-            [Register("getMapViewWidth", "()F", "GetGetMapViewWidthHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getMapViewWidth", "()F", "GetGetMapViewWidthHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMapViewWidth", "(F)V", "GetSetMapViewWidth_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setMapViewWidth", "(F)V", "GetSetMapViewWidth_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float PixelRatio {
-            [Register("getPixelRatio", "()F", "GetGetPixelRatioHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getPixelRatio", "()F", "GetGetPixelRatioHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setPixelRatio", "(F)V", "GetSetPixelRatio_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setPixelRatio", "(F)V", "GetSetPixelRatio_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -50,10 +50,10 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar {
         /// not in Scalebar.
         /// </summary>
         Com.Mapbox.Maps.Plugin.Scalebar.Generated.ScaleBarSettings Settings {
-            [Register("getSettings", "()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getSettings", "()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             get;
             // The setter replaces the whole settings object with the one passed in.
-            [Register("setSettings", "(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V", "GetSetSettings_Lcom_mapbox_maps_plugin_scalebar_generated_ScaleBarSettings_Handler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setSettings", "(Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;)V", "GetSetSettings_Lcom_mapbox_maps_plugin_scalebar_generated_ScaleBarSettings_Handler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -62,9 +62,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar {
         /// the Java side does.
         /// </summary>
         bool UseContinuousRendering {
-            [Register("getUseContinuousRendering", "()Z", "GetGetUseContinuousRenderingHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("getUseContinuousRendering", "()Z", "GetGetUseContinuousRenderingHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setUseContinuousRendering", "(Z)V", "GetSetUseContinuousRendering_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, QuavaVo.Binding.Android")]
+            [Register("setUseContinuousRendering", "(Z)V", "GetSetUseContinuousRendering_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarInvoker, MapboxMaps.Binding.Android")]
             set;
         }
     }

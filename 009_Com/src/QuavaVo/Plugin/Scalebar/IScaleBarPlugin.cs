@@ -15,11 +15,11 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar
 		/// </summary>
 		float DistancePerPixel {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.scalebar']/interface[@name='ScaleBarPlugin']/method[@name='getDistancePerPixel' and count(parameter)=0]"
-			[Register ("getDistancePerPixel", "()F", "GetGetDistancePerPixelHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPluginInvoker, QuavaVo.Binding.Android")]
+			[Register ("getDistancePerPixel", "()F", "GetGetDistancePerPixelHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPluginInvoker, MapboxMaps.Binding.Android")]
 			get;
 			// The setter maps to a separate Java method taking a float; the value is passed
 			// through without a range check on this side.
-			[Register ("setDistancePerPixel", "(F)V", "GetSetDistancePerPixel_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPluginInvoker, QuavaVo.Binding.Android")]
+			[Register ("setDistancePerPixel", "(F)V", "GetSetDistancePerPixel_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.IScaleBarPluginInvoker, MapboxMaps.Binding.Android")]
 			set;
 		}
 

@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin.Viewport {
         /// <summary>
         /// The Java side passes isFinished as a JNI boolean ("Z").
         /// </summary>
-        [Register("onComplete", "(Z)V", "GetOnComplete_ZHandler:Com.Mapbox.Maps.Plugin.Viewport.ICompletionListenerInvoker, QuavaVo.Binding.Android")]
+        [Register("onComplete", "(Z)V", "GetOnComplete_ZHandler:Com.Mapbox.Maps.Plugin.Viewport.ICompletionListenerInvoker, MapboxMaps.Binding.Android")]
         void OnComplete(bool isFinished);
     }
 }

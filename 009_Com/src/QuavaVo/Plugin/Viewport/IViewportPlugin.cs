@@ -21,17 +21,17 @@ namespace Com.Mapbox.Maps.Plugin.Viewport
         /// </summary>
         Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransition DefaultTransition
         {
-            [Register("getDefaultTransition", "()Lcom/mapbox/maps/plugin/viewport/transition/ViewportTransition;", "GetGetDefaultTransitionHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("getDefaultTransition", "()Lcom/mapbox/maps/plugin/viewport/transition/ViewportTransition;", "GetGetDefaultTransitionHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setDefaultTransition", "(Lcom/mapbox/maps/plugin/viewport/transition/ViewportTransition;)V", "GetSetDefaultTransition_Lcom_mapbox_maps_plugin_viewport_transition_ViewportTransition_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("setDefaultTransition", "(Lcom/mapbox/maps/plugin/viewport/transition/ViewportTransition;)V", "GetSetDefaultTransition_Lcom_mapbox_maps_plugin_viewport_transition_ViewportTransition_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         Com.Mapbox.Maps.Plugin.Viewport.Data.ViewportOptions Options
         {
-            [Register("getOptions", "()Lcom/mapbox/maps/plugin/viewport/data/ViewportOptions;", "GetGetOptionsHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("getOptions", "()Lcom/mapbox/maps/plugin/viewport/data/ViewportOptions;", "GetGetOptionsHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/ViewportOptions;)V", "GetSetOptions_Lcom_mapbox_maps_plugin_viewport_data_ViewportOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/ViewportOptions;)V", "GetSetOptions_Lcom_mapbox_maps_plugin_viewport_data_ViewportOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -40,7 +40,7 @@ namespace Com.Mapbox.Maps.Plugin.Viewport
         /// </summary>
         ViewportStatus Status
         {
-            [Register("getStatus", "()Lcom/mapbox/maps/plugin/viewport/ViewportStatus;", "GetGetStatusHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+            [Register("getStatus", "()Lcom/mapbox/maps/plugin/viewport/ViewportStatus;", "GetGetStatusHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
             get;
         }
 
@@ -48,45 +48,45 @@ namespace Com.Mapbox.Maps.Plugin.Viewport
         /// Registers a status-change listener; pair with RemoveStatusObserver using the same
         /// instance so Java can match it.
         /// </summary>
-        [Register("addStatusObserver", "(Lcom/mapbox/maps/plugin/viewport/ViewportStatusObserver;)V", "GetAddStatusObserver_Lcom_mapbox_maps_plugin_viewport_ViewportStatusObserver_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("addStatusObserver", "(Lcom/mapbox/maps/plugin/viewport/ViewportStatusObserver;)V", "GetAddStatusObserver_Lcom_mapbox_maps_plugin_viewport_ViewportStatusObserver_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
         void AddStatusObserver(IViewportStatusObserver viewportStatusObserver);
 
         /// <summary>
         /// Drops the current state and leaves the camera idle.
         /// </summary>
-        [Register("idle", "()V", "GetIdleHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("idle", "()V", "GetIdleHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
         void Idle();
 
         /// <summary>
         /// Factory methods build states and transitions bound to this plugin; options pass across
         /// as Java objects.
         /// </summary>
-        [Register("makeDefaultViewportTransition", "(Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;)Lcom/mapbox/maps/plugin/viewport/transition/DefaultViewportTransition;", "GetMakeDefaultViewportTransition_Lcom_mapbox_maps_plugin_viewport_data_DefaultViewportTransitionOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("makeDefaultViewportTransition", "(Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;)Lcom/mapbox/maps/plugin/viewport/transition/DefaultViewportTransition;", "GetMakeDefaultViewportTransition_Lcom_mapbox_maps_plugin_viewport_data_DefaultViewportTransitionOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
         Com.Mapbox.Maps.Plugin.Viewport.Transition.IDefaultViewportTransition MakeDefaultViewportTransition(Com.Mapbox.Maps.Plugin.Viewport.Data.DefaultViewportTransitionOptions options);
 
-        [Register("makeFollowPuckViewportState", "(Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;)Lcom/mapbox/maps/plugin/viewport/state/FollowPuckViewportState;", "GetMakeFollowPuckViewportState_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("makeFollowPuckViewportState", "(Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;)Lcom/mapbox/maps/plugin/viewport/state/FollowPuckViewportState;", "GetMakeFollowPuckViewportState_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
         Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportState MakeFollowPuckViewportState(Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions options);
 
         /// <summary>
         /// Makes a transition that jumps to the target state without animation.
         /// </summary>
-        [Register("makeImmediateViewportTransition", "()Lcom/mapbox/maps/plugin/viewport/transition/ViewportTransition;", "GetMakeImmediateViewportTransitionHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("makeImmediateViewportTransition", "()Lcom/mapbox/maps/plugin/viewport/transition/ViewportTransition;", "GetMakeImmediateViewportTransitionHandler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
         Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransition MakeImmediateViewportTransition();
 
-        [Register("makeOverviewViewportState", "(Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions;)Lcom/mapbox/maps/plugin/viewport/state/OverviewViewportState;", "GetMakeOverviewViewportState_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("makeOverviewViewportState", "(Lcom/mapbox/maps/plugin/viewport/data/OverviewViewportStateOptions;)Lcom/mapbox/maps/plugin/viewport/state/OverviewViewportState;", "GetMakeOverviewViewportState_Lcom_mapbox_maps_plugin_viewport_data_OverviewViewportStateOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
         Com.Mapbox.Maps.Plugin.Viewport.State.IOverviewViewportState MakeOverviewViewportState(Com.Mapbox.Maps.Plugin.Viewport.Data.OverviewViewportStateOptions options);
 
         /// <summary>
         /// Removal only affects an observer passed earlier to AddStatusObserver.
         /// </summary>
-        [Register("removeStatusObserver", "(Lcom/mapbox/maps/plugin/viewport/ViewportStatusObserver;)V", "GetRemoveStatusObserver_Lcom_mapbox_maps_plugin_viewport_ViewportStatusObserver_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("removeStatusObserver", "(Lcom/mapbox/maps/plugin/viewport/ViewportStatusObserver;)V", "GetRemoveStatusObserver_Lcom_mapbox_maps_plugin_viewport_ViewportStatusObserver_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
         void RemoveStatusObserver(IViewportStatusObserver viewportStatusObserver);
 
         /// <summary>
         /// Moves to targetState using the given transition; completionListener reports when the
         /// move ends.
         /// </summary>
-        [Register("transitionTo", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportState;Lcom/mapbox/maps/plugin/viewport/transition/ViewportTransition;Lcom/mapbox/maps/plugin/viewport/CompletionListener;)V", "GetTransitionTo_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_transition_ViewportTransition_Lcom_mapbox_maps_plugin_viewport_CompletionListener_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, QuavaVo.Binding.Android")]
+        [Register("transitionTo", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportState;Lcom/mapbox/maps/plugin/viewport/transition/ViewportTransition;Lcom/mapbox/maps/plugin/viewport/CompletionListener;)V", "GetTransitionTo_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_transition_ViewportTransition_Lcom_mapbox_maps_plugin_viewport_CompletionListener_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportPluginInvoker, MapboxMaps.Binding.Android")]
         void TransitionTo(Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState targetState, Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransition transition, ICompletionListener completionListener);
 
         /// <summary>

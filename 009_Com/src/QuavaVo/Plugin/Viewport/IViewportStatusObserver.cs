@@ -11,6 +11,6 @@ public interface IViewportStatusObserver : global::Android.Runtime.IJavaObject, 
 	/// binds by them. Parameter order is old status, new status, then the reason, mirroring the
 	/// Java descriptor.
 	/// </summary>
-	[global::Android.Runtime.Register ("onViewportStatusChanged", "(Lcom/mapbox/maps/plugin/viewport/ViewportStatus;Lcom/mapbox/maps/plugin/viewport/ViewportStatus;Lcom/mapbox/maps/plugin/viewport/data/ViewportStatusChangeReason;)V", "GetOnViewportStatusChanged_Lcom_mapbox_maps_plugin_viewport_ViewportStatus_Lcom_mapbox_maps_plugin_viewport_ViewportStatus_Lcom_mapbox_maps_plugin_viewport_data_ViewportStatusChangeReason_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportStatusObserverInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("onViewportStatusChanged", "(Lcom/mapbox/maps/plugin/viewport/ViewportStatus;Lcom/mapbox/maps/plugin/viewport/ViewportStatus;Lcom/mapbox/maps/plugin/viewport/data/ViewportStatusChangeReason;)V", "GetOnViewportStatusChanged_Lcom_mapbox_maps_plugin_viewport_ViewportStatus_Lcom_mapbox_maps_plugin_viewport_ViewportStatus_Lcom_mapbox_maps_plugin_viewport_data_ViewportStatusChangeReason_Handler:Com.Mapbox.Maps.Plugin.Viewport.IViewportStatusObserverInvoker, MapboxMaps.Binding.Android")]
 	void OnViewportStatusChanged (global::Com.Mapbox.Maps.Plugin.Viewport.ViewportStatus from, global::Com.Mapbox.Maps.Plugin.Viewport.ViewportStatus to, global::Com.Mapbox.Maps.Plugin.Viewport.Data.ViewportStatusChangeReason reason);
 }

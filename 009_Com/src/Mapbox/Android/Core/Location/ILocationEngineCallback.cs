@@ -10,12 +10,12 @@ namespace Com.Mapbox.Android.Core.Location
 		// OnSuccess receives an untyped object that callers must cast themselves. The attribute
 		// strings tie each member to its JNI name, signature and invoker handler; changing any of
 		// them breaks dispatch from Java.
-		[global::Android.Runtime.Register ("onFailure", "(Ljava/lang/Exception;)V", "GetOnFailure_Ljava_lang_Exception_Handler:Com.Mapbox.Android.Core.Location.ILocationEngineCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("onFailure", "(Ljava/lang/Exception;)V", "GetOnFailure_Ljava_lang_Exception_Handler:Com.Mapbox.Android.Core.Location.ILocationEngineCallbackInvoker, MapboxMaps.Binding.Android")]
 		void OnFailure (global::Java.Lang.Exception p0);
 
 		// The JNI signature takes java.lang.Object because of erasure; the concrete result type
 		// depends on which engine invokes the callback.
-		[global::Android.Runtime.Register ("onSuccess", "(Ljava/lang/Object;)V", "GetOnSuccess_Ljava_lang_Object_Handler:Com.Mapbox.Android.Core.Location.ILocationEngineCallbackInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("onSuccess", "(Ljava/lang/Object;)V", "GetOnSuccess_Ljava_lang_Object_Handler:Com.Mapbox.Android.Core.Location.ILocationEngineCallbackInvoker, MapboxMaps.Binding.Android")]
 		void OnSuccess (global::Java.Lang.Object p0);
 	}
 }

@@ -11,31 +11,31 @@ namespace Com.Mapbox.Base.Common.Logger {
 		/// <java-name>
 		/// d
 		/// </java-name>
-		[global::Android.Runtime.Register ("d", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetD_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("d", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetD_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, MapboxMaps.Binding.Android")]
 		void D (global::Com.Mapbox.Base.Common.Logger.Model.Tag? tag, global::Com.Mapbox.Base.Common.Logger.Model.Message? msg, global::Java.Lang.Throwable? tr);
 
 		/// <java-name>
 		/// e
 		/// </java-name>
-		[global::Android.Runtime.Register ("e", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetE_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("e", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetE_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, MapboxMaps.Binding.Android")]
 		void E (global::Com.Mapbox.Base.Common.Logger.Model.Tag? tag, global::Com.Mapbox.Base.Common.Logger.Model.Message? msg, global::Java.Lang.Throwable? tr);
 
 		/// <java-name>
 		/// i
 		/// </java-name>
-		[global::Android.Runtime.Register ("i", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetI_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("i", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetI_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, MapboxMaps.Binding.Android")]
 		void I (global::Com.Mapbox.Base.Common.Logger.Model.Tag? tag, global::Com.Mapbox.Base.Common.Logger.Model.Message? msg, global::Java.Lang.Throwable? tr);
 
 		/// <java-name>
 		/// v
 		/// </java-name>
-		[global::Android.Runtime.Register ("v", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetV_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("v", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetV_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, MapboxMaps.Binding.Android")]
 		void V (global::Com.Mapbox.Base.Common.Logger.Model.Tag? tag, global::Com.Mapbox.Base.Common.Logger.Model.Message? msg, global::Java.Lang.Throwable? tr);
 
 		/// <java-name>
 		/// w
 		/// </java-name>
-		[global::Android.Runtime.Register ("w", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetW_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("w", "(Lcom/mapbox/base/common/logger/model/Tag;Lcom/mapbox/base/common/logger/model/Message;Ljava/lang/Throwable;)V", "GetW_Lcom_mapbox_base_common_logger_model_Tag_Lcom_mapbox_base_common_logger_model_Message_Ljava_lang_Throwable_Handler:Com.Mapbox.Base.Common.Logger.ILoggerInvoker, MapboxMaps.Binding.Android")]
 		void W (global::Com.Mapbox.Base.Common.Logger.Model.Tag? tag, global::Com.Mapbox.Base.Common.Logger.Model.Message? msg, global::Java.Lang.Throwable? tr);
 
 		/// <summary>

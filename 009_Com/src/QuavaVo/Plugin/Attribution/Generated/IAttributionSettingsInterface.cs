@@ -9,44 +9,44 @@ namespace Com.Mapbox.Maps.Plugin.Attribution.Generated {
 	public partial interface IAttributionSettingsInterface : IJavaObject, IDisposable, IJavaPeerable {
 		int Position {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getPosition' and count(parameter)=0]"
-			[Register ("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setPosition' and count(parameter)=1]"
-			[Register ("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] set;
 		}
 
 		int IconColor {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getIconColor' and count(parameter)=0]"
-			[Register ("getIconColor", "()I", "GetGetIconColorHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getIconColor", "()I", "GetGetIconColorHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setIconColor' and count(parameter)=1]"
-			[Register ("setIconColor", "(I)V", "GetSetIconColor_IHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setIconColor", "(I)V", "GetSetIconColor_IHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] set;
 		}
 
 		float MarginLeft {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getMarginLeft' and count(parameter)=0]"
-			[Register ("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setMarginLeft' and count(parameter)=1]"
-			[Register ("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] set;
 		}
 
 		float MarginTop {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getMarginTop' and count(parameter)=0]"
-			[Register ("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setMarginTop' and count(parameter)=1]"
-			[Register ("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] set;
 		}
 
 		float MarginRight {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getMarginRight' and count(parameter)=0]"
-			[Register ("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setMarginRight' and count(parameter)=1]"
-			[Register ("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] set;
 		}
 
 		float MarginBottom {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='getMarginBottom' and count(parameter)=0]"
-			[Register ("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] get;
+			[Register ("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] get;
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.plugin.attribution.generated']/interface[@name='AttributionSettingsInterface']/method[@name='setMarginBottom' and count(parameter)=1]"
-			[Register ("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, QuavaVo.Binding.Android")] set;
+			[Register ("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Attribution.Generated.IAttributionSettingsInterfaceInvoker, MapboxMaps.Binding.Android")] set;
 		}
 
 	}

@@ -16,23 +16,23 @@ public interface ICompassSettingsInterface : global::Android.Runtime.IJavaObject
 	bool Clickable {
 		// Each Register entry ties a member to a JNI name and signature; "()Z" means no arguments
 		// and a boolean result, and it must match the Java method exactly.
-		[Register ("getClickable", "()Z", "GetGetClickableHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getClickable", "()Z", "GetGetClickableHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setClickable", "(Z)V", "GetSetClickable_ZHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setClickable", "(Z)V", "GetSetClickable_ZHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
 	bool Enabled {
-		[Register ("getEnabled", "()Z", "GetGetEnabledHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getEnabled", "()Z", "GetGetEnabledHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setEnabled", "(Z)V", "GetSetEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setEnabled", "(Z)V", "GetSetEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
 	bool FadeWhenFacingNorth {
-		[Register ("getFadeWhenFacingNorth", "()Z", "GetGetFadeWhenFacingNorthHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getFadeWhenFacingNorth", "()Z", "GetGetFadeWhenFacingNorthHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setFadeWhenFacingNorth", "(Z)V", "GetSetFadeWhenFacingNorth_ZHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setFadeWhenFacingNorth", "(Z)V", "GetSetFadeWhenFacingNorth_ZHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
@@ -40,9 +40,9 @@ public interface ICompassSettingsInterface : global::Android.Runtime.IJavaObject
 	/// Nullable because the Java getter may return no drawable; a null here maps to a Java null.
 	/// </summary>
 	Drawable? Image {
-		[Register ("getImage", "()Landroid/graphics/drawable/Drawable;", "GetGetImageHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getImage", "()Landroid/graphics/drawable/Drawable;", "GetGetImageHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setImage", "(Landroid/graphics/drawable/Drawable;)V", "GetSetImage_Landroid_graphics_drawable_Drawable_Handler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setImage", "(Landroid/graphics/drawable/Drawable;)V", "GetSetImage_Landroid_graphics_drawable_Drawable_Handler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
@@ -51,30 +51,30 @@ public interface ICompassSettingsInterface : global::Android.Runtime.IJavaObject
 	/// unchanged with no conversion.
 	/// </summary>
 	float MarginBottom {
-		[Register ("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
 	float MarginLeft {
-		[Register ("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
 	float MarginRight {
-		[Register ("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
 	float MarginTop {
-		[Register ("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
@@ -82,9 +82,9 @@ public interface ICompassSettingsInterface : global::Android.Runtime.IJavaObject
 	/// Declared as a float; the accepted range is decided on the Java side, not here.
 	/// </summary>
 	float Opacity {
-		[Register ("getOpacity", "()F", "GetGetOpacityHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getOpacity", "()F", "GetGetOpacityHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setOpacity", "(F)V", "GetSetOpacity_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setOpacity", "(F)V", "GetSetOpacity_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
@@ -93,16 +93,16 @@ public interface ICompassSettingsInterface : global::Android.Runtime.IJavaObject
 	/// decided on the Java side.
 	/// </summary>
 	int Position {
-		[Register ("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
 	float Rotation {
-		[Register ("getRotation", "()F", "GetGetRotationHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getRotation", "()F", "GetGetRotationHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setRotation", "(F)V", "GetSetRotation_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setRotation", "(F)V", "GetSetRotation_FHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
@@ -111,14 +111,14 @@ public interface ICompassSettingsInterface : global::Android.Runtime.IJavaObject
 	/// setters or UpdateSettings.
 	/// </summary>
 	CompassSettings Settings {
-		[Register ("getSettings", "()Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getSettings", "()Lcom/mapbox/maps/plugin/compass/generated/CompassSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
 	}
 
 	bool Visibility {
-		[Register ("getVisibility", "()Z", "GetGetVisibilityHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("getVisibility", "()Z", "GetGetVisibilityHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		get;
-		[Register ("setVisibility", "(Z)V", "GetSetVisibility_ZHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+		[Register ("setVisibility", "(Z)V", "GetSetVisibility_ZHandler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 		set;
 	}
 
@@ -127,6 +127,6 @@ public interface ICompassSettingsInterface : global::Android.Runtime.IJavaObject
 	/// Takes a Kotlin Function1 because the Java method takes one; the block is handed across to
 	/// Java as is, and the JNI signature must stay "Lkotlin/jvm/functions/Function1;".
 	/// </summary>
-	[Register ("updateSettings", "(Lkotlin/jvm/functions/Function1;)V", "GetUpdateSettings_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+	[Register ("updateSettings", "(Lkotlin/jvm/functions/Function1;)V", "GetUpdateSettings_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Compass.Generated.ICompassSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
 	void UpdateSettings (IFunction1 block);
 }

@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 		/// Called from Java through the invoker named in the attribute; the event data type must
 		/// match the JNI signature for the call to bind.
 		/// </summary>
-		[Register ("onCameraChanged", "(Lcom/mapbox/maps/extension/observable/eventdata/CameraChangedEventData;)V", "GetOnCameraChanged_Lcom_mapbox_maps_extension_observable_eventdata_CameraChangedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnCameraChangeListenerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onCameraChanged", "(Lcom/mapbox/maps/extension/observable/eventdata/CameraChangedEventData;)V", "GetOnCameraChanged_Lcom_mapbox_maps_extension_observable_eventdata_CameraChangedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnCameraChangeListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnCameraChanged (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.CameraChangedEventData eventData);
 
 	}

@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 		/// Implemented by the caller and passed to AddOnMapIdleListener; receives a
 		/// MapIdleEventData for each idle event.
 		/// </summary>
-		[Register ("onMapIdle", "(Lcom/mapbox/maps/extension/observable/eventdata/MapIdleEventData;)V", "GetOnMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapIdleListenerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onMapIdle", "(Lcom/mapbox/maps/extension/observable/eventdata/MapIdleEventData;)V", "GetOnMapIdle_Lcom_mapbox_maps_extension_observable_eventdata_MapIdleEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapIdleListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnMapIdle (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapIdleEventData eventData);
 
 	}

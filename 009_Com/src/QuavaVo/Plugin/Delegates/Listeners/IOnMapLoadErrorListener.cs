@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 		/// Receives MapLoadingErrorEventData; the event data type differs from the listener name,
 		/// which says LoadError rather than LoadingError.
 		/// </summary>
-		[Register ("onMapLoadError", "(Lcom/mapbox/maps/extension/observable/eventdata/MapLoadingErrorEventData;)V", "GetOnMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadErrorListenerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onMapLoadError", "(Lcom/mapbox/maps/extension/observable/eventdata/MapLoadingErrorEventData;)V", "GetOnMapLoadError_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadingErrorEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadErrorListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnMapLoadError (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadingErrorEventData eventData);
 
 	}

@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 		/// Implemented by the caller and passed to AddOnMapLoadedListener; receives a
 		/// MapLoadedEventData for each event.
 		/// </summary>
-		[Register ("onMapLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/MapLoadedEventData;)V", "GetOnMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadedListenerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onMapLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/MapLoadedEventData;)V", "GetOnMapLoaded_Lcom_mapbox_maps_extension_observable_eventdata_MapLoadedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnMapLoadedListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnMapLoaded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.MapLoadedEventData eventData);
 
 	}

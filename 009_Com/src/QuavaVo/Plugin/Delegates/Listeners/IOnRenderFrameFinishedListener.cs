@@ -12,7 +12,7 @@ namespace Com.Mapbox.Maps.Plugin.Delegates.Listeners {
 		/// Implemented by the caller and passed to AddOnRenderFrameFinishedListener; receives a
 		/// RenderFrameFinishedEventData each time a frame finishes rendering.
 		/// </summary>
-		[Register ("onRenderFrameFinished", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameFinishedEventData;)V", "GetOnRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListenerInvoker, QuavaVo.Binding.Android")]
+		[Register ("onRenderFrameFinished", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameFinishedEventData;)V", "GetOnRenderFrameFinished_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameFinishedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameFinishedListenerInvoker, MapboxMaps.Binding.Android")]
 		void OnRenderFrameFinished (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameFinishedEventData eventData);
 
 	}

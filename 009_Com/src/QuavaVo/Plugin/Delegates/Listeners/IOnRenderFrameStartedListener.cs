@@ -14,7 +14,7 @@ public interface IOnRenderFrameStartedListener : IJavaObject, IDisposable, IJava
 	/// RenderFrameStartedEventData and returns void, so renaming the method or changing its
 	/// parameter type breaks the Java-side binding.
 	/// </summary>
-	[Register ("onRenderFrameStarted", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData;)V", "GetOnRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameStartedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onRenderFrameStarted", "(Lcom/mapbox/maps/extension/observable/eventdata/RenderFrameStartedEventData;)V", "GetOnRenderFrameStarted_Lcom_mapbox_maps_extension_observable_eventdata_RenderFrameStartedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnRenderFrameStartedListenerInvoker, MapboxMaps.Binding.Android")]
 	unsafe void OnRenderFrameStarted (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.RenderFrameStartedEventData eventData);
 
 }

@@ -14,7 +14,7 @@ public interface IOnSourceAddedListener : IJavaObject, IDisposable, IJavaPeerabl
 	/// string must stay exactly as written, because the runtime resolves the handler by this name
 	/// and type descriptor.
 	/// </summary>
-	[Register ("onSourceAdded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;)V", "GetOnSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceAddedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onSourceAdded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceAddedEventData;)V", "GetOnSourceAdded_Lcom_mapbox_maps_extension_observable_eventdata_SourceAddedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceAddedListenerInvoker, MapboxMaps.Binding.Android")]
 	unsafe void OnSourceAdded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceAddedEventData eventData);
 
 }

@@ -14,7 +14,7 @@ public interface IOnSourceDataLoadedListener : IJavaObject, IDisposable, IJavaPe
 	/// a void return. The handler name and signature must match the invoker class, or dispatch from
 	/// Java fails.
 	/// </summary>
-	[Register ("onSourceDataLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceDataLoadedEventData;)V", "GetOnSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceDataLoadedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onSourceDataLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceDataLoadedEventData;)V", "GetOnSourceDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_SourceDataLoadedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceDataLoadedListenerInvoker, MapboxMaps.Binding.Android")]
 	unsafe void OnSourceDataLoaded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceDataLoadedEventData eventData);
 
 }

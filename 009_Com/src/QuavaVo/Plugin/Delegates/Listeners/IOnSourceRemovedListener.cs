@@ -14,7 +14,7 @@ public interface IOnSourceRemovedListener : IJavaObject, IDisposable, IJavaPeera
 	/// one SourceRemovedEventData parameter and a void return, and any change here must be mirrored
 	/// in the invoker.
 	/// </summary>
-	[Register ("onSourceRemoved", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceRemovedEventData;)V", "GetOnSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceRemovedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onSourceRemoved", "(Lcom/mapbox/maps/extension/observable/eventdata/SourceRemovedEventData;)V", "GetOnSourceRemoved_Lcom_mapbox_maps_extension_observable_eventdata_SourceRemovedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnSourceRemovedListenerInvoker, MapboxMaps.Binding.Android")]
 	unsafe void OnSourceRemoved (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.SourceRemovedEventData eventData);
 
 }

@@ -14,7 +14,7 @@ public interface IOnStyleDataLoadedListener : IJavaObject, IDisposable, IJavaPee
 	/// StyleDataLoadedEventData parameter and a void return, and the handler lookup depends on this
 	/// text matching exactly.
 	/// </summary>
-	[Register ("onStyleDataLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/StyleDataLoadedEventData;)V", "GetOnStyleDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_StyleDataLoadedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleDataLoadedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onStyleDataLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/StyleDataLoadedEventData;)V", "GetOnStyleDataLoaded_Lcom_mapbox_maps_extension_observable_eventdata_StyleDataLoadedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleDataLoadedListenerInvoker, MapboxMaps.Binding.Android")]
 	unsafe void OnStyleDataLoaded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.StyleDataLoadedEventData eventData);
 
 }

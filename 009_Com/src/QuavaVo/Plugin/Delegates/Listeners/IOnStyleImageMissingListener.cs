@@ -14,7 +14,7 @@ public interface IOnStyleImageMissingListener : IJavaObject, IDisposable, IJavaP
 	/// The registered handler name and JNI descriptor must stay in step with the invoker class for
 	/// dispatch to work.
 	/// </summary>
-	[Register ("onStyleImageMissing", "(Lcom/mapbox/maps/extension/observable/eventdata/StyleImageMissingEventData;)V", "GetOnStyleImageMissing_Lcom_mapbox_maps_extension_observable_eventdata_StyleImageMissingEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleImageMissingListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onStyleImageMissing", "(Lcom/mapbox/maps/extension/observable/eventdata/StyleImageMissingEventData;)V", "GetOnStyleImageMissing_Lcom_mapbox_maps_extension_observable_eventdata_StyleImageMissingEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleImageMissingListenerInvoker, MapboxMaps.Binding.Android")]
 	unsafe void OnStyleImageMissing (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.StyleImageMissingEventData eventData);
 
 }

@@ -14,7 +14,7 @@ public interface IOnStyleImageUnusedListener : IJavaObject, IDisposable, IJavaPe
 	/// The descriptor and handler name are matched by text at runtime, so they must not drift from
 	/// the invoker.
 	/// </summary>
-	[Register ("onStyleImageUnused", "(Lcom/mapbox/maps/extension/observable/eventdata/StyleImageUnusedEventData;)V", "GetOnStyleImageUnused_Lcom_mapbox_maps_extension_observable_eventdata_StyleImageUnusedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleImageUnusedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onStyleImageUnused", "(Lcom/mapbox/maps/extension/observable/eventdata/StyleImageUnusedEventData;)V", "GetOnStyleImageUnused_Lcom_mapbox_maps_extension_observable_eventdata_StyleImageUnusedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleImageUnusedListenerInvoker, MapboxMaps.Binding.Android")]
 	unsafe void OnStyleImageUnused (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.StyleImageUnusedEventData eventData);
 
 }

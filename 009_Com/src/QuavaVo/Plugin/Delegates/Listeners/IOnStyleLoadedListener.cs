@@ -13,7 +13,7 @@ public interface IOnStyleLoadedListener : IJavaObject, IDisposable, IJavaPeerabl
 	/// Bound to the Java onStyleLoaded callback. The signature takes one StyleLoadedEventData and
 	/// returns void, and the handler named here must exist on the invoker class.
 	/// </summary>
-	[Register ("onStyleLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/StyleLoadedEventData;)V", "GetOnStyleLoaded_Lcom_mapbox_maps_extension_observable_eventdata_StyleLoadedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleLoadedListenerInvoker, QuavaVo.Binding.Android")]
+	[Register ("onStyleLoaded", "(Lcom/mapbox/maps/extension/observable/eventdata/StyleLoadedEventData;)V", "GetOnStyleLoaded_Lcom_mapbox_maps_extension_observable_eventdata_StyleLoadedEventData_Handler:Com.Mapbox.Maps.Plugin.Delegates.Listeners.IOnStyleLoadedListenerInvoker, MapboxMaps.Binding.Android")]
 	unsafe void OnStyleLoaded (global::Com.Mapbox.Maps.Extension.Observable.Eventdata.StyleLoadedEventData eventData);
 
 }

@@ -14,16 +14,16 @@ namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
         /// .NET color type.
         /// </summary>
         int AccuracyRingBorderColor {
-            [Register("getAccuracyRingBorderColor", "()I", "GetGetAccuracyRingBorderColorHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("getAccuracyRingBorderColor", "()I", "GetGetAccuracyRingBorderColorHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setAccuracyRingBorderColor", "(I)V", "GetSetAccuracyRingBorderColor_IHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("setAccuracyRingBorderColor", "(I)V", "GetSetAccuracyRingBorderColor_IHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         int AccuracyRingColor {
-            [Register("getAccuracyRingColor", "()I", "GetGetAccuracyRingColorHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("getAccuracyRingColor", "()I", "GetGetAccuracyRingColorHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setAccuracyRingColor", "(I)V", "GetSetAccuracyRingColor_IHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("setAccuracyRingColor", "(I)V", "GetSetAccuracyRingColor_IHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -32,9 +32,9 @@ namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
         /// cannot find the method.
         /// </summary>
         bool PuckBearingEnabled {
-            [Register("getPuckBearingEnabled", "()Z", "GetGetPuckBearingEnabledHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("getPuckBearingEnabled", "()Z", "GetGetPuckBearingEnabledHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setPuckBearingEnabled", "(Z)V", "GetSetPuckBearingEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("setPuckBearingEnabled", "(Z)V", "GetSetPuckBearingEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -43,9 +43,9 @@ namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
         /// class breaks this binding at runtime.
         /// </summary>
         PuckBearingSource PuckBearingSource {
-            [Register("getPuckBearingSource", "()Lcom/mapbox/maps/plugin/PuckBearingSource;", "GetGetPuckBearingSourceHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("getPuckBearingSource", "()Lcom/mapbox/maps/plugin/PuckBearingSource;", "GetGetPuckBearingSourceHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setPuckBearingSource", "(Lcom/mapbox/maps/plugin/PuckBearingSource;)V", "GetSetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("setPuckBearingSource", "(Lcom/mapbox/maps/plugin/PuckBearingSource;)V", "GetSetPuckBearingSource_Lcom_mapbox_maps_plugin_PuckBearingSource_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -54,14 +54,14 @@ namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
         /// UpdateSettings2.
         /// </summary>
         LocationComponentSettings2 Settings2 {
-            [Register("getSettings2", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;", "GetGetSettings2Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("getSettings2", "()Lcom/mapbox/maps/plugin/locationcomponent/generated/LocationComponentSettings2;", "GetGetSettings2Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             get;
         }
 
         bool ShowAccuracyRing {
-            [Register("getShowAccuracyRing", "()Z", "GetGetShowAccuracyRingHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("getShowAccuracyRing", "()Z", "GetGetShowAccuracyRingHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setShowAccuracyRing", "(Z)V", "GetSetShowAccuracyRing_ZHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+            [Register("setShowAccuracyRing", "(Z)V", "GetSetShowAccuracyRing_ZHandler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -69,7 +69,7 @@ namespace Com.Mapbox.Maps.Plugin.Locationcomponent.Generated {
         /// Takes a Kotlin Function1, the JVM type of a Kotlin lambda with one argument; the
         /// "(Lkotlin/jvm/functions/Function1;)V" signature must match the Java method.
         /// </summary>
-        [Register("updateSettings2", "(Lkotlin/jvm/functions/Function1;)V", "GetUpdateSettings2_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, QuavaVo.Binding.Android")]
+        [Register("updateSettings2", "(Lkotlin/jvm/functions/Function1;)V", "GetUpdateSettings2_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Locationcomponent.Generated.ILocationComponentSettingsInterface2Invoker, MapboxMaps.Binding.Android")]
         void UpdateSettings2(Kotlin.Jvm.Functions.IFunction1 block);
     }
 }

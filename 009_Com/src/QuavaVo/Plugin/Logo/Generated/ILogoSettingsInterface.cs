@@ -10,9 +10,9 @@ namespace Com.Mapbox.Maps.Plugin.Logo.Generated {
     [Register("com/mapbox/maps/plugin/logo/generated/LogoSettingsInterface", "", "Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker")]
     public interface ILogoSettingsInterface : IJavaObject, IDisposable, IJavaPeerable {
         bool Enabled {
-            [Register("getEnabled", "()Z", "GetGetEnabledHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getEnabled", "()Z", "GetGetEnabledHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setEnabled", "(Z)V", "GetSetEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setEnabled", "(Z)V", "GetSetEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -20,30 +20,30 @@ namespace Com.Mapbox.Maps.Plugin.Logo.Generated {
         /// Margins are JNI floats ("F"), unlike the int margins taken by ILogoView.SetLogoMargins.
         /// </summary>
         float MarginBottom {
-            [Register("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float MarginLeft {
-            [Register("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float MarginRight {
-            [Register("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float MarginTop {
-            [Register("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -51,9 +51,9 @@ namespace Com.Mapbox.Maps.Plugin.Logo.Generated {
         /// Position is an int on the Java side, so any value passes through unchecked here.
         /// </summary>
         int Position {
-            [Register("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -61,7 +61,7 @@ namespace Com.Mapbox.Maps.Plugin.Logo.Generated {
         /// Read only; changes go through the individual setters or UpdateSettings.
         /// </summary>
         LogoSettings Settings {
-            [Register("getSettings", "()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getSettings", "()Lcom/mapbox/maps/plugin/logo/generated/LogoSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
         }
 
@@ -69,7 +69,7 @@ namespace Com.Mapbox.Maps.Plugin.Logo.Generated {
         /// The block is a Kotlin Function1 and must implement the JVM interface so it can be handed
         /// to Java.
         /// </summary>
-        [Register("updateSettings", "(Lkotlin/jvm/functions/Function1;)V", "GetUpdateSettings_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+        [Register("updateSettings", "(Lkotlin/jvm/functions/Function1;)V", "GetUpdateSettings_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Logo.Generated.ILogoSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
         void UpdateSettings(Kotlin.Jvm.Functions.IFunction1 block);
     }
 }

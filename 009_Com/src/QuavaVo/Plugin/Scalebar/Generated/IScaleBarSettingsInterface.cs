@@ -13,51 +13,51 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// Widths, heights and margins are JNI floats ("F").
         /// </summary>
         float BorderWidth {
-            [Register("getBorderWidth", "()F", "GetGetBorderWidthHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getBorderWidth", "()F", "GetGetBorderWidthHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setBorderWidth", "(F)V", "GetSetBorderWidth_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setBorderWidth", "(F)V", "GetSetBorderWidth_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         bool Enabled {
-            [Register("getEnabled", "()Z", "GetGetEnabledHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getEnabled", "()Z", "GetGetEnabledHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setEnabled", "(Z)V", "GetSetEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setEnabled", "(Z)V", "GetSetEnabled_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float Height {
-            [Register("getHeight", "()F", "GetGetHeightHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getHeight", "()F", "GetGetHeightHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setHeight", "(F)V", "GetSetHeight_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setHeight", "(F)V", "GetSetHeight_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float MarginBottom {
-            [Register("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getMarginBottom", "()F", "GetGetMarginBottomHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMarginBottom", "(F)V", "GetSetMarginBottom_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float MarginLeft {
-            [Register("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getMarginLeft", "()F", "GetGetMarginLeftHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMarginLeft", "(F)V", "GetSetMarginLeft_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float MarginRight {
-            [Register("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getMarginRight", "()F", "GetGetMarginRightHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMarginRight", "(F)V", "GetSetMarginRight_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float MarginTop {
-            [Register("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getMarginTop", "()F", "GetGetMarginTopHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMarginTop", "(F)V", "GetSetMarginTop_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -66,9 +66,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// the Register name must keep the "is" prefix.
         /// </summary>
         bool MetricUnits {
-            [Register("isMetricUnits", "()Z", "GetIsMetricUnitsHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("isMetricUnits", "()Z", "GetIsMetricUnitsHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setMetricUnits", "(Z)V", "GetSetMetricUnits_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setMetricUnits", "(Z)V", "GetSetMetricUnits_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -76,9 +76,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// Position crosses as a plain int and is not range checked here.
         /// </summary>
         int Position {
-            [Register("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getPosition", "()I", "GetGetPositionHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setPosition", "(I)V", "GetSetPosition_IHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -86,9 +86,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// Colors are packed ints ("I") on both getter and setter.
         /// </summary>
         int PrimaryColor {
-            [Register("getPrimaryColor", "()I", "GetGetPrimaryColorHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getPrimaryColor", "()I", "GetGetPrimaryColorHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setPrimaryColor", "(I)V", "GetSetPrimaryColor_IHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setPrimaryColor", "(I)V", "GetSetPrimaryColor_IHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -96,9 +96,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// Float ratio passed as-is to the Java side.
         /// </summary>
         float Ratio {
-            [Register("getRatio", "()F", "GetGetRatioHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getRatio", "()F", "GetGetRatioHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setRatio", "(F)V", "GetSetRatio_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setRatio", "(F)V", "GetSetRatio_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -107,9 +107,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// break the signature match.
         /// </summary>
         long RefreshInterval {
-            [Register("getRefreshInterval", "()J", "GetGetRefreshIntervalHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getRefreshInterval", "()J", "GetGetRefreshIntervalHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setRefreshInterval", "(J)V", "GetSetRefreshInterval_JHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setRefreshInterval", "(J)V", "GetSetRefreshInterval_JHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -117,9 +117,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// Packed int color, like PrimaryColor.
         /// </summary>
         int SecondaryColor {
-            [Register("getSecondaryColor", "()I", "GetGetSecondaryColorHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getSecondaryColor", "()I", "GetGetSecondaryColorHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setSecondaryColor", "(I)V", "GetSetSecondaryColor_IHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setSecondaryColor", "(I)V", "GetSetSecondaryColor_IHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -127,28 +127,28 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// Read only; no setter is registered, unlike IScaleBar.Settings.
         /// </summary>
         ScaleBarSettings Settings {
-            [Register("getSettings", "()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getSettings", "()Lcom/mapbox/maps/plugin/scalebar/generated/ScaleBarSettings;", "GetGetSettingsHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
         }
 
         bool ShowTextBorder {
-            [Register("getShowTextBorder", "()Z", "GetGetShowTextBorderHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getShowTextBorder", "()Z", "GetGetShowTextBorderHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setShowTextBorder", "(Z)V", "GetSetShowTextBorder_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setShowTextBorder", "(Z)V", "GetSetShowTextBorder_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float TextBarMargin {
-            [Register("getTextBarMargin", "()F", "GetGetTextBarMarginHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getTextBarMargin", "()F", "GetGetTextBarMarginHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setTextBarMargin", "(F)V", "GetSetTextBarMargin_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setTextBarMargin", "(F)V", "GetSetTextBarMargin_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         float TextBorderWidth {
-            [Register("getTextBorderWidth", "()F", "GetGetTextBorderWidthHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getTextBorderWidth", "()F", "GetGetTextBorderWidthHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setTextBorderWidth", "(F)V", "GetSetTextBorderWidth_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setTextBorderWidth", "(F)V", "GetSetTextBorderWidth_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -156,9 +156,9 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// Packed int color, like PrimaryColor and SecondaryColor.
         /// </summary>
         int TextColor {
-            [Register("getTextColor", "()I", "GetGetTextColorHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getTextColor", "()I", "GetGetTextColorHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setTextColor", "(I)V", "GetSetTextColor_IHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setTextColor", "(I)V", "GetSetTextColor_IHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -166,16 +166,16 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// Float value passed unchanged across the bridge.
         /// </summary>
         float TextSize {
-            [Register("getTextSize", "()F", "GetGetTextSizeHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getTextSize", "()F", "GetGetTextSizeHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setTextSize", "(F)V", "GetSetTextSize_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setTextSize", "(F)V", "GetSetTextSize_FHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
         bool UseContinuousRendering {
-            [Register("getUseContinuousRendering", "()Z", "GetGetUseContinuousRenderingHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("getUseContinuousRendering", "()Z", "GetGetUseContinuousRenderingHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             get;
-            [Register("setUseContinuousRendering", "(Z)V", "GetSetUseContinuousRendering_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+            [Register("setUseContinuousRendering", "(Z)V", "GetSetUseContinuousRendering_ZHandler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
             set;
         }
 
@@ -183,7 +183,7 @@ namespace Com.Mapbox.Maps.Plugin.Scalebar.Generated {
         /// The block is a Kotlin Function1; its JVM signature must stay
         /// "(Lkotlin/jvm/functions/Function1;)V".
         /// </summary>
-        [Register("updateSettings", "(Lkotlin/jvm/functions/Function1;)V", "GetUpdateSettings_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, QuavaVo.Binding.Android")]
+        [Register("updateSettings", "(Lkotlin/jvm/functions/Function1;)V", "GetUpdateSettings_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Plugin.Scalebar.Generated.IScaleBarSettingsInterfaceInvoker, MapboxMaps.Binding.Android")]
         void UpdateSettings(Kotlin.Jvm.Functions.IFunction1 block);
     }
 }

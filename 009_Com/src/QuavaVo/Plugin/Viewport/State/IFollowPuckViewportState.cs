@@ -14,10 +14,10 @@ public interface IFollowPuckViewportState : IViewportState, global::Android.Runt
 	/// Exposed as a property because the Java side pairs getOptions with setOptions.
 	/// </summary>
 	global::Com.Mapbox.Maps.Plugin.Viewport.Data.FollowPuckViewportStateOptions Options {
-		[global::Android.Runtime.Register ("getOptions", "()Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;", "GetGetOptionsHandler:Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportStateInvoker, QuavaVo.Binding.Android")] get; 
+		[global::Android.Runtime.Register ("getOptions", "()Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;", "GetGetOptionsHandler:Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportStateInvoker, MapboxMaps.Binding.Android")] get; 
 
 		// The setter maps to setOptions taking one options object and returning void, as the
 		// descriptor states.
-		[global::Android.Runtime.Register ("setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;)V", "GetSetOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportStateInvoker, QuavaVo.Binding.Android")] set;
+		[global::Android.Runtime.Register ("setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/FollowPuckViewportStateOptions;)V", "GetSetOptions_Lcom_mapbox_maps_plugin_viewport_data_FollowPuckViewportStateOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.State.IFollowPuckViewportStateInvoker, MapboxMaps.Binding.Android")] set;
 	}
 }

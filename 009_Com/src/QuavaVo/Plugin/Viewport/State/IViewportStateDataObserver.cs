@@ -12,6 +12,6 @@ public interface IViewportStateDataObserver : global::Android.Runtime.IJavaObjec
 	/// Returns a Java boolean, shown by the Z at the end of the descriptor; the CameraOptions
 	/// argument carries the new camera data.
 	/// </summary>
-	[global::Android.Runtime.Register ("onNewData", "(Lcom/mapbox/maps/CameraOptions;)Z", "GetOnNewData_Lcom_mapbox_maps_CameraOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserverInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("onNewData", "(Lcom/mapbox/maps/CameraOptions;)Z", "GetOnNewData_Lcom_mapbox_maps_CameraOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.State.IViewportStateDataObserverInvoker, MapboxMaps.Binding.Android")]
 	bool OnNewData (global::Com.Mapbox.Maps.CameraOptions cameraOptions);
 }

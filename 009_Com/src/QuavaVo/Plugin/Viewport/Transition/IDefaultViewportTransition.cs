@@ -16,10 +16,10 @@ public interface IDefaultViewportTransition : global::Com.Mapbox.Maps.Plugin.Vie
 	global::Com.Mapbox.Maps.Plugin.Viewport.Data.DefaultViewportTransitionOptions Options {
 		// The getter descriptor takes no arguments and returns the options type; it must stay
 		// aligned with Java.
-		[global::Android.Runtime.Register ("getOptions", "()Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;", "GetGetOptionsHandler:Com.Mapbox.Maps.Plugin.Viewport.Transition.IDefaultViewportTransitionInvoker, QuavaVo.Binding.Android")] get;
+		[global::Android.Runtime.Register ("getOptions", "()Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;", "GetGetOptionsHandler:Com.Mapbox.Maps.Plugin.Viewport.Transition.IDefaultViewportTransitionInvoker, MapboxMaps.Binding.Android")] get;
 
 		// The setter takes one DefaultViewportTransitionOptions and returns void; the handler name
 		// must match the invoker.
-		[global::Android.Runtime.Register ("setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;)V", "GetSetOptions_Lcom_mapbox_maps_plugin_viewport_data_DefaultViewportTransitionOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.Transition.IDefaultViewportTransitionInvoker, QuavaVo.Binding.Android")] set;
+		[global::Android.Runtime.Register ("setOptions", "(Lcom/mapbox/maps/plugin/viewport/data/DefaultViewportTransitionOptions;)V", "GetSetOptions_Lcom_mapbox_maps_plugin_viewport_data_DefaultViewportTransitionOptions_Handler:Com.Mapbox.Maps.Plugin.Viewport.Transition.IDefaultViewportTransitionInvoker, MapboxMaps.Binding.Android")] set;
 	}
 }

@@ -13,6 +13,6 @@ public interface IViewportTransition : global::Android.Runtime.IJavaObject, glob
 	/// Takes the target state and a completion listener and returns an ICancelable. The argument
 	/// order follows the Java descriptor.
 	/// </summary>
-	[global::Android.Runtime.Register ("run", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportState;Lcom/mapbox/maps/plugin/viewport/CompletionListener;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetRun_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_Handler:Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransitionInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("run", "(Lcom/mapbox/maps/plugin/viewport/state/ViewportState;Lcom/mapbox/maps/plugin/viewport/CompletionListener;)Lcom/mapbox/maps/plugin/animation/Cancelable;", "GetRun_Lcom_mapbox_maps_plugin_viewport_state_ViewportState_Lcom_mapbox_maps_plugin_viewport_CompletionListener_Handler:Com.Mapbox.Maps.Plugin.Viewport.Transition.IViewportTransitionInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Plugin.Animation.ICancelable Run (global::Com.Mapbox.Maps.Plugin.Viewport.State.IViewportState to, global::Com.Mapbox.Maps.Plugin.Viewport.ICompletionListener completionListener);
 }

@@ -17,7 +17,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// color
 		/// </java-name>
-		[global::Android.Runtime.Register ("color", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("color", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Color (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? color);
 
 		/// <param name="color">
@@ -26,7 +26,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// color
 		/// </java-name>
-		[global::Android.Runtime.Register ("color", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("color", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Color (int color);
 
 		/// <param name="color">
@@ -35,7 +35,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// color
 		/// </java-name>
-		[global::Android.Runtime.Register ("color", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("color", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Color (string? color);
 
 		/// <param name="options">
@@ -44,7 +44,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// colorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("colorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("colorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? ColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
@@ -53,7 +53,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// colorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("colorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("colorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? ColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="highColor">
@@ -62,7 +62,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("highColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? highColor);
 
 		/// <param name="highColor">
@@ -71,7 +71,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("highColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (int highColor);
 
 		/// <param name="highColor">
@@ -80,7 +80,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("highColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColor (string? highColor);
 
 		/// <param name="options">
@@ -89,7 +89,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("highColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
@@ -98,7 +98,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// highColorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("highColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("highColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHighColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HighColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="horizonBlend">
@@ -107,7 +107,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// horizonBlend
 		/// </java-name>
-		[global::Android.Runtime.Register ("horizonBlend", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlend_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("horizonBlend", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlend_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlend (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? horizonBlend);
 
 		/// <param name="horizonBlend">
@@ -116,7 +116,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// horizonBlend
 		/// </java-name>
-		[global::Android.Runtime.Register ("horizonBlend", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlend_DHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("horizonBlend", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlend_DHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlend (double horizonBlend);
 
 		/// <param name="options">
@@ -125,7 +125,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// horizonBlendTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("horizonBlendTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlendTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("horizonBlendTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlendTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlendTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
@@ -134,7 +134,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// horizonBlendTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("horizonBlendTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlendTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("horizonBlendTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetHorizonBlendTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? HorizonBlendTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="range">
@@ -143,7 +143,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// range
 		/// </java-name>
-		[global::Android.Runtime.Register ("range", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRange_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("range", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRange_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Range (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? range);
 
 		/// <param name="range">
@@ -152,7 +152,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// range
 		/// </java-name>
-		[global::Android.Runtime.Register ("range", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRange_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("range", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRange_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? Range (global::System.Collections.Generic.IList<global::Java.Lang.Double>? range);
 
 		/// <param name="options">
@@ -161,7 +161,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// rangeTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("rangeTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRangeTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("rangeTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRangeTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? RangeTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
@@ -170,7 +170,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// rangeTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("rangeTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRangeTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("rangeTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetRangeTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? RangeTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="spaceColor">
@@ -179,7 +179,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("spaceColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? spaceColor);
 
 		/// <param name="spaceColor">
@@ -188,7 +188,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("spaceColor", "(I)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_IHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (int spaceColor);
 
 		/// <param name="spaceColor">
@@ -197,7 +197,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColor
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("spaceColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColor (string? spaceColor);
 
 		/// <param name="options">
@@ -206,7 +206,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("spaceColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
@@ -215,7 +215,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// spaceColorTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("spaceColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("spaceColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetSpaceColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? SpaceColorTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <param name="starIntensity">
@@ -224,7 +224,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// starIntensity
 		/// </java-name>
-		[global::Android.Runtime.Register ("starIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("starIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? starIntensity);
 
 		/// <param name="starIntensity">
@@ -233,7 +233,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// starIntensity
 		/// </java-name>
-		[global::Android.Runtime.Register ("starIntensity", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensity_DHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("starIntensity", "(D)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensity_DHandler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensity (double starIntensity);
 
 		/// <param name="options">
@@ -242,7 +242,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// starIntensityTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("starIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("starIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 		/// <param name="block">
@@ -251,7 +251,7 @@ namespace Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated {
 		/// <java-name>
 		/// starIntensityTransition
 		/// </java-name>
-		[global::Android.Runtime.Register ("starIntensityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, QuavaVo.Binding.Android")]
+		[global::Android.Runtime.Register ("starIntensityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/atmosphere/generated/Atmosphere;", "GetStarIntensityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.IAtmosphereDslReceiverInvoker, MapboxMaps.Binding.Android")]
 		global::Com.Mapbox.Maps.Extension.Style.Atmosphere.Generated.Atmosphere? StarIntensityTransition (global::Kotlin.Jvm.Functions.IFunction1? block);
 
 		/// <summary>

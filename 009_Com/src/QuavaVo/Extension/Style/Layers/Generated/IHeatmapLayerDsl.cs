@@ -15,110 +15,110 @@ public interface IHeatmapLayerDsl : global::Android.Runtime.IJavaObject, System.
 	/// method by name and JNI signature. Changing the parameter or return type here without
 	/// changing the native side breaks the lookup at run time, not at compile time.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? Filter(Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? filter);
 
 	/// <summary>
 	/// Takes only an Expression; unlike the hillshade colours, no int or string overload is bound
 	/// for the heatmap colour.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapColor(Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapColor);
 
 	/// <summary>
 	/// Expression overload for data-driven or zoom-driven values. The double overload below has the
 	/// same native name and differs only by its JNI signature "(D)".
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapIntensity(Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapIntensity);
 
 	/// <summary>
 	/// Plain number overload; the "(D)" signature maps the C# double to a Java double with no
 	/// boxing.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapIntensity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapIntensity_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapIntensity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapIntensity_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapIntensity(double heatmapIntensity);
 
 	/// <summary>
 	/// Sets the animation for intensity changes from a StyleTransition object built in advance.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapIntensityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapIntensityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapIntensityTransition(Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='HeatmapLayerDsl']/method[@name='HeatmapIntensityTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1&lt;com.mapbox.maps.extension.style.types.StyleTransition, kotlin.Unit&gt;']]"
-	[global::Android.Runtime.RegisterAttribute("heatmapIntensityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapIntensityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapIntensityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapIntensityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapIntensityTransition(Kotlin.Jvm.Functions.IFunction1? block);
 
 	/// <summary>
 	/// Opacity as an Expression, so it can vary with zoom or feature data.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapOpacity(Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapOpacity);
 
 	/// <summary>
 	/// Constant opacity as a Java double.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapOpacity_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapOpacity_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapOpacity(double heatmapOpacity);
 
 	/// <summary>
 	/// Transition for opacity changes, given as a ready-made StyleTransition.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapOpacityTransition(Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='HeatmapLayerDsl']/method[@name='HeatmapOpacityTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1&lt;com.mapbox.maps.extension.style.types.StyleTransition, kotlin.Unit&gt;']]"
-	[global::Android.Runtime.RegisterAttribute("heatmapOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapOpacityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapOpacityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapOpacityTransition(Kotlin.Jvm.Functions.IFunction1? block);
 
 	/// <summary>
 	/// Radius as an Expression; the double overload below sets a constant radius.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapRadius(Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapRadius);
 
-	[global::Android.Runtime.RegisterAttribute("heatmapRadius", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapRadius_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapRadius", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapRadius_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapRadius(double heatmapRadius);
 
 	/// <summary>
 	/// Transition for radius changes; pairs with the lambda overload below of the same native name.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapRadiusTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapRadiusTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapRadiusTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapRadiusTransition(Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options);
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='HeatmapLayerDsl']/method[@name='HeatmapRadiusTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1&lt;com.mapbox.maps.extension.style.types.StyleTransition, kotlin.Unit&gt;']]"
-	[global::Android.Runtime.RegisterAttribute("heatmapRadiusTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapRadiusTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapRadiusTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapRadiusTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapRadiusTransition(Kotlin.Jvm.Functions.IFunction1? block);
 
 	/// <summary>
 	/// Weight as an Expression, which lets each feature add a different amount to the heatmap. No
 	/// transition setter is bound for weight.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("heatmapWeight", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapWeight", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapWeight_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapWeight(Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? heatmapWeight);
 
-	[global::Android.Runtime.RegisterAttribute("heatmapWeight", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapWeight_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("heatmapWeight", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetHeatmapWeight_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? HeatmapWeight(double heatmapWeight);
 
 	/// <summary>
 	/// Zoom bounds take plain doubles only; no Expression overload exists for them.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetMaxZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetMaxZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? MaxZoom(double maxZoom);
 
-	[global::Android.Runtime.RegisterAttribute("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetMinZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetMinZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? MinZoom(double minZoom);
 
 	/// <summary>
 	/// Picks the layer inside the source by name; passed to Java as a string.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetSourceLayer_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetSourceLayer_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? SourceLayer(string? sourceLayer);
 
 	/// <summary>
 	/// Visibility takes the bound enum-like Visibility type, not a bool or string.
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.RegisterAttribute("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/HeatmapLayer;", "GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.IHeatmapLayerDslInvoker, MapboxMaps.Binding.Android")]
 	Com.Mapbox.Maps.Extension.Style.Layers.Generated.HeatmapLayer? Visibility(Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility);
 
 	/// <summary>

@@ -21,7 +21,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer Filter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression filter);
 
 
@@ -35,7 +35,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineBlur", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlur_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlur (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineBlur);
 
 
@@ -49,7 +49,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineBlur", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlur_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineBlur", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlur_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlur (double lineBlur);
 
 
@@ -63,7 +63,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineBlurTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlurTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlurTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -77,7 +77,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineBlurTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlurTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineBlurTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineBlurTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineBlurTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -91,7 +91,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineCap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineCap", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineCap_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineCap (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineCap);
 
 
@@ -105,7 +105,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineCap", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineCap", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineCap;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineCap_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineCap_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineCap (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineCap lineCap);
 
 
@@ -119,7 +119,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineColor);
 
 
@@ -133,7 +133,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_IHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_IHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor (int lineColor);
 
 
@@ -147,7 +147,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColor_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColor (string lineColor);
 
 
@@ -161,7 +161,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineColorTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColorTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColorTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -175,7 +175,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineColorTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineColorTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineColorTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -189,7 +189,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineDasharray", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineDasharray", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharray_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharray (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineDasharray);
 
 
@@ -203,7 +203,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineDasharray", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharray_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineDasharray", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharray_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharray (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineDasharray);
 
 
@@ -217,7 +217,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineDasharrayTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineDasharrayTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharrayTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -231,7 +231,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineDasharrayTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharrayTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineDasharrayTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineDasharrayTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineDasharrayTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -245,7 +245,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGapWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineGapWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidth (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineGapWidth);
 
 
@@ -259,7 +259,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGapWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidth_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineGapWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidth_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidth (double lineGapWidth);
 
 
@@ -273,7 +273,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGapWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineGapWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -287,7 +287,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGapWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidthTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineGapWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGapWidthTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGapWidthTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -301,7 +301,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineGradient (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineGradient);
 
 
@@ -315,7 +315,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineJoin_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineJoin (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineJoin);
 
 
@@ -329,7 +329,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineJoin", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineJoin;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineJoin_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineJoin_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineJoin (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineJoin lineJoin);
 
 
@@ -343,7 +343,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineMiterLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineMiterLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineMiterLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineMiterLimit (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineMiterLimit);
 
 
@@ -357,7 +357,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineMiterLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineMiterLimit_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineMiterLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineMiterLimit_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineMiterLimit (double lineMiterLimit);
 
 
@@ -371,7 +371,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffset (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineOffset);
 
 
@@ -385,7 +385,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOffset", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffset_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineOffset", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffset_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffset (double lineOffset);
 
 
@@ -399,7 +399,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOffsetTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineOffsetTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffsetTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -413,7 +413,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOffsetTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffsetTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineOffsetTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOffsetTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOffsetTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -427,7 +427,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineOpacity);
 
 
@@ -441,7 +441,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacity_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacity_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacity (double lineOpacity);
 
 
@@ -455,7 +455,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -469,7 +469,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineOpacityTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -483,7 +483,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("linePattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("linePattern", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePattern_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePattern (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression linePattern);
 
 
@@ -497,7 +497,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("linePattern", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePattern_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("linePattern", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePattern_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePattern (string linePattern);
 
 
@@ -511,7 +511,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("linePatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("linePatternTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePatternTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePatternTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -525,7 +525,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("linePatternTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePatternTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("linePatternTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLinePatternTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LinePatternTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -539,7 +539,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineRoundLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineRoundLimit", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineRoundLimit_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineRoundLimit (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineRoundLimit);
 
 
@@ -553,7 +553,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineRoundLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineRoundLimit_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineRoundLimit", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineRoundLimit_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineRoundLimit (double lineRoundLimit);
 
 
@@ -567,7 +567,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineSortKey", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineSortKey", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineSortKey_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineSortKey (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineSortKey);
 
 
@@ -581,7 +581,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineSortKey", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineSortKey_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineSortKey", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineSortKey_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineSortKey (double lineSortKey);
 
 
@@ -595,7 +595,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineTranslate", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslate_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslate (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTranslate);
 
 
@@ -609,7 +609,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslate", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslate_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineTranslate", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslate_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslate (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineTranslate);
 
 
@@ -623,7 +623,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateAnchor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTranslateAnchor);
 
 
@@ -637,7 +637,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineTranslateAnchor", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/LineTranslateAnchor;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateAnchor_Lcom_mapbox_maps_extension_style_layers_properties_generated_LineTranslateAnchor_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateAnchor (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.LineTranslateAnchor lineTranslateAnchor);
 
 
@@ -651,7 +651,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineTranslateTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -665,7 +665,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTranslateTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineTranslateTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTranslateTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTranslateTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -679,7 +679,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTrimOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineTrimOffset", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTrimOffset_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTrimOffset (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineTrimOffset);
 
 
@@ -693,7 +693,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineTrimOffset", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTrimOffset_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineTrimOffset", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineTrimOffset_Ljava_util_List_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineTrimOffset (global::System.Collections.Generic.IList<global::Java.Lang.Double> lineTrimOffset);
 
 
@@ -707,7 +707,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineWidth", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidth_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidth (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression lineWidth);
 
 
@@ -721,7 +721,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidth_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineWidth", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidth_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidth (double lineWidth);
 
 
@@ -735,7 +735,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineWidthTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidthTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidthTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
 
@@ -749,7 +749,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("lineWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidthTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("lineWidthTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetLineWidthTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer LineWidthTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
 
 
@@ -763,7 +763,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetMaxZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetMaxZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer MaxZoom (double maxZoom);
 
 
@@ -777,7 +777,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetMinZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetMinZoom_DHandler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer MinZoom (double minZoom);
 
 
@@ -792,7 +792,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetSourceLayer_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("sourceLayer", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetSourceLayer_Ljava_lang_String_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer SourceLayer (string sourceLayer);
 
 
@@ -806,7 +806,7 @@ public interface ILineLayerDsl : global::Android.Runtime.IJavaObject, global::Sy
 	/// <returns>
 	///   <para>DSL to set the style layer property.</para>
 	/// </returns>
-	[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, QuavaVo.Binding.Android")]
+	[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/LineLayer;", "GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler:Com.Mapbox.Maps.Extension.Style.Layers.Generated.ILineLayerDslInvoker, MapboxMaps.Binding.Android")]
 	global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.LineLayer Visibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility);
 
 	/// <summary>

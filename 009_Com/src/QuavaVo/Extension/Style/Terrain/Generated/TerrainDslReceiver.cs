@@ -8,19 +8,19 @@ namespace Com.Mapbox.Maps.Extension.Style.Terrain.Generated
     public interface ITerrainDslReceiver : global::Android.Runtime.IJavaObject, IDisposable, global::Java.Interop.IJavaPeerable
     {
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.terrain.generated']/interface[@name='TerrainDslReceiver']/method[@name='exaggeration' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-        [Register("exaggeration", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "GetExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Terrain.Generated.ITerrainDslReceiverInvoker, QuavaVo.Binding.Android")]
+        [Register("exaggeration", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "GetExaggeration_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler:Com.Mapbox.Maps.Extension.Style.Terrain.Generated.ITerrainDslReceiverInvoker, MapboxMaps.Binding.Android")]
         global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain? Exaggeration(global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression exaggeration);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.terrain.generated']/interface[@name='TerrainDslReceiver']/method[@name='exaggeration' and count(parameter)=1 and parameter[1][@type='double']]"
-        [Register("exaggeration", "(D)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "GetExaggeration_DHandler:Com.Mapbox.Maps.Extension.Style.Terrain.Generated.ITerrainDslReceiverInvoker, QuavaVo.Binding.Android")]
+        [Register("exaggeration", "(D)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "GetExaggeration_DHandler:Com.Mapbox.Maps.Extension.Style.Terrain.Generated.ITerrainDslReceiverInvoker, MapboxMaps.Binding.Android")]
         global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain? Exaggeration(double exaggeration);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.terrain.generated']/interface[@name='TerrainDslReceiver']/method[@name='exaggerationTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-        [Register("exaggerationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "GetExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Terrain.Generated.ITerrainDslReceiverInvoker, QuavaVo.Binding.Android")]
+        [Register("exaggerationTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "GetExaggerationTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler:Com.Mapbox.Maps.Extension.Style.Terrain.Generated.ITerrainDslReceiverInvoker, MapboxMaps.Binding.Android")]
         global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain? ExaggerationTransition(global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.terrain.generated']/interface[@name='TerrainDslReceiver']/method[@name='exaggerationTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1']]"
-        [Register("exaggerationTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "GetExaggerationTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Terrain.Generated.ITerrainDslReceiverInvoker, QuavaVo.Binding.Android")]
+        [Register("exaggerationTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/terrain/generated/Terrain;", "GetExaggerationTransition_Lkotlin_jvm_functions_Function1_Handler:Com.Mapbox.Maps.Extension.Style.Terrain.Generated.ITerrainDslReceiverInvoker, MapboxMaps.Binding.Android")]
         global::Com.Mapbox.Maps.Extension.Style.Terrain.Generated.Terrain? ExaggerationTransition(global::Kotlin.Jvm.Functions.IFunction1 block);
 
         /// <summary>
