@@ -1,348 +1,202 @@
 using System;
-using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Mapbox.Maps.Plugin.Annotation
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.plugin.annotation']/interface[@name='AnnotationPlugin']"
-	[Register ("com/mapbox/maps/plugin/annotation/AnnotationPlugin", DoNotGenerateAcw=true)]
-	internal class IAnnotationPluginInvoker : Java.Lang.Object, Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin {
+	/// <summary>
+	/// <para>The <c>Annotation</c> plugin allows you to add annotations to the <c>MapView</c>. Annotations are graphic elements that represent points of interest on a map. Any label, icon, or other UI element that follows a map view’s geographical coordinates is an annotation. For more information about annotation, please refer to our guide ` &lt;https://docs.mapbox.com/android/maps/api/11.8.2/com.mapbox.maps.plugin.annotation/-annotation-plugin/&gt;`_.</para>
+	/// </summary>
+	/// <java-name>
+	/// com/mapbox/maps/plugin/annotation/AnnotationPlugin
+	/// </java-name>
+	[global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/AnnotationPlugin", "", "Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker")]
+	public interface IAnnotationPlugin : global::Com.Mapbox.Maps.Plugin.IMapPlugin, global::Com.Mapbox.Maps.Plugin.IMapSizePlugin, global::Com.Mapbox.Maps.Plugin.Impl.IMapStyleObserverPlugin
+	{
 		/// <summary>
-		/// This is a global reference to the wrapped object's concrete class. Every method ID below
-		/// is resolved against it, so it must stay valid until Dispose deletes it.
+		/// <para>Creates the <c>AnnotationManager</c> corresponding to a certain <c>AnnotationType</c>.</para>
 		/// </summary>
-		nint class_ref;
-
-		/// <summary>
-		/// This is the interface class from _members. It is used only by Validate to type-check
-		/// incoming handles, while class_ref is used for method lookup.
-		/// </summary>
-		static IntPtr java_class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override IntPtr ThresholdClass {
-			// This returns the concrete class reference, not the interface, so lookups made
-			// through the base class see the same class as the method IDs here.
-			get { return class_ref; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		public static Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin?> (handle, transfer);
-		}
-
-		static IntPtr Validate (IntPtr handle)
-		{
-			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.mapbox.maps.plugin.annotation.AnnotationPlugin'.");
-			return handle;
-		}
+		/// <java-name>
+		/// createAnnotationManager
+		/// </java-name>
+		[Obsolete("deprecated")]
+		[global::Android.Runtime.Register("createAnnotationManager", "(Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin" +
+			"/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManag" +
+			"er;", "GetCreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, MapboxMaps.Binding.Android")]
+		global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? CreateAnnotationManager(global::Android.Views.View? mapView, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig);
 
 		/// <summary>
-		/// The class global reference is deleted once and then zeroed, so a second Dispose does not
-		/// delete it again; the base peer is released afterwards.
+		/// <para>Creates the <c>AnnotationManager</c> corresponding to a certain <c>AnnotationType</c>.</para>
 		/// </summary>
-		protected override void Dispose (bool disposing)
-		{
-			if (this.class_ref != IntPtr.Zero)
-				JNIEnv.DeleteGlobalRef (this.class_ref);
-			this.class_ref = IntPtr.Zero;
-			base.Dispose (disposing);
-		}
+		/// <java-name>
+		/// createAnnotationManager
+		/// </java-name>
+		[global::Android.Runtime.Register("createAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/anno" +
+			"tation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;", "GetCreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, MapboxMaps.Binding.Android")]
+		global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager CreateAnnotationManager(global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig);
 
 		/// <summary>
-		/// Validate runs before the base constructor takes the handle. An object that is not an
-		/// AnnotationPlugin therefore throws InvalidCastException and never gets a managed peer.
+		/// <para>Removes the <c>AnnotationManager</c> and all the annotations associated with it.</para>
 		/// </summary>
-		public IAnnotationPluginInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-		{
-			// Methods are resolved on the object's concrete runtime class. The local class
-			// reference is promoted to a global one so it stays valid across calls, and the local
-			// one is freed so the local reference table does not grow.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
-			class_ref = JNIEnv.NewGlobalRef (local_ref);
-			JNIEnv.DeleteLocalRef (local_ref);
-		}
+		/// <java-name>
+		/// removeAnnotationManager
+		/// </java-name>
+		[global::Android.Runtime.Register("removeAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationManager;)V", "GetRemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_Handler:Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPluginInvoker, MapboxMaps.Binding.Android")]
+		void RemoveAnnotationManager(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager annotationManager);
 
 		/// <summary>
-		/// Handler delegates are kept in static fields so each is created once and stays reachable
-		/// while Java may call through it.
+		/// Static helpers that run the Java interface's default bodies for a given plugin, so a
+		/// .NET implementation can fall back to the native behaviour for setup, cleanup, delegates
+		/// and size changes. Each helper passes the plugin as an explicit first argument, because
+		/// the Java side takes the receiver as a parameter.
 		/// </summary>
-		static Delegate? cb_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
-#pragma warning disable 0169
-		[Obsolete]
-		static Delegate GetCreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler ()
+		[global::Android.Runtime.Register("com/mapbox/maps/plugin/annotation/AnnotationPlugin$DefaultImpls", DoNotGenerateAcw = true)]
+		public sealed class DefaultImpls : global::Java.Lang.Object
 		{
-			if (cb_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ == null)
-				cb_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLLL_L) n_CreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_);
-			return cb_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
-		}
+			/// <summary>
+			/// Handle of the Java class, read from the shared member table so that it always
+			/// matches the methods the helpers invoke.
+			/// </summary>
+			internal static new nint class_ref
+			{
+				get
+				{
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
 
-		/// <summary>
-		/// Java calls this when it invokes the view overload on a managed implementation. The
-		/// handles are borrowed from the JNI call, so they are wrapped without taking ownership.
-		/// </summary>
-		[Obsolete]
-		static IntPtr n_CreateAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_mapView, IntPtr native_type, IntPtr native_annotationConfig)
-		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var mapView = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_mapView, JniHandleOwnership.DoNotTransfer);
-			var type = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType> (native_type, JniHandleOwnership.DoNotTransfer);
-			var annotationConfig = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig> (native_annotationConfig, JniHandleOwnership.DoNotTransfer);
-			// The null-forgiving operator only silences the compiler. A null type coming from Java
-			// is still passed on as null.
-			return JNIEnv.ToLocalJniHandle (__this.CreateAnnotationManager (mapView, type!, annotationConfig));
-		}
-#pragma warning restore 0169
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			public override global::Java.Interop.JniPeerMembers JniPeerMembers
+			{
+				get
+				{
+					return _members;
+				}
+			}
 
-		IntPtr id_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
-		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager CreateAnnotationManager (global::Android.Views.View? mapView, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig)
-		{
-			// Both createAnnotationManager overloads share one Java name and differ only in their
-			// signature string. Each one therefore caches its own method ID, resolved on first
-			// use.
-			if (id_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ == IntPtr.Zero)
-				id_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ = JNIEnv.GetMethodID (class_ref, "createAnnotationManager", "(Landroid/view/View;Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;");
-			// There are three arguments in JNI signature order: view, type, config. Any null
-			// argument is sent as a Java null.
-			JValue* __args = stackalloc JValue [3];
-			__args [0] = new JValue (mapView == null ? IntPtr.Zero : ((global::Java.Lang.Object) mapView).Handle);
-			__args [1] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
-			__args [2] = new JValue (annotationConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotationConfig).Handle);
-			// The local reference to the returned manager is transferred to the wrapper.
-			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAnnotationManager_Landroid_view_View_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_, __args), JniHandleOwnership.TransferLocalRef)!;
-		}
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override nint ThresholdClass
+			{
+				get
+				{
+					return _members.JniPeerType.PeerReference.Handle;
+				}
+			}
 
-		static Delegate? cb_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
-#pragma warning disable 0169
-		static Delegate GetCreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_Handler ()
-		{
-			if (cb_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ == null)
-				cb_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPLL_L) n_CreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_);
-			return cb_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
-		}
+			[global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+			[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+			protected override global::System.Type ThresholdType
+			{
+				get
+				{
+					return _members.ManagedPeerType;
+				}
+			}
 
-		/// <summary>
-		/// Java calls this for the overload without a view; it has the same borrowed-handle rules
-		/// as the view overload.
-		/// </summary>
-		static IntPtr n_CreateAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ (IntPtr jnienv, IntPtr native__this, IntPtr native_type, IntPtr native_annotationConfig)
-		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var type = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType> (native_type, JniHandleOwnership.DoNotTransfer);
-			var annotationConfig = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig> (native_annotationConfig, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.CreateAnnotationManager (type!, annotationConfig));
-		}
-#pragma warning restore 0169
+			/// <summary>
+			/// Used by the runtime when it wraps an existing Java reference; the transfer value
+			/// decides whether this wrapper owns that reference.
+			/// </summary>
+			internal DefaultImpls(nint javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+			{
+			}
 
-		IntPtr id_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_;
-		public unsafe global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager CreateAnnotationManager (global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationType? type, global::Com.Mapbox.Maps.Plugin.Annotation.AnnotationConfig? annotationConfig)
-		{
-			if (id_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ == IntPtr.Zero)
-				id_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_ = JNIEnv.GetMethodID (class_ref, "createAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationType;Lcom/mapbox/maps/plugin/annotation/AnnotationConfig;)Lcom/mapbox/maps/plugin/annotation/AnnotationManager;");
-			// The type goes first and the config second, matching the signature string. A null
-			// argument is sent as a Java null.
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (type == null ? IntPtr.Zero : ((global::Java.Lang.Object) type).Handle);
-			__args [1] = new JValue (annotationConfig == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotationConfig).Handle);
-			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_createAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationType_Lcom_mapbox_maps_plugin_annotation_AnnotationConfig_, __args), JniHandleOwnership.TransferLocalRef)!;
-		}
+			[global::Android.Runtime.Register("cleanup", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;)V", "")]
+			public static unsafe void Cleanup(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? this_)
+			{
+				// The name and signature must match the Java method exactly. The AnnotationPlugin
+				// parameter type must stay in step with the Register attribute above.
+				const string __id = "cleanup.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;)V";
+				try
+				{
+					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+					// A null plugin is passed to Java as a null reference rather than rejected
+					// here. Any failure that follows comes from the Java default body, not from
+					// this wrapper.
+					__args[0] = new JniArgumentValue((this_ == null) ? IntPtr.Zero : ((global::Java.Lang.Object)this_).Handle);
+					_members.StaticMethods.InvokeVoidMethod(__id, __args);
+				}
+				finally
+				{
+					// Keeps the managed wrapper alive until the native call returns. Without it
+					// the GC could collect the wrapper, and release its Java reference, while Java
+					// is still using the raw handle.
+					global::System.GC.KeepAlive(this_);
+				}
+			}
 
-		static Delegate? cb_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_;
-#pragma warning disable 0169
-		static Delegate GetRemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_Handler ()
-		{
-			if (cb_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ == null)
-				cb_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_RemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_);
-			return cb_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_;
-		}
+			[global::Android.Runtime.Register("initialize", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;)V", "")]
+			public static unsafe void Initialize(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? this_)
+			{
+				const string __id = "initialize.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;)V";
+				try
+				{
+					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[1];
+					// A null plugin becomes a Java null, just as in Cleanup.
+					__args[0] = new JniArgumentValue((this_ == null) ? IntPtr.Zero : ((global::Java.Lang.Object)this_).Handle);
+					_members.StaticMethods.InvokeVoidMethod(__id, __args);
+				}
+				finally
+				{
+					// Holds the wrapper alive until the Java call ends, so the handle stays valid.
+					global::System.GC.KeepAlive(this_);
+				}
+			}
 
-		static void n_RemoveAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ (IntPtr jnienv, IntPtr native__this, IntPtr native_annotationManager)
-		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var annotationManager = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager> (native_annotationManager, JniHandleOwnership.DoNotTransfer);
-			// A null manager from Java reaches the managed implementation unchanged; the operator
-			// only suppresses the warning.
-			__this.RemoveAnnotationManager (annotationManager!);
-		}
-#pragma warning restore 0169
+			[global::Android.Runtime.Register("onDelegateProvider", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Lcom/mapbox/maps/plugin/del" +
+				"egates/MapDelegateProvider;)V", "")]
+			public static unsafe void OnDelegateProvider(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? this_, global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
+			{
+				const string __id = "onDelegateProvider.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;Lcom/mapbox/maps/plugin/del" +
+					"egates/MapDelegateProvider;)V";
+				try
+				{
+					// Two slots, in Java parameter order: the plugin first, then the delegate
+					// provider. Swapping them would pass the wrong objects to Java without any
+					// managed error.
+					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[2];
+					__args[0] = new JniArgumentValue((this_ == null) ? IntPtr.Zero : ((global::Java.Lang.Object)this_).Handle);
+					__args[1] = new JniArgumentValue((delegateProvider == null) ? IntPtr.Zero : ((global::Java.Lang.Object)delegateProvider).Handle);
+					_members.StaticMethods.InvokeVoidMethod(__id, __args);
+				}
+				finally
+				{
+					global::System.GC.KeepAlive(this_);
+					// The provider is passed only as a raw handle, so it also needs to be kept
+					// alive for the length of the call.
+					global::System.GC.KeepAlive(delegateProvider);
+				}
+			}
 
-		IntPtr id_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_;
-		public unsafe void RemoveAnnotationManager (global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationManager? annotationManager)
-		{
-			if (id_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ == IntPtr.Zero)
-				id_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_ = JNIEnv.GetMethodID (class_ref, "removeAnnotationManager", "(Lcom/mapbox/maps/plugin/annotation/AnnotationManager;)V");
-			JValue* __args = stackalloc JValue [1];
-			// A null manager is sent to Java as null.
-			__args [0] = new JValue (annotationManager == null ? IntPtr.Zero : ((global::Java.Lang.Object) annotationManager).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_removeAnnotationManager_Lcom_mapbox_maps_plugin_annotation_AnnotationManager_, __args);
-		}
+			[global::Android.Runtime.Register("onSizeChanged", "(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;II)V", "")]
+			public static unsafe void OnSizeChanged(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin? this_, int width, int height)
+			{
+				const string __id = "onSizeChanged.(Lcom/mapbox/maps/plugin/annotation/AnnotationPlugin;II)V";
+				try
+				{
+					// Three slots: the plugin handle, then width and height as Java ints, matching
+					// the (…;II)V signature.
+					global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue[3];
+					__args[0] = new JniArgumentValue((this_ == null) ? IntPtr.Zero : ((global::Java.Lang.Object)this_).Handle);
+					__args[1] = new JniArgumentValue(width);
+					__args[2] = new JniArgumentValue(height);
+					_members.StaticMethods.InvokeVoidMethod(__id, __args);
+				}
+				finally
+				{
+					// Only the plugin needs KeepAlive here, because width and height are plain
+					// values copied into the argument buffer.
+					global::System.GC.KeepAlive(this_);
+				}
+			}
 
-		static Delegate? cb_cleanup;
-#pragma warning disable 0169
-		static Delegate GetCleanupHandler ()
-		{
-			if (cb_cleanup == null)
-				cb_cleanup = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Cleanup);
-			return cb_cleanup;
+			/// <summary>
+			/// All JNI lookups in this class go through this one member table, keyed by the method
+			/// name plus JNI signature strings. A typo in an __id string only fails at call time,
+			/// when the Java method cannot be found.
+			/// </summary>
+			private static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers("com/mapbox/maps/plugin/annotation/AnnotationPlugin$DefaultImpls", typeof(global::Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin.DefaultImpls));
 		}
-
-		/// <summary>
-		/// Java calls this for cleanup and initialize; neither takes arguments, so only the target
-		/// object is unwrapped.
-		/// </summary>
-		static void n_Cleanup (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.Cleanup ();
-		}
-#pragma warning restore 0169
-
-		IntPtr id_cleanup;
-		public void Cleanup ()
-		{
-			if (id_cleanup == IntPtr.Zero)
-				id_cleanup = JNIEnv.GetMethodID (class_ref, "cleanup", "()V");
-			// Calls that take no arguments go through CallVoidMethod without an argument array.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_cleanup);
-		}
-
-		static Delegate? cb_initialize;
-#pragma warning disable 0169
-		static Delegate GetInitializeHandler ()
-		{
-			if (cb_initialize == null)
-				cb_initialize = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_V) n_Initialize);
-			return cb_initialize;
-		}
-
-		static void n_Initialize (IntPtr jnienv, IntPtr native__this)
-		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			__this.Initialize ();
-		}
-#pragma warning restore 0169
-
-		IntPtr id_initialize;
-		public void Initialize ()
-		{
-			if (id_initialize == IntPtr.Zero)
-				id_initialize = JNIEnv.GetMethodID (class_ref, "initialize", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_initialize);
-		}
-
-		static Delegate? cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
-#pragma warning disable 0169
-		static Delegate GetOnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_Handler ()
-		{
-			if (cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == null)
-				cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_);
-			return cb_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
-		}
-
-		/// <summary>
-		/// The call is made through IMapPlugin, the interface that declares OnDelegateProvider, so
-		/// explicit interface implementations are reached too.
-		/// </summary>
-		static void n_OnDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ (IntPtr jnienv, IntPtr native__this, IntPtr native_delegateProvider)
-		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var delegateProvider = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider> (native_delegateProvider, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Mapbox.Maps.Plugin.IMapPlugin) __this).OnDelegateProvider (delegateProvider!);
-		}
-#pragma warning restore 0169
-
-		IntPtr id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_;
-		public unsafe void OnDelegateProvider (global::Com.Mapbox.Maps.Plugin.Delegates.IMapDelegateProvider? delegateProvider)
-		{
-			if (id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ == IntPtr.Zero)
-				id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_ = JNIEnv.GetMethodID (class_ref, "onDelegateProvider", "(Lcom/mapbox/maps/plugin/delegates/MapDelegateProvider;)V");
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (delegateProvider == null ? IntPtr.Zero : ((global::Java.Lang.Object) delegateProvider).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onDelegateProvider_Lcom_mapbox_maps_plugin_delegates_MapDelegateProvider_, __args);
-		}
-
-		static Delegate? cb_onSizeChanged_II;
-#pragma warning disable 0169
-		static Delegate GetOnSizeChanged_IIHandler ()
-		{
-			if (cb_onSizeChanged_II == null)
-				cb_onSizeChanged_II = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPII_V) n_OnSizeChanged_II);
-			return cb_onSizeChanged_II;
-		}
-
-		/// <summary>
-		/// Java passes width and height as plain ints, so no wrapping is needed.
-		/// </summary>
-		static void n_OnSizeChanged_II (IntPtr jnienv, IntPtr native__this, int width, int height)
-		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			((global::Com.Mapbox.Maps.Plugin.IMapSizePlugin) __this).OnSizeChanged (width, height);
-		}
-#pragma warning restore 0169
-
-		IntPtr id_onSizeChanged_II;
-		public unsafe void OnSizeChanged (int width, int height)
-		{
-			if (id_onSizeChanged_II == IntPtr.Zero)
-				id_onSizeChanged_II = JNIEnv.GetMethodID (class_ref, "onSizeChanged", "(II)V");
-			// Width comes first and height second, matching the (II)V signature.
-			JValue* __args = stackalloc JValue [2];
-			__args [0] = new JValue (width);
-			__args [1] = new JValue (height);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onSizeChanged_II, __args);
-		}
-
-		static Delegate? cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
-#pragma warning disable 0169
-		static Delegate GetOnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_Handler ()
-		{
-			if (cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ == null)
-				cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_V) n_OnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_);
-			return cb_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
-		}
-
-		/// <summary>
-		/// The call is made through IMapStyleObserverPlugin, the interface that declares
-		/// OnStyleChanged, so explicit interface implementations are reached too.
-		/// </summary>
-		static void n_OnStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ (IntPtr jnienv, IntPtr native__this, IntPtr native_styleDelegate)
-		{
-			var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Plugin.Annotation.IAnnotationPlugin> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var styleDelegate = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.IStyleInterface> (native_styleDelegate, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Mapbox.Maps.Plugin.IMapStyleObserverPlugin) __this).OnStyleChanged (styleDelegate!);
-		}
-#pragma warning restore 0169
-
-		IntPtr id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_;
-		public unsafe void OnStyleChanged (global::Com.Mapbox.Maps.Extension.Style.IStyleInterface? styleDelegate)
-		{
-			if (id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ == IntPtr.Zero)
-				id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_ = JNIEnv.GetMethodID (class_ref, "onStyleChanged", "(Lcom/mapbox/maps/extension/style/StyleInterface;)V");
-			JValue* __args = stackalloc JValue [1];
-			// A null style is sent to Java as null.
-			__args [0] = new JValue (styleDelegate == null ? IntPtr.Zero : ((global::Java.Lang.Object) styleDelegate).Handle);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStyleChanged_Lcom_mapbox_maps_extension_style_StyleInterface_, __args);
-		}
-
-		/// <summary>
-		/// This ties the Java class name to this invoker type. java_class_ref, JniPeerMembers and
-		/// ThresholdType all read from it.
-		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/plugin/annotation/AnnotationPlugin", typeof (IAnnotationPluginInvoker));
 	}
 }

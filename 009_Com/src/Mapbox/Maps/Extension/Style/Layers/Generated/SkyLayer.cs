@@ -1,159 +1,31 @@
-using Android.Runtime;
 using System;
+using Android.Runtime;
+using Java.Interop;
+using Com.Mapbox.Maps.Extension.Style.Expressions.Generated;
+using Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated;
+using Com.Mapbox.Maps.Extension.Style.Types;
+using Kotlin.Jvm.Functions;
+using Kotlin.Jvm.Internal;
 
 namespace Com.Mapbox.Maps.Extension.Style.Layers.Generated;
 
-// Metadata.xml XPath interface reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']"
-[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/SkyLayerDsl", DoNotGenerateAcw=true)]
-internal partial interface ISkyLayerDsl : global::Java.Lang.IObject {
+[global::Android.Runtime.RegisterAttribute("com/mapbox/maps/extension/style/layers/generated/SkyLayer", DoNotGenerateAcw=true)]
+public sealed class SkyLayer : global::Com.Mapbox.Maps.Extension.Style.Layers.Layer {
 
 
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='filter' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer Filter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression filter);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='maxZoom' and count(parameter)=1 and parameter[1][@type='double']]"
-	[global::Android.Runtime.Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetMaxZoom_DHandler")]
-	SkyLayer? MaxZoom (double maxZoom);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='minZoom' and count(parameter)=1 and parameter[1][@type='double']]"
-	[global::Android.Runtime.Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetMinZoom_DHandler")]
-	SkyLayer? MinZoom (double minZoom);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyAtmosphereColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer SkyAtmosphereColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyAtmosphereColor);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='int']]"
-	[global::Android.Runtime.Register ("skyAtmosphereColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereColor_IHandler")]
-	SkyLayer? SkyAtmosphereColor (int skyAtmosphereColor);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-	[global::Android.Runtime.Register ("skyAtmosphereColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereColor_Ljava_lang_String_Handler")]
-	SkyLayer SkyAtmosphereColor (string skyAtmosphereColor);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyAtmosphereHaloColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer SkyAtmosphereHaloColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyAtmosphereHaloColor);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='int']]"
-	[global::Android.Runtime.Register ("skyAtmosphereHaloColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereHaloColor_IHandler")]
-	SkyLayer? SkyAtmosphereHaloColor (int skyAtmosphereHaloColor);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
-	[global::Android.Runtime.Register ("skyAtmosphereHaloColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereHaloColor_Ljava_lang_String_Handler")]
-	SkyLayer SkyAtmosphereHaloColor (string skyAtmosphereHaloColor);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereSun' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyAtmosphereSun", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer SkyAtmosphereSun (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyAtmosphereSun);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereSun' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Double&gt;']]"
-	[global::Android.Runtime.Register ("skyAtmosphereSun", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereSun_Ljava_util_List_Handler")]
-	SkyLayer SkyAtmosphereSun (global::System.Collections.Generic.IList<global::Java.Lang.Double> skyAtmosphereSun);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereSunIntensity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyAtmosphereSunIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer SkyAtmosphereSunIntensity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyAtmosphereSunIntensity);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyAtmosphereSunIntensity' and count(parameter)=1 and parameter[1][@type='double']]"
-	[global::Android.Runtime.Register ("skyAtmosphereSunIntensity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyAtmosphereSunIntensity_DHandler")]
-	SkyLayer? SkyAtmosphereSunIntensity (double skyAtmosphereSunIntensity);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyGradient' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer? SkyGradient (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyGradient);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyGradientCenter' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyGradientCenter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer? SkyGradientCenter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyGradientCenter);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyGradientCenter' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Double&gt;']]"
-	[global::Android.Runtime.Register ("skyGradientCenter", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyGradientCenter_Ljava_util_List_Handler")]
-	SkyLayer SkyGradientCenter (global::System.Collections.Generic.IList<global::Java.Lang.Double> skyGradientCenter);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyGradientRadius' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyGradientRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer SkyGradientRadius (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyGradientRadius);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyGradientRadius' and count(parameter)=1 and parameter[1][@type='double']]"
-	[global::Android.Runtime.Register ("skyGradientRadius", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyGradientRadius_DHandler")]
-	SkyLayer? SkyGradientRadius (double skyGradientRadius);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyOpacity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer? SkyOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyOpacity);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyOpacity' and count(parameter)=1 and parameter[1][@type='double']]"
-	[global::Android.Runtime.Register ("skyOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyOpacity_DHandler")]
-	SkyLayer? SkyOpacity (double skyOpacity);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyOpacityTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
-	[global::Android.Runtime.Register ("skyOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler")]
-	SkyLayer SkyOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyOpacityTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1&lt;? super com.mapbox.maps.extension.style.types.StyleTransition, kotlin.Unit&gt;']]"
-	[global::Android.Runtime.Register ("skyOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyOpacityTransition_Lkotlin_jvm_functions_Function1_Handler")]
-	SkyLayer SkyOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyType' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
-	[global::Android.Runtime.Register ("skyType", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler")]
-	SkyLayer? SkyType (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyType);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='skyType' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.SkyType']]"
-	[global::Android.Runtime.Register ("skyType", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetSkyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_Handler")]
-	SkyLayer? SkyType (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType skyType);
-
-
-	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/interface[@name='SkyLayerDsl']/method[@name='visibility' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.Visibility']]"
-	[global::Android.Runtime.Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler")]
-	SkyLayer? Visibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility visibility);
-
-}
-
-[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/SkyLayerDsl", DoNotGenerateAcw=true)]
-internal unsafe class ISkyLayerDslInvoker : global::Java.Lang.Object, ISkyLayerDsl {
-	/// <summary>
-	/// Member table keyed by the Java interface name and tied to this invoker type. JniPeerMembers,
-	/// java_class_ref and ThresholdType all read from it.
-	/// </summary>
-	static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/SkyLayerDsl", typeof (ISkyLayerDslInvoker));
-
-	/// <summary>
-	/// This is the interface's class, not the instance's class. Only Validate uses it, to test that
-	/// a handle implements the interface.
-	/// </summary>
-	static IntPtr java_class_ref {
-		get { return _members.JniPeerType.PeerReference.Handle; }
+	[global::Android.Runtime.Register ("Companion")]
+	public static global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer.SkyLayerCompanion Companion {
+		get {
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer.SkyLayerCompanion> (_members.StaticFields.GetObjectValue ("Companion.Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer$Companion;").Handle, JniHandleOwnership.TransferLocalRef)!;
+		}
 	}
 
-	/// <summary>
-	/// Hidden from debugger views and editor completion. It serves JNI dispatch and is not part of
-	/// the sky layer API.
-	/// </summary>
+	internal static new IntPtr class_ref {
+		get {
+			return _members.JniPeerType.PeerReference.Handle;
+		}
+	}
+
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -162,942 +34,849 @@ internal unsafe class ISkyLayerDslInvoker : global::Java.Lang.Object, ISkyLayerD
 
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-	protected override nint ThresholdClass {
-		get { return class_ref; }
+	protected override IntPtr ThresholdClass {
+		get { return _members.JniPeerType.PeerReference.Handle; }
 	}
 
 	[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 	[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 	protected override global::System.Type ThresholdType {
-		// The managed type recorded in _members, which is this invoker type.
 		get { return _members.ManagedPeerType; }
 	}
 
-	/// <summary>
-	/// Global reference to the wrapped object's concrete class, set in the constructor and freed in
-	/// Dispose. The method IDs below are looked up against this class, so they are per-instance
-	/// fields rather than static ones.
-	/// </summary>
-	IntPtr class_ref;
+	internal SkyLayer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	/// <summary>
-	/// Returns the managed wrapper for a JNI handle. transfer decides whether the wrapper takes
-	/// over the reference or leaves it with the caller (DoNotTransfer). The new modifier hides the
-	/// base GetObject so the result is typed as the interface.
-	/// </summary>
-	public static new ISkyLayerDsl? GetObject (IntPtr handle, JniHandleOwnership transfer)
+	static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/SkyLayer", typeof (SkyLayer));
+
+	[global::Android.Runtime.Register(".ctor", "(Ljava/lang/String;)V", "")]
+	public unsafe SkyLayer (string layerId) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
-		return global::Java.Lang.Object.GetObject<ISkyLayerDsl> (handle, transfer);
+		if (Handle != IntPtr.Zero)
+			return;
+
+		IntPtr native_layerId = JNIEnv.NewString (layerId);
+		try {
+			const string __id = "(Ljava/lang/String;)V";
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_layerId);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_layerId);
+		}
 	}
 
-	static IntPtr Validate (IntPtr handle)
-	{
-		// IsInstanceOf accepts any Java class that implements the interface. The error message
-		// names the actual Java class of the rejected object.
-		if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-			throw new InvalidCastException ($"Unable to convert instance of type '{JNIEnv.GetClassNameFromInstance (handle)}' to type 'com.mapbox.maps.extension.style.layers.generated.SkyLayerDsl'.");
-		// The handle is passed on unchanged. Whether the wrapper owns it is still decided by
-		// transfer in the constructor.
-		return handle;
+
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? Filter {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getFilter' and count(parameter)=0]"
+		[Register ("getFilter", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getFilter.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	protected override void Dispose (bool disposing)
-	{
-		// class_ref is zero on a second Dispose, and also when the constructor failed before
-		// assigning it. Skipping the delete then avoids freeing a global reference twice.
-		if (this.class_ref != IntPtr.Zero)
-			JNIEnv.DeleteGlobalRef (this.class_ref);
-		// Zeroed so that a later Dispose finds nothing to free. The cached method IDs are left as
-		// they are and must not be used once the class reference is gone.
-		this.class_ref = IntPtr.Zero;
-		// The base class releases the instance handle only after the class reference has been
-		// dropped here.
-		base.Dispose (disposing);
+	public override unsafe string LayerId {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getLayerId' and count(parameter)=0]"
+		[Register ("getLayerId", "()Ljava/lang/String;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getLayerId.()Ljava/lang/String;", this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	/// <summary>
-	/// Wraps a Java object that implements the sky layer DSL interface. Validate runs as the
-	/// base-constructor argument, so a handle whose object does not implement the interface throws
-	/// InvalidCastException before the base constructor stores or adopts it.
-	/// </summary>
-	public ISkyLayerDslInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
-	{
-		// GetObjectClass yields the runtime class of the wrapped object, not the interface. Every
-		// method ID fetched later therefore resolves to that object's own implementation. The
-		// reference it returns is local and is valid only in the current JNI frame on this thread.
-		IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
-		// Promoted to a global reference because class_ref is used by later calls, possibly on
-		// other threads, long after this frame ends. Holding it also keeps the class loaded, which
-		// keeps the cached method IDs below valid.
-		this.class_ref = JNIEnv.NewGlobalRef (local_ref);
-		// The local reference is released at once because the global one now holds the class.
-		// Otherwise it would keep a slot in the local reference table until the frame returns.
-		JNIEnv.DeleteLocalRef (local_ref);
+	public override unsafe global::Java.Lang.Double? MaxZoom {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getMaxZoom' and count(parameter)=0]"
+		[Register ("getMaxZoom", "()Ljava/lang/Double;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getMaxZoom.()Ljava/lang/Double;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	/// <summary>
-	/// Cache for the Java-to-managed direction. It stays null until the runtime first asks for the
-	/// handler named in the Register attribute.
-	/// </summary>
-	static Delegate? cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	/// <summary>
-	/// This method is found by name through the third argument of the Register attribute on
-	/// ISkyLayerDsl.Filter. Renaming it breaks registration of that Java method, and no compile
-	/// error shows it.
-	/// </summary>
-	static Delegate GetFilter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
-	{
-		// Built on first request and cached without a lock. Two threads may both see null and each
-		// build a delegate; the last assignment is kept, and both wrap the same n_ method. The
-		// cast fixes the native shape: _JniMarshal_PPL_L takes env, this and one object handle,
-		// and returns an object handle.
-		if (cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+	public override unsafe global::Java.Lang.Double? MinZoom {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getMinZoom' and count(parameter)=0]"
+		[Register ("getMinZoom", "()Ljava/lang/Double;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getMinZoom.()Ljava/lang/Double;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	/// <summary>
-	/// Entry point when Java calls filter on an object whose implementation is managed. The
-	/// arguments are the JNI environment, the Java receiver and the filter argument.
-	/// </summary>
-	static IntPtr n_Filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_filter)
-	{
-		// DoNotTransfer because native__this belongs to the Java caller's frame, and the wrapper
-		// must not delete it.
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// A null Java argument yields a null wrapper here. The null-forgiving operator only
-		// silences the compiler, so the managed Filter still receives null.
-		var filter = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_filter, JniHandleOwnership.DoNotTransfer)!;
-		// ToLocalJniHandle returns a new local reference to the result, or zero for null. The Java
-		// caller owns that reference after return.
-		return JNIEnv.ToLocalJniHandle (__this.Filter (filter));
-	}
-#pragma warning restore 0169
-
-	/// <summary>
-	/// Method ID for filter with this exact descriptor. It is fetched on first use and kept for the
-	/// life of this wrapper.
-	/// </summary>
-	IntPtr id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer Filter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression filter)
-	{
-		// The descriptor must match the Java method exactly.
-		// "(Lcom/.../Expression;)Lcom/.../SkyLayer;" reads as one Expression parameter returning a
-		// SkyLayer. A mismatch fails here on the first call, not when the wrapper is created.
-		if (id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		// A one-element argument array on the stack. It is reclaimed on return, so nothing needs
-		// freeing.
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null. The handle is borrowed, not transferred, so
-		// the caller still owns filter.
-		__args [0] = new JValue (filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
-		// TransferLocalRef hands the returned local reference to the wrapper, so no DeleteLocalRef
-		// follows. The null-forgiving operator assumes a non-null SkyLayer, but a null from Java
-		// still comes back as null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_filter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+	public unsafe string? SkyAtmosphereColor {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereColor' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereColor", "()Ljava/lang/String;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereColor.()Ljava/lang/String;", this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	static Delegate? cb_maxZoom_D;
-#pragma warning disable 0169
-	/// <summary>
-	/// Looked up by the name GetMaxZoom_DHandler in the Register attribute. The _JniMarshal_PPD_L
-	/// shape takes a double in place of an object handle.
-	/// </summary>
-	static Delegate GetMaxZoom_DHandler ()
-	{
-		if (cb_maxZoom_D == null)
-			cb_maxZoom_D = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPD_L) n_MaxZoom_D);
-		return cb_maxZoom_D;
+	public unsafe global::Java.Lang.Integer? SkyAtmosphereColorAsColorInt {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereColorAsColorInt' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereColorAsColorInt", "()Ljava/lang/Integer;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereColorAsColorInt.()Ljava/lang/Integer;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	/// <summary>
-	/// The zoom arrives by value as a JNI double, so there is no argument handle to own or release.
-	/// </summary>
-	static IntPtr n_MaxZoom_D (IntPtr jnienv, IntPtr native__this, double maxZoom)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.MaxZoom (maxZoom));
-	}
-#pragma warning restore 0169
-
-	/// <summary>
-	/// Separate from id_minZoom_D although the descriptors match. A method ID identifies one named
-	/// method only.
-	/// </summary>
-	IntPtr id_maxZoom_D;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? MaxZoom (double maxZoom)
-	{
-		if (id_maxZoom_D == IntPtr.Zero)
-			id_maxZoom_D = JNIEnv.GetMethodID (class_ref, "maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// Passed as a JNI double with no range, NaN or ordering check on this side. Whether
-		// maxZoom may be below minZoom is left to the Java method.
-		__args [0] = new JValue (maxZoom);
-		// The return type is nullable and has no null-forgiving operator, so callers must handle a
-		// null SkyLayer.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_maxZoom_D, __args), JniHandleOwnership.TransferLocalRef);
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereColorAsExpression {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereColorAsExpression' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	static Delegate? cb_minZoom_D;
-#pragma warning disable 0169
-	static Delegate GetMinZoom_DHandler ()
-	{
-		if (cb_minZoom_D == null)
-			cb_minZoom_D = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPD_L) n_MinZoom_D);
-		return cb_minZoom_D;
+	public unsafe string? SkyAtmosphereHaloColor {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereHaloColor' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereHaloColor", "()Ljava/lang/String;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereHaloColor.()Ljava/lang/String;", this, null);
+			return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	/// <summary>
-	/// Same shape as n_MaxZoom_D. The receiver is borrowed, and the result goes back as a new local
-	/// reference.
-	/// </summary>
-	static IntPtr n_MinZoom_D (IntPtr jnienv, IntPtr native__this, double minZoom)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.MinZoom (minZoom));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_minZoom_D;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? MinZoom (double minZoom)
-	{
-		if (id_minZoom_D == IntPtr.Zero)
-			id_minZoom_D = JNIEnv.GetMethodID (class_ref, "minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// No check against maxZoom happens here. Calls may come in either order, and each is
-		// forwarded as given.
-		__args [0] = new JValue (minZoom);
-		// The result is nullable, as for MaxZoom.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_minZoom_D, __args), JniHandleOwnership.TransferLocalRef);
+	public unsafe global::Java.Lang.Integer? SkyAtmosphereHaloColorAsColorInt {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereHaloColorAsColorInt' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereHaloColorAsColorInt", "()Ljava/lang/Integer;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereHaloColorAsColorInt.()Ljava/lang/Integer;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	/// <summary>
-	/// skyAtmosphereColor has three Java overloads: Expression, int and String. Each one keeps its
-	/// own callback field, method ID and descriptor, and an ID cached for one overload must never
-	/// be used for another.
-	/// </summary>
-	static Delegate? cb_skyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
-	{
-		if (cb_skyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereHaloColorAsExpression {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereHaloColorAsExpression' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereHaloColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereHaloColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	static IntPtr n_SkyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyAtmosphereColor)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyAtmosphereColor = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyAtmosphereColor, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereColor (skyAtmosphereColor));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	/// <summary>
-	/// The Expression overload returns a non-null SkyLayer, unlike the int overload below.
-	/// </summary>
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyAtmosphereColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyAtmosphereColor)
-	{
-		if (id_skyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyAtmosphereColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null, and the handle stays owned by the caller.
-		__args [0] = new JValue (skyAtmosphereColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereColor).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+	public unsafe global::System.Collections.Generic.IList<global::Java.Lang.Double>? SkyAtmosphereSun {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereSun' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereSun", "()Ljava/util/List;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereSun.()Ljava/util/List;", this, null);
+			return global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	static Delegate? cb_skyAtmosphereColor_I;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereColor_IHandler ()
-	{
-		if (cb_skyAtmosphereColor_I == null)
-			cb_skyAtmosphereColor_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_L) n_SkyAtmosphereColor_I);
-		return cb_skyAtmosphereColor_I;
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereSunAsExpression {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereSunAsExpression' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereSunAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereSunAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	/// <summary>
-	/// The int arrives unchanged from Java. This layer does not interpret its bits.
-	/// </summary>
-	static IntPtr n_SkyAtmosphereColor_I (IntPtr jnienv, IntPtr native__this, int skyAtmosphereColor)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereColor (skyAtmosphereColor));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereColor_I;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyAtmosphereColor (int skyAtmosphereColor)
-	{
-		if (id_skyAtmosphereColor_I == IntPtr.Zero)
-			id_skyAtmosphereColor_I = JNIEnv.GetMethodID (class_ref, "skyAtmosphereColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// Passed as a JNI int exactly as given, with no conversion or validation.
-		__args [0] = new JValue (skyAtmosphereColor);
-		// Unlike the other two overloads, the result may be null here.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereColor_I, __args), JniHandleOwnership.TransferLocalRef);
+	public unsafe global::Java.Lang.Double? SkyAtmosphereSunIntensity {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereSunIntensity' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereSunIntensity", "()Ljava/lang/Double;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereSunIntensity.()Ljava/lang/Double;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	static Delegate? cb_skyAtmosphereColor_Ljava_lang_String_;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereColor_Ljava_lang_String_Handler ()
-	{
-		if (cb_skyAtmosphereColor_Ljava_lang_String_ == null)
-			cb_skyAtmosphereColor_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyAtmosphereColor_Ljava_lang_String_);
-		return cb_skyAtmosphereColor_Ljava_lang_String_;
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyAtmosphereSunIntensityAsExpression {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyAtmosphereSunIntensityAsExpression' and count(parameter)=0]"
+		[Register ("getSkyAtmosphereSunIntensityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyAtmosphereSunIntensityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
 
-	static IntPtr n_SkyAtmosphereColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyAtmosphereColor)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// GetString with DoNotTransfer copies the Java string into a managed string and leaves the
-		// caller's reference alone. A null Java string gives null despite the null-forgiving
-		// operator.
-		var skyAtmosphereColor = JNIEnv.GetString (native_skyAtmosphereColor, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereColor (skyAtmosphereColor));
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyGradient {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyGradient' and count(parameter)=0]"
+		[Register ("getSkyGradient", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyGradient.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
 	}
-#pragma warning restore 0169
 
-	IntPtr id_skyAtmosphereColor_Ljava_lang_String_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyAtmosphereColor (string skyAtmosphereColor)
+	public unsafe global::System.Collections.Generic.IList<global::Java.Lang.Double>? SkyGradientCenter {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyGradientCenter' and count(parameter)=0]"
+		[Register ("getSkyGradientCenter", "()Ljava/util/List;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyGradientCenter.()Ljava/util/List;", this, null);
+			return global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyGradientCenterAsExpression {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyGradientCenterAsExpression' and count(parameter)=0]"
+		[Register ("getSkyGradientCenterAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyGradientCenterAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public unsafe global::Java.Lang.Double? SkyGradientRadius {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyGradientRadius' and count(parameter)=0]"
+		[Register ("getSkyGradientRadius", "()Ljava/lang/Double;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyGradientRadius.()Ljava/lang/Double;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyGradientRadiusAsExpression {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyGradientRadiusAsExpression' and count(parameter)=0]"
+		[Register ("getSkyGradientRadiusAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyGradientRadiusAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public unsafe global::Java.Lang.Double? SkyOpacity {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyOpacity' and count(parameter)=0]"
+		[Register ("getSkyOpacity", "()Ljava/lang/Double;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyOpacity.()Ljava/lang/Double;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyOpacityAsExpression {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyOpacityAsExpression' and count(parameter)=0]"
+		[Register ("getSkyOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition SkyOpacityTransition {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyOpacityTransition' and count(parameter)=0]"
+		[Register ("getSkyOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType? SkyType {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyType' and count(parameter)=0]"
+		[Register ("getSkyType", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyType.()Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? SkyTypeAsExpression {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getSkyTypeAsExpression' and count(parameter)=0]"
+		[Register ("getSkyTypeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getSkyTypeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? Visibility {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='getVisibility' and count(parameter)=0]"
+		[Register ("getVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "")]
+		get {
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod ("getVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", this, null);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='filter' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("filter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeFilter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? filter)
 	{
-		if (id_skyAtmosphereColor_Ljava_lang_String_ == IntPtr.Zero)
-			id_skyAtmosphereColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "skyAtmosphereColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		// NewString creates a local reference that this method owns and must delete.
+		const string __id = "filter.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (filter == null ? IntPtr.Zero : ((global::Java.Lang.Object) filter).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (filter);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='maxZoom' and count(parameter)=1 and parameter[1][@type='double']]"
+	[Register ("maxZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer InvokeMaxZoom (double maxZoom)
+	{
+		const string __id = "maxZoom.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (maxZoom);
+		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='minZoom' and count(parameter)=1 and parameter[1][@type='double']]"
+	[Register ("minZoom", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer InvokeMinZoom (double minZoom)
+	{
+		const string __id = "minZoom.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (minZoom);
+		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyAtmosphereColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyAtmosphereColor)
+	{
+		const string __id = "skyAtmosphereColor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyAtmosphereColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereColor).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyAtmosphereColor);
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='int']]"
+	[Register ("skyAtmosphereColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (int skyAtmosphereColor)
+	{
+		const string __id = "skyAtmosphereColor.(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (skyAtmosphereColor);
+		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+	[Register ("skyAtmosphereColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereColor (string? skyAtmosphereColor)
+	{
+		const string __id = "skyAtmosphereColor.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		IntPtr native_skyAtmosphereColor = JNIEnv.NewString (skyAtmosphereColor);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_skyAtmosphereColor);
-		// The result is taken into a local first so the string can be released before returning.
-		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-		// Deleted only after CallObjectMethod has returned, because Java reads the string during
-		// the call.
-		JNIEnv.DeleteLocalRef (native_skyAtmosphereColor);
-		return __rm;
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_skyAtmosphereColor);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_skyAtmosphereColor);
+		}
 	}
 
-	/// <summary>
-	/// Same three-overload layout as skyAtmosphereColor, with separate caches per descriptor.
-	/// </summary>
-	static Delegate? cb_skyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyAtmosphereHaloColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyAtmosphereHaloColor)
 	{
-		if (cb_skyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		const string __id = "skyAtmosphereHaloColor.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyAtmosphereHaloColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereHaloColor).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyAtmosphereHaloColor);
+		}
 	}
 
-	static IntPtr n_SkyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyAtmosphereHaloColor)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='int']]"
+	[Register ("skyAtmosphereHaloColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (int skyAtmosphereHaloColor)
 	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyAtmosphereHaloColor = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyAtmosphereHaloColor, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereHaloColor (skyAtmosphereHaloColor));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	/// <summary>
-	/// Expression overload of the halo colour. The result is treated as non-null.
-	/// </summary>
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyAtmosphereHaloColor (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyAtmosphereHaloColor)
-	{
-		if (id_skyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyAtmosphereHaloColor", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null.
-		__args [0] = new JValue (skyAtmosphereHaloColor == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereHaloColor).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereHaloColor_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		const string __id = "skyAtmosphereHaloColor.(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (skyAtmosphereHaloColor);
+		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
-	static Delegate? cb_skyAtmosphereHaloColor_I;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereHaloColor_IHandler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereHaloColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+	[Register ("skyAtmosphereHaloColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereHaloColor (string? skyAtmosphereHaloColor)
 	{
-		if (cb_skyAtmosphereHaloColor_I == null)
-			cb_skyAtmosphereHaloColor_I = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPI_L) n_SkyAtmosphereHaloColor_I);
-		return cb_skyAtmosphereHaloColor_I;
-	}
-
-	/// <summary>
-	/// The int arrives unchanged and is passed to the managed implementation as is.
-	/// </summary>
-	static IntPtr n_SkyAtmosphereHaloColor_I (IntPtr jnienv, IntPtr native__this, int skyAtmosphereHaloColor)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereHaloColor (skyAtmosphereHaloColor));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereHaloColor_I;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyAtmosphereHaloColor (int skyAtmosphereHaloColor)
-	{
-		if (id_skyAtmosphereHaloColor_I == IntPtr.Zero)
-			id_skyAtmosphereHaloColor_I = JNIEnv.GetMethodID (class_ref, "skyAtmosphereHaloColor", "(I)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// Passed as a JNI int exactly as given.
-		__args [0] = new JValue (skyAtmosphereHaloColor);
-		// This overload's result may be null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereHaloColor_I, __args), JniHandleOwnership.TransferLocalRef);
-	}
-
-	static Delegate? cb_skyAtmosphereHaloColor_Ljava_lang_String_;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereHaloColor_Ljava_lang_String_Handler ()
-	{
-		if (cb_skyAtmosphereHaloColor_Ljava_lang_String_ == null)
-			cb_skyAtmosphereHaloColor_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyAtmosphereHaloColor_Ljava_lang_String_);
-		return cb_skyAtmosphereHaloColor_Ljava_lang_String_;
-	}
-
-	static IntPtr n_SkyAtmosphereHaloColor_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyAtmosphereHaloColor)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// Copied out of the caller's reference without taking it over. A null Java string gives
-		// null.
-		var skyAtmosphereHaloColor = JNIEnv.GetString (native_skyAtmosphereHaloColor, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereHaloColor (skyAtmosphereHaloColor));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereHaloColor_Ljava_lang_String_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyAtmosphereHaloColor (string skyAtmosphereHaloColor)
-	{
-		if (id_skyAtmosphereHaloColor_Ljava_lang_String_ == IntPtr.Zero)
-			id_skyAtmosphereHaloColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "skyAtmosphereHaloColor", "(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		// Local reference owned by this method until the delete below.
+		const string __id = "skyAtmosphereHaloColor.(Ljava/lang/String;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		IntPtr native_skyAtmosphereHaloColor = JNIEnv.NewString (skyAtmosphereHaloColor);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_skyAtmosphereHaloColor);
-		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereHaloColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef)!;
-		// Freed after the Java call returns, since Java reads the string during the call.
-		JNIEnv.DeleteLocalRef (native_skyAtmosphereHaloColor);
-		return __rm;
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_skyAtmosphereHaloColor);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_skyAtmosphereHaloColor);
+		}
 	}
 
-	/// <summary>
-	/// skyAtmosphereSun has two overloads, Expression and List of Double, each with its own cache.
-	/// </summary>
-	static Delegate? cb_skyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereSun' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyAtmosphereSun", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSun (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyAtmosphereSun)
 	{
-		if (cb_skyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		const string __id = "skyAtmosphereSun.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyAtmosphereSun == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereSun).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyAtmosphereSun);
+		}
 	}
 
-	static IntPtr n_SkyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyAtmosphereSun)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereSun' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Double&gt;']]"
+	[Register ("skyAtmosphereSun", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSun (global::System.Collections.Generic.IList<global::Java.Lang.Double>? skyAtmosphereSun)
 	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyAtmosphereSun = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyAtmosphereSun, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereSun (skyAtmosphereSun));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyAtmosphereSun (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyAtmosphereSun)
-	{
-		if (id_skyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyAtmosphereSun", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null, and the caller keeps ownership.
-		__args [0] = new JValue (skyAtmosphereSun == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereSun).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereSun_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
-	}
-
-	static Delegate? cb_skyAtmosphereSun_Ljava_util_List_;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereSun_Ljava_util_List_Handler ()
-	{
-		if (cb_skyAtmosphereSun_Ljava_util_List_ == null)
-			cb_skyAtmosphereSun_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyAtmosphereSun_Ljava_util_List_);
-		return cb_skyAtmosphereSun_Ljava_util_List_;
-	}
-
-	static IntPtr n_SkyAtmosphereSun_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyAtmosphereSun)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// FromJniHandle wraps the Java list for managed use. DoNotTransfer leaves the reference
-		// with the Java caller.
-		var skyAtmosphereSun = global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (native_skyAtmosphereSun, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereSun (skyAtmosphereSun));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereSun_Ljava_util_List_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyAtmosphereSun (global::System.Collections.Generic.IList<global::Java.Lang.Double> skyAtmosphereSun)
-	{
-		if (id_skyAtmosphereSun_Ljava_util_List_ == IntPtr.Zero)
-			id_skyAtmosphereSun_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "skyAtmosphereSun", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		// ToLocalJniHandle yields a local reference to a Java list for the given IList. This
-		// method owns it until the delete below.
+		const string __id = "skyAtmosphereSun.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		IntPtr native_skyAtmosphereSun = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle (skyAtmosphereSun);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_skyAtmosphereSun);
-		// The element count and order are passed as given. No length check happens on this side.
-		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereSun_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-		// Released after the Java call returns, since Java reads the list during the call.
-		JNIEnv.DeleteLocalRef (native_skyAtmosphereSun);
-		return __rm;
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_skyAtmosphereSun);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_skyAtmosphereSun);
+			global::System.GC.KeepAlive (skyAtmosphereSun);
+		}
 	}
 
-	/// <summary>
-	/// Two overloads, Expression and double, with separate caches.
-	/// </summary>
-	static Delegate? cb_skyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereSunIntensity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyAtmosphereSunIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSunIntensity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyAtmosphereSunIntensity)
 	{
-		if (cb_skyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		const string __id = "skyAtmosphereSunIntensity.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyAtmosphereSunIntensity == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereSunIntensity).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyAtmosphereSunIntensity);
+		}
 	}
 
-	static IntPtr n_SkyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyAtmosphereSunIntensity)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyAtmosphereSunIntensity' and count(parameter)=1 and parameter[1][@type='double']]"
+	[Register ("skyAtmosphereSunIntensity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyAtmosphereSunIntensity (double skyAtmosphereSunIntensity)
 	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyAtmosphereSunIntensity = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyAtmosphereSunIntensity, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereSunIntensity (skyAtmosphereSunIntensity));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyAtmosphereSunIntensity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyAtmosphereSunIntensity)
-	{
-		if (id_skyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyAtmosphereSunIntensity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null.
-		__args [0] = new JValue (skyAtmosphereSunIntensity == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyAtmosphereSunIntensity).Handle);
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereSunIntensity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		const string __id = "skyAtmosphereSunIntensity.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (skyAtmosphereSunIntensity);
+		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
-	static Delegate? cb_skyAtmosphereSunIntensity_D;
-#pragma warning disable 0169
-	static Delegate GetSkyAtmosphereSunIntensity_DHandler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradient' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradient (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyGradient)
 	{
-		if (cb_skyAtmosphereSunIntensity_D == null)
-			cb_skyAtmosphereSunIntensity_D = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPD_L) n_SkyAtmosphereSunIntensity_D);
-		return cb_skyAtmosphereSunIntensity_D;
+		const string __id = "skyGradient.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyGradient == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradient).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyGradient);
+		}
 	}
 
-	/// <summary>
-	/// The intensity arrives by value as a JNI double.
-	/// </summary>
-	static IntPtr n_SkyAtmosphereSunIntensity_D (IntPtr jnienv, IntPtr native__this, double skyAtmosphereSunIntensity)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradientCenter' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyGradientCenter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientCenter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyGradientCenter)
 	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyAtmosphereSunIntensity (skyAtmosphereSunIntensity));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyAtmosphereSunIntensity_D;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyAtmosphereSunIntensity (double skyAtmosphereSunIntensity)
-	{
-		if (id_skyAtmosphereSunIntensity_D == IntPtr.Zero)
-			id_skyAtmosphereSunIntensity_D = JNIEnv.GetMethodID (class_ref, "skyAtmosphereSunIntensity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// No range check on this side. The value is forwarded exactly as given.
-		__args [0] = new JValue (skyAtmosphereSunIntensity);
-		// The result may be null here, unlike the Expression overload.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyAtmosphereSunIntensity_D, __args), JniHandleOwnership.TransferLocalRef);
+		const string __id = "skyGradientCenter.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyGradientCenter == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradientCenter).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyGradientCenter);
+		}
 	}
 
-	/// <summary>
-	/// skyGradient has only an Expression overload.
-	/// </summary>
-	static Delegate? cb_skyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradientCenter' and count(parameter)=1 and parameter[1][@type='java.util.List&lt;java.lang.Double&gt;']]"
+	[Register ("skyGradientCenter", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientCenter (global::System.Collections.Generic.IList<global::Java.Lang.Double>? skyGradientCenter)
 	{
-		if (cb_skyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	}
-
-	static IntPtr n_SkyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyGradient)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyGradient = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyGradient, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyGradient (skyGradient));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyGradient (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyGradient)
-	{
-		if (id_skyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyGradient", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null.
-		__args [0] = new JValue (skyGradient == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradient).Handle);
-		// There is no null-forgiving operator here, so the result may be null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyGradient_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
-	}
-
-	/// <summary>
-	/// skyGradientCenter has two overloads, Expression and List of Double. The Expression one has
-	/// the nullable result.
-	/// </summary>
-	static Delegate? cb_skyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
-	{
-		if (cb_skyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	}
-
-	static IntPtr n_SkyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyGradientCenter)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyGradientCenter = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyGradientCenter, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyGradientCenter (skyGradientCenter));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyGradientCenter (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyGradientCenter)
-	{
-		if (id_skyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyGradientCenter", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null.
-		__args [0] = new JValue (skyGradientCenter == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradientCenter).Handle);
-		// The result may be null here.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyGradientCenter_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
-	}
-
-	static Delegate? cb_skyGradientCenter_Ljava_util_List_;
-#pragma warning disable 0169
-	static Delegate GetSkyGradientCenter_Ljava_util_List_Handler ()
-	{
-		if (cb_skyGradientCenter_Ljava_util_List_ == null)
-			cb_skyGradientCenter_Ljava_util_List_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyGradientCenter_Ljava_util_List_);
-		return cb_skyGradientCenter_Ljava_util_List_;
-	}
-
-	static IntPtr n_SkyGradientCenter_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyGradientCenter)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// Wrapped over the caller's list reference without taking ownership.
-		var skyGradientCenter = global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (native_skyGradientCenter, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyGradientCenter (skyGradientCenter));
-	}
-#pragma warning restore 0169
-
-	IntPtr id_skyGradientCenter_Ljava_util_List_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyGradientCenter (global::System.Collections.Generic.IList<global::Java.Lang.Double> skyGradientCenter)
-	{
-		if (id_skyGradientCenter_Ljava_util_List_ == IntPtr.Zero)
-			id_skyGradientCenter_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "skyGradientCenter", "(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		// Local reference to a Java list built for the managed IList, owned by this method.
+		const string __id = "skyGradientCenter.(Ljava/util/List;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
 		IntPtr native_skyGradientCenter = global::Android.Runtime.JavaList<global::Java.Lang.Double>.ToLocalJniHandle (skyGradientCenter);
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (native_skyGradientCenter);
-		var __rm = global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyGradientCenter_Ljava_util_List_, __args), JniHandleOwnership.TransferLocalRef)!;
-		// Freed only after Java has finished reading the list in the call above.
-		JNIEnv.DeleteLocalRef (native_skyGradientCenter);
-		return __rm;
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_skyGradientCenter);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_skyGradientCenter);
+			global::System.GC.KeepAlive (skyGradientCenter);
+		}
 	}
 
-	/// <summary>
-	/// Two overloads, Expression and double, with separate caches.
-	/// </summary>
-	static Delegate? cb_skyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradientRadius' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyGradientRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientRadius (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyGradientRadius)
 	{
-		if (cb_skyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		const string __id = "skyGradientRadius.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyGradientRadius == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradientRadius).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyGradientRadius);
+		}
 	}
 
-	static IntPtr n_SkyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyGradientRadius)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyGradientRadius' and count(parameter)=1 and parameter[1][@type='double']]"
+	[Register ("skyGradientRadius", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyGradientRadius (double skyGradientRadius)
 	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyGradientRadius = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyGradientRadius, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyGradientRadius (skyGradientRadius));
+		const string __id = "skyGradientRadius.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (skyGradientRadius);
+		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
-#pragma warning restore 0169
 
-	IntPtr id_skyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyGradientRadius (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyGradientRadius)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyOpacity' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyOpacity)
 	{
-		if (id_skyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyGradientRadius", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null.
-		__args [0] = new JValue (skyGradientRadius == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyGradientRadius).Handle);
-		// The Expression overload treats the result as non-null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyGradientRadius_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef)!;
+		const string __id = "skyOpacity.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyOpacity == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyOpacity).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyOpacity);
+		}
 	}
 
-	static Delegate? cb_skyGradientRadius_D;
-#pragma warning disable 0169
-	static Delegate GetSkyGradientRadius_DHandler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyOpacity' and count(parameter)=1 and parameter[1][@type='double']]"
+	[Register ("skyOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacity (double skyOpacity)
 	{
-		if (cb_skyGradientRadius_D == null)
-			cb_skyGradientRadius_D = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPD_L) n_SkyGradientRadius_D);
-		return cb_skyGradientRadius_D;
+		const string __id = "skyOpacity.(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+		__args [0] = new JniArgumentValue (skyOpacity);
+		var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 	}
 
-	/// <summary>
-	/// The radius arrives by value, so there is no handle to manage.
-	/// </summary>
-	static IntPtr n_SkyGradientRadius_D (IntPtr jnienv, IntPtr native__this, double skyGradientRadius)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyOpacityTransition' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.types.StyleTransition']]"
+	[Register ("skyOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? options)
 	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyGradientRadius (skyGradientRadius));
+		const string __id = "skyOpacityTransition.(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (options);
+		}
 	}
-#pragma warning restore 0169
 
-	IntPtr id_skyGradientRadius_D;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyGradientRadius (double skyGradientRadius)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyOpacityTransition' and count(parameter)=1 and parameter[1][@type='kotlin.jvm.functions.Function1&lt;? super com.mapbox.maps.extension.style.types.StyleTransition, ? extends kotlin.Unit&gt;']]"
+	[Register ("skyOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
 	{
-		if (id_skyGradientRadius_D == IntPtr.Zero)
-			id_skyGradientRadius_D = JNIEnv.GetMethodID (class_ref, "skyGradientRadius", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// Forwarded as a JNI double with no range check on this side.
-		__args [0] = new JValue (skyGradientRadius);
-		// This overload's result may be null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyGradientRadius_D, __args), JniHandleOwnership.TransferLocalRef);
+		const string __id = "skyOpacityTransition.(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (block);
+		}
 	}
 
-	/// <summary>
-	/// Two overloads, Expression and double. Both have nullable results.
-	/// </summary>
-	static Delegate? cb_skyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyType' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.expressions.generated.Expression']]"
+	[Register ("skyType", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyType (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? skyType)
 	{
-		if (cb_skyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
+		const string __id = "skyType.(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyType == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyType).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyType);
+		}
 	}
 
-	static IntPtr n_SkyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyOpacity)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='skyType' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.SkyType']]"
+	[Register ("skyType", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? InvokeSkyType (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType? skyType)
 	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyOpacity = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyOpacity, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyOpacity (skyOpacity));
+		const string __id = "skyType.(Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (skyType == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyType).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (skyType);
+		}
 	}
-#pragma warning restore 0169
 
-	IntPtr id_skyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyOpacity (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyOpacity)
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.mapbox.maps.extension.style.layers.generated']/class[@name='SkyLayer']/method[@name='visibility' and count(parameter)=1 and parameter[1][@type='com.mapbox.maps.extension.style.layers.properties.generated.Visibility']]"
+	[Register ("visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;", "")]
+	public override unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Layer InvokeVisibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
 	{
-		if (id_skyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyOpacity", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null.
-		__args [0] = new JValue (skyOpacity == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyOpacity).Handle);
-		// The result may be null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyOpacity_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
+		const string __id = "visibility.(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;";
+		try {
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (visibility == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
+			var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+			return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Layer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+		} finally {
+			global::System.GC.KeepAlive (visibility);
+		}
 	}
 
-	static Delegate? cb_skyOpacity_D;
-#pragma warning disable 0169
-	static Delegate GetSkyOpacity_DHandler ()
-	{
-		if (cb_skyOpacity_D == null)
-			cb_skyOpacity_D = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPD_L) n_SkyOpacity_D);
-		return cb_skyOpacity_D;
-	}
+	[global::Android.Runtime.Register ("com/mapbox/maps/extension/style/layers/generated/SkyLayer$Companion", DoNotGenerateAcw=true)]
+	public sealed class SkyLayerCompanion : global::Java.Lang.Object {
 
-	/// <summary>
-	/// The opacity arrives by value as a JNI double.
-	/// </summary>
-	static IntPtr n_SkyOpacity_D (IntPtr jnienv, IntPtr native__this, double skyOpacity)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyOpacity (skyOpacity));
-	}
-#pragma warning restore 0169
+		public unsafe global::Java.Lang.Double? DefaultMaxZoom {
+			[Register ("getDefaultMaxZoom", "()Ljava/lang/Double;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultMaxZoom.()Ljava/lang/Double;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	IntPtr id_skyOpacity_D;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyOpacity (double skyOpacity)
-	{
-		if (id_skyOpacity_D == IntPtr.Zero)
-			id_skyOpacity_D = JNIEnv.GetMethodID (class_ref, "skyOpacity", "(D)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// No clamping happens here, so a value outside any expected range reaches Java unchanged.
-		__args [0] = new JValue (skyOpacity);
-		// The result may be null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyOpacity_D, __args), JniHandleOwnership.TransferLocalRef);
-	}
+		public unsafe global::Java.Lang.Double? DefaultMinZoom {
+			[Register ("getDefaultMinZoom", "()Ljava/lang/Double;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultMinZoom.()Ljava/lang/Double;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	/// <summary>
-	/// skyOpacityTransition takes either a StyleTransition object or a Kotlin Function1 block. Each
-	/// overload has its own cache.
-	/// </summary>
-	static Delegate? cb_skyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
-#pragma warning disable 0169
-	static Delegate GetSkyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_Handler ()
-	{
-		if (cb_skyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == null)
-			cb_skyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_);
-		return cb_skyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
-	}
+		public unsafe string? DefaultSkyAtmosphereColor {
+			[Register ("getDefaultSkyAtmosphereColor", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereColor.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	static IntPtr n_SkyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ (IntPtr jnienv, IntPtr native__this, IntPtr native_options)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var options = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (native_options, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyOpacityTransition (options));
-	}
-#pragma warning restore 0169
+		public unsafe global::Java.Lang.Integer? DefaultSkyAtmosphereColorAsColorInt {
+			[Register ("getDefaultSkyAtmosphereColorAsColorInt", "()Ljava/lang/Integer;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereColorAsColorInt.()Ljava/lang/Integer;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	IntPtr id_skyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyOpacityTransition (global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition options)
-	{
-		if (id_skyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ == IntPtr.Zero)
-			id_skyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_ = JNIEnv.GetMethodID (class_ref, "skyOpacityTransition", "(Lcom/mapbox/maps/extension/style/types/StyleTransition;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null transition is sent as a Java null. The caller keeps ownership of options.
-		__args [0] = new JValue (options == null ? IntPtr.Zero : ((global::Java.Lang.Object) options).Handle);
-		// The result is treated as non-null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyOpacityTransition_Lcom_mapbox_maps_extension_style_types_StyleTransition_, __args), JniHandleOwnership.TransferLocalRef)!;
-	}
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereColorAsExpression {
+			[Register ("getDefaultSkyAtmosphereColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	static Delegate? cb_skyOpacityTransition_Lkotlin_jvm_functions_Function1_;
-#pragma warning disable 0169
-	static Delegate GetSkyOpacityTransition_Lkotlin_jvm_functions_Function1_Handler ()
-	{
-		if (cb_skyOpacityTransition_Lkotlin_jvm_functions_Function1_ == null)
-			cb_skyOpacityTransition_Lkotlin_jvm_functions_Function1_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyOpacityTransition_Lkotlin_jvm_functions_Function1_);
-		return cb_skyOpacityTransition_Lkotlin_jvm_functions_Function1_;
-	}
+		public unsafe string? DefaultSkyAtmosphereHaloColor {
+			[Register ("getDefaultSkyAtmosphereHaloColor", "()Ljava/lang/String;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereHaloColor.()Ljava/lang/String;", this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	/// <summary>
-	/// Reached when Java calls the block overload on a managed implementation.
-	/// </summary>
-	static IntPtr n_SkyOpacityTransition_Lkotlin_jvm_functions_Function1_ (IntPtr jnienv, IntPtr native__this, IntPtr native_block)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// The block is wrapped as IFunction1 over the caller's reference, without taking it over.
-		var block = global::Java.Lang.Object.GetObject<Kotlin.Jvm.Functions.IFunction1> (native_block, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyOpacityTransition (block));
-	}
-#pragma warning restore 0169
+		public unsafe global::Java.Lang.Integer? DefaultSkyAtmosphereHaloColorAsColorInt {
+			[Register ("getDefaultSkyAtmosphereHaloColorAsColorInt", "()Ljava/lang/Integer;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereHaloColorAsColorInt.()Ljava/lang/Integer;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	IntPtr id_skyOpacityTransition_Lkotlin_jvm_functions_Function1_;
-	/// <summary>
-	/// block must be a Java-peered object, because only its JNI handle is passed to Java.
-	/// </summary>
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer SkyOpacityTransition (global::Kotlin.Jvm.Functions.IFunction1 block)
-	{
-		if (id_skyOpacityTransition_Lkotlin_jvm_functions_Function1_ == IntPtr.Zero)
-			id_skyOpacityTransition_Lkotlin_jvm_functions_Function1_ = JNIEnv.GetMethodID (class_ref, "skyOpacityTransition", "(Lkotlin/jvm/functions/Function1;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null block is sent as a Java null, and the handle is borrowed.
-		__args [0] = new JValue (block == null ? IntPtr.Zero : ((global::Java.Lang.Object) block).Handle);
-		// The result is treated as non-null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyOpacityTransition_Lkotlin_jvm_functions_Function1_, __args), JniHandleOwnership.TransferLocalRef)!;
-	}
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereHaloColorAsExpression {
+			[Register ("getDefaultSkyAtmosphereHaloColorAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereHaloColorAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	/// <summary>
-	/// skyType takes either an Expression or a SkyType value object, with separate caches.
-	/// </summary>
-	static Delegate? cb_skyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-#pragma warning disable 0169
-	static Delegate GetSkyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_Handler ()
-	{
-		if (cb_skyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == null)
-			cb_skyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_);
-		return cb_skyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	}
+		public unsafe global::System.Collections.Generic.IList<global::Java.Lang.Double>? DefaultSkyAtmosphereSun {
+			[Register ("getDefaultSkyAtmosphereSun", "()Ljava/util/List;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereSun.()Ljava/util/List;", this, null);
+				return global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	static IntPtr n_SkyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyType)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		var skyType = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (native_skyType, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyType (skyType));
-	}
-#pragma warning restore 0169
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereSunAsExpression {
+			[Register ("getDefaultSkyAtmosphereSunAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereSunAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	IntPtr id_skyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_;
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyType (global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression skyType)
-	{
-		if (id_skyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ == IntPtr.Zero)
-			id_skyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_ = JNIEnv.GetMethodID (class_ref, "skyType", "(Lcom/mapbox/maps/extension/style/expressions/generated/Expression;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		// A null expression is sent as a Java null.
-		__args [0] = new JValue (skyType == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyType).Handle);
-		// The result may be null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyType_Lcom_mapbox_maps_extension_style_expressions_generated_Expression_, __args), JniHandleOwnership.TransferLocalRef);
-	}
+		public unsafe global::Java.Lang.Double? DefaultSkyAtmosphereSunIntensity {
+			[Register ("getDefaultSkyAtmosphereSunIntensity", "()Ljava/lang/Double;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereSunIntensity.()Ljava/lang/Double;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	static Delegate? cb_skyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_;
-#pragma warning disable 0169
-	static Delegate GetSkyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_Handler ()
-	{
-		if (cb_skyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_ == null)
-			cb_skyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_SkyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_);
-		return cb_skyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_;
-	}
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyAtmosphereSunIntensityAsExpression {
+			[Register ("getDefaultSkyAtmosphereSunIntensityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyAtmosphereSunIntensityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	static IntPtr n_SkyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_skyType)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// The SkyType value is wrapped over the caller's reference without taking ownership.
-		var skyType = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType> (native_skyType, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.SkyType (skyType));
-	}
-#pragma warning restore 0169
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradient {
+			[Register ("getDefaultSkyGradient", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyGradient.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	IntPtr id_skyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_;
-	/// <summary>
-	/// The parameter is nullable here although the interface declares it non-null. Null is sent as
-	/// a Java null.
-	/// </summary>
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? SkyType (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType? skyType)
-	{
-		if (id_skyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_ == IntPtr.Zero)
-			id_skyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_ = JNIEnv.GetMethodID (class_ref, "skyType", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (skyType == null ? IntPtr.Zero : ((global::Java.Lang.Object) skyType).Handle);
-		// The result may be null.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_skyType_Lcom_mapbox_maps_extension_style_layers_properties_generated_SkyType_, __args), JniHandleOwnership.TransferLocalRef);
-	}
+		public unsafe global::System.Collections.Generic.IList<global::Java.Lang.Double>? DefaultSkyGradientCenter {
+			[Register ("getDefaultSkyGradientCenter", "()Ljava/util/List;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyGradientCenter.()Ljava/util/List;", this, null);
+				return global::Android.Runtime.JavaList<global::Java.Lang.Double>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	/// <summary>
-	/// visibility has a single overload taking a Visibility value object.
-	/// </summary>
-	static Delegate? cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
-#pragma warning disable 0169
-	static Delegate GetVisibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_Handler ()
-	{
-		if (cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == null)
-			cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNINativeWrapper.CreateDelegate ((_JniMarshal_PPL_L) n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_);
-		return cb_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
-	}
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradientCenterAsExpression {
+			[Register ("getDefaultSkyGradientCenterAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyGradientCenterAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	static IntPtr n_Visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ (IntPtr jnienv, IntPtr native__this, IntPtr native_visibility)
-	{
-		var __this = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Generated.ISkyLayerDsl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		// Wrapped over the caller's reference without taking ownership.
-		var visibility = global::Java.Lang.Object.GetObject<Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (native_visibility, JniHandleOwnership.DoNotTransfer)!;
-		return JNIEnv.ToLocalJniHandle (__this.Visibility (visibility));
-	}
-#pragma warning restore 0169
+		public unsafe global::Java.Lang.Double? DefaultSkyGradientRadius {
+			[Register ("getDefaultSkyGradientRadius", "()Ljava/lang/Double;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyGradientRadius.()Ljava/lang/Double;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
-	IntPtr id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_;
-	/// <summary>
-	/// The parameter is nullable here although the interface declares it non-null. Null is sent as
-	/// a Java null.
-	/// </summary>
-	public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer? Visibility (global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? visibility)
-	{
-		if (id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ == IntPtr.Zero)
-			id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_ = JNIEnv.GetMethodID (class_ref, "visibility", "(Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;)Lcom/mapbox/maps/extension/style/layers/generated/SkyLayer;");
-		JValue* __args = stackalloc JValue [1];
-		__args [0] = new JValue (visibility == null ? IntPtr.Zero : ((global::Java.Lang.Object) visibility).Handle);
-		// The result may be null, and the returned local reference is owned and released by the
-		// wrapper.
-		return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Generated.SkyLayer> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_visibility_Lcom_mapbox_maps_extension_style_layers_properties_generated_Visibility_, __args), JniHandleOwnership.TransferLocalRef);
-	}
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyGradientRadiusAsExpression {
+			[Register ("getDefaultSkyGradientRadiusAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyGradientRadiusAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
 
+		public unsafe global::Java.Lang.Double? DefaultSkyOpacity {
+			[Register ("getDefaultSkyOpacity", "()Ljava/lang/Double;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyOpacity.()Ljava/lang/Double;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyOpacityAsExpression {
+			[Register ("getDefaultSkyOpacityAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyOpacityAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition? DefaultSkyOpacityTransition {
+			[Register ("getDefaultSkyOpacityTransition", "()Lcom/mapbox/maps/extension/style/types/StyleTransition;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyOpacityTransition.()Lcom/mapbox/maps/extension/style/types/StyleTransition;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Types.StyleTransition> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType? DefaultSkyType {
+			[Register ("getDefaultSkyType", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyType.()Lcom/mapbox/maps/extension/style/layers/properties/generated/SkyType;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.SkyType> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression? DefaultSkyTypeAsExpression {
+			[Register ("getDefaultSkyTypeAsExpression", "()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultSkyTypeAsExpression.()Lcom/mapbox/maps/extension/style/expressions/generated/Expression;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Expressions.Generated.Expression> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		public unsafe global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility? DefaultVisibility {
+			[Register ("getDefaultVisibility", "()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", "")]
+			get {
+				var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("getDefaultVisibility.()Lcom/mapbox/maps/extension/style/layers/properties/generated/Visibility;", this, null);
+				return global::Java.Lang.Object.GetObject<global::Com.Mapbox.Maps.Extension.Style.Layers.Properties.Generated.Visibility> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/mapbox/maps/extension/style/layers/generated/SkyLayer$Companion", typeof (SkyLayerCompanion));
+		
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal SkyLayerCompanion (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register(".ctor", "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V", "")]
+		public unsafe SkyLayerCompanion (global::Kotlin.Jvm.Internal.DefaultConstructorMarker? _constructor_marker) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			const string __id = "(Lkotlin/jvm/internal/DefaultConstructorMarker;)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+				__args [0] = new JniArgumentValue (_constructor_marker == null ? IntPtr.Zero : ((global::Java.Lang.Object) _constructor_marker).Handle);
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			} finally {
+				global::System.GC.KeepAlive (_constructor_marker);
+			}
+		}
+
+	}
 }
