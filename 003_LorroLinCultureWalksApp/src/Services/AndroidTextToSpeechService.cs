@@ -149,8 +149,8 @@ public class AndroidTextToSpeechService : Java.Lang.Object, ITextToSpeechService
         {
             if (serviceRef.TryGetTarget(out var service))
             {
-                var numberId = int.Parse(utteranceId);
-                service.Log.Info($"Speaking utterance '{service.utterances[numberId]}'.");
+                var utteranceIndex = int.Parse(utteranceId);
+                service.Log.Info($"Speaking utterance '{service.utterances[utteranceIndex]}'.");
                 // Remembers the sentence now being spoken so a later Speak after PauseSpeaking
                 // resumes from that sentence rather than the start.
                 service.currentUtteranceIndex = int.Parse(utteranceId);

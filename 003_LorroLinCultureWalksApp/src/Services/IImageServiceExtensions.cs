@@ -10,7 +10,7 @@ namespace LorroLin.CultureWalks.App.Services
         /// <summary>
         /// The receiver is not used; the image always comes from the app bundle by name.
         /// </summary>
-        public static Image GetBundledImage(this IImageService b, string name) => Image.FromBundle(name);
+        public static Image GetBundledImage(this IImageService imageService, string name) => Image.FromBundle(name);
 
         public static Image GetIcon(this IImageService imageService, string name, int height, Colour colour) =>
             GetIcon(imageService, name, new Size(height, height), height, colour);

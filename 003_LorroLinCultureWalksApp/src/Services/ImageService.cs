@@ -235,20 +235,20 @@ internal class ImageService : IImageService
 				return image;
 			}
 
-			var topColour = palette.GetDarkVibrantColour(palette.DominantSwatch.Rgb);
-			var topDarkColour = palette.GetVibrantColour(palette.DominantSwatch.Rgb);
+			var darkVibrantColour = palette.GetDarkVibrantColour(palette.DominantSwatch.Rgb);
+			var vibrantColour = palette.GetVibrantColour(palette.DominantSwatch.Rgb);
 
 			// An empty dark-vibrant colour means no usable tint was found, so no gradient is
 			// drawn.
-			if (topColour != XColour.Empty)
+			if (darkVibrantColour != XColour.Empty)
 			{
 				// Stops run top to bottom: black at 70% opacity, the dark tint at 0.3, the vibrant
 				// tint at 0.7 and black at 60% at the bottom.
 				var gradient = new XGradientStop[]
 				{
 					new(XColour.Black.WithAlpha(0.7), 0f),
-					new(topColour.WithAlpha(0.7), 0.3f), 
-					new(topDarkColour.WithAlpha(0.5), 0.7f),
+					new(darkVibrantColour.WithAlpha(0.7), 0.3f), 
+					new(vibrantColour.WithAlpha(0.5), 0.7f),
 					new(XColour.Black.WithAlpha(0.6), 1f)
 				};
 				var gradientImage = await image.DrawLinearGradientOverlayAsync(
