@@ -51,7 +51,7 @@ namespace LorroLin.CultureWalks.App
             // Source, feature and layer identifiers include the tour Id, so every tour gets its
             // own set.
             var sourceIdentifier = $"CultureWalks-tour-route-source-{tour.Id}";
-            var pointMarkersSource = new GeoJsonSource(
+            var routeSource = new GeoJsonSource(
                     sourceIdentifier,
                     FeatureCollection.FromFeatures(new[] {
                         Feature.FromGeometry(new LineString(
@@ -60,10 +60,10 @@ namespace LorroLin.CultureWalks.App
                         $"CultureWalks-tour-route-feature-{tour.Id}")
                     }));
 
-            style.AddSource(pointMarkersSource);
+            style.AddSource(routeSource);
 
 
-            var laneLayer = new LineLayer(layerIdentifier, pointMarkersSource.Identifier)
+            var laneLayer = new LineLayer(layerIdentifier, routeSource.Identifier)
             {
                 LineWidth = 4,
                 LineColor = theme.TextDarkColour.ToColor(),

@@ -321,16 +321,16 @@ namespace LorroLin.CultureWalks.App.Controllers
 			// Add source
 			if (mapStyle.HasSource(sourceIdentifier) == false)
 			{
-				var pointsOfInterest = Data.AppData.Tours
+				var tourCoordinates = Data.AppData.Tours
 					.Where(i => i.Waypoints.Length > 1)
 					.ToDictionary(i => i, i => new MapCoordinate(i.Waypoints.First().Latitude, i.Waypoints.First().Longitude));
 
 				var features = new List<Feature>();
 
-				foreach (var poi in pointsOfInterest)
+				foreach (var coordinate in tourCoordinates)
 				{
-					var tour = poi.Key;
-					var point = poi.Value;
+					var tour = coordinate.Key;
+					var point = coordinate.Value;
 					
 					var feature = Feature.FromGeometry(
 						new Point(point.Latitude, point.Longitude),

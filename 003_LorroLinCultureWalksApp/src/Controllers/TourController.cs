@@ -188,10 +188,10 @@ internal class TourController : ViewController
 				// image named by the small marker id plus "3", which the Concat expression
 				// rebuilds from the Ordinal property.
 				var ordinal = i + 1;
-				var poiPart = this.PointsOfInterest[i];
-				var geometry = new Point(poiPart.Latitude, poiPart.Longitude);
-				var feature = Mapbox.GeoJson.Feature.FromGeometry(geometry, identifier: $"CultureWalks-point-{poiPart.Id}");
-				feature.SetProperty("PointOfInterestId", poiPart.Id.ToString());
+				var pointOfInterest = this.PointsOfInterest[i];
+				var geometry = new Point(pointOfInterest.Latitude, pointOfInterest.Longitude);
+				var feature = Mapbox.GeoJson.Feature.FromGeometry(geometry, identifier: $"CultureWalks-point-{pointOfInterest.Id}");
+				feature.SetProperty("PointOfInterestId", pointOfInterest.Id.ToString());
 				feature.SetProperty("Ordinal", ordinal.ToString());
 				poiFeatures.Add(feature);
 
@@ -316,11 +316,11 @@ internal class TourController : ViewController
 	{
 		if (this.Application.MapView.MapboxMap.Style?.HasLayer(PointsOrdinalLargeLayerId) == true)
 		{
-			if (this.Application.MapView.MapboxMap.Style?.GetLayer<SymbolLayer>(this.PointsOrdinalLargeLayerId) is SymbolLayer largeOrdinalLabel)
+			if (this.Application.MapView.MapboxMap.Style?.GetLayer<SymbolLayer>(this.PointsOrdinalLargeLayerId) is SymbolLayer largeOrdinalLayer)
 			{
 				// Only the feature whose PointOfInterestId matches this stop passes the filter, so
 				// at most one large marker is shown at a time.
-				largeOrdinalLabel.Filter = Expression.Eq(
+				largeOrdinalLayer.Filter = Expression.Eq(
 				[
 					Expression.Get("PointOfInterestId"),
 					pointOfInterest.Id.ToString()

@@ -486,11 +486,11 @@ namespace LorroLin.CultureWalks.App.Views
 				}
 
 				childView.GetLocationInWindow(position);
-				var surfaceRect = new RectF(
+				var childRect = new RectF(
 					position[0], position[1], 
 					position[0] + childView.Width, position[1] + childView.Height
 				);
-				if (surfaceRect.Contains(e.RawX, e.RawY))
+				if (childRect.Contains(e.RawX, e.RawY))
 				{
 					if (childView.OnTouchEvent(e))
 					{
@@ -523,16 +523,16 @@ namespace LorroLin.CultureWalks.App.Views
 				}
 				
 				// Center on user location
-				var camera = MapboxMap.CameraState;
+				var cameraState = MapboxMap.CameraState;
 				// Only the centre changes. Padding, zoom, bearing and pitch are kept, and the move
 				// eases over half a second.
 				this.Camera.EaseToAsync(new CameraOptions(
 					userLocation,
-					camera.Padding,
+					cameraState.Padding,
 					null,
-					camera.Zoom,
-					camera.Bearing,
-					camera.Pitch
+					cameraState.Zoom,
+					cameraState.Bearing,
+					cameraState.Pitch
 				), TimeSpan.FromSeconds(0.5), ViewAnimationCurve.Linear);
 			}
 			// Ask user to turn on location service if denied
