@@ -123,11 +123,11 @@ class ResizableSheet : XContainerView
 
     void SetNewSizeNative(int newTopPoints, bool animated)
     {
-        // Despite its name, this value is the new top in pixels, not a height.
-        var newHeightPx = ToPx(newTopPoints);
+        // This value is the new top in pixels, not a height.
+        var newTopPx = ToPx(newTopPoints);
         if (animated)
         {
-            var animation = new HeightAnimation(this, newHeightPx);
+            var animation = new HeightAnimation(this, newTopPx);
             EventHandler<AAnimation.AnimationEndEventArgs> onAnimationEnd = null;
             onAnimationEnd = (sender, e) =>
             {
@@ -145,7 +145,7 @@ class ResizableSheet : XContainerView
             var layoutParams = (FrameLayout.LayoutParams)LayoutParameters;
             // Setting the height and bottom gravity together keeps the sheet pinned to the
             // parent's bottom while its top moves.
-            layoutParams.Height = GetParentHeight() - newHeightPx;
+            layoutParams.Height = GetParentHeight() - newTopPx;
             layoutParams.Gravity = GravityFlags.Bottom;
             LayoutParameters = layoutParams;
         }
@@ -275,9 +275,9 @@ class ResizableSheet : XContainerView
 
         // The top is the finger position minus where it grabbed the sheet, clamped to the allowed
         // range.
-        var newHeight = (int)Math.Clamp(Math.Round(sheetParentTouchY - panStartSheetTouchY), MinimumTop, MaximumTop);
-        Resized?.Invoke(this, new ResizedEventArgs(newHeight));
-        SetNewSizeNative(newHeight, animated: false);
+        var newTop = (int)Math.Clamp(Math.Round(sheetParentTouchY - panStartSheetTouchY), MinimumTop, MaximumTop);
+        Resized?.Invoke(this, new ResizedEventArgs(newTop));
+        SetNewSizeNative(newTop, animated: false);
     }
 
     void OnPanEnd()
