@@ -114,7 +114,7 @@ partial class HomePointsOfInterestController : ViewController, IListViewBinder, 
             { "screenclass", GetType().Name },
         }));
 
-        var detailController = new PointOfInterestDetailController(pointOfInterest, pointOfInterestTours: null);
+        var detailController = new PointOfInterestDetailController(pointOfInterest, tour: null);
         this.NavigationController!.PushController(detailController);
     }
 

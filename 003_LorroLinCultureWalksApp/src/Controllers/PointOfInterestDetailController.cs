@@ -27,10 +27,10 @@ namespace LorroLin.CultureWalks.App.Controllers
 		private const int SlideshowHeight = 240;
 		private const int ButtonHeight = 40;
 
-		public PointOfInterestDetailController(PointOfInterest pointOfInterest, Tour pointOfInterestTours)
+		public PointOfInterestDetailController(PointOfInterest pointOfInterest, Tour tour)
 		{
 			this.PointOfInterest = pointOfInterest;
-			this.Tour = pointOfInterestTours;
+			this.Tour = tour;
 			this.TourType = this.Data.GetTourType(pointOfInterest.DefaultTourTypeId);
 			this.AudioUrl = this.Data.GetPointOfInterestAudioUrl(pointOfInterest);
 			this.BuildContent();
