@@ -1,6 +1,6 @@
 using AView = Android.Views.View;
 using AButton = Android.Widget.Button;
-using AAspectRatioFrameLayout = Google.Android.Material.Card.MaterialCardView;
+using AMaterialCardView = Google.Android.Material.Card.MaterialCardView;
 using WelbeBex.Xplat.UI.Droid;
 using LorroLin.CultureWalks.App.Services;
 using Android.Views;
