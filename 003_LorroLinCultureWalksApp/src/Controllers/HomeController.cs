@@ -35,7 +35,7 @@ namespace LorroLin.CultureWalks.App.Controllers
             base.OnViewLoadedNative();
 
             NavigationButtons.AsNative(v => {
-                ((Android.Widget.FrameLayout)View).AddView(v, -1, dp(74), config => {
+                View.AddView(v, -1, dp(74), config => {
                     config.Gravity = Android.Views.GravityFlags.Bottom;
                     config.LeftMargin = config.RightMargin = dp(NavigationButtonsMargin);
                     // Keeps the button bar at least 18 dp above the bottom, or above the safe-area
@@ -54,14 +54,14 @@ namespace LorroLin.CultureWalks.App.Controllers
             if (newController.ParentController == null)
             {
                 AddChildController(newController);
-                var nativeView = (Android.Views.View)newController.View;
+                var nativeView = newController.View;
                 // An Android view can have only one parent, so it is detached from any old parent
                 // before it is added.
                 if (nativeView.Parent != null)
                 {
                     ((Android.Views.ViewGroup)nativeView.Parent).RemoveView(nativeView);
                 }
-                ((Android.Views.ViewGroup)View).AddView(nativeView, 0, new Android.Widget.AbsListView.LayoutParams(-1, -1));
+                View.AddView(nativeView, 0, new Android.Widget.AbsListView.LayoutParams(-1, -1));
                 // Index 0 puts the child under the button bar added in OnViewLoadedNative, so the
                 // buttons stay on top.
                 newController.DidMoveToParentController(this);

@@ -61,7 +61,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 			base.OnViewLoadedNative();
 
 			FilterPopover.AsNative(v =>
-				((FrameLayout) View).AddView(v, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent,
+				View.AddView(v, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent,
 					config => config.TopMargin = (Environment.WindowSafeAreaInsets.Top + NavigationBarHeight).dp()));
 		}
 
@@ -87,7 +87,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 			callout.Actioned += OnFeatureCalloutActioned;
 			callout.Alpha = 0f;
 			
-			((FrameLayout) View).AddView(callout, ViewGroup.LayoutParams.MatchParent, CalloutHeight.dp(),
+			View.AddView(callout, ViewGroup.LayoutParams.MatchParent, CalloutHeight.dp(),
 				config =>
 				{
 					config.LeftMargin = config.RightMargin = CalloutMargin.dp();

@@ -30,7 +30,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 
       loadingSpinner.AsNative(view =>
       {
-        ((FrameLayout)View).AddView(view, 24.dp(), 24.dp(), layout =>
+        View.AddView(view, 24.dp(), 24.dp(), layout =>
         {
           layout.Gravity = GravityFlags.Center;
           layout.TopMargin = 100.dp();

@@ -28,7 +28,7 @@ namespace LorroLin.CultureWalks.App.Controllers
         public override void OnViewLoadedNative()
         {
             base.OnViewLoadedNative();
-            ((ViewGroup)View).AddView(MapView, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
+            View.AddView(MapView, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
         }
 
         public override bool NavigationBarIsTranslucent => false;

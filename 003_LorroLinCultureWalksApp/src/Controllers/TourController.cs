@@ -25,7 +25,7 @@ internal class TourController : ViewController
 		var spacerView = new Android.Views.View(Activity);
 		spacerView.SetBackgroundColor(Colour.FromString("#FAF5EC").AsNative());
 
-		((Android.Widget.FrameLayout)View).AddView(spacerView, -1, (Environment.WindowSafeAreaInsets.Bottom + 70f).dp(), (config) =>
+		View.AddView(spacerView, -1, (Environment.WindowSafeAreaInsets.Bottom + 70f).dp(), (config) =>
 		{
 			config.Gravity = Android.Views.GravityFlags.Bottom;
 		});
@@ -37,7 +37,7 @@ internal class TourController : ViewController
 
 		this.LinearOverview.AsNative<Android.Views.View>(v =>
 		{
-			((Android.Widget.FrameLayout)View).AddView(v, -1, (Environment.WindowSafeAreaInsets.Bottom + 70f).dp(), (config) =>
+			View.AddView(v, -1, (Environment.WindowSafeAreaInsets.Bottom + 70f).dp(), (config) =>
 			{
 				config.Gravity = Android.Views.GravityFlags.Bottom;
 			});

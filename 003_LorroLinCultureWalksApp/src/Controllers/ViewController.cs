@@ -16,7 +16,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 	{
 		private XContainerView view;
 
-		public ViewController() : base((Android.App.Activity)Application.Instance.Activity)
+		public ViewController() : base(Application.Instance.Activity)
 		{
 			// Created here but only attached in OnViewLoadedNative, once the base view exists.
 			this.view = new MapViewTouchPassingView(this.Activity, this);

@@ -150,7 +150,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 					config.LeftMargin = (35).dp();
 				});
 
-				this.NavigationItem.LeftBarButtonItem = (IBarButtonItem)new XBarButtonItem()
+				this.NavigationItem.LeftBarButtonItem = new XBarButtonItem()
 				{
 					CustomView = buttonContainer
 				};
