@@ -286,8 +286,8 @@ internal class TourController : ViewController
 	{
 		var contentInsets = new EdgeInsets<float>()
 		{
-			Top = (float)(Environment.WindowSafeAreaInsets.Top + this.NavigationBarHeight + 5f),
-			Bottom = (float)(Environment.ScreenHeight - this.PagerView.CurrentTop),
+			Top = Environment.WindowSafeAreaInsets.Top + this.NavigationBarHeight + 5f,
+			Bottom = Environment.ScreenHeight - this.PagerView.CurrentTop,
 		};
 		// Adds 80 extra to the bottom inset, on top of the space covered by the pager.
 		contentInsets.Bottom += 80;

@@ -205,7 +205,7 @@ namespace LorroLin.CultureWalks.App.Views
                 var scrollWidth = Pager.Width * PointsOfInterest.Length;
                 // Progress across all cards from 0 to 1: with 4 cards 300 px wide, a ScrollX of
                 // 450 gives 450 / (1200 - 300) = 0.5. With a single card the divisor is zero.
-                var percent = (float)Pager.ScrollX / (float)(scrollWidth - Pager.Width);
+                var percent = (float)Pager.ScrollX / (scrollWidth - Pager.Width);
                 Scrolled.Invoke(this, new ScrolledEventArgs(percent));
             }
         }
@@ -344,7 +344,7 @@ namespace LorroLin.CultureWalks.App.Views
             {
                 // Each page is slightly narrower than the screen, so the edge of the next card
                 // shows.
-                return ((float)(Environment.ScreenWidth - PageMargin)) / (float)Environment.ScreenWidth;
+                return (Environment.ScreenWidth - PageMargin) / Environment.ScreenWidth;
             }
 
             public override void SetPrimaryItem(ViewGroup container, int position, Java.Lang.Object obj)
