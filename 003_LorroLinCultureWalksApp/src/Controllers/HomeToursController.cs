@@ -119,7 +119,7 @@ namespace LorroLin.CultureWalks.App.Controllers
                 });
 
                 var tourTypeButtonsContainer = new LinearLayout(Activity) { Orientation = Orientation.Horizontal };
-                tourTypeButtonsContainer.SetPadding(24.dp(), 0, 24.dp(), 0);
+                tourTypeButtonsContainer.SetPadding(TourTypeButtonsXMargin.dp(), 0, TourTypeButtonsXMargin.dp(), 0);
                 tourTypeButtonsScrollView.AddView(tourTypeButtonsContainer, ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.MatchParent);
 
                 for (var i = 0; i < tourTypeButtons.Length; i++)
@@ -128,7 +128,7 @@ namespace LorroLin.CultureWalks.App.Controllers
                     tourTypeButtonsContainer.AddView(button, LinearLayout.LayoutParams.WrapContent, LinearLayout.LayoutParams.MatchParent, config =>
                     {
                         if (i > 0)
-                            config.LeftMargin = 6.dp();
+                            config.LeftMargin = TourTypeButtonSpacing.dp();
                     });
                 }
 
@@ -136,7 +136,7 @@ namespace LorroLin.CultureWalks.App.Controllers
                 // Columns
 
                 var columnsContainer = new LinearLayout(Activity) { Orientation = Orientation.Horizontal };
-                columnsContainer.SetPadding(19.dp(), 30.dp(), 19.dp(), 0);
+                columnsContainer.SetPadding(ColumnSpacing.dp(), 30.dp(), ColumnSpacing.dp(), 0);
                 columnContainer.AddView(columnsContainer, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.WrapContent);
 
                 leftColumn = new FrameLayout(Activity);
