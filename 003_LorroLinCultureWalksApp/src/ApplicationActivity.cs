@@ -104,11 +104,9 @@ namespace LorroLin.CultureWalks.App
             // This registration lets Application.PresentMainAppUI reach the current activity.
             LorroLin.CultureWalks.App.Application.Instance.Activity = this;         
 
-            var settings = Environment.Settings;
-
             // Disable Mapbox telemetry, to prevent CPU lockups / high loads
             // https://github.com/mapbox/mapbox-navigation-android/issues/2081
-            settings.MapboxMetricsEnabled = false;
+            Environment.Settings.MapboxMetricsEnabled = false;
 
             // Edge to edge display
             // https://developer.android.com/training/system-ui/window-insets

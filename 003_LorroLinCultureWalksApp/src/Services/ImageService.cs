@@ -320,8 +320,7 @@ internal class ImageService : IImageService
 		{
 			var pinColour = Colour.FromString(tintColour);
 			var pinFont = Theme.BoldFont(10.dpf());
-			var labelImage = CreateMapLabel(label, pinFont, pinColour);
-			return labelImage;
+			return CreateMapLabel(label, pinFont, pinColour);
 		});
 	}
 

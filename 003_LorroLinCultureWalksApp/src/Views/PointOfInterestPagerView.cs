@@ -411,8 +411,7 @@ namespace LorroLin.CultureWalks.App.Views
 
                 Controller = new PointOfInterestDetailController(PointOfInterest, Tour);
 
-                var mainXView = Controller.View;
-                cardView.AddView(mainXView, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
+                cardView.AddView(Controller.View, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
 
                 // Drives the controller's appear lifecycle by hand, because it is hosted in a
                 // fragment and not pushed by a controller.
