@@ -61,7 +61,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 			base.OnViewLoadedNative();
 
 			FilterPopover.AsNative(v =>
-				((FrameLayout) View).AddView(v, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent,
+				View.AddView(v, ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent,
 					config => config.TopMargin = (Environment.WindowSafeAreaInsets.Top + NavigationBarHeight).dp()));
 		}
 
@@ -87,7 +87,7 @@ namespace LorroLin.CultureWalks.App.Controllers
 			callout.Actioned += OnFeatureCalloutActioned;
 			callout.Alpha = 0f;
 			
-			((FrameLayout) View).AddView(callout, ViewGroup.LayoutParams.MatchParent, CalloutHeight.dp(),
+			View.AddView(callout, ViewGroup.LayoutParams.MatchParent, CalloutHeight.dp(),
 				config =>
 				{
 					config.LeftMargin = config.RightMargin = CalloutMargin.dp();
@@ -321,16 +321,16 @@ namespace LorroLin.CultureWalks.App.Controllers
 			// Add source
 			if (mapStyle.HasSource(sourceIdentifier) == false)
 			{
-				var pointsOfInterest = Data.AppData.Tours
+				var tourCoordinates = Data.AppData.Tours
 					.Where(i => i.Waypoints.Length > 1)
 					.ToDictionary(i => i, i => new MapCoordinate(i.Waypoints.First().Latitude, i.Waypoints.First().Longitude));
 
 				var features = new List<Feature>();
 
-				foreach (var poi in pointsOfInterest)
+				foreach (var coordinate in tourCoordinates)
 				{
-					var tour = poi.Key;
-					var point = poi.Value;
+					var tour = coordinate.Key;
+					var point = coordinate.Value;
 					
 					var feature = Feature.FromGeometry(
 						new Point(point.Latitude, point.Longitude),
