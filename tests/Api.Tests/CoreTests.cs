@@ -8,7 +8,7 @@ using Xunit;
 namespace Api.Tests
 {
     /// <summary>
-    /// 006: natural sort order, and the distance and duration texts of a tour.
+    /// The core helpers: natural sort order, and the distance and duration texts of a tour.
     /// </summary>
     public class CoreTests
     {

@@ -86,7 +86,7 @@ namespace Android.Animation
 
 	/// <summary>
 	/// Runs on the next turn of the main looper: listeners hear the start at once, then two frames of
-	/// updates (half way and the end), then the end. The map's camera animators (009) are its subclasses.
+	/// updates (half way and the end), then the end. The map bindings' camera animators are its subclasses.
 	/// </summary>
 	public partial class ValueAnimator : Animator
 	{

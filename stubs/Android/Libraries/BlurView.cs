@@ -1,5 +1,5 @@
-// Stand-in: the blur view library's Java side (talrelio.com.blurview), reached through the JNI stand-in by 007's
-// bindings: the view keeps its blur source, algorithm, radius, overlay colour and auto-update and blurs what lies
+// Stand-in: the blur view library's Java side (talrelio.com.blurview), reached through the JNI stand-in by the blur view
+// binding: the view keeps its blur source, algorithm, radius, overlay colour and auto-update and blurs what lies
 // behind it with the algorithm, which blurs bitmaps with SkiaSharp's blur filter.
 using System;
 using System.Globalization;

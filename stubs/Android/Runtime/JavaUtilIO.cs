@@ -35,7 +35,7 @@ namespace Java.Util
 
 namespace Java.Util.Concurrent
 {
-	// 008 imports this namespace; no member of it is called.
+	// The map wrapper imports this namespace; no member of it is called.
 	[Register ("java/util/concurrent/TimeUnit", DoNotGenerateAcw = true)]
 	public sealed partial class TimeUnit : Java.Lang.Object
 	{

@@ -1,5 +1,5 @@
 // Stand-in: WelbeBex.Graphics.Icons icon sources, SVG shapes and the icon renderer, written from the
-// app's calls (005 CultureWalksIcons, ImageService.GetIcon).
+// app's calls (the app icons' CultureWalksIcons, ImageService.GetIcon).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
