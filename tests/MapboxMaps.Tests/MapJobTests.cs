@@ -76,6 +76,12 @@ namespace MapboxMaps.Tests
             Assert.Equal("a", Assert.Single(hits).Feature.Identifier);
             var box = new RectangleF(0, 0, 4000, 4000);
             Assert.Equal(2, (await view.MapboxMap.QueryRenderedFeaturesAsync(box, new RenderedQueryOptions("CultureWalks-places"))).Length);
+
+            // A map made with twice the display density's pixel ratio draws the same span twice as wide.
+            var sharp = new MapboxMaps.MapView(Android.App.Application.Context, new MapInitOptions(new ResourceOptions("pk.test"), new MapOptions(pixelRatio: 5.5)));
+            sharp.MapboxMap.SetCamera(new CameraOptions(Sydney, zoom: 14));
+            var span = view.MapboxMap.PointForCoordinate(near).X - point.X;
+            Assert.Equal(2 * span, sharp.MapboxMap.PointForCoordinate(near).X - sharp.MapboxMap.PointForCoordinate(Sydney).X, 3);
         }
 
         [Fact]

@@ -59,8 +59,8 @@ namespace MapboxMaps
                     break;
             }
             Com.Mapbox.Maps.Size? nativeSize = size == null ? null : new Com.Mapbox.Maps.Size(size.Value.Width, size.Value.Height);
-            // The pixel ratio always comes from the app's display density, for example 2.75 on a
-            // screen with 2.75 pixels per dp. The ! operators throw if any of these is null.
+            // Without an explicit pixel ratio, it comes from the app's display density, for example
+            // 2.75 on a screen with 2.75 pixels per dp. The ! operators throw if any of these is null.
             float density = Application.Context!.Resources!.DisplayMetrics!.Density;
             // Without explicit glyph options, the default constructor applies, which rasterizes
             // ideographs locally.
@@ -72,7 +72,7 @@ namespace MapboxMaps
                 .CrossSourceCollisions(new Java.Lang.Boolean(crossSourceCollisions))
                 .OptimizeForTerrain(new Java.Lang.Boolean(optimizeForTerrain))
                 .Size(nativeSize)
-                .PixelRatio(density)
+                .PixelRatio((float?)pixelRatio ?? density)
                 .GlyphsRasterizationOptions(rasterizationOptions)
                 .Build();
         }
